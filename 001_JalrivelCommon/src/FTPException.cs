@@ -1,0 +1,18 @@
+using System;
+
+namespace Jalrivel.Common
+{
+  /// <summary>
+  /// FtpException - used to indicate Ftp exceptions
+  /// </summary>
+  public class FtpException : ApplicationException {
+
+    /// <summary>
+    /// Create an Exception with the given string
+    /// </summary>
+    public FtpException(string m_Msgsage)
+      : base(m_Msgsage)
+    {
+    }
+  }
+}

@@ -1,0 +1,14 @@
+namespace Jalrivel.Common
+{
+	/// <summary>
+	/// Summary description for Indicator.
+	/// </summary>
+	public class Indicator
+	{
+		/// <summary>
+		/// These are case-sensitive one-letter flags.
+		/// </summary>
+		public const string Yes = "Y";
+		public const string No = "N";
+	}
+}

@@ -1,0 +1,9 @@
+namespace FENLARIA.BusinessRules.RetailManagerment
+{
+    class CWinRationingDAL
+    {
+			public CWinRationingDAL()
+			{
+			}
+    }
+}
