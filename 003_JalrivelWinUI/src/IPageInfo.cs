@@ -113,6 +113,20 @@ namespace Jalrivel.WinUI
     }
 
     /// <summary>
+    /// 标签控件。
+    /// </summary>
+    public interface ILabel
+    {
+    }
+
+    /// <summary>
+    /// 选择编辑控件。
+    /// </summary>
+    public interface ISelectEdit
+    {
+    }
+
+    /// <summary>
     /// 分页控件的所有属性都继续自该接口。
     /// </summary>
     public interface IPageInfo

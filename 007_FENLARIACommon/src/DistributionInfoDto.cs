@@ -34,7 +34,7 @@ namespace FENLARIA.Common
         /// This is an enum-typed field, so a new instance starts at the CustType value numbered
         /// zero, not null.
         /// </summary>
-        private CustType _storeproperty;
+        private CustomerEnum.CustType _storeproperty;
         private string _website;
         private string _postcode;
         private string _createdcust;
@@ -193,7 +193,7 @@ namespace FENLARIA.Common
         /// <summary>
         /// storeproperty
         /// </summary>
-        public CustType StoreProperty
+        public CustomerEnum.CustType StoreProperty
         {
             get { return _storeproperty; }
             set { _storeproperty = value; }

@@ -1,5 +1,5 @@
 using System.Data;
-using Jalrivel.Component.DbProcess;
+using System;
 namespace FENLARIA.Common
 {
 	///<summary>

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 namespace FENLARIA.Common
 { 
-	using FENLARIA.DxCommon;
   
 	/// <summary>
 	/// 数据库同步临时表用于标示数据同步操作是否成功

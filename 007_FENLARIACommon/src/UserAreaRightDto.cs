@@ -1,7 +1,6 @@
 using System;
 
 
-using FENLARIA.DxCommon;
  
 namespace FENLARIA.Common
 {

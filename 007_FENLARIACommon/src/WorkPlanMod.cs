@@ -4,7 +4,6 @@ using System;
 using System.Data;
 namespace FENLARIA.Common
 { 
-	using FENLARIA.DxCommon;
   
 	/// <summary>
 	/// WorkPlan

@@ -25,5 +25,11 @@ namespace Jalrivel.WinUI.ThirdControls
         }
 
         #endregion
+
+        public object Value
+        {
+            get { return this.EditValue; }
+            set { this.EditValue = value; }
+        }
     }
 }

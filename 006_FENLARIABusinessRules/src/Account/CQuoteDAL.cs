@@ -8,7 +8,7 @@ namespace FENLARIA.BusinessRules.Account
 	/// </summary>
 	public class CQuoteDAL:CDALBase
 	{
-		public CQuoteDAL():base(Common.WSType.DataCenter)
+		public CQuoteDAL():base(WSType.DataCenter)
 		{
 		}
 

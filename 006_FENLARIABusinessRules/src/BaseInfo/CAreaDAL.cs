@@ -1,5 +1,4 @@
 using System.Data;
-using DORRIREL.UserManager;
 namespace FENLARIA.BusinessRules.BaseInfo
 {
    /// <summary>

@@ -1,8 +1,8 @@
 #region 文件命名空间引入
+using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using Jalrivel.Data;
 using Jalrivel.DataAccess;
 #endregion
 namespace FENLARIA.BusinessRules.BaseInfo

@@ -1,5 +1,4 @@
 using System;
-using Common;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Data;

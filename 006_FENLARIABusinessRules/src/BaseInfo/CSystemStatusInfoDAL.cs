@@ -1,6 +1,5 @@
 using System.Data;
 using FENLARIA.Common;
-using FENLARIA.Common.Enum;
 
 namespace FENLARIA.BusinessRules.BaseInfo
 {

@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 
 namespace FENLARIA.BusinessRules.BaseInfo
 {
+    using Common = FENLARIA.Common;
     public class CTruckInfoDAL : CDALBase
     {
         public DataSet GetTruckInfoList(string CurrCustCode, string ActiveInd, string TruckName, string TruckDesc, string TruckPlate, string TruckType, string LoadWeight)

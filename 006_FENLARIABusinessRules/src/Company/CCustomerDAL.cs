@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using FENLARIA.BusinessRules.Center;
 using FENLARIA.BusinessRules.Storage;
-using FENLARIA.BusinessRules.Information;
 using FENLARIA.Common;
-using DB = Jalrivel.Common.IDb;
 
 namespace FENLARIA.BusinessRules.Company
 {

@@ -1,5 +1,4 @@
 using System;
-using DORRIREL.UserManager;
 using System.Data;
 using FENLARIA.Common;
 

@@ -233,7 +233,7 @@ string CustCode, string AreaInfo, string Custtrade, string Status, string BeginD
             // Builds the list of customers the current customer may still apply to, removing
             // itself, existing relations, pending or settled applications in either direction, and
             // rows outside the operator's areas.
-            CCustomerDAL custDal = new CCustomerDAL();
+            Center.CCustomerDAL custDal = new Center.CCustomerDAL();
            
             DataSet ds = custDal.GetCustomerListForApply(CurrCustCode, CustomerType, LinkType, CustCode, CustName, AreaInfo, Custtrade, CustType);
 

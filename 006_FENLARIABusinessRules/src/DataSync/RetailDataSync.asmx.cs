@@ -3,9 +3,6 @@ using System.Data;
 using System.Web;
 using System.Web.Services;
 
-using FENLARIA.Common.Profiles;
-using FENLARIA.Common.Util;
-using FENLARIA.Common.Interfaces;
 using FENLARIA.BusinessRules;
 
 namespace FENLARIA.BusinessRules.DataSync

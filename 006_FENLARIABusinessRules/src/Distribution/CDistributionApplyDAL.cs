@@ -2,7 +2,6 @@ using System;
 using FENLARIA.Common;
 using System.Data;
 using System.Data.SqlClient;
-using FENLARIA.DBUtility;
 using FENLARIA.BusinessRules.Center;
 
 namespace FENLARIA.BusinessRules.Distribution

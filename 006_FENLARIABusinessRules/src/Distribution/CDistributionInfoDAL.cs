@@ -1,6 +1,5 @@
 using System;
 using System.Data; 
-using Common;
 
 namespace FENLARIA.BusinessRules.Distribution
 {
@@ -30,7 +29,7 @@ namespace FENLARIA.BusinessRules.Distribution
 
     
     public DataSet GetDistributionInfoList(string Type , 
-    string Status,string DCode ,string DistributionName ,int DistributionType)
+    string Status,string DCode ,string DistributionName ,int DistributionType = 0)
     {
     	if (DistributionType >0)
     		return BS.TranferData("DistributionInfoDAL","GetDistributionInfoList",null,Type,Status,DCode,DistributionName,DistributionType.ToString());

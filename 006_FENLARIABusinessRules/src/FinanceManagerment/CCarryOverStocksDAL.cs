@@ -1,13 +1,9 @@
 using System;
 using System.Data;
 using FENLARIA.BusinessRules;
-using FENLARIA.WebSvrInfo;
-using FENLARIA.DBCfgInfo;
 using FENLARIA.Common;
 using System.Web;
 using System.Web.Services.Protocols;
-using FENLARIA.WorkWay;
-using FENLARIA.Common.YPPDException;
 using FENLARIA.BusinessRules.Common;
 
 

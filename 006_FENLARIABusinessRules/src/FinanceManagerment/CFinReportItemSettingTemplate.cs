@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using FENLARIA.DBCfgInfo;
 using System.Web.Services.Protocols;
 using FENLARIA.Common;
 using FENLARIA.BusinessRules.Common;

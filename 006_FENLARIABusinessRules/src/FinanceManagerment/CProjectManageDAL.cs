@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 
-using Jalrivel.Data;
 using Jalrivel.DataAccess;
 using FENLARIA.Common;
 

@@ -3,7 +3,6 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using System.Data;
 using WPSDOCtoPDF;
-using Common;
 
 namespace FENLARIA.BusinessRules.FinanceManagerment
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using DORRIREL.UserManager;
 using System.Data.Common;
 namespace FENLARIA.BusinessRules.OfficeManagerment
 {

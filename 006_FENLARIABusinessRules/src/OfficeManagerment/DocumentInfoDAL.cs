@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DORRIREL.UserManager;
 using System.Data.Common;
 
 namespace FENLARIA.BusinessRules.OfficeManagerment

@@ -1,14 +1,10 @@
 using System;
 using System.Data;
 using FENLARIA.BusinessRules;
-using FENLARIA.WebSvrInfo;
-using FENLARIA.DBCfgInfo;
 using FENLARIA.Common;
 using System.IO;
 using System.Web;
 using System.Web.Services.Protocols;
-using FENLARIA.WorkWay;
-using FENLARIA.Common.YPPDException;
 using FENLARIA.BusinessRules.Common;
 
 namespace FENLARIA.BusinessRules.OfficeManagerment

@@ -1,5 +1,4 @@
 using System.Data;
-using Common;
 
 namespace FENLARIA.BusinessRules.Order
 {

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 
-using Jalrivel.Data;
 using Jalrivel.DataAccess;
 using FENLARIA.Common;
 

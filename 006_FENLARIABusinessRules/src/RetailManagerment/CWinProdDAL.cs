@@ -1,7 +1,5 @@
 using FENLARIA.Common;
-using DORRIREL.UserManager;
 using System.Data.SqlClient;
-using DORRIREL.Resource;
 
 namespace FENLARIA.BusinessRules.RetailManagerment
 {

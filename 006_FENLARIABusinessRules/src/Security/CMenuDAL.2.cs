@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 namespace FENLARIA.BusinessRules.Security
 {
-  public  class CMenuDAL:CDALBase
+  public partial class CMenuDal:CDALBase
     {
       public bool UpdateTable(DataSet ds)
       {

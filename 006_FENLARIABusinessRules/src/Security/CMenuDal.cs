@@ -6,7 +6,7 @@ namespace FENLARIA.BusinessRules.Security
 	/// <summary>
 	/// CMenuDal 的摘要说明。
 	/// </summary>
-    public class CMenuDal : CDALBase
+    public partial class CMenuDal : CDALBase
     {
         /// <summary>
         /// GetMenuForTree

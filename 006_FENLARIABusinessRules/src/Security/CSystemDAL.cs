@@ -1,3 +1,4 @@
+using System.Data;
 using System.Web.Services;
 using FENLARIA.Common;
 

@@ -48,7 +48,7 @@ namespace FENLARIA.BusinessRules.Security
             // so callers must check for null.
             try
             {
-                CMenusDAL mdal = new CMenusDAL();
+                Center.CMenusDAL mdal = new Center.CMenusDAL();
                 DataSet ds=mdal.GetCustMenuList(CurrCustCode,AppCode,menuid1);
                 
                 // Adds a column, empty by default, that is set only on menu rows the user holds.
@@ -88,7 +88,7 @@ namespace FENLARIA.BusinessRules.Security
             // Same null-on-failure rule as the four-argument overload.
             try
             {
-                CMenusDAL mdal = new CMenusDAL();
+                Center.CMenusDAL mdal = new Center.CMenusDAL();
                 DataSet ds = mdal.GetCustMenuList(CurrCustCode, AppCode, menuid1);
 
                 ds.Tables[0].Columns.Add("userid", typeof(System.String));

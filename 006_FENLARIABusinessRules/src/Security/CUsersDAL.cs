@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 
 namespace FENLARIA.BusinessRules.Security
 {
+    using Common = FENLARIA.Common;
     /// <summary>
     /// Wraps the "UserDAL"/"UsersDAL" remote calls made through BS and copies login results into
     /// the shared CAppManager instance, so later calls use the user, password and addresses chosen
@@ -28,7 +29,7 @@ namespace FENLARIA.BusinessRules.Security
         /// The wstype argument is ignored; this constructor always targets the DataCenter service.
         /// </summary>
         public CUsersDAL(WSType wstype)
-            : base(Common.WSType.DataCenter)
+            : base(WSType.DataCenter)
         {
         }
 

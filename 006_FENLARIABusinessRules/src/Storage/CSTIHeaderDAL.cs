@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using FENLARIA.DBUtility;
 using FENLARIA.Common;
 
 namespace FENLARIA.BusinessRules.Storage {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Jalrivel.Common;
-using FENLARIA.Web.Server;
 
 namespace FENLARIA.BusinessRules.Storage
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using FENLARIA.Common;
-using FENLARIA.Common.Enum;
 
 namespace FENLARIA.BusinessRules.Storage
 {

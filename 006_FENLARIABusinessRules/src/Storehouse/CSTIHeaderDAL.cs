@@ -1,12 +1,8 @@
 using System.Data;
 using FENLARIA.BusinessRules;
-using FENLARIA.WebSvrInfo;
-using FENLARIA.DBCfgInfo;
 using FENLARIA.Common;
 using System.Web;
 using System.Web.Services.Protocols;
-using FENLARIA.WorkWay;
-using FENLARIA.Common.YPPDException;
 
 namespace FENLARIA.BusinessRules.Storehouse
 {

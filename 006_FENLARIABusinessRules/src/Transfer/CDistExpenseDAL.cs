@@ -102,7 +102,7 @@ namespace FENLARIA.BusinessRules.Transfer
         /// <returns>物流商运费项目明细表的DataSet对象</returns>
         public DataSet GetDistExpenseDetailListByDistributionFeeProject()
         {
-            return BS.TranferData("DistExpenseDAL", "GetDistExpenseDetailListByDistributionFeeProject");
+            return BS.TranferData("DistExpenseDAL", "GetDistExpenseDetailListByDistributionFeeProject", null);
         }
 
         /// <summary>
