@@ -57,22 +57,4 @@ namespace FENLARIA.Common
         public const string RefundDetail = "RefundDetail";
         public const string AuditInfo = "AuditInfo";
     }
-
-    /// <summary>A list item: the text shown and the value behind it.</summary>
-    public class TextValue
-    {
-        public string Text { get; set; }
-        public object Value { get; set; }
-
-        public TextValue(string text, object value)
-        {
-            Text = text;
-            Value = value;
-        }
-
-        public override string ToString()
-        {
-            return Text;
-        }
-    }
 }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Jalrivel.WinUI;
-using Jalrivel.WinUI.Enum;
 
 namespace FENLARIA.Win.Common {
     public partial class frmDesktop : frmMDIChild {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using FENLARIA.Common.Component;
 using System.Xml;
 
 namespace FENLARIA.Win.Common

@@ -83,7 +83,7 @@ namespace FENLARIA.Win.Common
         public frmMDIChild()
             : base()
         {
-
+            this.Load += new EventHandler(frmMDIChild_Load);
         }
 
         /// <summary>

@@ -197,8 +197,7 @@ namespace FENLARIAUpdate
                 if (UpdateCancel("Down") > 10) return;
                 foreach (DataGridViewRow row in dgvUpdate.Rows)
                 {
-                    row.Cells["Num"].Value = "↓";
-                    row.Cells["Status"].Value = "下载中";
+                    Invoke((MethodInvoker)delegate { row.Cells["Num"].Value = "↓"; row.Cells["Status"].Value = "下载中"; });
 
                     Thread.Sleep(100);
                     if (UpdateCancel("Down") > 10) return;
@@ -214,8 +213,7 @@ namespace FENLARIAUpdate
                         if (UpdateCancel("Down") > 10) return;
                     }
 
-                    row.Cells["Num"].Value = "→";
-                    row.Cells["Status"].Value = "已下载";
+                    Invoke((MethodInvoker)delegate { row.Cells["Num"].Value = "→"; row.Cells["Status"].Value = "已下载"; });
                     ewHandle.Set();
                 }
             }
@@ -265,11 +263,9 @@ namespace FENLARIAUpdate
                     if (UpdateCancel("Install") > 10) return;
 
                     this.SetTip(string.Format("正在安装<{0}>...", row.Cells["Title"].Value));
-                    row.Selected = true;
-                    dgvUpdate.FirstDisplayedScrollingRowIndex = row.Index;
+                    Invoke((MethodInvoker)delegate { row.Selected = true; dgvUpdate.FirstDisplayedScrollingRowIndex = row.Index; });
 
-                    row.Cells["Num"].Value = Convert.ToString(row.Index + 1);
-                    row.Cells["Status"].Value = "正在安装";
+                    Invoke((MethodInvoker)delegate { row.Cells["Num"].Value = Convert.ToString(row.Index + 1); row.Cells["Status"].Value = "正在安装"; });
 
                     bool isBreak = false;
                     rows = ds_Update.Tables["File"].Select(string.Format("Title = '{0}'", Convert.ToString(row.Cells["Title"].Value).Replace("'", "''")));
@@ -286,20 +282,20 @@ namespace FENLARIAUpdate
                         dr = CopyFile(PathInside(DownPath, p["Dir"].ToString().Substring(1)),
                             PathInside(AppPath, p["Dir"].ToString().Substring(1)), row.Cells["Title"].Value.ToString(), "Copy");
 
-                        if (dr == DialogResult.Cancel) { row.Cells["Status"].Value = "已取消"; isBreak = true; break; }//--跳出 循环-- 
-                        if (dr == DialogResult.None) { row.Cells["Status"].Value = "异常"; isBreak = true; break; }//--跳出 循环--
+                        if (dr == DialogResult.Cancel) { Invoke((MethodInvoker)delegate { row.Cells["Status"].Value = "已取消"; }); isBreak = true; break; }//--跳出 循环-- 
+                        if (dr == DialogResult.None) { Invoke((MethodInvoker)delegate { row.Cells["Status"].Value = "异常"; }); isBreak = true; break; }//--跳出 循环--
 
                         if (fi.Extension.ToLower() == ".ocx")
                         {
                             if (Regsvr32File(PathInside(AppPath, p["Dir"].ToString().Substring(1))) != 0)
                             {
-                                row.Cells["Status"].Value = "异常"; isBreak = true; break;
+                                Invoke((MethodInvoker)delegate { row.Cells["Status"].Value = "异常"; }); isBreak = true; break;
                             }
                         }
 
                         if (UpdateCancel("Install") > 10) return;
                     }
-                    if (!isBreak) row.Cells["Status"].Value = "已完成";
+                    if (!isBreak) Invoke((MethodInvoker)delegate { row.Cells["Status"].Value = "已完成"; });
                 }
 
                 ExOper("UpdateEnd");
@@ -381,6 +377,7 @@ namespace FENLARIAUpdate
 
         private void ExOper(string ExCode)
         {
+            if (InvokeRequired) { Invoke(new Action<string>(ExOper), ExCode); return; }//下载、安装线程改由界面线程操作控件
             #region LoadEx
 
             if (ExCode == "LoadEx")
@@ -524,6 +521,7 @@ namespace FENLARIAUpdate
             else if (ExCode == "ExitUpdate")//强制退出
             {
                 UpdateSign = 20;
+                ewHandle.Set(); ew_Handle.Set();//唤醒等待中的下载、安装线程，使其结束
                 this.Close();
             }
             else if (ExCode == "UpdateCancel")//取消升级
@@ -654,7 +652,7 @@ namespace FENLARIAUpdate
                     destPath = tdestPath + new FileInfo(srcPath).Name;
                     fi = new FileInfo(destPath);
 
-                    if (fi.Name.ToLower().Equals(AppDomain.CurrentDomain.SetupInformation.ApplicationName.ToLower()) 
+                    if (fi.Name.ToLower().Equals(AppDomain.CurrentDomain.FriendlyName.ToLower()) 
                         || fi.Name.ToLower().Equals(@"ICSharpCode.SharpZipLib.dll".ToLower()))
                     {
                         destPath += "_";
@@ -783,7 +781,7 @@ namespace FENLARIAUpdate
 
         private int UpdateCancel(string UpdateType)
         {
-            if (UpdateSign < 8) return UpdateSign;
+            if (UpdateSign < 8 || UpdateSign > 10) return UpdateSign;//20：已退出，线程不再等待
             if (UpdateSign == 8)//8:要求取消升级
             {
                 UpdateSign = 9;
@@ -882,6 +880,7 @@ namespace FENLARIAUpdate
 
         private void SetTip(string Tip)
         {
+            if (InvokeRequired) { Invoke(new Action<string>(SetTip), Tip); return; }
             lblTip.Text = Tip + "                              ";
         }
 

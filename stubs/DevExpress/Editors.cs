@@ -146,8 +146,10 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : BaseButton { }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         BorderStyles borderStyle;
         public PanelControl()
         {
@@ -1044,8 +1046,10 @@ namespace DevExpress.XtraEditors
     }
 
     // List boxes over a plain ListBox.
-    public class BaseListBoxControl : BaseStyleControl
+    public class BaseListBoxControl : BaseStyleControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         internal readonly ListBox List;
         public BaseListBoxControl()
         {

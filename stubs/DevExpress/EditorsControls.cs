@@ -84,14 +84,18 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnChanged() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class ImageComboBoxItem
+    public class ComboBoxItem
+    {
+        public object Value { get; set; }
+    }
+
+    public class ImageComboBoxItem : ComboBoxItem
     {
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(object value) { Value = value; Description = Convert.ToString(value); }
         public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
         public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
         public string Description { get; set; } = "";
-        public object Value { get; set; }
         public int ImageIndex { get; set; } = -1;
         public override string ToString() { return Description; }
     }
@@ -178,7 +182,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : NotifyList<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
         internal event EventHandler CollectionChanged;
         public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
         public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); Add(i); return i; }

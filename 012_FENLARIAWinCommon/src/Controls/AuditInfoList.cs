@@ -388,7 +388,7 @@ namespace FENLARIA.Win.Common.Controls
 			this.labRemarks.Size = new System.Drawing.Size(72, 14);
 			this.labRemarks.TabIndex = 0;
 			this.labRemarks.Text = "　审批意见：";
-			this.labRemarks.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Default;
+			this.labRemarks.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// AuditInfoList
 			// 
@@ -795,7 +795,7 @@ namespace FENLARIA.Win.Common.Controls
 					AuditInfoMod mod = new AuditInfoMod(dr);
 					ApproveByBak = ApproveByBak+","+mod.ApproveBy;
 				}
-				SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.SelectMutiEmployee,"",true,false,ApproveByBak.Trim(','));
+				SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.CheckBox,"",true,false,ApproveByBak.Trim(','));
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
 					// The old drafts are deleted even if the dialog returns no table, which leaves

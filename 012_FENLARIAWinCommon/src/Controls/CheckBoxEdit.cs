@@ -7,7 +7,7 @@ using Jalrivel.WinUI;
 using DevExpress.Data;
 using FENLARIA.BusinessRules.Common;
 using FENLARIA.Common;
-using FENLARIA.Common.Status;
+using static FENLARIA.Common.Status;
 
 namespace FENLARIA.Win.Common.Controls {
     public partial class CheckBoxEdit : Form {

@@ -1,6 +1,5 @@
 using System;
 using FENLARIA.BusinessRules.Company;
-using FENLARIA.BusinessRules.Basic;
 using System.Data;
 using DevExpress.XtraEditors;
 namespace FENLARIA.Win.Common.Controls

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENLARIA.BusinessRules.Company;
-using FENLARIA.BusinessRules.Basic;
 
 namespace FENLARIA.Win.Common.Controls
 {

@@ -14,7 +14,7 @@ namespace FENLARIA.Win.Common.Controls
         #region 提供给子类使用的变量
         private DataSet Data;
 
-        protected string text;
+        protected string text = "";
 
         protected string value;
 

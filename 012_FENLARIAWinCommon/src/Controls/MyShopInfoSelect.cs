@@ -9,7 +9,7 @@ namespace FENLARIA.Win.Common.Controls
 	/// </summary>
     [System.ComponentModel.DefaultEvent("ValueChanged")]
     [System.ComponentModel.Designer(typeof(System.Windows.Forms.Design.ParentControlDesigner), typeof(System.ComponentModel.Design.IDesigner))]
-    public partial class MyShopInfoSelect : FENLARIA.Win.Common.FENLARIAUserControl, Jalrivel.WinUI.IUserControl
+    public partial class MyShopInfoSelect : FENLARIA.Win.Common.Controls.FENLARIAUserControl, Jalrivel.WinUI.IUserControl
 	{
 		/// <summary>
 		/// Single-choice editor. Its SelectedIndexChanged handler fills text and value, including

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FENLARIA.Common;
 using System.Data;
-using FENLARIA.Win.Common.Classes;
 
 namespace FENLARIA.Win.Common.Controls
 {

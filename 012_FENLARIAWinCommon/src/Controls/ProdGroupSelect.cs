@@ -7,7 +7,6 @@ using FENLARIA.Common;
 using Jalrivel.WinUI;
 using System.ComponentModel;
 using Jalrivel.Common;
-using Jalrivel.Collections;
 using FENLARIA.Win.Common;
 
 namespace FENLARIA.Win.Common.Controls

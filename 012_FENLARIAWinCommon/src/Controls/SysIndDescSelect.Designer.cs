@@ -1,6 +1,5 @@
 namespace FENLARIA.Win.Common.Controls
 {
-    using Jalrivel.WinUI.IndDescs;
     using Jalrivel.WinUI.ThirdControls;
     using DevExpress.Utils;
     using DevExpress.XtraEditors.Repository;
@@ -87,7 +86,7 @@ namespace FENLARIA.Win.Common.Controls
         private FENLARIA.Win.Common.SelectType selecttype = FENLARIA.Win.Common.SelectType.CheckBox;
         private FENLARIA.Common.IndDescOperationType operationtype = FENLARIA.Common.IndDescOperationType.Read;
         private bool _IsNullIsAll = false;
-        private Jalrivel.WinUI.IndDescs.DataBindType databindtype = Jalrivel.WinUI.IndDescs.DataBindType.请选择;
+        private DataBindType databindtype = DataBindType.请选择;
 
         #endregion
 
@@ -164,7 +163,7 @@ namespace FENLARIA.Win.Common.Controls
             {
                 if (this.cbo.Properties.Items[i].CheckState == System.Windows.Forms.CheckState.Checked)
                 {
-                    FENLARIA.Common.TextValue item = (FENLARIA.Common.TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)(this.cbo.Properties.Items[i])).Value;
+                    TextValue item = (TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)(this.cbo.Properties.Items[i])).Value;
                     text = text + "," + item.Text;
                     value = value + "," + item.Value;
                 }
@@ -246,7 +245,7 @@ namespace FENLARIA.Win.Common.Controls
                     for (int i = 0; i < (this.cbo.Properties.Items.Count); i++)
                     {
 
-                        FENLARIA.Common.TextValue item = (FENLARIA.Common.TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)(this.cbo.Properties.Items[i])).Value;
+                        TextValue item = (TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)(this.cbo.Properties.Items[i])).Value;
                         if (valuews.IndexOf("," + item.Value.ToString().Trim() + ",") >= 0)
                         {
                             text = text + "," + item.Text.Trim();
@@ -314,7 +313,7 @@ namespace FENLARIA.Win.Common.Controls
         }
 
         [Description("绑定类型,必须设计器中指定！"), Category("附加选项"), DefaultValue(typeof(DataBindType), "默认")]
-        public Jalrivel.WinUI.IndDescs.DataBindType BindType { set { databindtype = value; } get { return databindtype; } }
+        public DataBindType BindType { set { databindtype = value; } get { return databindtype; } }
         #region ISupportInitialize 成员
         private bool IsInit = true;
 

@@ -2,13 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Jalrivel.WinUI.ThirdControls.Utilities;
 using FENLARIA.BusinessRules.BaseInfo;
 using Jalrivel.Common;
 
 namespace FENLARIA.Win.Common.Dialog
 {
-    public partial class SelectMeetingInfoDialog : FENLARIA.Win.Common.Dialog.frmList
+    public partial class SelectMeetingInfoDialog : FENLARIA.Win.Common.frmList
     {
         private SelectType selecttype = SelectType.Radio;
 

@@ -127,8 +127,8 @@ namespace FENLARIA.Win.Common.Query
             // 
             // tradeSelect
             // 
-            this.tradeSelect.BindType = Jalrivel.Common.DataBindType.请选择;
-            this.tradeSelect.DataBindType = Jalrivel.Common.DataBindType.全部;
+            this.tradeSelect.BindType = DataBindType.请选择;
+            this.tradeSelect.DataBindType = DataBindType.全部;
             this.tradeSelect.Location = new System.Drawing.Point(100, 6);
             this.tradeSelect.MaximumSize = new System.Drawing.Size(800, 21);
             this.tradeSelect.MinimumSize = new System.Drawing.Size(100, 21);
@@ -140,7 +140,7 @@ namespace FENLARIA.Win.Common.Query
             // 
             // customerTypeSelect
             // 
-            this.customerTypeSelect.DataBindType = Jalrivel.Common.DataBindType.全部;
+            this.customerTypeSelect.DataBindType = DataBindType.全部;
             this.customerTypeSelect.Location = new System.Drawing.Point(324, 6);
             this.customerTypeSelect.MaximumSize = new System.Drawing.Size(800, 21);
             this.customerTypeSelect.MinimumSize = new System.Drawing.Size(100, 21);
@@ -151,7 +151,7 @@ namespace FENLARIA.Win.Common.Query
             // 
             // txtAreaInfo
             // 
-            this.txtAreaInfo.DataBindType = Jalrivel.Common.DataBindType.全部;
+            this.txtAreaInfo.DataBindType = DataBindType.全部;
             this.txtAreaInfo.Location = new System.Drawing.Point(540, 6);
             this.txtAreaInfo.MaximumSize = new System.Drawing.Size(800, 21);
             this.txtAreaInfo.MinimumSize = new System.Drawing.Size(100, 21);

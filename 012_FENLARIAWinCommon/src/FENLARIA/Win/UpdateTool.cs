@@ -261,7 +261,7 @@ namespace FENLARIA.Win
 
             ZipEntry ZE;
             ZipOutputStream ZO = new ZipOutputStream(File.Create(OutputFile));
-            ICSharpCode.SharpZipLib.Checksums.Crc32 CRC = new ICSharpCode.SharpZipLib.Checksums.Crc32();
+            ICSharpCode.SharpZipLib.Checksum.Crc32 CRC = new ICSharpCode.SharpZipLib.Checksum.Crc32();
             ZO.SetLevel(6);                                 //设置压缩等级0-9
             if (password != "") ZO.Password = password;		//压缩加密
             foreach (string FileName in FileNames)          //循环压缩指定文件
