@@ -23,7 +23,10 @@ namespace FENLARIA.Win.Common.Controls
             Number,
             Integer,
             PositiveNumber,
-            PositiveInteger
+            PositiveInteger,
+            // 界面代码中的其它名称
+            Default = Normal, IsNotNull = Normal, SpecialCharacter = Normal, RequiredFile = Normal, Other = Normal, RequiredValidator = Normal, Acceptance = Normal,
+            NUMBER = Number, FLOAT = Number
         }
 
         protected IUserControl controltovalidate = null;
