@@ -84,6 +84,7 @@ namespace FENLARIA.Win.Common
         Radio,
         // 界面代码中的其它名称
         Multi = CheckBox, Multiple = CheckBox, MULTISELECT = CheckBox, MultiSelect = CheckBox, SelectChecked = CheckBox, All = CheckBox, SelectMutiEmployee = CheckBox,
+        SelectionOne = Radio,
         Single = Radio, SingleSelect = Radio, SelectOne = Radio, ListSingle = Radio, 单选 = Radio, Normal = Radio, Select = Radio, Customer = Radio, Ind = Radio, Sql = Radio, Salesman = Radio, OnlyForEmployee = Radio, ET_Employee = Radio, Desig = Radio
     }
 
@@ -101,6 +102,7 @@ namespace FENLARIA.Win.Common
         /// </summary>
         Value,
         // 界面代码中的其它名称
+        ShowText = Text, ShowValue = Value,
         Name = Text, Normal = Text, NameAndJobNo = Text, All = Text, MicroForm = Text, Default = Text, User = Text, TreeBox = Text, SearchShow = Text, Like = Text, relationEmployee = Text, nctrAll = Text, Tree = Text, Supplier = Text, ShowView = Text, Show = Text, SelectOnly = Text, SelectDataTable = Text, ST_UserInfo = Text, Popup = Text, OUT = Text, NotOnlyLast = Text, Frm = Text, Edit = Text, Display = Text, DeptEmployee = Text, CustName = Text, CodeAndName = Text,
         Code = Value, CustCode = Value
     }

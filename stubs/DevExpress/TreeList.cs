@@ -109,6 +109,12 @@ namespace DevExpress.XtraTreeList.Nodes
         }
         public void SetValue(TreeListColumn column, object value) { if (column != null) SetValue(column.FieldName, value); }
         public void SetValue(int columnIndex, object value) { SetValue(TreeList.Columns[columnIndex], value); }
+        /// <summary>The cell of a column given as TreeListColumn, field name or column index.</summary>
+        public object this[object columnId]
+        {
+            get { return columnId is TreeListColumn c ? GetValue(c) : columnId is int i ? GetValue(i) : GetValue(Convert.ToString(columnId)); }
+            set { if (columnId is TreeListColumn c) SetValue(c, value); else if (columnId is int i) SetValue(i, value); else SetValue(Convert.ToString(columnId), value); }
+        }
     }
 
     public class TreeListNodes : IEnumerable<TreeListNode>, IEnumerable

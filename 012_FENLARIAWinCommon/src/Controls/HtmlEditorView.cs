@@ -132,7 +132,9 @@ namespace FENLARIA.Win.Common.Controls
             /// <summary>
             /// 数据库
             /// </summary>
-            DB
+            DB,
+            // 界面代码中的其它名称
+            Update = DB
         }
 
         #region 属性

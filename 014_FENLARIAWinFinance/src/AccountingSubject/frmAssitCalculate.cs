@@ -9,10 +9,8 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Controls;
 using Jalrivel.WinUI.ThirdControls;
 using FENLARIA.Win.Common;
-using Constant = FENLARIA.Win.Common.Constant;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using FENLARIA.Common;
-using Jalrivel.Common.Utility;
 
 namespace FENLARIA.Win.Finance.AccountingSubject
 {

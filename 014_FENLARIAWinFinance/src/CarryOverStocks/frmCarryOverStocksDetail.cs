@@ -4,13 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FENLARIA.Win.Common;
-using FENLARIA.Win.Order.ProductManagement;
 using FENLARIA.Common;
-using FENLARIA.BusinessRules.MasterDatumManagement;
 using FENLARIA.BusinessRules.Common;
 using FENLARIA.BusinessRules.FinanceManagerment;
-using FENLARIA.BusinessRules.PurchaseOrderManagement;
-using FENLARIA.BusinessRules.ScanValidate;
 using Jalrivel.WinUI;
 using Jalrivel.WinUI.ThirdControls;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Jalrivel.Common.Controls;
 using Jalrivel.WinUI.ThirdControls;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using DevExpress.XtraTreeList;

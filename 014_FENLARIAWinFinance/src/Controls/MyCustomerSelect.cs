@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FENLARIA.Win.Finance.Forms;
 using System.ComponentModel;
 using System.Windows.Forms.Design;
 using Jalrivel.WinUI;

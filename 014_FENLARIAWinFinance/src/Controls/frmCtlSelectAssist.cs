@@ -3,13 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using FENLARIA.Common;
-using Jalrivel.Common.Util;
 using FENLARIA.Win.Common;
-using FENLARIA.BusinessRules.SysManagerment;
-using FENLARIA.Common.Util;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using FENLARIA.BusinessRules.BaseData;
 using FENLARIA.Win.Finance.Controls;
 
 namespace FENLARIA.Win.Finance.Controls

@@ -4,7 +4,7 @@ using FENLARIA.Win.Common;
 using Jalrivel.WinUI;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using System.Data;
-using Jalrivel.WinUI.PageInfo;
+using static Jalrivel.WinUI.PageInfo;
 
 namespace FENLARIA.Win.Finance.DailyFeeManagement
 {

@@ -7,8 +7,6 @@ using FENLARIA.Win.Common;
 using Jalrivel.WinUI;
 using FENLARIA.Common;
 using FENLARIA.BusinessRules.Common;
-using FENLARIA.Common.Utility;
-using FENLARIA.Common.Logging;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using FENLARIA.BusinessRules;

@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement {
 			} catch( Exception ) {
 				try {
 				} catch( Exception ex ) {
-					Message(frmMsgBox.MsgType.Exclamation,ex.Message);
+					ShowMessage(ex.Message, MsgType.Exclamation);
 				}
 			}
 		}

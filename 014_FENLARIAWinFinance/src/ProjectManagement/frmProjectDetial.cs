@@ -4,13 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using FENLARIA.Win.Common;
-using FENLARIA.Win.Order.FormSearch;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using FENLARIA.Win.Common.Util;
 using Jalrivel.Common;
 using FENLARIA.Win.Common.Controls;
-using FENLARIA.Win.Order.Message;
 using FENLARIA.BusinessRules.Common;
 using FENLARIA.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using FENLARIA.Win.Common;
-using FENLARIA.Win.Order.Classes;
 using FENLARIA.Common;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using Jalrivel.WinUI;

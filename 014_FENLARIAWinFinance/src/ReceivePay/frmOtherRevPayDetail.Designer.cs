@@ -679,7 +679,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private Jalrivel.WinUI.FENLARIALabel lblname;
         private Jalrivel.WinUI.FENLARIALabel fenlariaLabel2;
         private Jalrivel.WinUI.ThirdControls.DXTextEdit txtAmount;
-        private Common.Controls.CurrencySelect currencySelect1;
+        private FENLARIA.Win.Common.Controls.CurrencySelect currencySelect1;
         private Jalrivel.WinUI.ThirdControls.DXGridControl gcList;
         private Jalrivel.WinUI.ThirdControls.DXGridView gvList;
         private DevExpress.XtraGrid.Columns.GridColumn gcSummary;

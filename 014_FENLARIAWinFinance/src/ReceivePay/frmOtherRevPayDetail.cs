@@ -9,6 +9,7 @@ using FENLARIA.BusinessRules.Common;
 using FENLARIA.Win.Common;
 using FENLARIA.BusinessRules.FinanceManagerment;
 using FENLARIA.Win.Finance.Controls;
+using FENLARIA.Common;
 
 namespace FENLARIA.Win.Finance.ReceivePay
 {

@@ -3,11 +3,9 @@ using FENLARIA.Win.Common;
 using DevExpress.Data;
 using System.Data;
 using FENLARIA.BusinessRules.FinanceManagerment;
-using FENLARIA.Win.Common.Common;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using FENLARIA.Common;
-using FENLARIA.Win.Order.OrderCommon.UC;
 
 namespace FENLARIA.Win.Finance.VoucherEntryManagement
 {

@@ -3,19 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using FENLARIA.Common;
-using FENLARIA.Common.OA.Facade;
-using FENLARIA.Common.Utilities;
-using FENLARIA.BusinessRules.Sales.Facade;
-using FENLARIA.BusinessRules.Production.Facade;
-using FENLARIA.BusinessRules.EIS.Facade;
-using FENLARIA.BusinessRules.Inventory.Facade;
-using FENLARIA.BusinessRules.OA.Facade;
-using FENLARIA.BusinessRules.Logistic.Facade;
-using FENLARIA.Common.Exceptions;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using FENLARIA.Win.Common;
-using FENLARIA.BusinessRules.PublicUtilities.Facade;
 
 namespace FENLARIA.Win.Finance.VoucherEntryManagement
 {

@@ -198,7 +198,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             // With no attachment code set, the click does nothing.
             if (AttachmentCode != string.Empty)
             {
-                Finance.AccVoucherAttachment.frmVoucherAttachment Form = new FENLARIA.Win.Finance.AccVoucherAttachment.frmVoucherAttachment(AttachmentCode, voucherEntryControl1.VoucherDataSource);
+                frmVoucherAttachment Form = new frmVoucherAttachment(AttachmentCode, voucherEntryControl1.VoucherDataSource);
                 Form.ShowDialog();
             }
         }
