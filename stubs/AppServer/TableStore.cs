@@ -13,21 +13,34 @@
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
-//                                     ServerDate = one row with the server's time
+//                                     ServerDate = one row with the server's time;
+//                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first
-//       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
+//       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
+//                                     number format: the next serial number), Text:abc (the text abc, for checks the store cannot make),
+//                                     Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
 //     </Routes>
+//     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
+//                    has no *Mod, and its view columns (answered by a route's Join, never stored)
+//                    (not stored in the data folder)
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
 // Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
-// a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// a new code; in a write of several tables, as a header with its details: rows added to the second and later
+// tables get new codes, the later tables' columns that held their old codes follow, and their column of the
+// first table's key, when empty, gets the first row's code); a text argument of a write of the form
+// UPDATE T SET C='v',... WHERE K='x' (or K in ('x',...)) is applied to T after it, {0} standing for the first
+// code written; the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -38,6 +51,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Web.Services.Protocols;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace FENLARIA.BusinessRules.localhost
@@ -58,6 +72,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly string file;
         private readonly DataSet data;
         private readonly DataTable routes;
+        private readonly DataTable tableKeys;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
@@ -79,6 +94,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet seed = ReadSeed();
             routes = seed.Tables["Routes"] ?? new DataTable("Routes");
             seed.Tables.Remove(routes);
+            tableKeys = seed.Tables["TableKeys"] ?? new DataTable("TableKeys");
+            if (seed.Tables.Contains(tableKeys.TableName)) seed.Tables.Remove(tableKeys);
             if (File.Exists(file))
             {
                 data = new DataSet("ServerData");
@@ -170,6 +187,20 @@ namespace FENLARIA.BusinessRules.localhost
         {
             return Mods.TryGetValue(table, out Type t) ? t.GetField("_PrimaryKey")?.GetValue(null) as string : null;
         }
+
+        /// <summary>The view columns the seed's TableKeys names for a table: answered by Joins, never stored.</summary>
+        private string[] Views(string table)
+        {
+            DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
+            return row == null ? new string[0] : Split(Text(row, "Views"));
+        }
+
+        /// <summary>The key column of a table: its *Mod's, else the one the seed's TableKeys names, or null.</summary>
+        private string TableKey(string table)
+        {
+            DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
+            return ModKey(table) ?? (row == null ? null : Text(row, "Key"));
+        }
         #endregion
 
         #region login
@@ -224,6 +255,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
+            public string Join = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -236,7 +268,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Join = Text(row, "Join")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -274,21 +307,43 @@ namespace FENLARIA.BusinessRules.localhost
                 return Empty(kind);
             }
             string[] keys = route == null ? new string[0] : route.Keys.Length > 0 || route.Tables.Contains("*") ? route.Keys
-                : args.Length == 1 && ModKey(tables[0]) != null ? new[] { ModKey(tables[0]) } : new string[0];
+                : args.Length == 1 && TableKey(tables[0]) != null ? new[] { TableKey(tables[0]) } : new string[0];
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
             if (verb == "Read")
             {
-                foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                foreach (string t in tables)
+                    result.Tables.Add(t == "RowCount" ? RowCount(result) : Select(t, keys, args, route.Returns == "Schema"));
+                foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
             else
             {
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    string headKey = null, headCode = null;
+                    Dictionary<string, Dictionary<string, string>> renamed = new Dictionary<string, Dictionary<string, string>>();
                     foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    {
+                        string key = TableKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName;
+                        List<DataRow> added = new List<DataRow>();
+                        foreach (DataRow r in t.Rows)
+                        {
+                            if (r.RowState == DataRowState.Deleted) continue;
+                            foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
+                                if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
+                            if (headCode != null && key != headKey && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
+                            if (headKey != null && r.RowState == DataRowState.Added && t.Columns.Contains(key)) added.Add(r);
+                        }
+                        Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
+                        foreach (DataRow r in added) r[key] = "";
+                        List<string> got = Merge(t, key, verb == "Delete");
+                        if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
+                        foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
+                        if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
+                        codes.AddRange(got);
+                    }
                     result = input;
                 }
                 else
@@ -296,6 +351,7 @@ namespace FENLARIA.BusinessRules.localhost
                     codes.AddRange(WriteArgs(tables[0], keys, args, verb == "Delete"));
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
+                foreach (string sql in Flatten(args).OfType<string>()) ApplyUpdate(sql, codes.FirstOrDefault() ?? "");
                 Save();
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
             }
@@ -331,6 +387,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("Text:")) return route.Returns.Substring(5);
+                    if (route.Returns == "Next" || route.Returns.StartsWith("Next:")) return (count + 1).ToString(route.Returns.Length > 5 ? route.Returns.Substring(5) : "0", CultureInfo.InvariantCulture);
                     return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
             }
         }
@@ -361,6 +419,52 @@ namespace FENLARIA.BusinessRules.localhost
             return dt;
         }
 
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
+        }
+
+        /// <summary>Applies an UPDATE T SET C='v',... WHERE K='x' | K in ('x',...) text to the store; other text is left alone.</summary>
+        private void ApplyUpdate(string sql, string code)
+        {
+            Match m = Regex.Match(sql ?? "", @"^\s*UPDATE\s+(\w+)\s+SET\s+(.+?)\s+WHERE\s+(\w+)\s*(?:=\s*'((?:[^']|'')*)'|in\s*\((.*)\))\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success || data.Tables[m.Groups[1].Value] == null) return;
+            DataTable dt = data.Tables[m.Groups[1].Value];
+            List<string> values = m.Groups[4].Success ? new List<string> { m.Groups[4].Value.Replace("''", "'") }
+                : Regex.Matches(m.Groups[5].Value, @"'((?:[^']|'')*)'").Cast<Match>().Select(v => v.Groups[1].Value.Replace("''", "'")).ToList();
+            var sets = Regex.Matches(m.Groups[2].Value, @"(\w+)\s*=\s*'((?:[^']|'')*)'").Cast<Match>()
+                .Select(a => new { C = a.Groups[1].Value, V = a.Groups[2].Value.Replace("''", "'").Replace("{0}", code) }).ToList();
+            foreach (var a in sets) if (!dt.Columns.Contains(a.C)) dt.Columns.Add(a.C, typeof(string));
+            if (!dt.Columns.Contains(m.Groups[3].Value)) return;
+            foreach (DataRow r in dt.Rows)
+                if (r.RowState != DataRowState.Deleted && values.Contains(Convert.ToString(r[m.Groups[3].Value])))
+                    foreach (var a in sets) r[a.C] = a.V;
+        }
+
+        private static DataTable RowCount(DataSet result)
+        {
+            DataTable count = new DataTable("RowCount");
+            count.Columns.Add("RowCount", typeof(int));
+            count.Rows.Add(result.Tables.Count > 0 ? result.Tables[0].Rows.Count : 0);
+            return count;
+        }
+
         private static bool Matches(DataRow r, string[] keys, object[] args)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
@@ -378,10 +482,11 @@ namespace FENLARIA.BusinessRules.localhost
         private List<string> Merge(DataTable incoming, string key, bool delete)
         {
             DataTable store = data.Tables[incoming.TableName];
-            if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? incoming.Clone());
+            if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? new DataTable(incoming.TableName));
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
+            string[] views = Views(incoming.TableName);
             foreach (DataColumn c in incoming.Columns)
-                if (!store.Columns.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
+                if (!store.Columns.Contains(c.ColumnName) && !views.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
             List<string> codes = new List<string>();
             foreach (DataRow r in incoming.Rows)
             {
@@ -400,7 +505,7 @@ namespace FENLARIA.BusinessRules.localhost
                     target = store.NewRow();
                     store.Rows.Add(target);
                 }
-                foreach (DataColumn c in incoming.Columns) target[c.ColumnName] = r[c];
+                foreach (DataColumn c in incoming.Columns) if (store.Columns.Contains(c.ColumnName)) target[c.ColumnName] = r[c];
                 codes.Add(code);
             }
             return codes;

@@ -624,7 +624,7 @@ namespace DevExpress.XtraEditors
             get { return Combo.SelectedIndex; }
             set
             {
-                if (value < -1 || value >= Combo.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
+                if (value < -1 || value >= Combo.Items.Count) value = -1; // DevExpress selects nothing for an index out of range
                 EditValue = value < 0 ? null : ValueOf(((Entry)Combo.Items[value]).Item);
             }
         }

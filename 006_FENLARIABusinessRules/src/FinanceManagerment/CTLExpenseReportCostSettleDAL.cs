@@ -16,7 +16,12 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         public DataSet SetOrderCostSettlePayRateInfo(DataTable dtOrderRevPay, string Operation)
         {
             DataSet ds = new DataSet();
-            if (dtOrderRevPay != null) ds.Tables.Add(dtOrderRevPay.Copy());
+            if (dtOrderRevPay != null)
+            {
+                DataTable dt = dtOrderRevPay.Copy();
+                dt.TableName = "OrderCostSettlePayRate";
+                ds.Tables.Add(dt);
+            }
             return BS.TranferData("TLExpenseReportCostSettle", "SetOrderCostSettlePayRateInfo", ds, Operation);
         }
         #endregion
