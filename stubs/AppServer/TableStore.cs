@@ -25,6 +25,7 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
 //                                     row's RowCol (or the text)
@@ -256,6 +257,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Returns = "";
             public bool Anonymous;
             public string Join = "";
+            public string Where = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -269,7 +271,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
-                    Join = Text(row, "Join")
+                    Join = Text(row, "Join"),
+                    Where = Text(row, "Where")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -314,7 +317,7 @@ namespace FENLARIA.BusinessRules.localhost
             if (verb == "Read")
             {
                 foreach (string t in tables)
-                    result.Tables.Add(t == "RowCount" ? RowCount(result) : Select(t, keys, args, route.Returns == "Schema"));
+                    result.Tables.Add(t == "RowCount" ? RowCount(result) : Select(t, keys, args, route.Returns == "Schema", route.Where));
                 foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
             else
@@ -402,7 +405,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
         {
             if (table == "ServerDate")
             {
@@ -415,7 +418,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (Matches(r, keys, args)) dt.ImportRow(r);
+                    if (Matches(r, keys, args) && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                        dt.ImportRow(r);
             return dt;
         }
 
