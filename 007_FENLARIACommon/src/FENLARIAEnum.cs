@@ -87,6 +87,8 @@ namespace FENLARIA.Common
 			Object					=6,//onofunos 对象转储"
 			Other					=7,//offonunos其他费用"
 			Store					=8,//offunos  仓储明细"
+			// 界面代码中的其它名称
+			NoFee = Other,
 		}
 
         public enum Forwarding
@@ -94,6 +96,8 @@ namespace FENLARIA.Common
             N = 0,//自提
             Y = 1,//自发
             A = 2,//代管
+            // 界面代码中的其它名称
+            PreLoad = A,
         }
 
 		/// <summary>

@@ -4,6 +4,7 @@ using System.Data;
 using FENLARIA.Common;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
+using AuditStatus = FENLARIA.Common.SysIndDesc.AuditStatus;
 
 namespace FENLARIA.Win.Order.GoodsRecPay
 {

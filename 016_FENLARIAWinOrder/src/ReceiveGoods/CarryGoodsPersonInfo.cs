@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FENLARIA.Common;
-using FENLARIA.Win.ClientCommon;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
 using System.IO;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FENLARIA.Win.Common.Controls;
 using System.Collections.Generic;
-using FENLARIA.Win.Common.Resource;
 
 namespace FENLARIA.Win.Order.ReceiveGoods
 {
