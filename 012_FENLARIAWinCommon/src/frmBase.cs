@@ -91,6 +91,12 @@ namespace FENLARIA.Win.Common
                break;
            }
        }
+
+       /// <summary>The one-argument form the screens call: an information box.</summary>
+       public virtual void ShowMessage(String msg)
+       {
+           ShowMessage(msg, MsgType.Infomation);
+       }
       
        public virtual DialogResult Message(SysMessageInfo msgKey,params string[] ParamValue )
        {

@@ -3,14 +3,8 @@ using System.Windows.Forms;
 using System.Data;
 using Jalrivel.WinUI;
 using FENLARIA.Common;
-using FENLARIA.Common.Constant;
 using FENLARIA.Win.Common;
-using FENLARIA.Common.CustomError;
-using FENLARIA.Common.SysConst;
-using FENLARIA.ListControl;
 using FENLARIA.Win.Common.Controls;
-using FENLARIA.Win.Common.Managers;
-using FENLARIA.Win.Common.WinControls;
 using FENLARIA.BusinessRules.Product;
 namespace FENLARIA.Win.Product.Common
 {
@@ -35,8 +29,9 @@ namespace FENLARIA.Win.Product.Common
         {
             InitializeComponent();
             this.GoodsCustCode=GoodsCustCode;
-            this.SuppCode = CustCode;
-            this.Type = SuppCode;
+            this.CustCode = CustCode;
+            this.SuppCode = SuppCode;
+            this.Type = Type;
             // LoadInit must follow InitializeComponent, because product_PSInd1 is created there.
             product_PSInd1.LoadInit();
             this.Text = "商品录入";
@@ -65,8 +60,8 @@ namespace FENLARIA.Win.Product.Common
             DataSet ds = cproductinfodal.AddProductInfoDAL(dataSetTemp,
                                 txtProdName.Text.Trim(),
                                 txtProdDesc.Text.Trim(),
-                                CustCode,
                                 this.SuppCode,
+                                CustCode,
                                  "",
                                 txtMadein.Text.Trim(),
                                 "",
@@ -113,7 +108,7 @@ namespace FENLARIA.Win.Product.Common
                                "S",
                                "H",
                                 "",
-                                "","","","","","",Type,"","","","");
+                                "","","","",Type,"","","","");
             // The returned DataSet is unpacked into a success flag, the generated code and a
             // message.
             ReturnValueDataSet rds = ReturnValueDataSet.GetReturnValueDataSet(ds);

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using FENLARIA.Win.Common;
 using Jalrivel.Common;
 using Jalrivel.WinUI.ThirdControls;
-using FENLARIA.Win.Common.Struct;
 using FENLARIA.BusinessRules.Product;
 
 namespace FENLARIA.Win.Product.Common
