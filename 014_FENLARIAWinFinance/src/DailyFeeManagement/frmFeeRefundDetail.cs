@@ -97,6 +97,14 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             gcDetail.MainView = gvDetail;
             gcDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gvDetail });
             gvDetail.GridControl = gcDetail;
+            foreach (string[] c in new string[][] { new[] { "FeeItem", "费用项目" }, new[] { "OccurDate", "发生日期" }, new[] { "Amount", "金额" }, new[] { "Remarks", "说明" } })
+            {
+                DevExpress.XtraGrid.Columns.GridColumn col = new DevExpress.XtraGrid.Columns.GridColumn();
+                col.FieldName = c[0];
+                col.Caption = c[1];
+                col.Visible = true;
+                gvDetail.Columns.Add(col);
+            }
             gvDetail.OptionsBehavior.Editable = false;
             gvDetail.OptionsView.ShowGroupPanel = false;
             gcDetail.Dock = DockStyle.Fill;
