@@ -70,7 +70,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler CollectionChanged;
         internal void Changed() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
-        public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
+        internal event EventHandler AddingRange;
+        public void AddRange(EditorButton[] buttons) { AddingRange?.Invoke(this, EventArgs.Empty); foreach (EditorButton b in buttons) Add(b); }
         protected override void OnChanged() { foreach (EditorButton b in this) b.Owner = this; Changed(); }
     }
 

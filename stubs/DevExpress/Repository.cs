@@ -52,8 +52,9 @@ namespace DevExpress.XtraEditors.Repository
 
         protected void Changed() { OwnerEdit?.PropertiesChanged(); }
 
-        public void BeginInit() { }
-        public void EndInit() { Changed(); }
+        internal bool Initializing;
+        public void BeginInit() { Initializing = true; }
+        public void EndInit() { Initializing = false; Changed(); }
 
         public virtual string GetDisplayText(object editValue)
         {
@@ -96,7 +97,10 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             Buttons.CollectionChanged += delegate { Changed(); };
-            Buttons.Add(new EditorButton(DefaultButton));
+            EditorButton first = new EditorButton(DefaultButton);
+            Buttons.Add(first);
+            // As DevExpress: buttons a designer adds while the item initializes replace the default one.
+            Buttons.AddingRange += delegate { if (Initializing && first != null && Buttons.Contains(first)) Buttons.Remove(first); first = null; };
         }
         internal virtual ButtonPredefines DefaultButton { get { return ButtonPredefines.Ellipsis; } }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
