@@ -9,7 +9,8 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
@@ -132,7 +133,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (rowEl.HasAttribute("Columns"))
                     {
                         foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                            if (!dt.Columns.Contains(c.Split(':')[0])) dt.Columns.Add(c.Split(':')[0], c.Contains(":") ? Type.GetType("System." + c.Split(':')[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
