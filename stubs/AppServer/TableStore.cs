@@ -337,8 +337,8 @@ namespace FENLARIA.BusinessRules.localhost
                             if (r.RowState == DataRowState.Deleted) continue;
                             foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
                                 if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
-                            if (headCode != null && key != headKey && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
-                            if (headKey != null && r.RowState == DataRowState.Added && t.Columns.Contains(key)) added.Add(r);
+                            if (headCode != null && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
+                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key)) added.Add(r);
                         }
                         Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
                         foreach (DataRow r in added) r[key] = "";
