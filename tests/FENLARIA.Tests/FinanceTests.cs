@@ -1,0 +1,263 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FENLARIA.BusinessRules;
+using FENLARIA.BusinessRules.Common;
+using FENLARIA.BusinessRules.FinanceManagerment;
+using FENLARIA.BusinessRules.Security;
+using FENLARIA.Common;
+using FENLARIA.Win.Common;
+using FENLARIA.Win.Finance.Controls;
+using FENLARIA.Win.Finance.DailyFeeManagement;
+using FENLARIA.Win.Finance.ReceivePay;
+using Jalrivel.WinUI.ThirdControls;
+using Xunit;
+
+namespace FENLARIA.Tests
+{
+    // Part 014 (finance) as the main program opens it: each screen made under Xvfb on the seeded finance
+    // data of the application-server stand-in, its buttons pressed as a user would, and what it saved read
+    // back through the DAL calls its list makes.
+    public class FinanceTests : IDisposable
+    {
+        private readonly string dir;
+        private readonly List<string> boxes = new List<string>();
+        private readonly Timer closer;
+
+        public FinanceTests()
+        {
+            CAppManager app = CAppManager.GetInstance();
+            app.InvokeType = "WebService";
+            app.ApplicationType = "App";
+            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
+            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
+            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
+            dir = StandIn.NewDataDir();
+            CUsersDAL users = new CUsersDAL(WSType.Center);
+            users.CSUserLogin("demo", "demo1234", "FL0001");
+            DataCache.GetInstance().LoadSysData();
+            users.GetUserInfo("demo", "FL0001");
+            // Message boxes (and dialogs a test does not answer itself) are closed as they come; their text is kept.
+            closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmBase)).ToArray())
+                {
+                    boxes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.DialogResult == DialogResult.Yes);
+                    if (ok != null) ok.PerformClick(); else f.Close();
+                }
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+            Directory.Delete(dir, true);
+        }
+
+        #region helpers
+        private static object Call(object o, string method, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, method);
+        }
+
+        private static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+
+        private static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        private static void Set(object o, string field, object value)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(o, value); return; }
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        private static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Answers the next dialog of type T that opens (a picker the screen shows modally).</summary>
+        private static void WhenOpens<T>(Action<T> answer) where T : Form
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                t.Dispose();
+                answer(f);
+            };
+            t.Start();
+        }
+
+        private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
+
+        /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
+        private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
+        {
+            Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(voucher, "txtVoucherNo").Value = "记";
+            DataTable lines = Get<DataSet>(voucher, "thisData").Tables["AccVoucherDetail"];
+            lines.Rows.Add(Line(lines, "0", debitSubject, amount, 1));
+            lines.Rows.Add(Line(lines, "1", creditSubject, amount, -1));
+        }
+
+        private static DataRow Line(DataTable lines, string detailCode, string subject, decimal amount, int orientation)
+        {
+            DataRow r = lines.NewRow();
+            r["DetailCode"] = detailCode;
+            r["SubjectSetCode"] = subject;
+            r["SubjectName"] = subject;
+            r["Description"] = "凭证摘要";
+            r["OldCurrAmt"] = amount;
+            r["CurrCode"] = "CNY";
+            r["Rate"] = 1;
+            r[orientation == 1 ? "DebitAmt" : "CreditAmt"] = amount;
+            r["Orientation"] = orientation;
+            return r;
+        }
+        #endregion
+
+        // Screens of the part with their message boxes recorded instead of shown.
+        class RecPayDetail : frmActualRecPayDetailOrder
+        {
+            public readonly List<string> Said = new List<string>();
+            public RecPayDetail(string code, string operation, string type) : base(code, operation, type, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey + ":" + string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        class DrawMoney : frmDrawMoneyDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public DrawMoney(string code) : base(code, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey + ":" + string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void ReceiptList_ListsTheReceiptsOnly_AndOpensOneWithItsProjectLines()
+        {
+            using (ActualRecPayList list = Shown(new ActualRecPayList("RECEIVE")))
+            {
+                DataTable rows = (DataTable)Get<DXGridControl>(list, "gcList").DataSource;
+                Assert.Equal(new[] { "014RP0001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["ActualRecPayCode"]).ToArray());
+            }
+            using (RecPayDetail detail = Shown(new RecPayDetail("014RP0001", "Edit", "RECEIVE")))
+            {
+                Assert.Equal("014RP0001", Get<DXTextEdit>(detail, "txtCode").Text);
+                DataTable lines = (DataTable)Get<DXGridControl>(detail, "gcList").DataSource;
+                Assert.Equal("SO20261101", Assert.Single(lines.Rows.Cast<DataRow>())["RefCode"]);
+            }
+        }
+
+        [Fact]
+        public void NewReceipt_ConfirmSavesItWithTheProjectPickedInTheDialog_AndTheListShowsIt()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
+                Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
+                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
+                Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
+                Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "RMB";
+                WhenOpens<frmRelatedProjectDialog>(d =>
+                {
+                    DataTable projects = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
+                    Assert.Equal("014PJ0002", Assert.Single(projects.Rows.Cast<DataRow>())["ProjectCode"]);
+                    projects.Rows[0]["IsSelect"] = true;
+                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                });
+                Click(f, "btnSelect_Click");
+                DataTable lines = (DataTable)Get<DXGridControl>(f, "gcList").DataSource;
+                Assert.Equal(6000m, Convert.ToDecimal(lines.Rows[0]["Amount"]));
+
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Contains("确认成功！", f.Said);
+            }
+            DataSet saved = new CActualRecPay().GetActualRecPayList("C0001", "", "", "", "", "RECEIVE", 1, 20);
+            DataRow receipt = Rows(saved, "ActualRecPay").Rows.Cast<DataRow>().Single(r => (string)r["ActualRecPayCode"] != "014RP0001");
+            Assert.Equal("6000.00", receipt["Amount"]);
+            Assert.Equal(SysStatusInfo.AccountInd.Pending, receipt["AccountInd"]);
+            DataRow line = Assert.Single(Rows(new CActualRecPay().GetActualRecPaybyCode((string)receipt["ActualRecPayCode"]), "OrderRevPay").Rows.Cast<DataRow>());
+            Assert.Equal("014PJ0002", line["ProjectCode"]);
+        }
+
+        [Fact]
+        public void ReceiptAmount_IsSpreadOverTheProjectsUpToEachBalance_InTheReceiptsCurrencyOnly()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "RMB";
+                Get<DXTextEdit>(f, "txtAmt").Text = "1000";
+                DataTable lines = new DataTable("OrderRevPay");
+                foreach (string c in new[] { "ProjectCode", "CurrCode", "ProCurrCode", "Rate", "Banlance", "Amount", "ProjectAmount", "ProBalanceAmt", "Other" })
+                    lines.Columns.Add(c, typeof(string));
+                lines.Rows.Add("P1", "RMB", "RMB", "1", "600", "0", "0", "0", "");
+                lines.Rows.Add("P2", "RMB", "HKD", "1", "800", "0", "0", "0", "");
+                lines.Rows.Add("P3", "RMB", "RMB", "1", "800", "0", "0", "0", "");
+                Set(f, "dtRelatedProject", lines);
+                Call(f, "CurrBalanceAmt");
+                Assert.Equal(new[] { "600", "0", "400" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0")).ToArray());
+            }
+        }
+
+        [Fact]
+        public void DrawMoney_PayoutThenVoucherForReview_MarksTheAdvanceAndTheVoucherListShowsIt()
+        {
+            using (DrawMoney f = Shown(new DrawMoney("014FA0001")))
+            {
+                Click(f, "btnAdff_Click");
+                Assert.Contains("领款成功！", f.Said);
+                DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0001"), "FeeApplyLending").Rows[0];
+                Assert.Equal("DrawMoney", advance["Status"]);
+                Assert.Equal(SysStatusInfo.AccountInd.Pending, advance["AccountInd"]);
+                Assert.Equal("1", advance["PayBy"]);
+
+                Click(f, "btnVoucher_Click");
+                Application.DoEvents();
+                VoucherEntryControl voucher = Get<VoucherEntryControl>(f, "voucherEntryControl1");
+                FillVoucher(voucher, "6602", "1001", 2000m);
+                Call(f, "DataSave_Voucher", "Audit");
+                Assert.Contains(f.Said, m => m.EndsWith("提交复核成功！"));
+            }
+            DataRow drawn = Rows(new CDailyFeeManagementDAL().GetDrawMoneyList("014FA0001", "DrawMoney", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows[0];
+            Assert.Equal(SysStatusInfo.AccountInd.UnPost, drawn["AccountInd"]);
+            DataSet vouchers = new CAccVoucherDAL().GetAccVoucherDataList("", "", "", "", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "DrawMoney", 1, 20);
+            DataRow head = Assert.Single(Rows(vouchers, "AccVoucher").Rows.Cast<DataRow>());
+            Assert.Equal(drawn["AVCode"], head["AvCode"]);
+            Assert.Equal("014FA0001", head["SourcePKCode"]);
+            DataTable detail = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)head["AvCode"], true), "AccVoucherDetail");
+            Assert.Equal(new[] { "1001", "6602" }, detail.Rows.Cast<DataRow>().Select(r => (string)r["SubjectSetCode"]).OrderBy(c => c).ToArray());
+        }
+    }
+}
