@@ -162,6 +162,163 @@ namespace FENLARIA.Tests
             public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey + ":" + string.Join(",", ParamValue)); return DialogResult.OK; }
         }
 
+        // A screen hosting the voucher control, as the finance screens do, recording the control's messages.
+        class VoucherHost : frmFreeForm
+        {
+            public readonly List<string> Said = new List<string>();
+            public readonly VoucherEntryControl Voucher = new VoucherEntryControl { ActionSign = "Add", VoucherDataSource = "Manual", Dock = DockStyle.Fill };
+            public VoucherHost() { panMain.Controls.Add(Voucher); }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void VoucherCheck_RefusesUnbalancedLines_TheSameSubjectTwice_AndASerialNumberOutOfSequence()
+        {
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                FillVoucher(f.Voucher, "6602", "1001", 100m);
+                Assert.True(f.Voucher.CheckData("Audit"));
+
+                DataTable lines = Get<DataSet>(f.Voucher, "thisData").Tables["AccVoucherDetail"];
+                lines.Rows[1]["CreditAmt"] = 99.99m;
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证明细中的借方金额与贷方金额不相等！", f.Said.Last());
+
+                lines.Rows[1]["CreditAmt"] = 100m;
+                lines.Rows[1]["SubjectSetCode"] = "6602";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证中的会计科目相同不能记账！", f.Said.Last());
+
+                lines.Rows[1]["SubjectSetCode"] = "1001";
+                Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text = "009";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证字号必须按顺序增加！", f.Said.Last());
+            }
+        }
+
+        [Fact]
+        public void ManualVoucher_SavedForReviewTakesTheNextSerialNumber_AndPostingItMarksItBookedKept()
+        {
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                Assert.Equal("001", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                FillVoucher(f.Voucher, "6602", "1001", 300m);
+                Assert.True(f.Voucher.CheckData("Audit"));
+                ReturnValueDataSet saved = ReturnValueDataSet.GetReturnValueDataSet(new CAccVoucherDAL().UpDataAccVoucher(f.Voucher.VoucherDataModify("Audit")));
+                Assert.True(saved.ReturnValue);
+            }
+            using (VoucherHost f = Shown(new VoucherHost()))
+                Assert.Equal("002", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+            DataRow head = Assert.Single(Rows(new CAccVoucherDAL().GetAccVoucherDataList("", "", "2026", "12", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "Manual", 1, 20), "AccVoucher").Rows.Cast<DataRow>());
+            Assert.Equal("待复核", head["StatusName"]);
+            Assert.Equal("凭证摘要", head["Description"]);
+        }
+
+        class FeeBack : frmFeeBackDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public FeeBack() : base("Add", "", "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FeeBack_RefundAgainstTheAdvancePickedInTheDialog_ClosesTheAdvanceAndTheListShowsTheRefund()
+        {
+            using (FeeBack f = Shown(new FeeBack()))
+            {
+                FENLARIA.Win.Common.Controls.EmployeeSelect employee = Get<FENLARIA.Win.Common.Controls.EmployeeSelect>(f, "employeeSelect");
+                employee.Value = "1";
+                employee.Text = "王明";
+                WhenOpens<frmSelectRefOrder>(d =>
+                {
+                    DataTable advances = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
+                    Assert.Equal("014FA0002", Assert.Single(advances.Rows.Cast<DataRow>())["ApplyCode"]);
+                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                });
+                Call(f, "RefOrderSelect_Properties_ButtonClick", null, null);
+                Assert.Equal("014FA0002", Get<Control>(f, "RefOrderSelect").Text);
+                Assert.Equal("1500.00", Get<Control>(f, "txtAmount").Text);
+
+                Click(f, "btnAdff_Click");
+                Assert.Contains("退款成功！", f.Said);
+            }
+            DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0002"), "FeeApplyLending").Rows[0];
+            Assert.Equal("AuditOff", advance["Status"]);
+            DataRow refund = Assert.Single(Rows(new CDailyFeeManagementDAL().GetFeeBackList("", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows.Cast<DataRow>());
+            Assert.Equal("014FA0002", refund["RefOrder"]);
+            Assert.Equal("王明", refund["EmployeeName"]);
+            Assert.Equal(SysStatusInfo.AccountInd.Pending, refund["AccountInd"]);
+        }
+
+        class FeeRefund : frmFeeRefundDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public FeeRefund(string code) : base(code, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FeeRefund_PayingAnApprovedClaimMarksItPaid_AndItLeavesTheApprovedList()
+        {
+            using (FeeRefund f = Shown(new FeeRefund("014RF0001")))
+            {
+                Assert.Equal("壹仟贰佰元整", Get<DXTextEdit>(f, "txtUpperCase").Text);
+                Assert.Equal(2, ((DataTable)Get<DXGridControl>(f, "gcDetail").DataSource).Rows.Count);
+                Click(f, "btnAdff_Click");
+                Assert.Contains("付款成功！", f.Said);
+                Assert.True(Get<DXSimpleButton>(f, "btnVoucher").Visible);
+            }
+            CDailyFeeManagementDAL dal = new CDailyFeeManagementDAL();
+            Assert.Empty(Rows(dal.GetFeeRefundList("", "Agreeed", "", "", "", "", "", 1, 20), "RefundInfo").Rows);
+            DataRow paid = Assert.Single(Rows(dal.GetFeeRefundList("", "AuditOff", "", "", "", "", "", 1, 20), "RefundInfo").Rows.Cast<DataRow>());
+            Assert.Equal("已付款", paid["StatusName"]);
+            Assert.Equal("1", paid["PayBy"]);
+        }
+
+        class TaxRate : FENLARIA.Win.Finance.BaseInfo.frmTaxRateList
+        {
+            public readonly List<string> Said = new List<string>();
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TaxRate_IsShownAsAPercentage_AndSavedAsAFraction()
+        {
+            using (TaxRate f = Shown(new TaxRate()))
+            {
+                Assert.Equal("13.00", Get<DXTextEdit>(f, "txtRate").Text);
+                Get<DXTextEdit>(f, "txtRate").Text = "6";
+                Call(f, "DataSave");
+                Assert.Equal(SysMessageInfo.Confirm.ToString(), f.Said.Last());
+            }
+            Assert.Equal(0.06m, Convert.ToDecimal(new CAccTaxRateDAL().GetAccTaxRate().Tables[0].Rows[0]["Rate"]));
+        }
+
+        class RiskLevel : FENLARIA.Win.Finance.BaseInfo.frmRiskLevel
+        {
+            public readonly List<string> Said = new List<string>();
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void RiskLevel_SavingANewLevelSetsEachLevelsUpperBoundBelowTheNextLevel()
+        {
+            using (RiskLevel f = Shown(new RiskLevel()))
+            {
+                DataTable levels = Get<DataSet>(f, "tempDS").Tables[0];
+                DataRow added = levels.NewRow();
+                added["RiskLevelName"] = "较高风险";
+                added["LevelMin"] = 60;
+                levels.Rows.Add(added);
+                Click(f, "btnSave_Click");
+                Assert.Equal(SysMessageInfo.SAVE.ToString(), f.Said.Last());
+            }
+            DataTable saved = new CRiskLevelDAL().GetRiskLevelDataList("").Tables[0];
+            Assert.Equal(new[] { "0-29", "30-59", "60-89", "90-360000" },
+                saved.Rows.Cast<DataRow>().OrderBy(r => (int)r["LevelMin"]).Select(r => r["LevelMin"] + "-" + r["LevelMax"]).ToArray());
+        }
+
         [Fact]
         public void ReceiptList_ListsTheReceiptsOnly_AndOpensOneWithItsProjectLines()
         {
