@@ -102,8 +102,8 @@ namespace FENLARIA.Win.Common
         /// </summary>
         Value,
         // 界面代码中的其它名称
-        ShowText = Text, ShowValue = Value,
-        Name = Text, Normal = Text, NameAndJobNo = Text, All = Text, MicroForm = Text, Default = Text, User = Text, TreeBox = Text, SearchShow = Text, Like = Text, relationEmployee = Text, nctrAll = Text, Tree = Text, Supplier = Text, ShowView = Text, Show = Text, SelectOnly = Text, SelectDataTable = Text, ST_UserInfo = Text, Popup = Text, OUT = Text, NotOnlyLast = Text, Frm = Text, Edit = Text, Display = Text, DeptEmployee = Text, CustName = Text, CodeAndName = Text,
+        ShowText = Text, ShowValue = Value, Tree = Value,
+        Name = Text, Normal = Text, NameAndJobNo = Text, All = Text, MicroForm = Text, Default = Text, User = Text, TreeBox = Text, SearchShow = Text, Like = Text, relationEmployee = Text, nctrAll = Text, Supplier = Text, ShowView = Text, Show = Text, SelectOnly = Text, SelectDataTable = Text, ST_UserInfo = Text, Popup = Text, OUT = Text, NotOnlyLast = Text, Frm = Text, Edit = Text, Display = Text, DeptEmployee = Text, CustName = Text, CodeAndName = Text,
         Code = Value, CustCode = Value
     }
     

@@ -48,7 +48,9 @@ namespace FENLARIA.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmBase)).ToArray())
                 {
                     boxes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.DialogResult == DialogResult.Yes);
+                    // A question is answered OK (Yes); a box with one button is closed.
+                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.DialogResult == DialogResult.Yes
+                        || new[] { "OK", "&OK", "Yes", "&Yes", "确定", "是" }.Contains(b.Text));
                     if (ok != null) ok.PerformClick(); else f.Close();
                 }
             };
@@ -317,6 +319,81 @@ namespace FENLARIA.Tests
             DataTable saved = new CRiskLevelDAL().GetRiskLevelDataList("").Tables[0];
             Assert.Equal(new[] { "0-29", "30-59", "60-89", "90-360000" },
                 saved.Rows.Cast<DataRow>().OrderBy(r => (int)r["LevelMin"]).Select(r => r["LevelMin"] + "-" + r["LevelMax"]).ToArray());
+        }
+
+        class Offset : frmBalanceProjectDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public Offset() : base("", "", "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void ProjectOffset_NeedsEqualAmounts_ThenSavesBothSidesAndTheListShowsIt()
+        {
+            using (Offset f = Shown(new Offset()))
+            {
+                Get<MyCustomerSelect>(f, "OutCustCode").Value = "C0002";
+                Get<MyCustomerSelect>(f, "InCustCode").Value = "S0001";
+                foreach (string side in new[] { "btnOutSelect_Click", "btnInSelect_Click" })
+                {
+                    WhenOpens<frmRelatedProjectDialog>(d =>
+                    {
+                        ((DataTable)Get<DXGridControl>(d, "gc").DataSource).Rows[0]["IsSelect"] = true;
+                        Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                    });
+                    Click(f, side);
+                }
+                DataTable debit = Get<DataTable>(f, "dtBalanceDetailOut");
+                Assert.Equal("014PJ0004", Assert.Single(debit.Rows.Cast<DataRow>())["ProjectCode"]);
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal("本次借方调账金额与本次贷方调账金额不相等！", f.Said.Last());
+
+                debit.Rows[0]["BalanceAmt"] = 2500m;
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal(SysMessageInfo.Confirm.ToString(), f.Said.Last());
+            }
+            DataRow head = new CRevPayableBalance().GetBalanceProjectList("C0002", "", "S0001", "", "", "").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(2500m, head["TotalAmount"]);
+            DataTable lines = new CRevPayableBalance().GetBalanceProjectDetail((string)head["BalanceCode"]).Tables["BalanceDetail"];
+            Assert.Equal(new[] { "Destination:014PJ0005", "Source:014PJ0004" }, lines.Rows.Cast<DataRow>().Select(r => r["DataType"] + ":" + r["ProjectCode"]).OrderBy(x => x).ToArray());
+        }
+
+        class OtherRevPay : frmOtherRevPayDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void OtherReceivable_ConfirmSavesItForTheProjectPickedWithItsLines()
+        {
+            string code;
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                MyCustomerSelect customer = Get<MyCustomerSelect>(f, "ConMyCustomer");
+                customer.CustCode = "C0001";
+                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+                WhenOpens<frmSubjectInfoDialog>(d => Get<DXSimpleButton>(d, "btnOK").PerformClick());
+                Call(f, "txtRelated_ButtonClick", null, null);
+                Assert.Equal("华东百货门店陈列项目", Get<DXButtonEdit>(f, "txtRelated").Text);
+                Get<DXImageComboBoxEdit>(f, "cmbBusinessType").EditValue = "Receive";
+                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+                lines.Rows.Add(lines.NewRow());
+                lines.Rows[0]["Summary"] = "咨询费";
+                lines.Rows[0]["Amount"] = "800";
+                Get<DXTextEdit>(f, "txtAmount").Text = "800";
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Contains("确认成功！", f.Said);
+                code = Get<string>(f, "RecPayCode");
+            }
+            DataSet saved = new CRecPayDataSource().GetRecPayDataSourcebyCodeOther(code);
+            DataRow head = Assert.Single(saved.Tables["RecPayDataSource"].Rows.Cast<DataRow>());
+            Assert.Equal("014SJ001", head["BusinessCode"]);
+            Assert.Equal("华东百货门店陈列项目", head["SubjectName"]);
+            Assert.Equal("Confirmed", head["Status"]);
+            Assert.Equal("咨询费", Assert.Single(saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>())["Summary"]);
         }
 
         [Fact]
