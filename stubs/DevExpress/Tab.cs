@@ -94,14 +94,16 @@ namespace DevExpress.XtraTab
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
         public new event TabPageEventHandler Selected;
-        public void BeginInit() { }
-        public void EndInit() { Sync(); }
+        int initializing;
+        public void BeginInit() { initializing++; }
+        public void EndInit() { if (initializing > 0) initializing--; Sync(); }
 
         // The TabControl holds the visible pages in collection order.
         internal void Sync()
         {
             if (syncing) return;
             syncing = true;
+            XtraTabPage before = current;
             try
             {
                 XtraTabPage keep = current;
@@ -121,6 +123,8 @@ namespace DevExpress.XtraTab
             }
             finally { syncing = false; }
             if (current != null && !current.PageVisible) current = null;
+            // As DevExpress: a page that becomes selected because pages were added or removed is announced.
+            if (initializing == 0 && current != null && current != before) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(before, current));
         }
 
         public XtraTabPage SelectedTabPage

@@ -396,6 +396,134 @@ namespace FENLARIA.Tests
             Assert.Equal("咨询费", Assert.Single(saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>())["Summary"]);
         }
 
+        class Project : FENLARIA.Win.Finance.ProjectManagement.frmProjectDetial
+        {
+            public readonly List<string> Said = new List<string>();
+            public Project(string code) : base(code) { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        class ExecRecord : FENLARIA.Win.Finance.ProjectManagement.frmExcuteRecord
+        {
+            public readonly List<string> Said = new List<string>();
+            public ExecRecord(string project, string record) : base(project, record) { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void NewProject_ConfirmGivesItACodeWithItsExecutor_AndAWorkRecordSavedForItIsListed()
+        {
+            string code;
+            using (Project f = Shown(new Project("")))
+            {
+                FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
+                customer.Value = "C0002";
+                customer.CustName = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
+                Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
+                Click(f, "btnConfirm_Click");
+                Assert.Contains("确认已成功！", f.Said);
+                code = Get<string>(f, "SubCode");
+            }
+            SubjectInfoMod project = SubjectInfoMod.CreateSubjectInfoMod(new CProjectManageDAL().GetSubjectInfo(code));
+            Assert.Equal("南方超市年度促销", project.SubjectName);
+            Assert.Equal("Confirmed", project.SubjectStatus);
+            Assert.Equal("1", Assert.Single(new CProjectManageDAL().GetExcute(code).Tables[1].Rows.Cast<DataRow>())["Executor"]);
+
+            using (ExecRecord r = Shown(new ExecRecord(code, "")))
+            {
+                Click(r, "btnSave_Click");
+                Assert.Equal("请填写执行内容！", r.Said.Last());
+                Get<DXMemoEdit>(r, "txtExecContent").Text = "拜访客户确认促销档期";
+                Click(r, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, r.DialogResult);
+            }
+            using (Project f = Shown(new Project(code)))
+            {
+                DataView records = (DataView)Get<DXGridControl>(f, "gcRecord").DataSource;
+                DataRowView record = Assert.Single(records.Cast<DataRowView>());
+                Assert.Equal("拜访客户确认促销档期", record["ExecContent"]);
+                Assert.Equal("王明", record["EmployeeName"]);
+            }
+        }
+
+        class Settle : FENLARIA.Win.Finance.FinalAccounts.frmSettlementDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public Settle() : base("Settle") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void Settlement_SettlesTheFirstOpenPeriod_AndTheSettlementListShowsIt()
+        {
+            using (Settle f = Shown(new Settle()))
+            {
+                Assert.Equal("2026年，第01期", Get<Control>(f, "labPeriod").Text);
+                Click(f, "btnSettlement_Click");
+                Assert.Equal("结账成功！", f.Said.Last());
+            }
+            DataRow settled = Assert.Single(new CFinSettlementAccount().GetSettleAccountList("Month", "2026", "2026", "1", "12").Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("01", settled["Month"]);
+            Assert.Equal("王明", settled["MakerEmployeeName"]);
+        }
+
+        [Fact]
+        public void DrawMoneySlip_PrintsThroughTheReportViewerWithTheAmountInWords()
+        {
+            DataSet printed = null;
+            using (DrawMoney f = Shown(new DrawMoney("014FA0002")))
+            {
+                WhenOpens<FENLARIA.Win.Common.Report.frmRPTReport>(r =>
+                {
+                    printed = r.RPTReportInfo.DataSource as DataSet;
+                    r.Close();
+                });
+                Click(f, "btnPrint_Click");
+            }
+            Assert.NotNull(printed);
+            Assert.Equal("壹仟伍佰元整", printed.Tables["FeeApplyLending"].Rows[0]["AmountBig"]);
+        }
+
+        [Fact]
+        public void VoucherAttachment_ShowsTheClaimBehindAVoucher_WithTheRefundToCome()
+        {
+            using (FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment f = Shown(new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment("014RF0001", "FeeClaim")))
+            {
+                Assert.True(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage4").PageVisible);
+                Assert.Equal("014RF0001", Get<DXTextEdit>(f, "txtRefundCode").Text);
+                Assert.Equal("壹仟贰佰元整", Get<DXTextEdit>(f, "dxTextEdit10").Text);
+                Assert.True(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage8").PageVisible);
+                Assert.False(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage7").PageVisible);
+            }
+        }
+
+        class SubjectList : FENLARIA.Win.Finance.AccountingSubject.frmSubjectSetList
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void SubjectList_HasATabPerCategoryWithSubjects_AndDeletesTheFocusedSubject()
+        {
+            using (SubjectList f = Shown(new SubjectList()))
+            {
+                DevExpress.XtraTab.XtraTabControl tabs = Get<DevExpress.XtraTab.XtraTabControl>(f, "dxTabData");
+                Assert.Equal(new[] { "资产类", "负债类", "所有者权益类", "损益类" }, tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(p => p.Text).ToArray());
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
+                DevExpress.XtraTreeList.Nodes.TreeListNode cash = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => (string)n.GetValue("SubjectSetCode") == "1221");
+                tree.FocusedNode = cash;
+                Click(f, "btnDeleALL_Click");
+                Assert.Equal("删除成功！", f.Said.Last());
+            }
+            Assert.Empty(new CSubjectSetDAL().GetAccSubjectBySubjectSetCode("1221").Tables[0].Rows);
+        }
+
         [Fact]
         public void ReceiptList_ListsTheReceiptsOnly_AndOpensOneWithItsProjectLines()
         {
