@@ -16,6 +16,7 @@ namespace FENLARIA.Win.Admin
 
     using System;
     using System.Windows.Forms;
+    using System.Data;
 
     using FENLARIA.Common;
     using FENLARIA.Win.Common;

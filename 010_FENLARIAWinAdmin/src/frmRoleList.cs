@@ -10,6 +10,7 @@ using FENLARIA.BusinessRules.Security;
 using System.Data;
 using System.Collections.Generic;
 using FENLARIA.BusinessRules.Center;
+using CMenusDAL = FENLARIA.BusinessRules.Center.CMenusDAL;
 using System.Windows.Forms;
 
 namespace FENLARIA.Win.Admin

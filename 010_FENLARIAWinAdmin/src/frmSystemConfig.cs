@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using FENLARIA.Win.Common;
 using Jalrivel.WinUI.ThirdControls;
