@@ -180,6 +180,11 @@ namespace Jalrivel.Common
                 while (strRet.Length < 18) strRet = strRet + "-00";
                 strRet = strRet.Substring(1);
             }
+            catch (DllNotFoundException err)
+            {
+                // No Windows IP helper (Mono): the operating system's ARP table stands in for SendARP.
+                strRet = ArpTableMAC(RemoteIP) ?? "Error：" + err.Message;
+            }
             catch (Exception err)
             {
                 strRet = "Error：" + err.Message;
@@ -195,10 +200,57 @@ namespace Jalrivel.Common
         public static object[] GetManagementObjectPropertyInfo(string PropertyInfo)
         {
             List<object> objInfo = new List<object>();
-            ManagementObjectCollection objNACollection = new ManagementClass("Win32_NetworkAdapterConfiguration").GetInstances();
+            ManagementObjectCollection objNACollection;
+            try { objNACollection = new ManagementClass("Win32_NetworkAdapterConfiguration").GetInstances(); }
+            catch (NotImplementedException) { return AdapterPropertyInfo(PropertyInfo); }
             foreach (ManagementObject i in objNACollection)
                 if (i["IPEnabled"].ToString().Equals("True")) objInfo.Add(i[PropertyInfo]);
             return objInfo.ToArray();
+        }
+
+        /// <summary>
+        /// Stand-in for WMI's Win32_NetworkAdapterConfiguration where the host has no WMI (Mono): the same
+        /// properties of each running adapter with an IPv4 address, read from System.Net.NetworkInformation.
+        /// </summary>
+        private static object[] AdapterPropertyInfo(string PropertyInfo)
+        {
+            List<object> objInfo = new List<object>();
+            foreach (System.Net.NetworkInformation.NetworkInterface ni in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
+            {
+                if (ni.OperationalStatus != System.Net.NetworkInformation.OperationalStatus.Up || ni.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback) continue;
+                System.Net.NetworkInformation.IPInterfaceProperties ip = ni.GetIPProperties();
+                List<string> addresses = new List<string>(), masks = new List<string>(), gateways = new List<string>(), dns = new List<string>();
+                foreach (System.Net.NetworkInformation.UnicastIPAddressInformation a in ip.UnicastAddresses)
+                    if (a.Address.AddressFamily == AddressFamily.InterNetwork) { addresses.Add(a.Address.ToString()); masks.Add(a.IPv4Mask == null ? "" : a.IPv4Mask.ToString()); }
+                if (addresses.Count == 0) continue;
+                foreach (System.Net.NetworkInformation.GatewayIPAddressInformation g in ip.GatewayAddresses)
+                    if (g.Address.AddressFamily == AddressFamily.InterNetwork) gateways.Add(g.Address.ToString());
+                foreach (IPAddress d in ip.DnsAddresses) dns.Add(d.ToString());
+                switch (PropertyInfo)
+                {
+                    case "MacAddress":
+                        objInfo.Add(BitConverter.ToString(ni.GetPhysicalAddress().GetAddressBytes()).Replace("-", ":"));
+                        break;
+                    case "Description": objInfo.Add(ni.Description); break;
+                    case "IPSubnet": objInfo.Add(masks.ToArray()); break;
+                    case "DefaultIPGateway": objInfo.Add(gateways.Count == 0 ? null : gateways.ToArray()); break;
+                    case "DNSServerSearchOrder": objInfo.Add(dns.Count == 0 ? null : dns.ToArray()); break;
+                    default: objInfo.Add(null); break;
+                }
+            }
+            return objInfo.ToArray();
+        }
+
+        /// <summary>The MAC of an address in the operating system's ARP table (/proc/net/arp), or null.</summary>
+        private static string ArpTableMAC(string RemoteIP)
+        {
+            if (!System.IO.File.Exists("/proc/net/arp")) return null;
+            foreach (string line in System.IO.File.ReadAllLines("/proc/net/arp"))
+            {
+                string[] f = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (f.Length > 3 && f[0] == RemoteIP) return f[3].ToUpper().Replace(":", "-");
+            }
+            return null;
         }
     }
 }

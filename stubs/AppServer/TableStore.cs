@@ -17,17 +17,27 @@
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
-//                                     columns on the row found by the first
+//                                     columns on the row found by the first. A column may end in an
+//                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
+//                                     else text; a date argument compares the date part), Col!= differs;
+//                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
+//                                     replaces the rows whose other key columns equal their arguments with
+//                                     one row per item, the item in each column of that slot
+//       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
+//                                     expressions over its columns, e.g. a name for a code)
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
-//                                     Paged (binary ReturnValue with RowCount), or a column name (its value
-//                                     in the first row); for data calls, Schema = empty tables
+//                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
+//                                     of that table, SOAP string, from the first row), or a column name
+//                                     (its value in the first row); for data calls, Schema = empty tables;
+//                                     for text calls, True = "True" after a write
 //       <Anonymous>Y</Anonymous>      callable before login
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
-// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
-// Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
-// a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
+// delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
+// (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// its table, keyed by its PrimaryKey); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -223,6 +233,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Tables = new string[0];
             public string[] Keys = new string[0];
             public string Returns = "";
+            public string View = "";
             public bool Anonymous;
         }
 
@@ -236,6 +247,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
+                    View = Text(row, "View"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -264,6 +276,7 @@ namespace FENLARIA.BusinessRules.localhost
 
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
+            if (input == null) input = DtoInput(args);
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -281,6 +294,7 @@ namespace FENLARIA.BusinessRules.localhost
             if (verb == "Read")
             {
                 foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
             }
             else
             {
@@ -288,7 +302,8 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete"));
                     result = input;
                 }
                 else
@@ -304,7 +319,7 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text: return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -315,6 +330,7 @@ namespace FENLARIA.BusinessRules.localhost
                 case "Count": return count;
                 case "Exists": return count > 0;
                 case "True": return true;
+                case "Dto": return count > 0 ? DtoText(first.Rows[0]) : null;
                 case "ReturnValue":
                     using (MemoryStream ms = new MemoryStream())
                     {
@@ -337,8 +353,8 @@ namespace FENLARIA.BusinessRules.localhost
 
         private static string Verb(string method, bool hasInput)
         {
-            string m = method.ToLower();
-            if (m.StartsWith("del")) return "Delete";
+            string m = method.ToLower().TrimStart('_');
+            if (m.StartsWith("del") || m.StartsWith("clear")) return "Delete";
             if (new[] { "update", "save", "add", "up", "insert", "set", "modify" }.Any(m.StartsWith)) return "Write";
             if (hasInput && !new[] { "get", "query", "select", "check", "compare", "load" }.Any(m.StartsWith)) return "Write";
             return "Read";
@@ -365,13 +381,53 @@ namespace FENLARIA.BusinessRules.localhost
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
-                string[] cols = keys[i].Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
-                string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
+                string op;
+                string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
+                string arg = ArgText(args[i], op);
                 if (cols.Length == 0 || arg.Length == 0) continue;
-                string[] values = arg.Split(',');
-                if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
+                string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
+                if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
             return true;
+        }
+
+        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
+        private static string[] KeyCols(string key, out string op)
+        {
+            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            return key.Substring(0, key.Length - op.Length).Split('|');
+        }
+
+        private static string KeyCol(string key)
+        {
+            string op;
+            return KeyCols(key, out op)[0];
+        }
+
+        /// <summary>An argument as text; an array counts only for a list slot (its items joined by commas).</summary>
+        private static string ArgText(object arg, string op)
+        {
+            if (arg is Array) return op == "*" ? string.Join(",", Flatten(((Array)arg).Cast<object>().ToArray()).Select(Convert.ToString)) : "";
+            return arg == null ? "" : Convert.ToString(arg, CultureInfo.InvariantCulture);
+        }
+
+        private static bool Test(object cell, string value, string op)
+        {
+            string text = Convert.ToString(cell, CultureInfo.InvariantCulture);
+            switch (op)
+            {
+                case "%": return text.IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
+                case "!=": return text != value;
+                case ">=":
+                case "<=":
+                    if (text.Length == 0) return false;
+                    int c = decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal b)
+                        ? a.CompareTo(b) : cell is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)
+                        ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
+                        : string.CompareOrdinal(text, value);
+                    return op == ">=" ? c >= 0 : c <= 0;
+                default: return text == value;
+            }
         }
 
         /// <summary>Upserts (or deletes) the rows of an incoming table by key; returns their keys.</summary>
@@ -411,15 +467,39 @@ namespace FENLARIA.BusinessRules.localhost
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
-            string[] cols = keys.Select(k => k.Split('|')[0]).ToArray();
+            string[] cols = keys.Select(KeyCol).ToArray();
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);
             List<DataRow> found = Rows(table, cols[0], code);
             if (delete)
             {
-                found.ForEach(r => r.Delete());
+                string[] rest = new[] { "" }.Concat(keys.Skip(1)).ToArray();
+                found.Where(r => Matches(r, rest, args)).ToList().ForEach(r => r.Delete());
                 return new List<string> { code };
+            }
+            int list = Array.FindIndex(keys, k => k.EndsWith("*"));
+            if (list >= 0)
+            {
+                // The owner's rows (every other key column equal to its argument) give way to one row per item.
+                Func<int, bool> owner = i => i != list && cols[i].Length > 0 && !(args[i] is Array);
+                int n = Math.Min(cols.Length, args.Length);
+                foreach (DataRow r in store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList())
+                    if (Enumerable.Range(0, n).Where(owner).All(i => Convert.ToString(r[cols[i]], CultureInfo.InvariantCulture) == Convert.ToString(args[i], CultureInfo.InvariantCulture)))
+                        r.Delete();
+                List<string> items = list < n ? ArgText(args[list], "*").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct().ToList() : new List<string>();
+                string op, pk = ModKey(table);
+                string[] itemCols = KeyCols(keys[list], out op).Where(c => c.Length > 0).ToArray();
+                foreach (string c in itemCols.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (string item in items)
+                {
+                    DataRow added = store.NewRow();
+                    foreach (int i in Enumerable.Range(0, n).Where(owner)) added[cols[i]] = args[i] ?? DBNull.Value;
+                    foreach (string c in itemCols) added[c] = item;
+                    if (pk != null && store.Columns.Contains(pk) && added[pk] == DBNull.Value) added[pk] = NewCode(store, pk);
+                    store.Rows.Add(added);
+                }
+                return items;
             }
             DataRow row = found.FirstOrDefault();
             if (row == null)
@@ -446,6 +526,66 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = data.Tables[table];
             if (dt == null || !dt.Columns.Contains(column)) return new List<DataRow>();
             return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[column], CultureInfo.InvariantCulture) == value).ToList();
+        }
+
+        /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>
+        private static void AddView(DataTable dt, string view)
+        {
+            foreach (string def in view.Split(';').Where(d => d.Contains("=")))
+            {
+                string name = def.Substring(0, def.IndexOf('=')).Trim();
+                DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
+                object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
+                dt.Columns.Remove(calc);
+                if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
+                DataColumn plain = dt.Columns.Add(name, typeof(string));
+                for (int i = 0; i < values.Length; i++) dt.Rows[i][plain] = values[i];
+            }
+        }
+
+        /// <summary>The FENLARIA.Common Dto of a table, filled from a row, as the SOAP string the client reads.</summary>
+        private static string DtoText(DataRow row)
+        {
+            foreach (Type t in typeof(FENLARIA.Common.CustomerMod).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Dto)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Dto dto = (Dto)Activator.CreateInstance(t);
+                if (!string.Equals(dto.TableName, row.Table.TableName, StringComparison.OrdinalIgnoreCase)) continue;
+                foreach (System.Reflection.PropertyInfo p in t.GetProperties().Where(p => p.CanWrite && typeof(Dto).GetProperty(p.Name) == null && row.Table.Columns.Contains(p.Name)))
+                {
+                    if (row[p.Name] == DBNull.Value) continue;
+                    try { p.SetValue(dto, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, CultureInfo.InvariantCulture), null); }
+                    catch (InvalidCastException) { }
+                }
+                return dto.ToSerialize();
+            }
+            return null;
+        }
+
+        /// <summary>A serialized Dto among the arguments, as a DataSet of one row keyed by the Dto's PrimaryKey; else null.</summary>
+        private static DataSet DtoInput(object[] args)
+        {
+            foreach (string text in args.OfType<string>().Where(a => a.StartsWith("<SOAP-ENV:")))
+            {
+                Dto dto;
+                try { dto = Dto.Deserialize(text); }
+                catch (Exception) { continue; }
+                if (dto == null || string.IsNullOrEmpty(dto.TableName)) continue;
+                DataTable dt = new DataTable(dto.TableName);
+                DataRow row = dt.NewRow();
+                foreach (System.Reflection.PropertyInfo p in dto.GetType().GetProperties().Where(p => p.CanRead && typeof(Dto).GetProperty(p.Name) == null && p.GetIndexParameters().Length == 0))
+                {
+                    object value = p.GetValue(dto, null);
+                    if (value == null || value is Array || value is DateTime && (DateTime)value == DateTime.MinValue) continue;
+                    dt.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+                    row[p.Name] = value;
+                }
+                dt.Rows.Add(row);
+                if (!string.IsNullOrEmpty(dto.PrimaryKey) && dt.Columns.Contains(dto.PrimaryKey)) dt.PrimaryKey = new[] { dt.Columns[dto.PrimaryKey] };
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dt);
+                return ds;
+            }
+            return null;
         }
         #endregion
 

@@ -15,6 +15,12 @@ namespace System.Data
         public DataSet DataSet;
         public int RowCount;
 
+        /// <summary>The status number, as a caller reading the answer as text parses it.</summary>
+        public override string ToString()
+        {
+            return Returnvalue.ToString();
+        }
+
         /// <summary>Reads a ReturnValue written with the SOAP formatter, as Dto.Deserialize does.</summary>
         public static ReturnValue Deserialize(string xml)
         {
