@@ -373,7 +373,7 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (Matches(r, keys, args)) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)) dt.ImportRow(r);
             return dt;
         }
 
@@ -556,9 +556,18 @@ namespace FENLARIA.BusinessRules.localhost
                     try { p.SetValue(dto, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, CultureInfo.InvariantCulture), null); }
                     catch (InvalidCastException) { }
                 }
-                return dto.ToSerialize();
+                return WithoutDates(dto.ToSerialize());
             }
             return null;
+        }
+
+        /// <summary>
+        /// Mono's SoapFormatter writes DateTime members that it can't read back (and the client reads
+        /// Dtos with it), so dates are left out of a Dto on the wire; a member left out reads as its default.
+        /// </summary>
+        private static string WithoutDates(string soap)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(soap, @"<([\w.+]+)>\d{4}-\d\d-\d\dT[^<]*</\1>", "");
         }
 
         /// <summary>A serialized Dto among the arguments, as a DataSet of one row keyed by the Dto's PrimaryKey; else null.</summary>
@@ -567,7 +576,7 @@ namespace FENLARIA.BusinessRules.localhost
             foreach (string text in args.OfType<string>().Where(a => a.StartsWith("<SOAP-ENV:")))
             {
                 Dto dto;
-                try { dto = Dto.Deserialize(text); }
+                try { dto = Dto.Deserialize(WithoutDates(text)); }
                 catch (Exception) { continue; }
                 if (dto == null || string.IsNullOrEmpty(dto.TableName)) continue;
                 DataTable dt = new DataTable(dto.TableName);

@@ -557,6 +557,18 @@ namespace DevExpress.XtraEditors
         internal override int FixedHeight { get { return Combo.PreferredHeight; } }
         public event EventHandler SelectedIndexChanged;
 
+        // A value set by code that moves the selection raises SelectedIndexChanged too, as DevExpress does.
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                int before = Inner == null ? -1 : Combo.SelectedIndex;
+                base.EditValue = value;
+                if (Inner != null && Combo.SelectedIndex != before) RaiseSelectedIndexChanged();
+            }
+        }
+
         RepositoryItemPopupBase Popup { get { return (RepositoryItemPopupBase)base.Properties; } }
         RepositoryItemComboBox Combos { get { return base.Properties as RepositoryItemComboBox; } }
 
