@@ -162,6 +162,11 @@ namespace FENLARIA.Tests
 
                 All(tree.Nodes).Single(n => n.Name == "010201").Checked = true;
                 Click(f, "btnSave");
+
+                Field<Control>(f, "role_rolename").Text = "仓管";
+                Click(f, "btnSearch");
+                Assert.Equal("R02", Field<Jalrivel.WinUI.ThirdControls.DXGridView>(f, "gvinfo").GetFocusedRowCellDisplayText("RoleCode"));
+                Assert.Empty(All(tree.Nodes).Where(n => n.Checked));
             }
             Assert.Equal(new[] { "SAVE:" }, shown);
             DataTable rights = new CRoleDAL().GetRoleRightDataSet("FL0001", "demo", "CN", "FENLARIA", "101").Tables[0];
@@ -329,6 +334,10 @@ namespace FENLARIA.Tests
                 f.Show();
                 Field<RadioButton>(f, "radioButton4").Checked = true;
                 Click(f, "dxSimpleButton1");
+                Field<Control>(f, "txt_gateway").Text = "4D-52";
+                Click(f, "btn_Search");
+                Assert.Equal(1, Field<Jalrivel.WinUI.ThirdControls.DXGridView>(f, "gdGate").RowCount);
+                Field<Control>(f, "txt_gateway").Text = "";
                 Click(f, "btn_Search");
                 Click(f, "btn_Del3");
                 Assert.Equal(1, Field<Jalrivel.WinUI.ThirdControls.DXGridView>(f, "gdGate").RowCount);
