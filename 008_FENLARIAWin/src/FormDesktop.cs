@@ -7,8 +7,6 @@ using System.Net;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using FENLARIA.BusinessRules.Interface;
-using Jalrivel.Common.Forms;
 using System.Threading;
 using Microsoft.Win32;
 using FENLARIA.BusinessRules;

@@ -106,8 +106,9 @@ namespace FENLARIA.Win
                 if (CAppManager.GetInstance().UserInfo.IsReadOnly)
                     this.Text += " (只读)";
 
-                // This subscribes once per signed-in Login call. After a Logout followed by Login,
-                // the handler is attached again for each call.
+                // Detached first, so that after a Logout followed by Login the handler stays attached
+                // once and a menu click opens its screen once.
+                leftMenu.AfterSelect -= new TreeViewEventHandler(leftMenu_AfterSelect);
                 leftMenu.AfterSelect += new TreeViewEventHandler(leftMenu_AfterSelect);
 
                 FormDesktop frmDesk = new FormDesktop();

@@ -7,12 +7,10 @@ using FENLARIA.BusinessRules.Center;
 using FENLARIA.Win.Common;
 using FENLARIA.Common;
 using System.IO;
-using FENLARIA.Win.BaseInfo;
 using FENLARIA.Win.Common.Controls;
 using System.Collections.Generic;
 using FENLARIA.BusinessRules.Common;
 using Jalrivel.WinUI.ThirdControls;
-using FENLARIA.Win.About;
 
 namespace FENLARIA.Win
 {

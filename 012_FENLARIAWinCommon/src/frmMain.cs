@@ -59,6 +59,7 @@ namespace FENLARIA.Win.Common
             this.tlSystem.DropDownItems.Add(this.tlDesktops);
             this.tlSystem.DropDownItems.Add(new ToolStripMenuItem("系统设置", null, delegate { SystemSet(); }));
             this.tlSystem.DropDownItems.Add(new ToolStripMenuItem("锁定", null, delegate { new frmLock(this).ShowDialog(this); }));
+            this.tlSystem.DropDownItems.Add(new ToolStripMenuItem("修改密码", null, delegate { new frmChangePassword().ShowDialog(this); }));
             this.tlSystem.DropDownItems.Add(new ToolStripMenuItem("注销", null, delegate { Logout(); }));
             this.tlSystem.DropDownItems.Add(new ToolStripMenuItem("退出", null, delegate { Close(); }));
             this.tlDesktops.Click += delegate { LoadMain(); };

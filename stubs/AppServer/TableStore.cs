@@ -411,6 +411,9 @@ namespace FENLARIA.BusinessRules.localhost
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
+            // Leading empty keys skip their arguments: the row is then found by the first key that names a column.
+            int skip = keys.TakeWhile(k => k.Split('|')[0].Length == 0).Count();
+            keys = keys.Skip(skip).ToArray(); args = args.Skip(skip).ToArray();
             string[] cols = keys.Select(k => k.Split('|')[0]).ToArray();
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));

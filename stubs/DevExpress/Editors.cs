@@ -1092,7 +1092,7 @@ namespace DevExpress.XtraEditors
 
     public class ImageListBoxControl : BaseListBoxControl
     {
-        public ListBox.ObjectCollection Items { get { return List.Items; } }
+        public ImageListBoxItemCollection Items { get { return new ImageListBoxItemCollection(List); } }
         public ImageList ImageList { get; set; }
     }
 
@@ -1105,9 +1105,56 @@ namespace DevExpress.XtraEditors
             return c;
         }
         CheckedListBox Box { get { return (CheckedListBox)List; } }
-        public CheckedListBox.ObjectCollection Items { get { return Box.Items; } }
+        public CheckedListBoxItemList Items { get { return new CheckedListBoxItemList(Box); } }
         public CheckedListBox.CheckedItemCollection CheckedItems { get { return Box.CheckedItems; } }
         public CheckedListBox.CheckedIndexCollection CheckedIndices { get { return Box.CheckedIndices; } }
         public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+    }
+
+    // The items of the image and checked list boxes: the plain list's items, each read back as its item type
+    // (a plain value as an item holding it); a checked item carries the check state its box shows.
+    public class ImageListBoxItemCollection : IEnumerable
+    {
+        internal readonly ListBox Owner;
+        internal ImageListBoxItemCollection(ListBox owner) { Owner = owner; }
+        public int Count { get { return Owner.Items.Count; } }
+        public virtual int Add(object item) { return Owner.Items.Add(item); }
+        public virtual void Insert(int index, object item) { Owner.Items.Insert(index, item); }
+        public virtual void Remove(object item) { Owner.Items.Remove(item); }
+        public void RemoveAt(int index) { Owner.Items.RemoveAt(index); }
+        public void Clear() { Owner.Items.Clear(); }
+        public void AddRange(object[] items) { foreach (object i in items) Add(i); }
+        public int IndexOf(object item) { return Owner.Items.IndexOf(item); }
+        public bool Contains(object item) { return Owner.Items.Contains(item); }
+        public IEnumerator GetEnumerator() { return Owner.Items.GetEnumerator(); }
+        public ImageListBoxItem this[int index] { get { return Owner.Items[index] as ImageListBoxItem ?? new ImageListBoxItem(Owner.Items[index]); } }
+    }
+
+    public class CheckedListBoxItemList : ImageListBoxItemCollection
+    {
+        CheckedListBox Box { get { return (CheckedListBox)Owner; } }
+        internal CheckedListBoxItemList(CheckedListBox owner) : base(owner) { }
+        public override int Add(object item) { return item is CheckedListBoxItem c ? Box.Items.Add(c, c.CheckState) : Box.Items.Add(item); }
+        public int Add(object item, bool isChecked) { return Box.Items.Add(item, isChecked); }
+        public override void Insert(int index, object item)
+        {
+            Box.Items.Insert(index, item);
+            if (item is CheckedListBoxItem c) Box.SetItemCheckState(index, c.CheckState);
+        }
+        public override void Remove(object item)
+        {
+            int index = Box.Items.IndexOf(item);
+            if (index >= 0 && item is CheckedListBoxItem c) c.CheckState = Box.GetItemCheckState(index);
+            Box.Items.Remove(item);
+        }
+        public new CheckedListBoxItem this[int index]
+        {
+            get
+            {
+                CheckedListBoxItem item = Box.Items[index] as CheckedListBoxItem ?? new CheckedListBoxItem(Box.Items[index]);
+                item.CheckState = Box.GetItemCheckState(index);
+                return item;
+            }
+        }
     }
 }
