@@ -22,6 +22,11 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
+//                                     these columns from the call's arguments by position (empty = skip)
+//       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
+//                                     column gets it with "-" and the row's number (P0001, P0001-01)
+//                                     Fill and Codes set a column only where the row leaves it empty
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
@@ -224,6 +229,8 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
+            public string[] Fill = new string[0];
+            public string[] Codes = new string[0];
         }
 
         private Route FindRoute(string dal, string method)
@@ -236,7 +243,9 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
+                    Codes = Split(Text(row, "Codes"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -289,6 +298,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     foreach (DataTable t in input.Tables)
                         codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     result = input;
                 }
                 else
@@ -377,6 +387,8 @@ namespace FENLARIA.BusinessRules.localhost
         /// <summary>Upserts (or deletes) the rows of an incoming table by key; returns their keys.</summary>
         private List<string> Merge(DataTable incoming, string key, bool delete)
         {
+            // The tick column the screens add to a grid's table (IsSelect) is no column of the server's tables.
+            if (incoming.Columns.Contains("IsSelect") && key != "IsSelect") incoming.Columns.Remove("IsSelect");
             DataTable store = data.Tables[incoming.TableName];
             if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? incoming.Clone());
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
@@ -404,6 +416,30 @@ namespace FENLARIA.BusinessRules.localhost
                 codes.Add(code);
             }
             return codes;
+        }
+
+        /// <summary>The route's Fill and Codes columns on the stored rows of a table just merged, where empty.</summary>
+        private void Fill(Route route, DataTable incoming, string[] keys, object[] args)
+        {
+            DataTable store = data.Tables[incoming.TableName];
+            string key = ModKey(incoming.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? incoming.Columns[0].ColumnName;
+            foreach (string c in route.Fill.Concat(route.Codes).Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+            DataRow[] rows = incoming.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            for (int n = 0; n < rows.Length; n++)
+            {
+                string code = Convert.ToString(rows[0][key], CultureInfo.InvariantCulture);
+                foreach (DataRow r in Rows(store.TableName, key, Convert.ToString(rows[n][key], CultureInfo.InvariantCulture)))
+                {
+                    for (int i = 0; i < Math.Min(route.Fill.Length, args.Length); i++) SetIfEmpty(r, route.Fill[i], args[i]);
+                    for (int i = 0; i < route.Codes.Length; i++) SetIfEmpty(r, route.Codes[i], i == 0 ? code : code + "-" + (n + 1).ToString("00"));
+                }
+            }
+        }
+
+        private static void SetIfEmpty(DataRow r, string column, object value)
+        {
+            string text = value is Array || value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (column.Length > 0 && text.Length > 0 && Convert.ToString(r[column], CultureInfo.InvariantCulture).Length == 0) r[column] = text;
         }
 
         /// <summary>A write without a DataSet: the row whose first key column equals the first argument gets the other key columns.</summary>

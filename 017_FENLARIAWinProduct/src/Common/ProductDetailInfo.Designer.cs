@@ -150,7 +150,7 @@ namespace FENLARIA.Win.Product.Common
             // MinUnuitBarCode
             // 
             this.MinUnuitBarCode.Caption = "最小单位条码";
-            this.MinUnuitBarCode.FieldName = "MinUnuitBarCode";
+            this.MinUnuitBarCode.FieldName = "MinUnitBarCode";
             this.MinUnuitBarCode.Name = "MinUnuitBarCode";
             this.MinUnuitBarCode.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.MinUnuitBarCode.Visible = true;
