@@ -144,7 +144,7 @@ namespace FENLARIA.Win.Product.Common
             {
                 // The usage check runs before Validate, so a missing usage is reported first and
                 // the field validators are not run.
-                if (product_PSInd1.GetPS_Ind().Length == 0)
+                if (product_PSInd1.GetPS_Ind() == "0")
                 {
                     Message(SysMessageInfo.Custom, "商品用途未选择！");
                     return;
