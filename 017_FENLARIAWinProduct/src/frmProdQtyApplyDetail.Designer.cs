@@ -23,7 +23,25 @@ namespace FENLARIA.Win.Product
             this.txtApplyEmp = new Jalrivel.WinUI.ThirdControls.DXTextEdit();
             this.btnSave = new Jalrivel.WinUI.ThirdControls.DXSimpleButton();
             this.btnClose = new Jalrivel.WinUI.ThirdControls.DXSimpleButton();
+            this.panBottom.SuspendLayout();
+            this.panMain.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // panTop
+            // 
+            this.panTop.Size = new System.Drawing.Size(334, 0);
+            // 
+            // panMain
+            // 
+            this.panMain.Controls.Add(this.lblAppQty);
+            this.panMain.Controls.Add(this.txtAppQty);
+            this.panMain.Controls.Add(this.lblApplyEmp);
+            this.panMain.Controls.Add(this.txtApplyEmp);
+            // 
+            // panBottom
+            // 
+            this.panBottom.Controls.Add(this.btnSave);
+            this.panBottom.Controls.Add(this.btnClose);
             // 
             // lblAppQty
             // 
@@ -56,7 +74,7 @@ namespace FENLARIA.Win.Product
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(64, 88);
+            this.btnSave.Location = new System.Drawing.Point(170, 8);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(70, 23);
             this.btnSave.TabIndex = 2;
@@ -64,7 +82,7 @@ namespace FENLARIA.Win.Product
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(140, 88);
+            this.btnClose.Location = new System.Drawing.Point(246, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(70, 23);
             this.btnClose.TabIndex = 3;
@@ -74,21 +92,17 @@ namespace FENLARIA.Win.Product
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(240, 130);
-            this.Controls.Add(this.lblAppQty);
-            this.Controls.Add(this.txtAppQty);
-            this.Controls.Add(this.lblApplyEmp);
-            this.Controls.Add(this.txtApplyEmp);
-            this.Controls.Add(this.btnSave);
-            this.Controls.Add(this.btnClose);
+            this.MinimumSize = new System.Drawing.Size(0, 0);
+            this.ClientSize = new System.Drawing.Size(334, 170);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.IsMdiContainer = false;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(0, 0);
             this.Name = "frmProdQtyApplyDetail";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "编码申领";
+            this.panBottom.ResumeLayout(false);
+            this.panMain.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
