@@ -22,6 +22,8 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
+//                                     take the new key of the route's first table
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
@@ -224,6 +226,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
+            public string[] Links = new string[0];
         }
 
         private Route FindRoute(string dal, string method)
@@ -236,7 +239,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Links = Split(Text(row, "Links"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -287,8 +291,17 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
-                    foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    string linked = null;
+                    foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
+                    {
+                        if (linked != null)
+                            foreach (string link in route.Links.Where(t.Columns.Contains))
+                                foreach (DataRow r in t.Rows)
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
+                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
+                        codes.AddRange(merged);
+                    }
                     result = input;
                 }
                 else
