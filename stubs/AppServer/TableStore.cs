@@ -9,10 +9,12 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
+//                                     the call's arguments;
 //                                     ServerDate = one row with the server's time
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
@@ -115,8 +117,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (dt == null) seed.Tables.Add(dt = Template(rowEl.LocalName) ?? new DataTable(rowEl.LocalName));
                     if (rowEl.HasAttribute("Columns"))
                     {
-                        foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                        foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
+                            if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -284,7 +286,11 @@ namespace FENLARIA.BusinessRules.localhost
             List<string> codes = new List<string>();
             if (verb == "Read")
             {
-                foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                foreach (string t in tables)
+                {
+                    DataTable dt = Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema");
+                    if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
+                }
             }
             else
             {

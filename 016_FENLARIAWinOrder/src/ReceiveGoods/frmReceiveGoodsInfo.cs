@@ -721,7 +721,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                 }
                 try
                 {
-                    DataSet dset = cdeliverybilldal.CreateDeliveryBillRev(ds, UserInfo.CustCode, txtCustomerName.Text, txtCustCode.Text, UserInfo.CustomerName, txtOrderNo.Text
+                    DataSet dset = cdeliverybilldal.CreateDeliveryBillRev(ds, txtCustCode.Text, txtCustomerName.Text, UserInfo.CustCode, UserInfo.CustomerName, txtOrderNo.Text
                         , "R", (ReceiveType.Equals("Return") ? "Y" : "N"),
                         RGIsThirdTrans.Properties.Items[RGIsThirdTrans.SelectedIndex].Value.ToString(),
                         RGSelf.Properties.Items[RGSelf.SelectedIndex].Value.ToString(),
@@ -835,7 +835,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                return false;
            }
 
-            if ((base.Validate()) != null) return true;
+            if ((base.Validate()) == null) return true;
             return false;
         }
         #endregion

@@ -84,7 +84,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
 			try
 			{
 				FENLARIA.BusinessRules.Storage.CDeliveryBillDAL cdb=new FENLARIA.BusinessRules.Storage.CDeliveryBillDAL();
-				Data=cdb.GetDeliveryBillList(OrderNo,SendCust,RecCust,ROrS,IsReturn,Status,IsSelf,IsThirdTrans);
+				Data=cdb.GetDeliveryBillList(OrderNo,RecCust,SendCust,ROrS,IsReturn,Status,IsSelf,IsThirdTrans);
 				this.grdList.DataSource=Data.Tables[0];
 			}
 			catch(Exception ex)
