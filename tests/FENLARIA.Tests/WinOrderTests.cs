@@ -89,6 +89,24 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void PersionCustomer_AsPicker_StartsWithTheGivenCodesTickedAndHandsBackTheTickedRows()
+        {
+            // as 013's frmGrantByCustomer opens it, by reflection with (CustType, SelectType, codes)
+            using (Form picker = (Form)Activator.CreateInstance(typeof(frmPersionCustomer), new object[] { "PC", FENLARIA.Win.Common.SelectType.MULTISELECT, ",016P0002" }))
+            {
+                picker.Show();
+                DataTable rows = ((frmPersionCustomer)picker).Data.Tables[0];
+                Assert.Equal(new[] { false, true }, rows.Rows.Cast<DataRow>().Select(r => (bool)r["Sel"]).ToArray());
+                Click(picker, "btnSelectAll");
+                Field<DXGridView>(picker, "gvCustomer").FocusedRowHandle = 0;
+                Click(picker, "btnOK");
+
+                Assert.Equal(DialogResult.OK, picker.DialogResult);
+                Assert.Equal(new[] { "016P0001", "016P0002" }, ((DataTable)picker.Tag).Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray());
+            }
+        }
+
+        [Fact]
         public void PaymentApplication_SentDirectlyFromTheProject_IsListedAgreedWithItsOwnAuditRow()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF01"))
