@@ -79,6 +79,13 @@ namespace FENLARIA.Tests
             Field<IButtonControl>(form, button).PerformClick();
         }
 
+        // The login's check of this machine against the addresses allowed (FormLogin.CheckMAC).
+        private static bool LoginAllowsThisMachine()
+        {
+            using (FENLARIA.Win.FormLogin login = new FENLARIA.Win.FormLogin(null))
+                return (bool)typeof(FENLARIA.Win.FormLogin).GetMethod("CheckMAC", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { "FL0001" });
+        }
+
         private static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
@@ -258,8 +265,10 @@ namespace FENLARIA.Tests
             {
                 f.Show();
                 Assert.True(Field<RadioButton>(f, "radioButton3").Checked);
+                Assert.True(LoginAllowsThisMachine());
                 Field<RadioButton>(f, "radioButton4").Checked = true;
                 Click(f, "dxSimpleButton1");
+                Assert.False(LoginAllowsThisMachine());
 
                 using (LoginControlAdd add = new LoginControlAdd("New", "", "Computer") { Shown = shown })
                 {
@@ -276,6 +285,7 @@ namespace FENLARIA.Tests
                 Assert.Equal(string.Join(",", new Jalrivel.Common.IPMAC().GetLocalMAC()), row["MacAddress"]);
             }
             Assert.Equal(new[] { "SAVE:", "SAVE:" }, shown);
+            Assert.True(LoginAllowsThisMachine());
             Assert.Equal("Y", new CSystemConfigDAL().GetSysSetup("FL0001").Tables[0].Select("InfoType = 'NeedLoginControl'")[0]["InfoValue"]);
         }
 
