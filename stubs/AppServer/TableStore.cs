@@ -13,7 +13,8 @@
 //                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
+//                                     the call's arguments;
 //                                     ServerDate = one row with the server's time;
 //                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
@@ -44,6 +45,8 @@
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
 //                                     row's RowCol (or the text)
+//       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
+//                                     take the new key of the route's first table
 //     </Routes>
 //     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
 //                    has no *Mod, and its view columns (answered by a route's Join, never stored)
@@ -148,8 +151,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (dt == null) seed.Tables.Add(dt = Template(rowEl.LocalName) ?? new DataTable(rowEl.LocalName));
                     if (rowEl.HasAttribute("Columns"))
                     {
-                        foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c.Split(':')[0])) dt.Columns.Add(c.Split(':')[0], c.Contains(":") ? Type.GetType("System." + c.Split(':')[1], true) : typeof(string));
+                        foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
+                            if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -278,6 +281,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Where = "";
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
+            public string[] Links = new string[0];
         }
 
         private Route FindRoute(string dal, string method)
@@ -295,7 +299,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
                     Join = Text(row, "Join"),
-                    Where = Text(row, "Where")
+                    Where = Text(row, "Where"),
+                    Links = Split(Text(row, "Links"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -341,7 +346,10 @@ namespace FENLARIA.BusinessRules.localhost
             if (verb == "Read")
             {
                 foreach (string t in tables)
-                    result.Tables.Add(t == "RowCount" ? RowCount(result) : Select(t, keys, args, route.Returns == "Schema", route.Where));
+                {
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema", route.Where);
+                    if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
+                }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
@@ -350,12 +358,16 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
-                    string headKey = null, headCode = null;
+                    string headKey = null, headCode = null, linked = null;
                     Dictionary<string, Dictionary<string, string>> renamed = new Dictionary<string, Dictionary<string, string>>();
-                    foreach (DataTable t in input.Tables)
+                    foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
                     {
                         string key = TableKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
                             ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
+                        if (linked != null)
+                            foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
+                                foreach (DataRow r in t.Rows)
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
                         List<DataRow> added = new List<DataRow>();
                         foreach (DataRow r in t.Rows)
                         {
@@ -371,6 +383,7 @@ namespace FENLARIA.BusinessRules.localhost
                         if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
                         foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
                         if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
+                        if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
                         codes.AddRange(got);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
