@@ -45,6 +45,9 @@
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
 //                                     row's RowCol (or the text)
+//       <Sum>T:A+B:G</Sum>            a read's table T (replacing one of that name) holds the sums of
+//                                     columns A and B of the first table answered, one row per value of
+//                                     its column G (after Join; several as T1:..;T2:..)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
 //     </Routes>
@@ -279,6 +282,7 @@ namespace FENLARIA.BusinessRules.localhost
             public bool Anonymous;
             public string Join = "";
             public string Where = "";
+            public string Sum = "";
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
@@ -300,6 +304,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Codes = Split(Text(row, "Codes")),
                     Join = Text(row, "Join"),
                     Where = Text(row, "Where"),
+                    Sum = Text(row, "Sum"),
                     Links = Split(Text(row, "Links"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -352,6 +357,7 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 foreach (DataTable t in result.Tables) Join(t, route.Join);
+                if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
             }
             else
             {
@@ -483,6 +489,31 @@ namespace FENLARIA.BusinessRules.localhost
                         Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
                     if (hit != null) r[col] = hit[m.Groups[3].Value];
                 }
+            }
+        }
+
+        /// <summary>Adds the sum tables a route's Sum names (see the top of this file).</summary>
+        private static void Sum(DataSet result, string spec)
+        {
+            DataTable first = result.Tables[0];
+            foreach (string[] part in spec.Split(';').Select(p => p.Trim().Split(':')).Where(p => p.Length == 3))
+            {
+                string[] cols = part[1].Split('+').Select(c => c.Trim()).Where(first.Columns.Contains).ToArray();
+                string group = part[2].Trim();
+                DataTable sum = result.Tables.Contains(part[0]) ? result.Tables[part[0]].Clone() : new DataTable(part[0]);
+                if (result.Tables.Contains(part[0])) result.Tables.Remove(part[0]);
+                if (!sum.Columns.Contains(group)) sum.Columns.Add(group, typeof(string));
+                foreach (string c in cols)
+                    if (!sum.Columns.Contains(c)) sum.Columns.Add(c, typeof(decimal));
+                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => first.Columns.Contains(group) ? Convert.ToString(r[group]) : ""))
+                {
+                    DataRow row = sum.NewRow();
+                    row[group] = g.Key;
+                    foreach (string c in cols)
+                        row[c] = Convert.ChangeType(g.Sum(r => decimal.TryParse(Convert.ToString(r[c]), out decimal d) ? d : 0m), sum.Columns[c].DataType);
+                    sum.Rows.Add(row);
+                }
+                result.Tables.Add(sum);
             }
         }
 

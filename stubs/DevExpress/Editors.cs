@@ -428,7 +428,7 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             foreach (EditorButtonBox b in boxes) { Controls.Remove(b); b.Dispose(); }
             boxes.Clear();
-            Inner.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            Inner.Visible = !HidesText;
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible || !ShowsButton(eb)) continue;
@@ -443,6 +443,7 @@ namespace DevExpress.XtraEditors
             Inner.BringToFront();
         }
         internal virtual bool ShowsButton(EditorButton b) { return true; }
+        internal virtual bool HidesText { get { return Properties.TextEditStyle == TextEditStyles.HideTextEditor; } }
 
         internal virtual void PressButton(EditorButton b)
         {
@@ -459,6 +460,9 @@ namespace DevExpress.XtraEditors
     // Editors that drop down a list or panel.
     public class PopupBaseEdit : ButtonEdit
     {
+        // Without a text editor a drop-down editor still shows its text, read-only: the value is picked from the list.
+        internal override bool HidesText { get { return false; } }
+
         ToolStripDropDown drop;
         internal override RepositoryItem CreateProperties() { return new RepositoryItemPopupBase(); }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }

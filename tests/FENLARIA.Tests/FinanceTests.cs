@@ -525,12 +525,15 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ReceiptList_ListsTheReceiptsOnly_AndOpensOneWithItsProjectLines()
+        public void ReceiptList_ListsTheReceiptsOnly_WithTheirSumPerCurrency_AndOpensOneWithItsProjectLines()
         {
             using (ActualRecPayList list = Shown(new ActualRecPayList("RECEIVE")))
             {
                 DataTable rows = (DataTable)Get<DXGridControl>(list, "gcList").DataSource;
                 Assert.Equal(new[] { "014RP0001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["ActualRecPayCode"]).ToArray());
+                DataRow total = Assert.Single(((DataView)Get<DXGridControl>(list, "gcTotal").DataSource).Table.Rows.Cast<DataRow>());
+                Assert.Equal("人民币", total["CurrName"]);
+                Assert.Equal(5000m, decimal.Parse(Convert.ToString(total["Amount"])));
             }
             using (RecPayDetail detail = Shown(new RecPayDetail("014RP0001", "Edit", "RECEIVE")))
             {
@@ -548,6 +551,11 @@ namespace FENLARIA.Tests
                 Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
                 Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
                 Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+                // The receive method is picked from a list shown in the box (DevExpress: no text editor, list only).
+                ComboBox methods = Get<DXImageComboBoxEdit>(Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod"), "lst").Controls.OfType<ComboBox>().Single();
+                Assert.True(methods.Visible);
+                Assert.Equal(ComboBoxStyle.DropDownList, methods.DropDownStyle);
+                Assert.Equal(new[] { "现金", "转账" }, methods.Items.Cast<object>().Select(i => i.ToString()).Where(t => t.Length > 0).ToArray());
                 Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
                 Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
                 Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
