@@ -710,10 +710,21 @@ namespace FENLARIA.BusinessRules.localhost
             return new List<string> { code };
         }
 
+        // A new key: the highest number + 1; where every key is text ending in digits (014RP0002), the
+        // highest of those with its number + 1 in the same width (014RP0003).
         private static string NewCode(DataTable store, string key)
         {
-            long n = store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
-                .Select(r => long.TryParse(Convert.ToString(r[key]), out long v) ? v : 0).DefaultIfEmpty(0).Max() + 1;
+            List<string> keys = store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+                .Select(r => Convert.ToString(r[key], CultureInfo.InvariantCulture)).Where(k => k.Length > 0).ToList();
+            List<Match> coded = keys.Select(k => Regex.Match(k, @"^(.*\D)(\d+)$")).ToList();
+            if (keys.Count > 0 && coded.All(m => m.Success))
+            {
+                Match top = coded.OrderBy(m => m.Groups[1].Value, StringComparer.Ordinal).ThenBy(m => long.Parse(m.Groups[2].Value)).Last();
+                string prefix = top.Groups[1].Value;
+                long next = coded.Where(m => m.Groups[1].Value == prefix).Max(m => long.Parse(m.Groups[2].Value)) + 1;
+                return prefix + next.ToString(new string('0', top.Groups[2].Value.Length), CultureInfo.InvariantCulture);
+            }
+            long n = keys.Select(k => long.TryParse(k, out long v) ? v : 0).DefaultIfEmpty(0).Max() + 1;
             return n.ToString(CultureInfo.InvariantCulture);
         }
 

@@ -737,8 +737,9 @@ namespace DevExpress.XtraEditors
         internal override Control CreateInner()
         {
             DateTimePicker p = new DateTimePicker { Format = DateTimePickerFormat.Custom };
-            p.ValueChanged += (s, e) => { if (syncing == 0) InnerChanged(); };
-            p.CloseUp += (s, e) => { if (syncing == 0 && editValue == null) InnerChanged(); };
+            // A date picked while the box was empty shows from then on (the blank format is only for no date).
+            p.ValueChanged += (s, e) => { if (syncing == 0) { InnerChanged(); ShowPicked(); } };
+            p.CloseUp += (s, e) => { if (syncing == 0 && editValue == null) { InnerChanged(); ShowPicked(); } };
             p.KeyDown += (s, e) =>
             {
                 if ((e.KeyCode == Keys.Delete || (e.Control && e.KeyCode == Keys.D0)) && !Properties.ReadOnly && Properties.AllowNullInput != DefaultBoolean.False) { EditValue = null; e.Handled = true; }
@@ -765,6 +766,8 @@ namespace DevExpress.XtraEditors
             }
             else Picker.CustomFormat = " ";
         }
+
+        void ShowPicked() { if (editValue is DateTime && Picker.CustomFormat != Properties.Pattern) Picker.CustomFormat = Properties.Pattern; }
 
         internal override object ReadValue() { return Picker.Value; }
         internal override string DisplayText { get { return editValue is DateTime ? Properties.GetDisplayText(editValue) : ""; } }

@@ -544,6 +544,20 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ReceiptDate_PickedInTheCalendarOfTheEmptyBox_ShowsAndIsTheReceiptsDate()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                DXDateEdit date = Get<DXDateEdit>(f, "dtDate");
+                DateTimePicker picker = date.Controls.OfType<DateTimePicker>().Single();
+                Assert.Equal("", date.Text);
+                picker.Value = new DateTime(2026, 12, 10);
+                Assert.Equal("2026-12-10", date.Text);
+                Assert.Equal("yyyy-MM-dd", picker.CustomFormat);
+            }
+        }
+
+        [Fact]
         public void NewReceipt_ConfirmSavesItWithTheProjectPickedInTheDialog_AndTheListShowsIt()
         {
             using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
@@ -559,7 +573,7 @@ namespace FENLARIA.Tests
                 Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
                 Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
                 Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
-                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "RMB";
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
                 WhenOpens<frmRelatedProjectDialog>(d =>
                 {
                     DataTable projects = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
@@ -587,14 +601,14 @@ namespace FENLARIA.Tests
         {
             using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
             {
-                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "RMB";
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
                 Get<DXTextEdit>(f, "txtAmt").Text = "1000";
                 DataTable lines = new DataTable("OrderRevPay");
                 foreach (string c in new[] { "ProjectCode", "CurrCode", "ProCurrCode", "Rate", "Banlance", "Amount", "ProjectAmount", "ProBalanceAmt", "Other" })
                     lines.Columns.Add(c, typeof(string));
-                lines.Rows.Add("P1", "RMB", "RMB", "1", "600", "0", "0", "0", "");
-                lines.Rows.Add("P2", "RMB", "HKD", "1", "800", "0", "0", "0", "");
-                lines.Rows.Add("P3", "RMB", "RMB", "1", "800", "0", "0", "0", "");
+                lines.Rows.Add("P1", "CNY", "CNY", "1", "600", "0", "0", "0", "");
+                lines.Rows.Add("P2", "CNY", "HKD", "1", "800", "0", "0", "0", "");
+                lines.Rows.Add("P3", "CNY", "CNY", "1", "800", "0", "0", "0", "");
                 Set(f, "dtRelatedProject", lines);
                 Call(f, "CurrBalanceAmt");
                 Assert.Equal(new[] { "600", "0", "400" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0")).ToArray());
