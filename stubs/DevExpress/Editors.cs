@@ -554,6 +554,19 @@ namespace DevExpress.XtraEditors
             c.SelectedIndexChanged += (s, e) => { if (syncing == 0) { InnerChanged(); RaiseSelectedIndexChanged(); } };
             c.DropDown += (s, e) => { if (!QueryOpen()) c.DroppedDown = false; else RaisePopup(); };
             c.DropDownClosed += (s, e) => RaiseCloseUp(new CloseUpEventArgs(editValue, true));
+            // Drawn here so that a disabled list's value stays readable (Mono paints it almost white).
+            c.DrawMode = DrawMode.OwnerDrawFixed;
+            c.DrawItem += (s, e) =>
+            {
+                if (e.Index < 0 || e.Index >= c.Items.Count) { e.DrawBackground(); return; }
+                bool edit = (e.State & DrawItemState.ComboBoxEdit) != 0;
+                bool picked = (e.State & DrawItemState.Selected) != 0 && c.Enabled;
+                using (Brush back = new SolidBrush(picked ? SystemColors.Highlight : !c.Enabled && edit ? SystemColors.Control : c.BackColor))
+                    e.Graphics.FillRectangle(back, e.Bounds);
+                Color fore = !c.Enabled ? SystemColors.GrayText : picked ? SystemColors.HighlightText : c.ForeColor;
+                TextRenderer.DrawText(e.Graphics, c.GetItemText(c.Items[e.Index]), c.Font, e.Bounds, fore,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
+            };
             return c;
         }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
