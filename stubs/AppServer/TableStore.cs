@@ -9,10 +9,12 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
+//                                     the call's arguments;
 //                                     ServerDate = one row with the server's time
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
@@ -36,6 +38,8 @@
 //       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
 //                                     column gets it with "-" and the row's number (P0001, P0001-01)
 //                                     Fill and Codes set a column only where the row leaves it empty
+//       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
+//                                     take the new key of the route's first table
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
@@ -128,8 +132,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (dt == null) seed.Tables.Add(dt = Template(rowEl.LocalName) ?? new DataTable(rowEl.LocalName));
                     if (rowEl.HasAttribute("Columns"))
                     {
-                        foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                        foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
+                            if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -242,6 +246,7 @@ namespace FENLARIA.BusinessRules.localhost
             public bool Anonymous;
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
+            public string[] Links = new string[0];
         }
 
         private Route FindRoute(string dal, string method)
@@ -257,7 +262,8 @@ namespace FENLARIA.BusinessRules.localhost
                     View = Text(row, "View"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
-                    Codes = Split(Text(row, "Codes"))
+                    Codes = Split(Text(row, "Codes")),
+                    Links = Split(Text(row, "Links"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -302,7 +308,11 @@ namespace FENLARIA.BusinessRules.localhost
             List<string> codes = new List<string>();
             if (verb == "Read")
             {
-                foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                foreach (string t in tables)
+                {
+                    DataTable dt = Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema");
+                    if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
+                }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
             }
             else
@@ -310,9 +320,18 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
-                    foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    string linked = null;
+                    foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
+                    {
+                        if (linked != null)
+                            foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
+                                foreach (DataRow r in t.Rows)
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
+                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
+                        codes.AddRange(merged);
+                    }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     result = input;
                 }
