@@ -40,6 +40,9 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
@@ -47,6 +50,9 @@
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
 // (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
+// holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
+// a column the table lacks, or with no value, are skipped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -57,6 +63,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Web.Services.Protocols;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace FENLARIA.BusinessRules.localhost
@@ -247,6 +254,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
+            public string Join = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -263,7 +271,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
-                    Links = Split(Text(row, "Links"))
+                    Links = Split(Text(row, "Links")),
+                    Join = Text(row, "Join")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -314,6 +323,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
             else
             {
@@ -417,7 +427,61 @@ namespace FENLARIA.BusinessRules.localhost
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
+            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+        }
+        /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
+        private static bool MatchesConditions(DataRow r, string[] list)
+        {
+            foreach (string item in list)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(item ?? "", @"^\[(.*?)\]=\[(.*)\]$");
+                if (!m.Success || m.Groups[2].Value.Trim().Length == 0) continue;
+                string name = m.Groups[1].Value, value = m.Groups[2].Value.Trim(), op = "";
+                if (name.StartsWith("from_") || name.StartsWith("to_")) { op = name.StartsWith("from_") ? ">=" : "<="; name = name.Substring(name.IndexOf('_') + 1); }
+                else if (name.StartsWith("SysStatusInfo_") || name.StartsWith("SysIndDesc_")) name = name.Substring(name.IndexOf('_') + 1);
+                if (!r.Table.Columns.Contains(name)) continue;
+                string cell = Convert.ToString(r[name], CultureInfo.InvariantCulture);
+                if (value.StartsWith("in (", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!value.Substring(3).Trim('(', ')', ' ').Split(',').Select(v => v.Trim().Trim('\'')).Contains(cell)) return false;
+                }
+                else if (op.Length > 0)
+                {
+                    DateTime d, c;
+                    decimal a, b;
+                    int cmp = r[name] is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        ? ((DateTime)r[name]).Date.CompareTo(d.Date)
+                        : decimal.TryParse(cell, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b) ? a.CompareTo(b)
+                        : DateTime.TryParse(cell, CultureInfo.InvariantCulture, DateTimeStyles.None, out c) && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? c.Date.CompareTo(d.Date)
+                        : string.CompareOrdinal(cell, value);
+                    if (cell.Length == 0 || (op == ">=" ? cmp < 0 : cmp > 0)) return false;
+                }
+                else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
+            }
             return true;
+        }
+
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
+            // An answer's rows are unchanged rows, as the server reads them.
+            dt.AcceptChanges();
         }
 
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>

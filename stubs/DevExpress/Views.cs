@@ -257,6 +257,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.Scroll += OnScroll;
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.DataBindingComplete += OnBindingComplete;
+            g.RowsRemoved += OnRowsRemoved;
             BuildColumns();
         }
 
@@ -280,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Scroll -= OnScroll;
                 g.ColumnWidthChanged -= OnColumnWidthChanged;
                 g.DataBindingComplete -= OnBindingComplete;
+                g.RowsRemoved -= OnRowsRemoved;
             }
             base.Detach();
         }
@@ -505,9 +507,23 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        // The DataGridView moves its current cell off a row taken out of the list before it removes the row: the
+        // focus follows once the row is gone (the next row then stands at the focused handle).
+        bool focusAfterRemoval;
+        void OnRowsRemoved(object s, DataGridViewRowsRemovedEventArgs e)
+        {
+            if (!focusAfterRemoval) return;
+            focusAfterRemoval = false;
+            int prev = focusedRow;
+            focusedRow = Grid.CurrentCell != null ? Grid.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
+            CloseEditor();
+            RaiseFocusedRowChanged(prev, focusedRow);
+        }
+
         void OnCurrentCellChanged(object s, EventArgs e)
         {
             if (quiet > 0) return;
+            if (DataSource is System.Collections.IList list && RowCount > list.Count) { focusAfterRemoval = true; return; }
             DataGridViewCell cell = Grid.CurrentCell;
             if (cell == null && IsValidRowHandle(focusedRow)) return;
             int row = cell == null ? GridControl.InvalidRowHandle : cell.RowIndex;
@@ -515,6 +531,23 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn col = cell?.OwningColumn?.Tag as GridColumn;
             GridColumn prevCol = FocusedColumn;
             focusedColumn = null;
+            // Mono validates only a changed row on leaving it, so a move off a row that BeforeLeaveRow was not asked
+            // about asks it here, and one it refuses puts the focus back.
+            int asked = leftRow;
+            leftRow = GridControl.InvalidRowHandle;
+            if (row != focusedRow && IsValidRowHandle(focusedRow) && asked != focusedRow && BeforeLeaveRow != null)
+            {
+                RowAllowEventArgs allow = new RowAllowEventArgs(focusedRow, true);
+                BeforeLeaveRow(this, allow);
+                if (!allow.Allow)
+                {
+                    // Again once the grid has done with the click that selected the other row.
+                    int keep = focusedRow;
+                    FocusRow(keep, false);
+                    Grid.BeginInvoke(new MethodInvoker(() => { if (focusedRow == keep) FocusRow(keep, false); }));
+                    return;
+                }
+            }
             if (row != focusedRow) { int prev = focusedRow; focusedRow = row; CloseEditor(); RaiseFocusedRowChanged(prev, row); }
             if (col != prevCol && col != null) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevCol, col));
         }
@@ -759,6 +792,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         bool rowDirty;
+        int leftRow = GridControl.InvalidRowHandle;
         void OnRowValidating(object s, DataGridViewCellCancelEventArgs e)
         {
             if (quiet > 0 || e.RowIndex < 0 || e.RowIndex >= Grid.Rows.Count) return;
@@ -766,6 +800,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RowAllowEventArgs allow = new RowAllowEventArgs(e.RowIndex, true);
             BeforeLeaveRow?.Invoke(this, allow);
             if (!allow.Allow) { e.Cancel = true; return; }
+            leftRow = e.RowIndex;
             object item = GetRow(e.RowIndex);
             rowDirty = Grid.IsCurrentRowDirty || (item is DataRowView drv && (drv.IsNew || drv.IsEdit || drv.Row.RowState == DataRowState.Added || drv.Row.RowState == DataRowState.Modified));
             if (!rowDirty || ValidateRow == null) return;
@@ -809,7 +844,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
             GridColumn c = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c?.ColumnEdit is RepositoryItemHyperLinkEdit link) { link.RaiseClick(this, EventArgs.Empty); return; }
+            // A link clicks only where its column may be edited, and once the grid has done with the mouse click,
+            // so a handler may remove the row.
+            if (c?.ColumnEdit is RepositoryItemHyperLinkEdit link) { if (CanEdit(c)) Grid.BeginInvoke(new MethodInvoker(() => link.RaiseClick(this, EventArgs.Empty))); return; }
             if (CanEdit(c) && !IsEditing && Grid.CurrentCell != null && Grid.CurrentCell.RowIndex == e.RowIndex && Grid.CurrentCell.ColumnIndex == e.ColumnIndex) Grid.BeginEdit(true);
         }
 
