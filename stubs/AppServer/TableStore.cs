@@ -40,6 +40,10 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Where>Expr</Where>           reads answer only the first table's rows this DataColumn expression
+//                                     holds for (e.g. ISNULL(RefCode,'') <> '')
+//       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
+//                                     matched (and written) as x,y
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
@@ -247,6 +251,8 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
+            public string Where = "";
+            public string Values = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -263,7 +269,9 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
-                    Links = Split(Text(row, "Links"))
+                    Links = Split(Text(row, "Links")),
+                    Where = Text(row, "Where"),
+                    Values = Text(row, "Values")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -292,6 +300,11 @@ namespace FENLARIA.BusinessRules.localhost
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
             if (input == null) input = DtoInput(args);
+            if (route != null && route.Values.Length > 0)
+            {
+                Dictionary<string, string> map = route.Values.Split(';').Where(v => v.Contains("=")).ToDictionary(v => v.Substring(0, v.IndexOf('=')).Trim(), v => v.Substring(v.IndexOf('=') + 1).Trim());
+                args = args.Select(a => a is string && map.ContainsKey((string)a) ? map[(string)a] : a).ToArray();
+            }
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -311,6 +324,7 @@ namespace FENLARIA.BusinessRules.localhost
                 foreach (string t in tables)
                 {
                     DataTable dt = Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema");
+                    if (result.Tables.Count == 0 && route.Where.Length > 0) foreach (DataRow r in dt.Select("NOT (" + route.Where + ")")) dt.Rows.Remove(r);
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);

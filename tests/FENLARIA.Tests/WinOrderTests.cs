@@ -363,6 +363,12 @@ namespace FENLARIA.Tests
     {
         public static List<string> Run(Action action, params (string form, Action<Form> handler)[] handlers)
         {
+            return Run(DialogResult.OK, action, handlers);
+        }
+
+        // ... a box answered with the given button (Yes for a question).
+        public static List<string> Run(DialogResult answer, Action action, params (string form, Action<Form> handler)[] handlers)
+        {
             List<string> boxes = new List<string>();
             Dictionary<string, Action<Form>> pending = handlers.ToDictionary(h => h.form, h => h.handler);
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -377,7 +383,7 @@ namespace FENLARIA.Tests
                     {
                         seen.Add(f);
                         boxes.Add((string)text.GetValue(f));
-                        f.DialogResult = DialogResult.OK;
+                        f.DialogResult = answer;
                     }
                     else if (pending.TryGetValue(f.GetType().Name, out Action<Form> handler))
                     {

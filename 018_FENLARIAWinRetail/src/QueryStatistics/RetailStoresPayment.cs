@@ -96,6 +96,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
                 // EditValue must not be null here, since ToString is called on it; DataLoad and
                 // reset always set it to "".
                 Data = QueryDAL.GetRetailStoresPaymentData(this.txtShopName.EditValue.ToString(), this.txtForDate.Text, this.txtToDate.Text);
+                DataGrid.DataSource = Data.Tables[0].DefaultView;
             }
             catch (Exception E)
             {

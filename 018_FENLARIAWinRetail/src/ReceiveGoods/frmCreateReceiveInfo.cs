@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
 using FENLARIA.Win.Common.Report;
-using FENLARIA.Common.UIModel;
 using FENLARIA.BusinessRules.RetailManagerment;
-using FENLARIA.BusinessRules.RelationManagerment;
-using FENLARIA.BusinessRules.Report.SupplyChainManagerment;
 using DevExpress.XtraEditors.Repository;
 
 namespace FENLARIA.Win.Retail.ReceiveGoods
