@@ -9,7 +9,8 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
@@ -22,7 +23,18 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
+//                                     with the columns of its first table's first row that it lacks
+//       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
+//       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
 //     </Routes>
+//     <Views>        one row per view, not stored: a table name answered from another table
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
+//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
+//       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
+//     </Views>       the route's keys match the rows before the totals; writes to a view of another
+//                    table are dropped
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
@@ -58,6 +70,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly string file;
         private readonly DataSet data;
         private readonly DataTable routes;
+        private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
@@ -79,6 +92,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet seed = ReadSeed();
             routes = seed.Tables["Routes"] ?? new DataTable("Routes");
             seed.Tables.Remove(routes);
+            views = seed.Tables["Views"] ?? new DataTable("Views");
+            if (seed.Tables.Contains("Views")) seed.Tables.Remove(views);
             if (File.Exists(file))
             {
                 data = new DataSet("ServerData");
@@ -114,7 +129,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (rowEl.HasAttribute("Columns"))
                     {
                         foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                            if (!dt.Columns.Contains(c.Split(':')[0])) dt.Columns.Add(c.Split(':')[0], c.Contains(":") ? Type.GetType("System." + c.Split(':')[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -224,6 +239,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
+            public string Into = "", Saved = "", Deleted = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -236,7 +252,10 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Into = Text(row, "Into"),
+                    Saved = Text(row, "Saved"),
+                    Deleted = Text(row, "Deleted")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -278,6 +297,7 @@ namespace FENLARIA.BusinessRules.localhost
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
+            bool deleted = verb == "Delete";
             if (verb == "Read")
             {
                 foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
@@ -287,8 +307,10 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
+                    deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
                     foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                        if (View(t.TableName) == null || From(View(t.TableName)) == t.TableName) codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
                     result = input;
                 }
                 else
@@ -304,7 +326,10 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text:
+                    string said = route == null ? "" : deleted ? route.Deleted : route.Saved;
+                    if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
+                    return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -353,12 +378,73 @@ namespace FENLARIA.BusinessRules.localhost
                 now.Rows.Add(DateTime.Now);
                 return now;
             }
+            DataRow view = View(table);
+            if (view != null) return Select(view, table, keys, args, schemaOnly);
             DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
                     if (Matches(r, keys, args)) dt.ImportRow(r);
             return dt;
+        }
+
+        private DataRow View(string name)
+        {
+            return views.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string From(DataRow view)
+        {
+            return Text(view, "From").Length > 0 ? Text(view, "From") : Text(view, "Name");
+        }
+
+        /// <summary>A view: the rows of its table that pass its filter and the keys, with its computed columns, or their totals.</summary>
+        private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
+        {
+            string from = From(view);
+            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable dt = src.Clone();
+            dt.TableName = name;
+            if (!schemaOnly)
+                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                    if (Matches(r, keys, args)) dt.ImportRow(r);
+            foreach (string[] c in Text(view, "Columns").Split(';').Where(c => c.Contains("=")).Select(c => c.Split(new[] { '=' }, 2)))
+            {
+                DataColumn calc = dt.Columns.Add("", typeof(string), c[1].Trim());
+                if (!dt.Columns.Contains(c[0].Trim())) dt.Columns.Add(c[0].Trim(), typeof(string));
+                foreach (DataRow r in dt.Rows) r[c[0].Trim()] = r[calc];
+                dt.Columns.Remove(calc);
+            }
+            if (Text(view, "Totals").Length == 0) return dt;
+            DataTable totals = new DataTable(name);
+            DataRow row = totals.NewRow();
+            foreach (string[] c in Text(view, "Totals").Split(';').Where(c => c.Contains("=")).Select(c => c.Split(new[] { '=' }, 2)))
+            {
+                object v = dt.Compute(c[1].Trim(), "");
+                totals.Columns.Add(c[0].Trim(), v is DBNull ? typeof(string) : v.GetType());
+                row[c[0].Trim()] = v;
+            }
+            if (!schemaOnly) totals.Rows.Add(row);
+            return totals;
+        }
+
+        /// <summary>A write's tables as one table named into: the rows of the last with the first's first row's other columns.</summary>
+        private static DataSet Into(DataSet input, string into)
+        {
+            DataTable rows = input.Tables[input.Tables.Count - 1].Copy();
+            rows.TableName = into;
+            DataTable head = input.Tables[0];
+            foreach (DataColumn c in head.Columns)
+            {
+                if (rows.Columns.Contains(c.ColumnName)) continue;
+                rows.Columns.Add(c.ColumnName, c.DataType);
+                if (head.Rows.Count > 0)
+                    foreach (DataRow r in rows.Rows)
+                        if (r.RowState != DataRowState.Deleted) r[c.ColumnName] = head.Rows[0][c];
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(rows);
+            return ds;
         }
 
         private static bool Matches(DataRow r, string[] keys, object[] args)

@@ -73,11 +73,11 @@ namespace FENLARIA.Win.Account.Account
                 {
                     // The payload order (data, column table, scale, minimum width) is the order
                     // frmServiceOrderList_InitAccountInfoEvent reads back.
-                    this.Invoke(c, new object[] { new object[] { dt_Data, dt_Column, defaultWidth, accountNameWidth }, null });
+                    this.Invoke(InitAccountInfoEvent, new object[] { new object[] { dt_Data, dt_Column, defaultWidth, accountNameWidth }, null });
                 }
                 else
                 {
-                    c(new object[] { dt_Data, dt_Column, defaultWidth, accountNameWidth }, null);
+                    InitAccountInfoEvent(new object[] { dt_Data, dt_Column, defaultWidth, accountNameWidth }, null);
                 }
             }
             catch (Exception ex)
@@ -86,10 +86,10 @@ namespace FENLARIA.Win.Account.Account
                 {
                     // Passing 1 as the sender signals failure; the handler checks
                     // sender.ToString() == "1".
-                    this.Invoke(c, new object[] { 1, null });
+                    this.Invoke(InitAccountInfoEvent, new object[] { 1, null });
                 }
                 else
-                    c(1, null);
+                    InitAccountInfoEvent(1, null);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using FENLARIA.Common;
-using FENLARIA.Common.Common;
 using Jalrivel.Common;
 using Jalrivel.WinUI;
 using FENLARIA.Win.Account.Account.Tools;

@@ -270,7 +270,7 @@ namespace FENLARIA.Win.Account.AccountManagement
                 txtAmount.Text = Convert.ToString(Convert.ToDecimal(Price) * Convert.ToDecimal(txtPeriod.Text));
                 // The capital-numeral text is always rebuilt from the amount just computed, so the
                 // two fields stay in step.
-                txtAmountBig.Text=CurrencyService.GetCapital(Convert.ToDouble(txtAmount.Text));
+                txtAmountBig.Text=FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(txtAmount.Text));
             }
         }
         public override void RefreshData()

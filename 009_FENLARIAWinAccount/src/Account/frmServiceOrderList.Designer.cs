@@ -1,0 +1,7 @@
+namespace FENLARIA.Win.Account.Account
+{
+    partial class frmServiceOrderList
+    {
+        private void InitializeComponent() { }
+    }
+}
