@@ -686,6 +686,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool PostEditor()
         {
             if (editor == null) return Grid == null || !Grid.IsCurrentCellInEditMode || Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (!editor.DoValidate()) return false;
             BaseContainerValidateEditorEventArgs v = new BaseContainerValidateEditorEventArgs(editor.EditValue);
             ValidatingEditor?.Invoke(this, v);
             if (!v.Valid)
@@ -727,6 +728,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnCellValidating(object s, DataGridViewCellValidatingEventArgs e)
         {
             if (quiet > 0 || !Grid.IsCurrentCellInEditMode) return;
+            // The column's repository item validates the edited value first, as its in-place editor does; a handler
+            // that puts another value in the editor keeps it open with that value.
+            CancelEventArgs ce = new CancelEventArgs();
+            string edited = Grid.EditingControl?.Text;
+            (Grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit?.RaiseValidating(Grid.EditingControl, ce);
+            if (ce.Cancel || Grid.EditingControl?.Text != edited) { e.Cancel = true; return; }
             BaseContainerValidateEditorEventArgs v = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
             ValidatingEditor?.Invoke(this, v);
             if (v.Valid) return;

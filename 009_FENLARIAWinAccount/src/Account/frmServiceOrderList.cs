@@ -372,7 +372,7 @@ namespace FENLARIA.Win.Account.Account
                 Data.Tables["Order"].Columns.Add("Price", typeof(decimal));
                 Data.Tables["Order"].Columns.Add("Amount", typeof(decimal));
                 Data.Tables["Order"].Columns.Add("TotalPrice", typeof(decimal));
-                Data.Tables["Order"].Columns.Add("SourceQuantity", typeof(int));
+                Data.Tables["Order"].Columns.Add("SourceQuantity", typeof(int)).DefaultValue = 0;
                 FillOrderTable(AcountStatus);
                 SetOrderAmount();
                 if (AcountStatus == Tools.AcountStatus.Buy)
