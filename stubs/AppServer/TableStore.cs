@@ -27,6 +27,8 @@
 //                                     with the columns of its first table's first row that it lacks
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
+//       <Group>Col</Group>            rows a write adds with Col empty share one new value of it (an
+//                                     order number over its lines), which a text write then answers
 //     </Routes>
 //     <Views>        one row per view, not stored: a table name answered from another table
 //       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
@@ -239,7 +241,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
-            public string Into = "", Saved = "", Deleted = "";
+            public string Into = "", Saved = "", Deleted = "", Group = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -255,7 +257,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Into = Text(row, "Into"),
                     Saved = Text(row, "Saved"),
-                    Deleted = Text(row, "Deleted")
+                    Deleted = Text(row, "Deleted"),
+                    Group = Text(row, "Group")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -298,6 +301,7 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
             bool deleted = verb == "Delete";
+            string group = null;
             if (verb == "Read")
             {
                 foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
@@ -308,6 +312,10 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
+                    if (route != null && route.Group.Length > 0)
+                        foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
+                            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[route.Group]).Length == 0))
+                                r[route.Group] = group ?? (group = NewCode(data.Tables[t.TableName] is DataTable s && s.Columns.Contains(route.Group) ? s : t, route.Group));
                     deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
                     foreach (DataTable t in input.Tables)
                         if (View(t.TableName) == null || From(View(t.TableName)) == t.TableName) codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
@@ -319,6 +327,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
                 Save();
+                if (group != null) codes.Insert(0, group);
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
             }
             DataTable first = result.Tables.Count > 0 ? result.Tables[0] : null;
