@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using FENLARIA.Win.Common;
 using Jalrivel.WinUI;
-using FENLARIA.BusinessRules.FSCenterAPI;
 using FENLARIA.Common;
 using FENLARIA.BusinessRules;
-using FENLARIA.Common.UtilityTool;
 using FENLARIA.Win.Store.ReceiveGoods;
 using FENLARIA.Win.Store.DeliverGoods;
 

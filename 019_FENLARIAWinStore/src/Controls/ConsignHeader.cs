@@ -6,18 +6,13 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using FENLARIA.Win.Common.Controls;
 using FENLARIA.Win.Common;
-using FENLARIA.BusinessRules.Common.Bases;
 using FENLARIA.BusinessRules.Transfer;
 using FENLARIA.Common;
-using FENLARIA.Common.BaseData;
-using FENLARIA.BusinessRules.Broadcast;
 using FENLARIA.BusinessRules.Common;
 using FENLARIA.BusinessRules.Company;
 using FENLARIA.BusinessRules;
-using FENLARIA.BusinessRules.Instock;
 using FENLARIA.BusinessRules.Storage;
 using FENLARIA.Win.Store.Controls;
-using FENLARIA.Win.Common.BaseUI;
 using Jalrivel.WinUI.ThirdControls;
 using FENLARIA.Win.Order.Controls;
 

@@ -13,15 +13,12 @@ namespace FENLARIA.Win.Store.DeliverGoods
     using FENLARIA.BusinessRules;
     using FENLARIA.Win.Common;
     using FENLARIA.Win.Common.Report;
-    using FENLARIA.Win.Store.InWareHouse;
     using BaseEdit = DevExpress.XtraEditors.BaseEdit;
-    using Repository = FENLARIA.Win.Store.Shares.Repository;
     using ColumnView = DevExpress.XtraGrid.Views.Base.ColumnView;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraLayout;
     using FENLARIA.BusinessRules.Storage;
-    using FENLARIA.Win.Common.Function;
     using DevExpress.Utils;
     using FENLARIA.Common;
     using FENLARIA.Common.Report;

@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using FENLARIA.Win.Common.Report;
 using FENLARIA.BusinessRules.Storage;
 using FENLARIA.Common.Report;
-using FENLARIA.Win.Product.Select;
 using FENLARIA.Win.Product.Common;
 using FENLARIA.Common;
 using Jalrivel.WinUI.ThirdControls;
 
 using DevExpress.XtraEditors;
 
-using FENLARIA.Common.Validation;
 
 
 
@@ -42,7 +40,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private CSTIHeaderDAL cstiheaderdal = new CSTIHeaderDAL();
 
-        private ProductInfoDAL productinfodal = new ProductInfoDAL();
+        private FENLARIA.BusinessRules.Product.CProductInfoDAL productinfodal = new FENLARIA.BusinessRules.Product.CProductInfoDAL();
 
         private CDeliveryBillDAL cdeliverybilldal = new CDeliveryBillDAL();
 

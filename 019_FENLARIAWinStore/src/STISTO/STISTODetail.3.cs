@@ -11,12 +11,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Collections.Generic;
-using FENLARIA.Win.Common.Editors;
 using FENLARIA.Common.Report;
 using FENLARIA.Win.Product;
 using FENLARIA.Win.Store.STISTO;
 using FENLARIA.BusinessRules.Product;
-using FENLARIA.BusinessRules.Store;
 using FENLARIA.BusinessRules.Order;
 namespace FENLARIA.Win.Store.STISTO
 {

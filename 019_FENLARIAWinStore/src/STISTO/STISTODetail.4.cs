@@ -17,7 +17,6 @@ namespace FENLARIA.Win.Store.STISTO
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraLayout.Utils;
     using FENLARIA.BusinessRules;
-    using FENLARIA.ComStruct;
     using FENLARIA.Win.Common;
     using FENLARIA.Win.Common.CommandInd;
     using FENLARIA.Win.Common.Controls;

@@ -18,6 +18,8 @@ using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
 using FENLARIA.BusinessRules.Storehouse;
 using FENLARIA.BusinessRules.Storage;
+using CSTIHeaderDAL = FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL;
+using CSTOHeaderDAL = FENLARIA.BusinessRules.Storehouse.CSTOHeaderDAL;
 using FENLARIA.Win.Order;
 using FENLARIA.Common;
 

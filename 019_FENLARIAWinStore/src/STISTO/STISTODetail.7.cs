@@ -13,12 +13,10 @@ using DevExpress.XtraEditors.Repository;
 using Jalrivel.WinUI.ThirdControls;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
-using FENLARIA.Win.Common.Lookup;
 using FENLARIA.Win.Common.CommandInd;
 using FENLARIA.Win.Common.Dialog;
 using FENLARIA.BusinessRules.Storage;
 using FENLARIA.BusinessRules.Common;
-using FENLARIA.Common.THR.Tools;
 using FENLARIA.Common;
 
 namespace FENLARIA.Win.Store.STISTO

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using FENLARIA.BusinessRules.Storehouse;
 using FENLARIA.Win.Common.Controls;
-using FENLARIA.BusinessRules.Basic;
 
 namespace FENLARIA.Win.Store.STISTO
 {

@@ -11,7 +11,6 @@ using FENLARIA.Win.Common;
 using System.Reflection;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
-using FENLARIA.Win.Common.DataSource;
 using FENLARIA.Common;
 
 namespace FENLARIA.Win.Store.STISTO

@@ -10,9 +10,6 @@ using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.CommandInd;
 using FENLARIA.Win.Common.Controls;
 using FENLARIA.Win.Common.Dialog;
-using FENLARIA.Win.Common.Helper;
-using FENLARIA.Win.Common.Resources;
-using FENLARIA.Win.Order.Helper;
 
 using FENLARIA.Common;
 using FENLARIA.BusinessRules;

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using FENLARIA.BusinessRules.Storage;
 using FENLARIA.BusinessRules.Storehouse;
+using CSTIHeaderDAL = FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL;
 using FENLARIA.Common;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;

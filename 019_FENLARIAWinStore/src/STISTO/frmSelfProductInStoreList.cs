@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using Jalrivel.WinUI.ThirdControls;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
-using FENLARIA.Win.Order.Print;
 using FENLARIA.BusinessRules.Storehouse;
 
 namespace FENLARIA.Win.Store.STISTO
