@@ -14,6 +14,8 @@ namespace FENLARIA.Win.Common.CommandInd
         CustName,
         SuppCode,
         SuppName,
-        DataSource
+        DataSource,
+        // 界面代码中的其它名称
+        CustomerName = CustName, ForSalesCustCode = SuppCode, ForSalesCustomerName = SuppName, ProdCode = DataSource
     }
 }

@@ -22,6 +22,8 @@ namespace FENLARIA.Win.Common.CommandInd
         ShopCode,
         DeptId,
         EmployeeId,
-        DataSource
+        DataSource,
+        // 界面代码中的其它名称
+        Type = MenuType, SelectItem = DataSource, SelProds = DataSource
     }
 }

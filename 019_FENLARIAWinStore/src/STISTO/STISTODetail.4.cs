@@ -55,11 +55,11 @@ namespace FENLARIA.Win.Store.STISTO
             // all.
             if (IsSTO)
             {
-                frmSelPars.Add(SelProdDetailDialogPars.StoreCodeSTIOut, Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue);
+                frmSelPars.Add(SelProdDetailDialogPars.StoreCode, Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue);
             }
             else if (this.MenuType.Equals("TransferSTI"))
             {
-                frmSelPars.Add(SelProdDetailDialogPars.StoreCodeSTIOut, Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").EditValue);
+                frmSelPars.Add(SelProdDetailDialogPars.StoreCode, Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").EditValue);
             }
 
             switch (this.MenuType)

@@ -412,48 +412,48 @@ namespace FENLARIA.Win.Store.STISTO
         /// </summary>
         protected virtual void AddProdSelectPars(ref SortedList<SelProdDetailDialogPars, object> slpars, params object[] pars)
         {
-            // Arguments are positional: MenuType, OrderNo, SuppCode, DeptId, StoreCode,
-            // StoreCodeSec, STDT, GoodsRelationType. Null entries are skipped, and a shorter array
-            // stops at its end.
+            // Arguments are positional, as the callers pass them: SourceType, GoodsOwner, CustCode,
+            // CustName, SuppCode, SuppName, DeptId, EmployeeId. Null entries are skipped, and a
+            // shorter array stops at its end.
             if (pars == null) return;
 
             if (pars.Length < 1)
                 return;
             if (pars[0] != null)
-                slpars.Add(SelProdDetailDialogPars.MenuType, pars[0]);
+                slpars.Add(SelProdDetailDialogPars.SourceType, pars[0]);
 
             if (pars.Length < 2)
                 return;
             if (pars[1] != null)
-                slpars.Add(SelProdDetailDialogPars.OrderNo, pars[1]);
+                slpars.Add(SelProdDetailDialogPars.GoodsOwner, pars[1]);
 
             if (pars.Length < 3)
                 return;
             if (pars[2] != null)
-                slpars.Add(SelProdDetailDialogPars.SuppCode, pars[2]);
+                slpars.Add(SelProdDetailDialogPars.CustCode, pars[2]);
 
             if (pars.Length < 4)
                 return;
             if (pars[3] != null)
-                slpars.Add(SelProdDetailDialogPars.DeptId, pars[3]);
+                slpars.Add(SelProdDetailDialogPars.CustName, pars[3]);
 
             if (pars.Length < 5)
                 return;
             if (pars[4] != null)
-                slpars.Add(SelProdDetailDialogPars.StoreCode, pars[4]);
+                slpars.Add(SelProdDetailDialogPars.SuppCode, pars[4]);
 
             if (pars.Length < 6)
                 return;
             if (pars[5] != null)
-                slpars.Add(SelProdDetailDialogPars.StoreCodeSec, pars[5]);
+                slpars.Add(SelProdDetailDialogPars.SuppName, pars[5]);
             if (pars.Length < 7)
                 return;
             if (pars[6] != null)
-                slpars.Add(SelProdDetailDialogPars.STDT, pars[6]);
+                slpars.Add(SelProdDetailDialogPars.DeptId, pars[6]);
             if (pars.Length < 8)
                 return;
             if (pars[7] != null)
-                slpars.Add(SelProdDetailDialogPars.GoodsRelationType, pars[7]);
+                slpars.Add(SelProdDetailDialogPars.EmployeeId, pars[7]);
         }
 
         /// <summary>
