@@ -88,7 +88,7 @@ namespace FENLARIA.Common
 			Other					=7,//offonunos其他费用"
 			Store					=8,//offunos  仓储明细"
 			// 界面代码中的其它名称
-			NoFee = Other,
+			NoFee = Other, _商家付 = Sales,
 		}
 
         public enum Forwarding
@@ -97,7 +97,7 @@ namespace FENLARIA.Common
             Y = 1,//自发
             A = 2,//代管
             // 界面代码中的其它名称
-            PreLoad = A,
+            PreLoad = A, _现结 = Y,
         }
 
 		/// <summary>
