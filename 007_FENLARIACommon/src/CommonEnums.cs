@@ -22,7 +22,10 @@ namespace FENLARIA.Common
     public enum IndDescOperationType
     {
         None, Read, All, Show, Normal, PSInd, QueryContion, QueryField, InWhereCheck, GoodsReceiptSTI, GoodsReturnSTI,
-        FIN_AP, CUSTOMERATTR, 分销订单系统, 零售订单系统, 往来客户, 精确匹配多选参照编码
+        FIN_AP, CUSTOMERATTR, 分销订单系统, 零售订单系统, 往来客户, 精确匹配多选参照编码,
+        // 019 的单据类别（MenuType）：入库、出库单据的业务类型各按其类别取
+        PurchaseSTI, SalesReturnSTI, RetailReturnSTI, TransferSTI, DirectSTI, MaterialReturnSTI, InitSTI, SelfProductSTI,
+        SalesSTO, PurchaseReturnSTO, GoodsSTO, RetailSTO, TransferSTO, DirectSTO, MaterialSTO
     }
 
     /// <summary>Edit action of a screen or a saved DataSet (its DataSetName).</summary>

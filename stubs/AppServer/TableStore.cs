@@ -22,12 +22,20 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
+//                                     of the row of stored table S with the same Key (a new row if none);
+//                                     -T.Col subtracts; several separated by ;
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
 // Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
 // a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// Keys: a column ending in = matches exactly (an empty argument matches only empty cells). A read's
+// argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col holds
+// Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming a
+// column the table lacks, or with no value, are skipped. Returns List:Col answers Col of all rows, joined
+// by commas.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -223,6 +231,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Tables = new string[0];
             public string[] Keys = new string[0];
             public string Returns = "";
+            public string Adjust = "";
             public bool Anonymous;
         }
 
@@ -236,6 +245,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
+                    Adjust = Text(row, "Adjust"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -288,7 +298,8 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0].TrimEnd('=')).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
                 else
@@ -331,6 +342,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("List:"))
+                        return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
             }
         }
@@ -365,13 +378,80 @@ namespace FENLARIA.BusinessRules.localhost
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
-                string[] cols = keys[i].Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
+                bool exact = keys[i].EndsWith("=");
+                string[] cols = keys[i].TrimEnd('=').Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || (arg.Length == 0 && !exact)) continue;
                 string[] values = arg.Split(',');
                 if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
             }
+            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+        }
+
+        /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
+        private static bool MatchesConditions(DataRow r, string[] list)
+        {
+            foreach (string item in list)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(item ?? "", @"^\[(.*?)\]=\[(.*)\]$");
+                if (!m.Success || m.Groups[2].Value.Trim().Length == 0) continue;
+                string name = m.Groups[1].Value, value = m.Groups[2].Value.Trim(), op = "";
+                if (name.StartsWith("from_") || name.StartsWith("to_")) { op = name.StartsWith("from_") ? ">=" : "<="; name = name.Substring(name.IndexOf('_') + 1); }
+                else if (name.StartsWith("SysStatusInfo_") || name.StartsWith("SysIndDesc_")) name = name.Substring(name.IndexOf('_') + 1);
+                if (!r.Table.Columns.Contains(name)) continue;
+                string cell = Convert.ToString(r[name], CultureInfo.InvariantCulture);
+                if (value.StartsWith("in (", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!value.Substring(3).Trim('(', ')', ' ').Split(',').Select(v => v.Trim().Trim('\'')).Contains(cell)) return false;
+                }
+                else if (op.Length > 0)
+                {
+                    DateTime d, c;
+                    decimal a, b;
+                    int cmp = r[name] is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        ? ((DateTime)r[name]).Date.CompareTo(d.Date)
+                        : decimal.TryParse(cell, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b) ? a.CompareTo(b)
+                        : DateTime.TryParse(cell, CultureInfo.InvariantCulture, DateTimeStyles.None, out c) && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? c.Date.CompareTo(d.Date)
+                        : string.CompareOrdinal(cell, value);
+                    if (cell.Length == 0 || (op == ">=" ? cmp < 0 : cmp > 0)) return false;
+                }
+                else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
+            }
             return true;
+        }
+
+        /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>
+        private void Adjust(DataSet input, string adjust)
+        {
+            foreach (string def in adjust.Split(';').Select(d => d.Trim()).Where(d => d.Contains(">") && d.Contains("@")))
+            {
+                int sign = def.StartsWith("-") ? -1 : 1;
+                string[] from = def.TrimStart('-').Substring(0, def.TrimStart('-').IndexOf('>')).Split('.');
+                string[] to = def.Substring(def.IndexOf('>') + 1, def.IndexOf('@') - def.IndexOf('>') - 1).Split('.');
+                string key = def.Substring(def.IndexOf('@') + 1);
+                DataTable src = input.Tables[from[0]];
+                if (src == null || !src.Columns.Contains(from[1]) || !src.Columns.Contains(key)) continue;
+                DataTable store = data.Tables[to[0]];
+                if (store == null) data.Tables.Add(store = Template(to[0]) ?? new DataTable(to[0]));
+                foreach (string c in new[] { key, to[1] }.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (DataRow r in src.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    decimal add, had;
+                    decimal.TryParse(Convert.ToString(r[from[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out add);
+                    string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                    DataRow target = Rows(store.TableName, key, code).FirstOrDefault();
+                    if (target == null)
+                    {
+                        target = store.NewRow();
+                        target[key] = code;
+                        string pk = ModKey(store.TableName);
+                        if (pk != null && store.Columns.Contains(pk) && !pk.Equals(key, StringComparison.OrdinalIgnoreCase)) target[pk] = NewCode(store, pk);
+                        store.Rows.Add(target);
+                    }
+                    decimal.TryParse(Convert.ToString(target[to[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out had);
+                    target[to[1]] = store.Columns[to[1]].DataType == typeof(string) ? (object)(had + sign * add).ToString(CultureInfo.InvariantCulture) : had + sign * add;
+                }
+            }
         }
 
         /// <summary>Upserts (or deletes) the rows of an incoming table by key; returns their keys.</summary>
