@@ -9,10 +9,12 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
+//       <Table>T1,T2</Table>          tables answered (T:Name answers T's rows as a table Name); * = the
+//                                     tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
@@ -122,7 +124,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (rowEl.HasAttribute("Columns"))
                     {
                         foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                            if (!dt.Columns.Contains(c.Split(':')[0])) dt.Columns.Add(c.Split(':')[0], c.Contains(":") ? Type.GetType("System." + c.Split(':')[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -290,7 +292,12 @@ namespace FENLARIA.BusinessRules.localhost
             List<string> codes = new List<string>();
             if (verb == "Read")
             {
-                foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                foreach (string t in tables)
+                {
+                    DataTable answered = Select(t.Split(':')[0], keys, args, route.Returns == "Schema");
+                    if (t.Contains(":")) answered.TableName = t.Split(':')[1];
+                    result.Tables.Add(answered);
+                }
             }
             else
             {

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FENLARIA.BusinessRules;
+using FENLARIA.BusinessRules.Common;
+using FENLARIA.BusinessRules.Security;
+using FENLARIA.Win.Store.STISTO;
+using Jalrivel.WinUI.ThirdControls;
+using Xunit;
+
+namespace FENLARIA.Tests
+{
+    // Part 019 (the store) under Xvfb against the application-server stand-in: the goods-in and goods-out
+    // documents from their lists, receiving and delivering, the stock and history screens.
+    public class WinStoreTests : IDisposable
+    {
+        private readonly string dataDir;
+
+        public WinStoreTests()
+        {
+            CAppManager app = CAppManager.GetInstance();
+            app.InvokeType = "WebService";
+            app.ApplicationType = "App";
+            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
+            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
+            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
+            dataDir = StandIn.NewDataDir();
+            // The detail screens load their grid editors from the program's folder (ApplicationBase),
+            // which under the test runner is the runner's: point it at the folder holding the parts.
+            ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(AppDomain.CurrentDomain)).ApplicationBase = Path.GetDirectoryName(typeof(WinStoreTests).Assembly.Location) + Path.DirectorySeparatorChar;
+            CUsersDAL users = new CUsersDAL(WSType.Center);
+            users.CSUserLogin("demo", "demo1234", "FL0001");
+            users.GetUserInfo("demo", "FL0001");
+            DataCache cache = DataCache.GetInstance();
+            cache.SetCenterCache(users.LoadDataCenterCache());
+            cache.LoadSysData();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dataDir, true);
+        }
+
+        // Plays the user in the modal windows a screen opens: a step per window type, run once it shows;
+        // a message box is answered with its first button (OK / Yes) and its text kept.
+        sealed class User : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            readonly Dictionary<Type, Action<Form>> steps = new Dictionary<Type, Action<Form>>();
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            public readonly List<string> Messages = new List<string>();
+            Exception failure;
+
+            public User() { timer.Tick += Tick; timer.Start(); }
+
+            public void In<T>(Action<T> step) where T : Form { steps[typeof(T)] = f => step((T)f); }
+
+            void Tick(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !seen.Contains(f)).ToArray())
+                {
+                    seen.Add(f);
+                    Form dialog = f;
+                    Console.WriteLine("DBG modal " + f.GetType().Name + " " + f.Text);
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
+                        Console.WriteLine("DBG msg " + Messages.Last());
+                        Button first = All(f).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
+                        f.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else dialog.Close(); }));
+                        continue;
+                    }
+                    Action<Form> step;
+                    if (!steps.TryGetValue(f.GetType(), out step)) step = x => x.Close();
+                    f.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        try { step(dialog); }
+                        catch (Exception ex) { Console.WriteLine("DBG fail " + ex); failure = failure ?? ex; }
+                        if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                    }));
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+                if (failure != null) throw new Exception("in a window: " + failure.Message, failure);
+            }
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        static void Click(Control form, string name)
+        {
+            ((IButtonControl)Find<Control>(form, name)).PerformClick();
+        }
+
+        static DataTable Grid(Control form, string name)
+        {
+            object ds = Find<DevExpress.XtraGrid.GridControl>(form, name).DataSource;
+            return ds as DataTable ?? ((DataView)ds).Table;
+        }
+
+        static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Picks an order in a document's order lookup as the user does: drops it down, focuses the row, closes it.
+        static void PickOrder(Control form, string orderCode)
+        {
+            DXGridLookUpEdit order = Find<DXGridLookUpEdit>(form, "cboOrderNo");
+            order.ShowPopup();
+            DevExpress.XtraGrid.Views.Grid.GridView view = order.Properties.View;
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToString(view.GetDataRow(i)["OrderNo"]) == orderCode) view.FocusedRowHandle = i;
+            order.ClosePopup();
+        }
+
+        [Fact]
+        public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLines()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                DataTable lines = null;
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Console.WriteLine("DBG in detail");
+                    PickOrder(d, "PO190002");
+                    Console.WriteLine("DBG picked");
+                    lines = Grid(d, "GC").Copy();
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = new DateTime(2024, 3, 18);
+                    Console.WriteLine("DBG plan");
+                    Click(d, "butPlan");
+                    Console.WriteLine("DBG planned");
+                });
+                Click(list, "butNew");
+                Assert.Equal(new[] { "P0001-01:50", "P0001-02:20" }, lines.Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + r["PlanQty"]));
+                Assert.Equal(new string[0], user.Messages);
+            }
+        }
+
+        [Fact]
+        public void PurchaseInList_ListsTheStoredGoodsInDocuments()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                DataTable rows = Grid(list, "GC");
+                Assert.Equal("190001", Assert.Single(rows.Rows.Cast<DataRow>())["STCode"]);
+                Assert.Empty(user.Messages);
+            }
+        }
+    }
+}
