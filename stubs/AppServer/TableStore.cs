@@ -10,34 +10,52 @@
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
 //     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
-//                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
+//                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2</Table>          tables answered (T:Name answers T's rows as a table Name); * = the
-//                                     tables named by the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
+//                                     a table Name); * = the tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
-//                                     columns on the row found by the first
+//                                     columns on the row found by the first. A column may end in an
+//                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
+//                                     else text; a date argument compares the date part), Col!= differs;
+//                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
+//                                     replaces the rows whose other key columns equal their arguments with
+//                                     one row per item, the item in each column of that slot; Col=
+//                                     matches exactly (an empty argument matches only empty cells)
+//       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
+//                                     expressions over its columns, e.g. a name for a code)
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
-//                                     Paged (binary ReturnValue with RowCount), or a column name (its value
-//                                     in the first row); for data calls, Schema = empty tables
+//                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
+//                                     of that table, SOAP string, from the first row), or a column name
+//                                     (its value in the first row); for data calls, Schema = empty tables;
+//                                     for text calls, True = "True" after a write, a text with {0} = that
+//                                     text with the write's first code; List:Col = Col of all rows, joined
+//                                     by commas
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
+//                                     these columns from the call's arguments by position (empty = skip)
+//       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
+//                                     column gets it with "-" and the row's number (P0001, P0001-01)
+//                                     Fill and Codes set a column only where the row leaves it empty
+//       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
+//                                     take the new key of the route's first table
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
 //                                     of the row of stored table S with the same Key (a new row if none);
 //                                     -T.Col subtracts; several separated by ;
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
-// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
-// Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
-// a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
-// Keys: a column ending in = matches exactly (an empty argument matches only empty cells). A read's
-// argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col holds
-// Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming a
-// column the table lacks, or with no value, are skipped. Returns List:Col answers Col of all rows, joined
-// by commas.
+// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
+// delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
+// (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// its table, keyed by its PrimaryKey); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
+// holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
+// a column the table lacks, or with no value, are skipped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -123,8 +141,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (dt == null) seed.Tables.Add(dt = Template(rowEl.LocalName) ?? new DataTable(rowEl.LocalName));
                     if (rowEl.HasAttribute("Columns"))
                     {
-                        foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c.Split(':')[0])) dt.Columns.Add(c.Split(':')[0], c.Contains(":") ? Type.GetType("System." + c.Split(':')[1], true) : typeof(string));
+                        foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
+                            if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -233,8 +251,12 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Tables = new string[0];
             public string[] Keys = new string[0];
             public string Returns = "";
-            public string Adjust = "";
+            public string View = "";
             public bool Anonymous;
+            public string[] Fill = new string[0];
+            public string[] Codes = new string[0];
+            public string[] Links = new string[0];
+            public string Adjust = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -247,8 +269,12 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Adjust = Text(row, "Adjust"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    View = Text(row, "View"),
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
+                    Codes = Split(Text(row, "Codes")),
+                    Links = Split(Text(row, "Links")),
+                    Adjust = Text(row, "Adjust")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -276,6 +302,7 @@ namespace FENLARIA.BusinessRules.localhost
 
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
+            if (input == null) input = DtoInput(args);
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -294,18 +321,30 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    DataTable answered = Select(t.Split(':')[0], keys, args, route.Returns == "Schema");
-                    if (t.Contains(":")) answered.TableName = t.Split(':')[1];
-                    result.Tables.Add(answered);
+                    DataTable dt = Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema");
+                    if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
+                    if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
+                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
             }
             else
             {
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
-                    foreach (DataTable t in input.Tables)
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0].TrimEnd('=')).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    string linked = null;
+                    foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
+                    {
+                        if (linked != null)
+                            foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
+                                foreach (DataRow r in t.Rows)
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
+                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
+                        codes.AddRange(merged);
+                    }
+                    if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
@@ -322,7 +361,7 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text: return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -333,6 +372,7 @@ namespace FENLARIA.BusinessRules.localhost
                 case "Count": return count;
                 case "Exists": return count > 0;
                 case "True": return true;
+                case "Dto": return count > 0 ? DtoText(first.Rows[0]) : null;
                 case "ReturnValue":
                     using (MemoryStream ms = new MemoryStream())
                     {
@@ -357,8 +397,8 @@ namespace FENLARIA.BusinessRules.localhost
 
         private static string Verb(string method, bool hasInput)
         {
-            string m = method.ToLower();
-            if (m.StartsWith("del")) return "Delete";
+            string m = method.ToLower().TrimStart('_');
+            if (m.StartsWith("del") || m.StartsWith("clear")) return "Delete";
             if (new[] { "update", "save", "add", "up", "insert", "set", "modify" }.Any(m.StartsWith)) return "Write";
             if (hasInput && !new[] { "get", "query", "select", "check", "compare", "load" }.Any(m.StartsWith)) return "Write";
             return "Read";
@@ -377,7 +417,7 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (Matches(r, keys, args)) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)) dt.ImportRow(r);
             return dt;
         }
 
@@ -385,16 +425,15 @@ namespace FENLARIA.BusinessRules.localhost
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
-                bool exact = keys[i].EndsWith("=");
-                string[] cols = keys[i].TrimEnd('=').Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
-                string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
-                if (cols.Length == 0 || (arg.Length == 0 && !exact)) continue;
-                string[] values = arg.Split(',');
-                if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
+                string op;
+                string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
+                string arg = ArgText(args[i], op);
+                if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
+                string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
+                if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
             return args.OfType<string[]>().All(list => MatchesConditions(r, list));
         }
-
         /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
         private static bool MatchesConditions(DataRow r, string[] list)
         {
@@ -461,9 +500,50 @@ namespace FENLARIA.BusinessRules.localhost
             }
         }
 
+        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
+        private static string[] KeyCols(string key, out string op)
+        {
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
+            return key.Substring(0, key.Length - op.Length).Split('|');
+        }
+
+        private static string KeyCol(string key)
+        {
+            string op;
+            return KeyCols(key, out op)[0];
+        }
+
+        /// <summary>An argument as text; an array counts only for a list slot (its items joined by commas).</summary>
+        private static string ArgText(object arg, string op)
+        {
+            if (arg is Array) return op == "*" ? string.Join(",", Flatten(((Array)arg).Cast<object>().ToArray()).Select(Convert.ToString)) : "";
+            return arg == null ? "" : Convert.ToString(arg, CultureInfo.InvariantCulture);
+        }
+
+        private static bool Test(object cell, string value, string op)
+        {
+            string text = Convert.ToString(cell, CultureInfo.InvariantCulture);
+            switch (op)
+            {
+                case "%": return text.IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
+                case "!=": return text != value;
+                case ">=":
+                case "<=":
+                    if (text.Length == 0) return false;
+                    int c = decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal b)
+                        ? a.CompareTo(b) : cell is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)
+                        ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
+                        : string.CompareOrdinal(text, value);
+                    return op == ">=" ? c >= 0 : c <= 0;
+                default: return text == value;
+            }
+        }
+
         /// <summary>Upserts (or deletes) the rows of an incoming table by key; returns their keys.</summary>
         private List<string> Merge(DataTable incoming, string key, bool delete)
         {
+            // The tick column the screens add to a grid's table (IsSelect) is no column of the server's tables.
+            if (incoming.Columns.Contains("IsSelect") && key != "IsSelect") incoming.Columns.Remove("IsSelect");
             DataTable store = data.Tables[incoming.TableName];
             if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? incoming.Clone());
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
@@ -493,20 +573,72 @@ namespace FENLARIA.BusinessRules.localhost
             return codes;
         }
 
+        /// <summary>The route's Fill and Codes columns on the stored rows of a table just merged, where empty.</summary>
+        private void Fill(Route route, DataTable incoming, string[] keys, object[] args)
+        {
+            DataTable store = data.Tables[incoming.TableName];
+            string key = ModKey(incoming.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                ?? (incoming.PrimaryKey.Length == 1 ? incoming.PrimaryKey[0].ColumnName : null) ?? incoming.Columns[0].ColumnName;
+            foreach (string c in route.Fill.Concat(route.Codes).Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+            DataRow[] rows = incoming.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            for (int n = 0; n < rows.Length; n++)
+            {
+                string code = Convert.ToString(rows[0][key], CultureInfo.InvariantCulture);
+                foreach (DataRow r in Rows(store.TableName, key, Convert.ToString(rows[n][key], CultureInfo.InvariantCulture)))
+                {
+                    for (int i = 0; i < Math.Min(route.Fill.Length, args.Length); i++) SetIfEmpty(r, route.Fill[i], args[i]);
+                    for (int i = 0; i < route.Codes.Length; i++) SetIfEmpty(r, route.Codes[i], i == 0 ? code : code + "-" + (n + 1).ToString("00"));
+                }
+            }
+        }
+
+        private static void SetIfEmpty(DataRow r, string column, object value)
+        {
+            string text = value is Array || value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (column.Length > 0 && text.Length > 0 && Convert.ToString(r[column], CultureInfo.InvariantCulture).Length == 0) r[column] = text;
+        }
+
         /// <summary>A write without a DataSet: the row whose first key column equals the first argument gets the other key columns.</summary>
         private List<string> WriteArgs(string table, string[] keys, object[] args, bool delete)
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
-            string[] cols = keys.Select(k => k.Split('|')[0]).ToArray();
+            // Leading empty keys skip their arguments: the row is then found by the first key that names a column.
+            int skip = keys.TakeWhile(k => k.Split('|')[0].Length == 0).Count();
+            keys = keys.Skip(skip).ToArray(); args = args.Skip(skip).ToArray();
+            string[] cols = keys.Select(KeyCol).ToArray();
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);
             List<DataRow> found = Rows(table, cols[0], code);
             if (delete)
             {
-                found.ForEach(r => r.Delete());
+                string[] rest = new[] { "" }.Concat(keys.Skip(1)).ToArray();
+                found.Where(r => Matches(r, rest, args)).ToList().ForEach(r => r.Delete());
                 return new List<string> { code };
+            }
+            int list = Array.FindIndex(keys, k => k.EndsWith("*"));
+            if (list >= 0)
+            {
+                // The owner's rows (every other key column equal to its argument) give way to one row per item.
+                Func<int, bool> owner = i => i != list && cols[i].Length > 0 && !(args[i] is Array);
+                int n = Math.Min(cols.Length, args.Length);
+                foreach (DataRow r in store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList())
+                    if (Enumerable.Range(0, n).Where(owner).All(i => Convert.ToString(r[cols[i]], CultureInfo.InvariantCulture) == Convert.ToString(args[i], CultureInfo.InvariantCulture)))
+                        r.Delete();
+                List<string> items = list < n ? ArgText(args[list], "*").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct().ToList() : new List<string>();
+                string op, pk = ModKey(table);
+                string[] itemCols = KeyCols(keys[list], out op).Where(c => c.Length > 0).ToArray();
+                foreach (string c in itemCols.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (string item in items)
+                {
+                    DataRow added = store.NewRow();
+                    foreach (int i in Enumerable.Range(0, n).Where(owner)) added[cols[i]] = args[i] ?? DBNull.Value;
+                    foreach (string c in itemCols) added[c] = item;
+                    if (pk != null && store.Columns.Contains(pk) && added[pk] == DBNull.Value) added[pk] = NewCode(store, pk);
+                    store.Rows.Add(added);
+                }
+                return items;
             }
             DataRow row = found.FirstOrDefault();
             if (row == null)
@@ -533,6 +665,75 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = data.Tables[table];
             if (dt == null || !dt.Columns.Contains(column)) return new List<DataRow>();
             return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[column], CultureInfo.InvariantCulture) == value).ToList();
+        }
+
+        /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>
+        private static void AddView(DataTable dt, string view)
+        {
+            foreach (string def in view.Split(';').Where(d => d.Contains("=")))
+            {
+                string name = def.Substring(0, def.IndexOf('=')).Trim();
+                DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
+                object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
+                dt.Columns.Remove(calc);
+                if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
+                DataColumn plain = dt.Columns.Add(name, typeof(string));
+                for (int i = 0; i < values.Length; i++) dt.Rows[i][plain] = values[i];
+            }
+        }
+
+        /// <summary>The FENLARIA.Common Dto of a table, filled from a row, as the SOAP string the client reads.</summary>
+        private static string DtoText(DataRow row)
+        {
+            foreach (Type t in typeof(FENLARIA.Common.CustomerMod).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Dto)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Dto dto = (Dto)Activator.CreateInstance(t);
+                if (!string.Equals(dto.TableName, row.Table.TableName, StringComparison.OrdinalIgnoreCase)) continue;
+                foreach (System.Reflection.PropertyInfo p in t.GetProperties().Where(p => p.CanWrite && typeof(Dto).GetProperty(p.Name) == null && row.Table.Columns.Contains(p.Name)))
+                {
+                    if (row[p.Name] == DBNull.Value) continue;
+                    try { p.SetValue(dto, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, CultureInfo.InvariantCulture), null); }
+                    catch (InvalidCastException) { }
+                }
+                return WithoutDates(dto.ToSerialize());
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Mono's SoapFormatter writes DateTime members that it can't read back (and the client reads
+        /// Dtos with it), so dates are left out of a Dto on the wire; a member left out reads as its default.
+        /// </summary>
+        private static string WithoutDates(string soap)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(soap, @"<([\w.+]+)>\d{4}-\d\d-\d\dT[^<]*</\1>", "");
+        }
+
+        /// <summary>A serialized Dto among the arguments, as a DataSet of one row keyed by the Dto's PrimaryKey; else null.</summary>
+        private static DataSet DtoInput(object[] args)
+        {
+            foreach (string text in args.OfType<string>().Where(a => a.StartsWith("<SOAP-ENV:")))
+            {
+                Dto dto;
+                try { dto = Dto.Deserialize(WithoutDates(text)); }
+                catch (Exception) { continue; }
+                if (dto == null || string.IsNullOrEmpty(dto.TableName)) continue;
+                DataTable dt = new DataTable(dto.TableName);
+                DataRow row = dt.NewRow();
+                foreach (System.Reflection.PropertyInfo p in dto.GetType().GetProperties().Where(p => p.CanRead && typeof(Dto).GetProperty(p.Name) == null && p.GetIndexParameters().Length == 0))
+                {
+                    object value = p.GetValue(dto, null);
+                    if (value == null || value is Array || value is DateTime && (DateTime)value == DateTime.MinValue) continue;
+                    dt.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+                    row[p.Name] = value;
+                }
+                dt.Rows.Add(row);
+                if (!string.IsNullOrEmpty(dto.PrimaryKey) && dt.Columns.Contains(dto.PrimaryKey)) dt.PrimaryKey = new[] { dt.Columns[dto.PrimaryKey] };
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dt);
+                return ds;
+            }
+            return null;
         }
         #endregion
 
