@@ -43,6 +43,9 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
 //                                     of the row of stored table S with the same Key (a new row if none);
 //                                     -T.Col subtracts; several separated by ;
@@ -66,6 +69,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Web.Services.Protocols;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace FENLARIA.BusinessRules.localhost
@@ -257,6 +261,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
             public string Adjust = "";
+            public string Join = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -274,7 +279,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
                     Links = Split(Text(row, "Links")),
-                    Adjust = Text(row, "Adjust")
+                    Adjust = Text(row, "Adjust"),
+                    Join = Text(row, "Join")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -326,6 +332,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
             else
             {
@@ -464,6 +471,27 @@ namespace FENLARIA.BusinessRules.localhost
                 else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
             }
             return true;
+        }
+
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
         }
 
         /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>

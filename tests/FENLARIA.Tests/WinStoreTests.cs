@@ -51,14 +51,19 @@ namespace FENLARIA.Tests
         sealed class User : IDisposable
         {
             readonly Timer timer = new Timer { Interval = 100 };
-            readonly Dictionary<Type, Action<Form>> steps = new Dictionary<Type, Action<Form>>();
+            readonly Dictionary<Type, Queue<Action<Form>>> steps = new Dictionary<Type, Queue<Action<Form>>>();
             readonly HashSet<Form> seen = new HashSet<Form>();
             public readonly List<string> Messages = new List<string>();
             Exception failure;
 
             public User() { timer.Tick += Tick; timer.Start(); }
 
-            public void In<T>(Action<T> step) where T : Form { steps[typeof(T)] = f => step((T)f); }
+            // Steps for the windows of a type, one for each time such a window opens, in order.
+            public void In<T>(Action<T> step) where T : Form
+            {
+                if (!steps.ContainsKey(typeof(T))) steps[typeof(T)] = new Queue<Action<Form>>();
+                steps[typeof(T)].Enqueue(f => step((T)f));
+            }
 
             void Tick(object sender, EventArgs e)
             {
@@ -76,8 +81,8 @@ namespace FENLARIA.Tests
                         f.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else dialog.Close(); }));
                         continue;
                     }
-                    Action<Form> step;
-                    if (!steps.TryGetValue(f.GetType(), out step)) step = x => x.Close();
+                    Queue<Action<Form>> queue;
+                    Action<Form> step = steps.TryGetValue(f.GetType(), out queue) && queue.Count > 0 ? queue.Dequeue() : x => { };
                     f.BeginInvoke(new MethodInvoker(() =>
                     {
                         try { step(dialog); }
@@ -138,26 +143,33 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLines()
+        public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLinesAndListed()
         {
             using (User user = new User())
             using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
             {
+                string saved = null, supplier = null;
                 DataTable lines = null;
                 user.In<frmSTIHeaderDetail>(d =>
                 {
-                    Console.WriteLine("DBG in detail");
                     PickOrder(d, "PO190002");
-                    Console.WriteLine("DBG picked");
-                    lines = Grid(d, "GC").Copy();
                     Find<DXDateEdit>(d, "dtPlanDate").EditValue = new DateTime(2024, 3, 18);
-                    Console.WriteLine("DBG plan");
                     Click(d, "butPlan");
-                    Console.WriteLine("DBG planned");
+                });
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    saved = Find<DXTextEdit>(d, "txtSTCode").Text;
+                    supplier = Find<DXTextEdit>(d, "txtSuppName").Text;
+                    lines = Grid(d, "GC").Copy();
                 });
                 Click(list, "butNew");
-                Assert.Equal(new[] { "P0001-01:50", "P0001-02:20" }, lines.Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + r["PlanQty"]));
-                Assert.Equal(new string[0], user.Messages);
+
+                Assert.Equal("安排成功！入库单号：" + saved + "。", Assert.Single(user.Messages));
+                Assert.Equal("明达纺织厂", supplier);
+                Assert.Equal(new[] { "P0001-01:50", "P0001-02:20" }, lines.Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + Convert.ToDecimal(r["PlanQty"])));
+                DataRow listed = Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == saved);
+                Assert.Equal("已安排", listed["Status_Name"]);
+                Assert.Equal("总仓", listed["StoreCode_Name"]);
             }
         }
 
