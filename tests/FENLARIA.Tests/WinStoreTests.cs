@@ -173,6 +173,41 @@ namespace FENLARIA.Tests
             }
         }
 
+        static decimal Stock(string detailCode)
+        {
+            DataTable products = new FENLARIA.BusinessRules.Product.CProductDAL().GetProductDetailList(new Dictionary<string, string>(), 0, 0, out int count).Tables[0];
+            return Convert.ToDecimal(products.Select("DetailCode = '" + detailCode + "'").Single()["CurrQty"]);
+        }
+
+        // Opens a document of a list: focuses its row and presses Open.
+        static void OpenRow(STISTOList list, string stCode)
+        {
+            DXGridView view = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(list, "GC").MainView;
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToString(view.GetDataRow(i)["STCode"]) == stCode) view.FocusedRowHandle = i;
+            Click(list, "butOpen");
+        }
+
+        [Fact]
+        public void PurchaseIn_ConfirmedForReal_AddsItsQuantitiesToTheStock()
+        {
+            decimal before = Stock("P0001-01");
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Grid(d, "GC").Rows[0]["Quantity"] = 30;
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190001");
+                Assert.Equal("已入库", Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == "190001")["Status_Name"]);
+                Assert.Contains("确定入库成功！入库单号：190001。", user.Messages);
+            }
+            Assert.Equal(before + 30, Stock("P0001-01"));
+        }
+
         [Fact]
         public void PurchaseInList_ListsTheStoredGoodsInDocuments()
         {

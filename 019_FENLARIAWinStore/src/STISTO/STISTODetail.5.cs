@@ -37,9 +37,9 @@ namespace FENLARIA.Win.Store.STISTO
                 {
                     // View-only mode locks every control in the detail layout and hides its first
                     // button, so the per-kind settings below only add to this, never undo it.
-                    Tools.SetControlProperty(con, true, "ReadOnly");
-                    Tools.SetControlProperty(con, false, "ButtonsVisible");
-                    Tools.SetControlProperty(con, false, "Buttons", new object[] { 0 }, "Visible");
+                    Tools.SetControlProperty(con, true, "ReadOnly", null);
+                    Tools.SetControlProperty(con, false, "ButtonsVisible", null);
+                    Tools.SetControlProperty(con, false, "Buttons", new object[] { 0 }, "Visible", null);
                 }
             }
 
