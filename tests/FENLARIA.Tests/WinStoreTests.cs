@@ -209,6 +209,74 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void SalesOut_ConfirmedForReal_TakesItsQuantitiesFromTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Real")))
+            {
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190501");
+                Assert.Contains("确定出库成功！出库单号：190501。", user.Messages);
+                Assert.Equal("已出库", Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == "190501")["Status_Name"]);
+            }
+            Assert.Equal(before - 10, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void SalesOut_PlannedFromAnOrder_ShowsTheStockOfEachLine()
+        {
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Plan")))
+            {
+                DataTable lines = null;
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    PickOrder(d, "SO190502");
+                    lines = Grid(d, "GC").Copy();
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = new DateTime(2024, 3, 21);
+                    Click(d, "butPlan");
+                });
+                Click(list, "butNew");
+                DataRow line = Assert.Single(lines.Rows.Cast<DataRow>());
+                Assert.Equal(15m, Convert.ToDecimal(line["PlanQty"]));
+                Assert.Equal(Stock("P0001-01"), Convert.ToDecimal(line["CurrQty"]));
+                Assert.StartsWith("安排成功！出库单号：", user.Messages.Last());
+            }
+        }
+
+        [Fact]
+        public void StockScreen_ShowsTheStockAGoodsInChanged_AndACustomersStockOnDoubleClick()
+        {
+            var dal = new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL();
+            DataSet doc = dal.GetSTIDataSetByCode("PurchaseDirectInStore", "190001");
+            doc.Tables["STIDetail"].Rows[0]["Quantity"] = 30;
+            doc.Tables["STIHeader"].Rows[0]["Status"] = "RealIn";
+            Assert.Equal("True:190001", dal.InStoreReal(doc));
+
+            using (User user = new User())
+            using (FENLARIA.Win.Store.Stock.frmStockUpStreamList stock = Open(new FENLARIA.Win.Store.Stock.frmStockUpStreamList()))
+            {
+                DataRow shirt = Grid(stock, "GC").Select("DetailCode = 'P0001-01'").Single();
+                Assert.Equal(150m, Convert.ToDecimal(shirt["CurrQty"]));
+                Assert.Equal("明达纺织厂", shirt["SuppName"]);
+
+                DataTable customers = null;
+                user.In<FENLARIA.Win.Store.Stock.frmStockDownStreamDetail>(d => customers = Grid(d, "GC").Copy());
+                DXGridView view = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(stock, "GC").MainView;
+                view.FocusedRowHandle = Grid(stock, "GC").Rows.IndexOf(shirt);
+                stock.GetType().GetMethod("gvStock_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(stock, new object[] { view, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
+                Assert.Equal(new[] { "华东百货有限公司:40", "南方连锁超市:25" }, customers.Rows.Cast<DataRow>().Select(r => r["CustomerName"] + ":" + Convert.ToDecimal(r["CurrQty"])));
+                Assert.Empty(user.Messages);
+            }
+        }
+
+        [Fact]
         public void PurchaseInList_ListsTheStoredGoodsInDocuments()
         {
             using (User user = new User())

@@ -165,6 +165,14 @@ namespace FENLARIA.Win.Store.Stock
 
         private void gvStock_MouseDown(object sender, MouseEventArgs e)
         {
+            // A double-click on a product shows its downstream customers' stock, which reads the
+            // product from CurrRow.
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && this.gvStock.GetFocusedDataRow() != null)
+            {
+                frmStockDownStreamDetail detail = new frmStockDownStreamDetail();
+                detail.CurrRow = this.gvStock.GetFocusedDataRow();
+                detail.ShowDialog(this);
+            }
         }
 
         private void InitData()
