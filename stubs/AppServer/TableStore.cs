@@ -43,9 +43,12 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
 //                                     row's RowCol (or the text)
+//       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
+//                                     ({now} = the time, {user} = the caller's user code)
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
 //                                     of the row of stored table S with the same Key (a new row if none);
 //                                     -T.Col subtracts; several separated by ;
@@ -91,6 +94,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly DataSet data;
         private readonly DataTable routes;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+        private string caller = "";
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -262,6 +266,8 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Links = new string[0];
             public string Adjust = "";
             public string Join = "";
+            public string Set = "";
+            public string Where = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -280,7 +286,9 @@ namespace FENLARIA.BusinessRules.localhost
                     Codes = Split(Text(row, "Codes")),
                     Links = Split(Text(row, "Links")),
                     Adjust = Text(row, "Adjust"),
-                    Join = Text(row, "Join")
+                    Join = Text(row, "Join"),
+                    Set = Text(row, "Set"),
+                    Where = Text(row, "Where")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -299,6 +307,7 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -327,7 +336,7 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema");
+                    DataTable dt = Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
                     if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
@@ -346,8 +355,10 @@ namespace FENLARIA.BusinessRules.localhost
                             foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
                                     if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
-                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        string key = ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
+                        List<string> merged = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, merged, route.Set);
                         if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
                         codes.AddRange(merged);
                     }
@@ -411,7 +422,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
         {
             if (table == "ServerDate")
             {
@@ -424,7 +435,9 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                        dt.ImportRow(r);
             return dt;
         }
 
@@ -491,6 +504,20 @@ namespace FENLARIA.BusinessRules.localhost
                         Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
                     if (hit != null) r[col] = hit[m.Groups[3].Value];
                 }
+            }
+        }
+
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set)
+        {
+            foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
+            {
+                string col = def.Substring(table.Length + 1, def.IndexOf('=') - table.Length - 1).Trim();
+                string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
+                DataTable store = data.Tables[table];
+                if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
+                foreach (DataRow r in written.SelectMany(code => Rows(table, key, code)))
+                    r[col] = text == "{now}" ? (object)DateTime.Now : text;
             }
         }
 

@@ -277,6 +277,32 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ReceivedGoods_SignedFromMyReceiveList_GoInToTheStockAndIntoTheReceiveHistory()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (var list = Open(new FENLARIA.Win.Store.ReceiveGoods.frmMyStoreReceiveList("WH")))
+            {
+                DataTable signed = null;
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => signed = ((DataView)Find<DevExpress.XtraGrid.GridControl>(d, "gv").DataSource).ToTable());
+                Assert.Equal("019DB01", Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
+                Click(list, "btnOpen");
+                Assert.Equal(new[] { "确认签收成功！" }, user.Messages);
+                Assert.Equal(40m, Convert.ToDecimal(Assert.Single(signed.Rows.Cast<DataRow>())["SignQty"]));
+                Assert.Empty(Grid(list, "grdList").Rows);
+            }
+            Assert.Equal(before + 40, Stock("P0001-02"));
+            using (var history = Open(new FENLARIA.Win.Store.frmStoreHistoryQuery("Receive")))
+            {
+                Click(history, "btnSearch");
+                DataRow bill = Assert.Single(Grid(history, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("019DB01", bill["DeliveryCode"]);
+                Assert.Equal("demo", bill["SignBy"]);
+            }
+        }
+
+        [Fact]
         public void PurchaseInList_ListsTheStoredGoodsInDocuments()
         {
             using (User user = new User())
