@@ -303,6 +303,32 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void GoodsSent_FromMyDeliverList_AreConfirmedAndListedInTheDeliverHistory()
+        {
+            using (User user = new User())
+            using (var list = Open(new FENLARIA.Win.Store.DeliverGoods.frmMyStoreDeliverList("WH")))
+            {
+                DataRow bill = Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("张伟", bill["EmployeeName"]);
+                Assert.Equal("南京东路200号", bill["ToAdd"]);
+                string shown = null;
+                user.In<FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods>(d => shown = d.Text);
+                Click(list, "btnOpen");
+                Assert.Equal(new[] { "确认发货成功！" }, user.Messages);
+                Assert.Equal("发货查询", shown);
+                Assert.Empty(Grid(list, "grdList").Rows);
+            }
+            using (var history = Open(new FENLARIA.Win.Store.frmStoreHistoryQuery("Deliver")))
+            {
+                Click(history, "btnSearch");
+                DataRow sent = Assert.Single(Grid(history, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("019DB02", sent["DeliveryCode"]);
+                Assert.Equal("demo", sent["SignBy"]);
+            }
+        }
+
+        [Fact]
         public void PurchaseInList_ListsTheStoredGoodsInDocuments()
         {
             using (User user = new User())

@@ -349,11 +349,10 @@ namespace FENLARIA.Win.Store.DeliverGoods
                 ShowMessage("确认发货成功！", MsgType.Prompt);
                 DialogResult = DialogResult.OK;//取得dialog窗口的返回值
 
-                // The form is hidden before the owner moves to the next record. Owner must be a
-                // frmMyStoreDeliverList, or the cast throws and the error goes to the catch in
-                // btnConfirm_Click.
+                // The form is hidden before an owning frmMyStoreDeliverList shows the sent bill;
+                // opened from another list, the form just closes.
                 Opacity = 0;
-                ((frmMyStoreDeliverList)Owner).NextPage(STCode, DeliveryCode, TransCode);
+                (Owner as frmMyStoreDeliverList)?.NextPage(STCode, DeliveryCode, TransCode);
             }
             else
             {

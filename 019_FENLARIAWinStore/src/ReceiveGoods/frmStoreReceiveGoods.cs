@@ -306,11 +306,10 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             {
                 this.ShowMessage("确认签收成功！", MsgType.Information);
                 this.DialogResult = DialogResult.OK;
-                // The form is hidden rather than closed, and the owner is told to move on. This
-                // cast assumes the form was opened with a frmMyStoreReceiveList as its Owner; any
-                // other owner throws here.
+                // The form is hidden rather than closed, and an owning frmMyStoreReceiveList is told
+                // to show the signed bill; opened from another list, the form just closes.
                 this.Opacity = 0;
-                ((frmMyStoreReceiveList)this.Owner).NextPage(STCode, DeliveryCode, TransCode); 
+                (this.Owner as frmMyStoreReceiveList)?.NextPage(STCode, DeliveryCode, TransCode); 
             }
             else
             {
