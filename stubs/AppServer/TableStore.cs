@@ -15,7 +15,8 @@
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
 //       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
 //                                     a table Name); * = the tables named by the call's arguments;
-//                                     ServerDate = one row with the server's time
+//                                     ServerDate = one row with the server's time;
+//                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
@@ -336,7 +337,7 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
                     if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
@@ -439,6 +440,14 @@ namespace FENLARIA.BusinessRules.localhost
                         && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
                         dt.ImportRow(r);
             return dt;
+        }
+
+        private static DataTable RowCount(DataSet result)
+        {
+            DataTable count = new DataTable("RowCount");
+            count.Columns.Add("RowCount", typeof(int));
+            count.Rows.Add(result.Tables.Count > 0 ? result.Tables[0].Rows.Count : 0);
+            return count;
         }
 
         private static bool Matches(DataRow r, string[] keys, object[] args)

@@ -75,7 +75,7 @@ namespace FENLARIA.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
+                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))).Trim());
                         Console.WriteLine("DBG msg " + Messages.Last());
                         Button first = All(f).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
                         f.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else dialog.Close(); }));
@@ -325,6 +325,58 @@ namespace FENLARIA.Tests
                 DataRow sent = Assert.Single(Grid(history, "grdList").Rows.Cast<DataRow>());
                 Assert.Equal("019DB02", sent["DeliveryCode"]);
                 Assert.Equal("demo", sent["SignBy"]);
+            }
+        }
+
+        // Ticks the product rows of the product picker and presses OK.
+        static void PickProducts(FENLARIA.Win.Common.Dialog.SelectProductDetailDialog d, params string[] detailCodes)
+        {
+            foreach (DataRow r in Grid(d, "GC").Rows)
+                if (detailCodes.Contains((string)r["DetailCode"])) r["Checked"] = true;
+            Click(d, "btnOK");
+        }
+
+        [Fact]
+        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock()
+        {
+            decimal before = Stock("P0001-01");
+            using (User user = new User())
+            using (frmInitInStoreList list = Open(new frmInitInStoreList("InitSTI", "Real")))
+            {
+                string saved = null;
+                user.In<frmInitInStoreDetail>(d =>
+                {
+                    Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
+                    Find<DXTextEdit>(d, "txtSuppName").Text = "明达纺织厂";
+                    Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
+                    Click(d, "butProdSelect");
+                    Grid(d, "GC").Rows[0]["Quantity"] = 12;
+                    Click(d, "butReal");
+                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-01"));
+                user.In<frmInitInStoreDetail>(d => saved = Find<DXTextEdit>(d, "txtSTCode").Text);
+                Click(list, "butNew");
+                Assert.Contains("确定入库成功！入库单号：" + saved + "。", user.Messages);
+                Assert.Contains(saved, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
+            }
+            Assert.Equal(before + 12, Stock("P0001-01"));
+        }
+
+        [Fact]
+        public void MaterialUse_ByDepartment_ListsWhatTheChosenDepartmentDrew()
+        {
+            using (User user = new User())
+            using (var form = Open(new FENLARIA.Win.Store.frmMaterialDeptUsedInfoList()))
+            {
+                Click(form, "btnSearch");
+                Assert.Equal(new[] { "请选择申请部门" }, user.Messages);
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(form, "txtDeptName").Value = "2";
+                Find<DXDateEdit>(form, "dtFrDate").Text = "2024-03-01";
+                Find<DXDateEdit>(form, "dtToDate").Text = "2024-03-31";
+                Click(form, "btnSearch");
+                DataRow used = Assert.Single(Grid(form, "gv").Rows.Cast<DataRow>());
+                Assert.Equal("仓储部", used["DeptName"]);
+                Assert.Equal(3m, used["Qty_Curr"]);
             }
         }
 
