@@ -363,6 +363,28 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void SelfMadeGoods_EnteredWithThePicker_AreAddedToTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSelfProductInStoreList list = Open(new frmSelfProductInStoreList("SelfProductSTI", "Real")))
+            {
+                user.In<frmSelfProductInStoreDetail>(d =>
+                {
+                    Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
+                    Click(d, "butProdSelect");
+                    Grid(d, "GC").Rows[0]["Quantity"] = 7;
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-02"));
+                Click(list, "butNew");
+                Assert.Contains(user.Messages, m => m.StartsWith("确定入库成功！"));
+            }
+            Assert.Equal(before + 7, Stock("P0001-02"));
+        }
+
+        [Fact]
         public void MaterialUse_ByDepartment_ListsWhatTheChosenDepartmentDrew()
         {
             using (User user = new User())
