@@ -71,12 +71,10 @@ namespace FENLARIA.Tests
                 {
                     seen.Add(f);
                     Form dialog = f;
-                    Console.WriteLine("DBG modal " + f.GetType().Name + " " + f.Text);
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                             .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))).Trim());
-                        Console.WriteLine("DBG msg " + Messages.Last());
                         Button first = All(f).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
                         f.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else dialog.Close(); }));
                         continue;
@@ -86,7 +84,7 @@ namespace FENLARIA.Tests
                     f.BeginInvoke(new MethodInvoker(() =>
                     {
                         try { step(dialog); }
-                        catch (Exception ex) { Console.WriteLine("DBG fail " + ex); failure = failure ?? ex; }
+                        catch (Exception ex) { failure = failure ?? ex; }
                         if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
                     }));
                 }
@@ -399,6 +397,103 @@ namespace FENLARIA.Tests
                 DataRow used = Assert.Single(Grid(form, "gv").Rows.Cast<DataRow>());
                 Assert.Equal("仓储部", used["DeptName"]);
                 Assert.Equal(3m, used["Qty_Curr"]);
+            }
+        }
+
+        [Fact]
+        public void PurchaseIn_SaveChecks_RefuseAMissingOrderAZeroQuantityAndALaterRealDate()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList plan = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = DateTime.Today;
+                    Click(d, "butPlan");
+                    PickOrder(d, "PO190002");
+                    Grid(d, "GC").Rows[1]["PlanQty"] = 0;
+                    Click(d, "butPlan");
+                });
+                Click(plan, "butNew");
+                Assert.Equal(new[] { "请选择采购单号！", "入库数量不能为0！" }, user.Messages);
+                Assert.Single(Grid(plan, "GC").Rows);
+            }
+            using (User user = new User())
+            using (frmSTIHeaderList real = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today.AddDays(1);
+                    Click(d, "butReal");
+                });
+                OpenRow(real, "190001");
+                Assert.Equal(new[] { "入库时间不能大于当前时间！" }, user.Messages);
+            }
+            Assert.Equal("Arranging", new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("", "190001").Tables["STIHeader"].Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void SalesOut_ForReal_IsRefusedAboveThePlannedQuantity_AndLeavesTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Real")))
+            {
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Grid(d, "GC").Rows[0]["Quantity"] = before + 1;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190501");
+                Assert.Equal(new[] { "实际数量不能大于计划数量！" }, user.Messages);
+            }
+            Assert.Equal(before, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void StorageLocations_OfALine_ShowTheLinesStoreLocationsAndQuantity()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                string total = null;
+                DataTable locations = null;
+                user.In<frmSTIHeaderDetail>(d => d.GetType().GetMethod("repHyLink_StorageLocation_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(d, new object[] { null, EventArgs.Empty }));
+                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d =>
+                {
+                    total = Find<DXTextEdit>(d, "txtAllCount").Text;
+                    locations = Grid(d, "GC").Copy();
+                });
+                OpenRow(list, "190001");
+                Assert.Equal("30", total);
+                Assert.Equal(new[] { "A-01-01", "A-01-02" }, locations.Rows.Cast<DataRow>().Select(r => (string)r["SLCode"]));
+            }
+        }
+
+        [Fact]
+        public void DocumentList_RefusesAnEndBeforeTheStart_AndFindsADocumentByItsNumber()
+        {
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Query")))
+            {
+                Assert.Single(Grid(list, "GC").Rows);
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = new DateTime(2024, 3, 10);
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = new DateTime(2024, 3, 1);
+                Click(list, "butQuery");
+                Assert.Equal(new[] { "计划开始时间不能晚于结束时间！" }, user.Messages);
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = new DateTime(2024, 3, 1);
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = new DateTime(2024, 3, 7);
+                Click(list, "butQuery");
+                Assert.Empty(Grid(list, "GC").Rows);
+
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = null;
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = null;
+                Find<DXTextEdit>(list, "txtSTCode").Text = "190501";
+                Click(list, "butQuery");
+                Assert.Equal("190501", Assert.Single(Grid(list, "GC").Rows.Cast<DataRow>())["STCode"]);
             }
         }
 
