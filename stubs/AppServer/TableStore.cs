@@ -13,9 +13,10 @@
 //                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
-//                                     the call's arguments;
-//                                     ServerDate = one row with the server's time
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
+//                                     a table Name); * = the tables named by the call's arguments;
+//                                     ServerDate = one row with the server's time;
+//                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
@@ -24,14 +25,17 @@
 //                                     else text; a date argument compares the date part), Col!= differs;
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
-//                                     one row per item, the item in each column of that slot
+//                                     one row per item, the item in each column of that slot; Col=
+//                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), or a column name
 //                                     (its value in the first row); for data calls, Schema = empty tables;
-//                                     for text calls, True = "True" after a write
+//                                     for text calls, True = "True" after a write, a text with {0} = that
+//                                     text with the write's first code; List:Col = Col of all rows, joined
+//                                     by commas
 //       <Anonymous>Y</Anonymous>      callable before login
 //       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
 //                                     these columns from the call's arguments by position (empty = skip)
@@ -46,6 +50,15 @@
 //                                     order number over its lines), which a text write then answers
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
+//       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
+//                                     ({now} = the time, {user} = the caller's user code)
+//       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
+//                                     of the row of stored table S with the same Key (a new row if none);
+//                                     -T.Col subtracts; several separated by ;
 //     </Routes>
 //     <Views>        one row per view, not stored: a table name answered from another table
 //       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
@@ -60,6 +73,9 @@
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
 // (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
+// holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
+// a column the table lacks, or with no value, are skipped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -70,6 +86,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Web.Services.Protocols;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace FENLARIA.BusinessRules.localhost
@@ -92,6 +109,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly DataTable routes;
         private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+        private string caller = "";
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -264,6 +282,10 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
             public string Into = "", Saved = "", Deleted = "", Group = "";
+            public string Adjust = "";
+            public string Join = "";
+            public string Set = "";
+            public string Where = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -284,7 +306,11 @@ namespace FENLARIA.BusinessRules.localhost
                     Into = Text(row, "Into"),
                     Saved = Text(row, "Saved"),
                     Deleted = Text(row, "Deleted"),
-                    Group = Text(row, "Group")
+                    Group = Text(row, "Group"),
+                    Adjust = Text(row, "Adjust"),
+                    Join = Text(row, "Join"),
+                    Set = Text(row, "Set"),
+                    Where = Text(row, "Where")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -303,6 +329,7 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -333,10 +360,12 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema");
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
             }
             else
             {
@@ -357,12 +386,15 @@ namespace FENLARIA.BusinessRules.localhost
                             foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
                                     if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
-                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        string key = ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
+                        List<string> merged = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, merged, route.Set);
                         if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
                         codes.AddRange(merged);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
+                    if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
                 else
@@ -382,7 +414,7 @@ namespace FENLARIA.BusinessRules.localhost
                 case CallKind.Text:
                     string said = route == null ? "" : deleted ? route.Deleted : route.Saved;
                     if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
-                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -410,6 +442,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("List:"))
+                        return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
             }
         }
@@ -423,7 +457,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
         {
             if (table == "ServerDate")
             {
@@ -438,7 +472,9 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                        dt.ImportRow(r);
             return dt;
         }
 
@@ -495,6 +531,14 @@ namespace FENLARIA.BusinessRules.localhost
             return ds;
         }
 
+        private static DataTable RowCount(DataSet result)
+        {
+            DataTable count = new DataTable("RowCount");
+            count.Columns.Add("RowCount", typeof(int));
+            count.Rows.Add(result.Tables.Count > 0 ? result.Tables[0].Rows.Count : 0);
+            return count;
+        }
+
         private static bool Matches(DataRow r, string[] keys, object[] args)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
@@ -502,17 +546,117 @@ namespace FENLARIA.BusinessRules.localhost
                 string op;
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
+            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+        }
+        /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
+        private static bool MatchesConditions(DataRow r, string[] list)
+        {
+            foreach (string item in list)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(item ?? "", @"^\[(.*?)\]=\[(.*)\]$");
+                if (!m.Success || m.Groups[2].Value.Trim().Length == 0) continue;
+                string name = m.Groups[1].Value, value = m.Groups[2].Value.Trim(), op = "";
+                if (name.StartsWith("from_") || name.StartsWith("to_")) { op = name.StartsWith("from_") ? ">=" : "<="; name = name.Substring(name.IndexOf('_') + 1); }
+                else if (name.StartsWith("SysStatusInfo_") || name.StartsWith("SysIndDesc_")) name = name.Substring(name.IndexOf('_') + 1);
+                if (!r.Table.Columns.Contains(name)) continue;
+                string cell = Convert.ToString(r[name], CultureInfo.InvariantCulture);
+                if (value.StartsWith("in (", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!value.Substring(3).Trim('(', ')', ' ').Split(',').Select(v => v.Trim().Trim('\'')).Contains(cell)) return false;
+                }
+                else if (op.Length > 0)
+                {
+                    DateTime d, c;
+                    decimal a, b;
+                    int cmp = r[name] is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        ? ((DateTime)r[name]).Date.CompareTo(d.Date)
+                        : decimal.TryParse(cell, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b) ? a.CompareTo(b)
+                        : DateTime.TryParse(cell, CultureInfo.InvariantCulture, DateTimeStyles.None, out c) && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? c.Date.CompareTo(d.Date)
+                        : string.CompareOrdinal(cell, value);
+                    if (cell.Length == 0 || (op == ">=" ? cmp < 0 : cmp > 0)) return false;
+                }
+                else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
+            }
             return true;
+        }
+
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
+        }
+
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set)
+        {
+            foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
+            {
+                string col = def.Substring(table.Length + 1, def.IndexOf('=') - table.Length - 1).Trim();
+                string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
+                DataTable store = data.Tables[table];
+                if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
+                foreach (DataRow r in written.SelectMany(code => Rows(table, key, code)))
+                    r[col] = text == "{now}" ? (object)DateTime.Now : text;
+            }
+        }
+
+        /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>
+        private void Adjust(DataSet input, string adjust)
+        {
+            foreach (string def in adjust.Split(';').Select(d => d.Trim()).Where(d => d.Contains(">") && d.Contains("@")))
+            {
+                int sign = def.StartsWith("-") ? -1 : 1;
+                string[] from = def.TrimStart('-').Substring(0, def.TrimStart('-').IndexOf('>')).Split('.');
+                string[] to = def.Substring(def.IndexOf('>') + 1, def.IndexOf('@') - def.IndexOf('>') - 1).Split('.');
+                string key = def.Substring(def.IndexOf('@') + 1);
+                DataTable src = input.Tables[from[0]];
+                if (src == null || !src.Columns.Contains(from[1]) || !src.Columns.Contains(key)) continue;
+                DataTable store = data.Tables[to[0]];
+                if (store == null) data.Tables.Add(store = Template(to[0]) ?? new DataTable(to[0]));
+                foreach (string c in new[] { key, to[1] }.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (DataRow r in src.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    decimal add, had;
+                    decimal.TryParse(Convert.ToString(r[from[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out add);
+                    string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                    DataRow target = Rows(store.TableName, key, code).FirstOrDefault();
+                    if (target == null)
+                    {
+                        target = store.NewRow();
+                        target[key] = code;
+                        string pk = ModKey(store.TableName);
+                        if (pk != null && store.Columns.Contains(pk) && !pk.Equals(key, StringComparison.OrdinalIgnoreCase)) target[pk] = NewCode(store, pk);
+                        store.Rows.Add(target);
+                    }
+                    decimal.TryParse(Convert.ToString(target[to[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out had);
+                    target[to[1]] = store.Columns[to[1]].DataType == typeof(string) ? (object)(had + sign * add).ToString(CultureInfo.InvariantCulture) : had + sign * add;
+                }
+            }
         }
 
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
             return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
