@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using FENLARIA.Win.Common.Report;
 using FENLARIA.BusinessRules.Storage;
 using FENLARIA.Common.Report;
-using FENLARIA.Win.Product.Select;
 using FENLARIA.Win.Product.Common;
 using FENLARIA.Common;
 using Jalrivel.WinUI.ThirdControls;
 
 using DevExpress.XtraEditors;
 
-using FENLARIA.Common.Validation;
 
 
 
@@ -42,7 +40,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private CSTIHeaderDAL cstiheaderdal = new CSTIHeaderDAL();
 
-        private ProductInfoDAL productinfodal = new ProductInfoDAL();
+        private FENLARIA.BusinessRules.Product.CProductInfoDAL productinfodal = new FENLARIA.BusinessRules.Product.CProductInfoDAL();
 
         private CDeliveryBillDAL cdeliverybilldal = new CDeliveryBillDAL();
 
@@ -308,11 +306,10 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             {
                 this.ShowMessage("确认签收成功！", MsgType.Information);
                 this.DialogResult = DialogResult.OK;
-                // The form is hidden rather than closed, and the owner is told to move on. This
-                // cast assumes the form was opened with a frmMyStoreReceiveList as its Owner; any
-                // other owner throws here.
+                // The form is hidden rather than closed, and an owning frmMyStoreReceiveList is told
+                // to show the signed bill; opened from another list, the form just closes.
                 this.Opacity = 0;
-                ((frmMyStoreReceiveList)this.Owner).NextPage(STCode, DeliveryCode, TransCode); 
+                (this.Owner as frmMyStoreReceiveList)?.NextPage(STCode, DeliveryCode, TransCode); 
             }
             else
             {
