@@ -13,9 +13,10 @@
 //                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
-//                                     the call's arguments;
-//                                     ServerDate = one row with the server's time
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
+//                                     a table Name); * = the tables named by the call's arguments;
+//                                     ServerDate = one row with the server's time;
+//                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
@@ -24,14 +25,17 @@
 //                                     else text; a date argument compares the date part), Col!= differs;
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
-//                                     one row per item, the item in each column of that slot
+//                                     one row per item, the item in each column of that slot; Col=
+//                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), or a column name
 //                                     (its value in the first row); for data calls, Schema = empty tables;
-//                                     for text calls, True = "True" after a write
+//                                     for text calls, True = "True" after a write, a text with {0} = that
+//                                     text with the write's first code; List:Col = Col of all rows, joined
+//                                     by commas
 //       <Anonymous>Y</Anonymous>      callable before login
 //       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
 //                                     these columns from the call's arguments by position (empty = skip)
@@ -40,10 +44,31 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
+//                                     with the columns of its first table's first row that it lacks
+//       <Group>Col</Group>            rows a write adds with Col empty share one new value of it (an
+//                                     order number over its lines), which a text write then answers
+//       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
+//       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
 //                                     row's RowCol (or the text)
+//       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
+//                                     ({now} = the time, {user} = the caller's user code)
+//       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
+//                                     of the row of stored table S with the same Key (a new row if none);
+//                                     -T.Col subtracts; several separated by ;
+//       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
+//                                     matched (and written) as x,y
 //     </Routes>
+//     <Views>        one row per view, not stored: a table name answered from another table
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
+//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
+//       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
+//     </Views>       the route's keys match the rows before the totals; writes to a view of another
+//                    table are dropped
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
@@ -84,7 +109,9 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly string file;
         private readonly DataSet data;
         private readonly DataTable routes;
+        private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+        private string caller = "";
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -105,6 +132,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet seed = ReadSeed();
             routes = seed.Tables["Routes"] ?? new DataTable("Routes");
             seed.Tables.Remove(routes);
+            views = seed.Tables["Views"] ?? new DataTable("Views");
+            if (seed.Tables.Contains("Views")) seed.Tables.Remove(views);
             if (File.Exists(file))
             {
                 data = new DataSet("ServerData");
@@ -254,7 +283,12 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
+            public string Into = "", Saved = "", Deleted = "", Group = "";
+            public string Adjust = "";
             public string Join = "";
+            public string Set = "";
+            public string Where = "";
+            public string Values = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -272,7 +306,15 @@ namespace FENLARIA.BusinessRules.localhost
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
                     Links = Split(Text(row, "Links")),
-                    Join = Text(row, "Join")
+                    Into = Text(row, "Into"),
+                    Saved = Text(row, "Saved"),
+                    Deleted = Text(row, "Deleted"),
+                    Group = Text(row, "Group"),
+                    Adjust = Text(row, "Adjust"),
+                    Join = Text(row, "Join"),
+                    Set = Text(row, "Set"),
+                    Where = Text(row, "Where"),
+                    Values = Text(row, "Values")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -291,6 +333,7 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -301,6 +344,11 @@ namespace FENLARIA.BusinessRules.localhost
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
             if (input == null) input = DtoInput(args);
+            if (route != null && route.Values.Length > 0)
+            {
+                Dictionary<string, string> map = route.Values.Split(';').Where(v => v.Contains("=")).ToDictionary(v => v.Substring(0, v.IndexOf('=')).Trim(), v => v.Substring(v.IndexOf('=') + 1).Trim());
+                args = args.Select(a => a is string && map.ContainsKey((string)a) ? map[(string)a] : a).ToArray();
+            }
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -315,11 +363,14 @@ namespace FENLARIA.BusinessRules.localhost
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
+            bool deleted = verb == "Delete";
+            string group = null;
             if (verb == "Read")
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema");
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
@@ -330,19 +381,29 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
+                    if (route != null && route.Group.Length > 0)
+                        foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
+                            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[route.Group]).Length == 0))
+                                r[route.Group] = group ?? (group = NewCode(data.Tables[t.TableName] is DataTable s && s.Columns.Contains(route.Group) ? s : t, route.Group));
+                    deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
                     string linked = null;
                     foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
                     {
+                        if (View(t.TableName) != null && From(View(t.TableName)) != t.TableName) continue;
                         if (linked != null)
                             foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
                                     if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
-                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        string key = ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
+                        List<string> merged = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, merged, route.Set);
                         if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
                         codes.AddRange(merged);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
+                    if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
                 else
@@ -351,6 +412,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
                 Save();
+                if (group != null) codes.Insert(0, group);
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
             }
             DataTable first = result.Tables.Count > 0 ? result.Tables[0] : null;
@@ -358,7 +420,10 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text:
+                    string said = route == null ? "" : deleted ? route.Deleted : route.Saved;
+                    if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
+                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -386,6 +451,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("List:"))
+                        return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
             }
         }
@@ -399,7 +466,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
         {
             if (table == "ServerDate")
             {
@@ -408,12 +475,77 @@ namespace FENLARIA.BusinessRules.localhost
                 now.Rows.Add(DateTime.Now);
                 return now;
             }
+            DataRow view = View(table);
+            if (view != null) return Select(view, table, keys, args, schemaOnly);
             DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                        dt.ImportRow(r);
             return dt;
+        }
+
+        private DataRow View(string name)
+        {
+            return views.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string From(DataRow view)
+        {
+            return Text(view, "From").Length > 0 ? Text(view, "From") : Text(view, "Name");
+        }
+
+        /// <summary>A view: the rows of its table that pass its filter and the keys, with its computed columns, or their totals.</summary>
+        private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
+        {
+            string from = From(view);
+            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable dt = src.Clone();
+            dt.TableName = name;
+            if (!schemaOnly)
+                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                    if (Matches(r, keys, args)) dt.ImportRow(r);
+            AddView(dt, Text(view, "Columns"));
+            if (Text(view, "Totals").Length == 0) return dt;
+            DataTable totals = new DataTable(name);
+            DataRow row = totals.NewRow();
+            foreach (string[] c in Text(view, "Totals").Split(';').Where(c => c.Contains("=")).Select(c => c.Split(new[] { '=' }, 2)))
+            {
+                object v = dt.Compute(c[1].Trim(), "");
+                totals.Columns.Add(c[0].Trim(), v is DBNull ? typeof(string) : v.GetType());
+                row[c[0].Trim()] = v;
+            }
+            if (!schemaOnly) totals.Rows.Add(row);
+            return totals;
+        }
+
+        /// <summary>A write's tables as one table named into: the rows of the last with the first's first row's other columns.</summary>
+        private static DataSet Into(DataSet input, string into)
+        {
+            DataTable rows = input.Tables[input.Tables.Count - 1].Copy();
+            rows.TableName = into;
+            DataTable head = input.Tables[0];
+            foreach (DataColumn c in head.Columns)
+            {
+                if (rows.Columns.Contains(c.ColumnName)) continue;
+                rows.Columns.Add(c.ColumnName, c.DataType);
+                if (head.Rows.Count > 0)
+                    foreach (DataRow r in rows.Rows)
+                        if (r.RowState != DataRowState.Deleted) r[c.ColumnName] = head.Rows[0][c];
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(rows);
+            return ds;
+        }
+
+        private static DataTable RowCount(DataSet result)
+        {
+            DataTable count = new DataTable("RowCount");
+            count.Columns.Add("RowCount", typeof(int));
+            count.Rows.Add(result.Tables.Count > 0 ? result.Tables[0].Rows.Count : 0);
+            return count;
         }
 
         private static bool Matches(DataRow r, string[] keys, object[] args)
@@ -423,7 +555,7 @@ namespace FENLARIA.BusinessRules.localhost
                 string op;
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
@@ -484,10 +616,58 @@ namespace FENLARIA.BusinessRules.localhost
             dt.AcceptChanges();
         }
 
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set)
+        {
+            foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
+            {
+                string col = def.Substring(table.Length + 1, def.IndexOf('=') - table.Length - 1).Trim();
+                string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
+                DataTable store = data.Tables[table];
+                if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
+                foreach (DataRow r in written.SelectMany(code => Rows(table, key, code)))
+                    r[col] = text == "{now}" ? (object)DateTime.Now : text;
+            }
+        }
+
+        /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>
+        private void Adjust(DataSet input, string adjust)
+        {
+            foreach (string def in adjust.Split(';').Select(d => d.Trim()).Where(d => d.Contains(">") && d.Contains("@")))
+            {
+                int sign = def.StartsWith("-") ? -1 : 1;
+                string[] from = def.TrimStart('-').Substring(0, def.TrimStart('-').IndexOf('>')).Split('.');
+                string[] to = def.Substring(def.IndexOf('>') + 1, def.IndexOf('@') - def.IndexOf('>') - 1).Split('.');
+                string key = def.Substring(def.IndexOf('@') + 1);
+                DataTable src = input.Tables[from[0]];
+                if (src == null || !src.Columns.Contains(from[1]) || !src.Columns.Contains(key)) continue;
+                DataTable store = data.Tables[to[0]];
+                if (store == null) data.Tables.Add(store = Template(to[0]) ?? new DataTable(to[0]));
+                foreach (string c in new[] { key, to[1] }.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (DataRow r in src.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    decimal add, had;
+                    decimal.TryParse(Convert.ToString(r[from[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out add);
+                    string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                    DataRow target = Rows(store.TableName, key, code).FirstOrDefault();
+                    if (target == null)
+                    {
+                        target = store.NewRow();
+                        target[key] = code;
+                        string pk = ModKey(store.TableName);
+                        if (pk != null && store.Columns.Contains(pk) && !pk.Equals(key, StringComparison.OrdinalIgnoreCase)) target[pk] = NewCode(store, pk);
+                        store.Rows.Add(target);
+                    }
+                    decimal.TryParse(Convert.ToString(target[to[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out had);
+                    target[to[1]] = store.Columns[to[1]].DataType == typeof(string) ? (object)(had + sign * add).ToString(CultureInfo.InvariantCulture) : had + sign * add;
+                }
+            }
+        }
+
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
             return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
