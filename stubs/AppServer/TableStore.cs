@@ -29,6 +29,10 @@
 //                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
+//       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
+//                                     answered that holds the Src columns: Col of the first row of the
+//                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
+//                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), or a column name
@@ -289,6 +293,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Set = "";
             public string Where = "";
             public string Values = "";
+            public string Columns = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -314,7 +319,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Join = Text(row, "Join"),
                     Set = Text(row, "Set"),
                     Where = Text(row, "Where"),
-                    Values = Text(row, "Values")
+                    Values = Text(row, "Values"),
+                    Columns = Text(row, "Columns")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -375,6 +381,7 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
+                foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
             else
             {
@@ -910,6 +917,35 @@ namespace FENLARIA.BusinessRules.localhost
                 case CallKind.Text: return "";
                 case CallKind.Keys: return new string[0];
                 default: return null;
+            }
+        }
+
+        /// <summary>Adds the route's Columns, each looked up in another table of the store (or a constant).</summary>
+        private void AddViewColumns(DataTable dt, string columns)
+        {
+            foreach (string spec in Split(columns))
+            {
+                System.Text.RegularExpressions.Match constant = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+):(\w+)=(.*)$");
+                if (constant.Success)
+                {
+                    if (dt.Columns.Contains(constant.Groups[1].Value)) continue;
+                    Type type = Type.GetType("System." + constant.Groups[2].Value, true, true);
+                    dt.Columns.Add(constant.Groups[1].Value, type);
+                    foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
+                    continue;
+                }
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
+                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
+                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
+                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                }
             }
         }
 

@@ -221,6 +221,30 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CustomerTab_GrantsAnEmployeeWithALogin_SavedAndShownOnTheEmployeeTab()
+        {
+            Grant f = Open("VC");
+            ClickRow(f, "gv1", 2);
+            Assert.Equal("添加员工", Field<Control>(f, "btn011").Text);
+            List<string> offered = null;
+            Answer(() => Click(f, "btn011"), new DialogResult[0], ("SelectEmployeeDialog", d =>
+            {
+                DataTable listed = (DataTable)Field<DXGridControl>(d, "gc").DataSource;
+                offered = listed.Rows.Cast<DataRow>().Select(r => (string)r["EmployeeName"]).ToList();
+                listed.Rows[0]["IsSelect"] = true;
+                Click(d, "bntOK");
+            }));
+            Assert.Equal(new[] { "王明" }, offered);
+            Assert.Equal(new[] { "E0001" }, Column(f, "gv2", "EmployeeCode"));
+            Click(f, "btnSave");
+
+            Assert.Equal(new[] { "保存成功！" }, f.Shown);
+            Assert.Equal(new[] { "C0001", "013C01" }, Stored("VC").Select(r => (string)r["CustCode"]));
+            Field<DevExpress.XtraTab.XtraTabControl>(f, "xTabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xp2");
+            Assert.Equal(new[] { "华东百货有限公司", "南京新百商贸" }, Column(f, "gv2", "CustomerName"));
+        }
+
+        [Fact]
         public void EmployeeTab_GrantsACustomerOfTheUsersAreas_SavedAndShownOnTheCustomerTab()
         {
             Grant f = Open("VC");
