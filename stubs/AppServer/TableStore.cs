@@ -13,8 +13,8 @@
 //                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
-//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
-//                                     the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
+//                                     a table Name); * = the tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time;
 //                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
@@ -25,16 +25,23 @@
 //                                     else text; a date argument compares the date part), Col!= differs;
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
-//                                     one row per item, the item in each column of that slot
+//                                     one row per item, the item in each column of that slot; Col=
+//                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
+//       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
+//                                     answered that holds the Src columns: Col of the first row of the
+//                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
+//                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
 //       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
 //                                     number format: the next serial number), Text:abc (the text abc, for
 //                                     checks the store cannot make), Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), or a column name
 //                                     (its value in the first row); for data calls, Schema = empty tables;
-//                                     for text calls, True = "True" after a write
+//                                     for text calls, True = "True" after a write, a text with {0} = that
+//                                     text with the write's first code; List:Col = Col of all rows, joined
+//                                     by commas
 //       <Anonymous>Y</Anonymous>      callable before login
 //       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
 //                                     these columns from the call's arguments by position (empty = skip)
@@ -50,21 +57,45 @@
 //                                     its column G (after Join; several as T1:..;T2:..)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
+//                                     with the columns of its first table's first row that it lacks
+//       <Group>Col</Group>            rows a write adds with Col empty share one new value of it (an
+//                                     order number over its lines), which a text write then answers
+//       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
+//       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
+//       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
+//                                     ({now} = the time, {user} = the caller's user code)
+//       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
+//                                     of the row of stored table S with the same Key (a new row if none);
+//                                     -T.Col subtracts; several separated by ;
+//       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
+//                                     matched (and written) as x,y
 //     </Routes>
 //     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
 //                    has no *Mod, and its view columns (answered by a route's Join, never stored)
 //                    (not stored in the data folder)
+//     <Views>        one row per view, not stored: a table name answered from another table
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
+//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
+//       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
+//     </Views>       the route's keys match the rows before the totals; writes to a view of another
+//                    table are dropped
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
 // (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey; in a write of several tables, as a header with its details: rows
-// added to the second and later tables get new codes, the later tables' columns that held their old codes
-// follow, and their column of the first table's key, when empty, gets the first row's code); a text
+// added to the second and later tables that TableKeys names get new codes, the later tables' columns
+// that held their old codes follow, and their column of the first table's key, when empty, gets the
+// first row's code); a text
 // argument of a write of the form UPDATE T SET C='v',... WHERE K='x' (or K in ('x',...)) is applied to T
 // after it, {0} standing for the first code written; the rest read. An unroutable call answers empty and
 // writes "stand-in: no route for D.M".
+// A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
+// holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
+// a column the table lacks, or with no value, are skipped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -97,7 +128,9 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly DataSet data;
         private readonly DataTable routes;
         private readonly DataTable tableKeys;
+        private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+        private string caller = "";
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -120,6 +153,8 @@ namespace FENLARIA.BusinessRules.localhost
             seed.Tables.Remove(routes);
             tableKeys = seed.Tables["TableKeys"] ?? new DataTable("TableKeys");
             if (seed.Tables.Contains(tableKeys.TableName)) seed.Tables.Remove(tableKeys);
+            views = seed.Tables["Views"] ?? new DataTable("Views");
+            if (seed.Tables.Contains("Views")) seed.Tables.Remove(views);
             if (File.Exists(file))
             {
                 data = new DataSet("ServerData");
@@ -213,7 +248,7 @@ namespace FENLARIA.BusinessRules.localhost
         }
 
         /// <summary>The view columns the seed's TableKeys names for a table: answered by Joins, never stored.</summary>
-        private string[] Views(string table)
+        private string[] ViewColumns(string table)
         {
             DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
             return row == null ? new string[0] : Split(Text(row, "Views"));
@@ -286,6 +321,11 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
+            public string Into = "", Saved = "", Deleted = "", Group = "";
+            public string Adjust = "";
+            public string Set = "";
+            public string Values = "";
+            public string Columns = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -302,10 +342,18 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
+                    Links = Split(Text(row, "Links")),
+                    Into = Text(row, "Into"),
+                    Saved = Text(row, "Saved"),
+                    Deleted = Text(row, "Deleted"),
+                    Group = Text(row, "Group"),
+                    Adjust = Text(row, "Adjust"),
                     Join = Text(row, "Join"),
+                    Set = Text(row, "Set"),
                     Where = Text(row, "Where"),
-                    Sum = Text(row, "Sum"),
-                    Links = Split(Text(row, "Links"))
+                    Values = Text(row, "Values"),
+                    Columns = Text(row, "Columns"),
+                    Sum = Text(row, "Sum")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -324,6 +372,7 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -334,6 +383,11 @@ namespace FENLARIA.BusinessRules.localhost
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
             if (input == null) input = DtoInput(args);
+            if (route != null && route.Values.Length > 0)
+            {
+                Dictionary<string, string> map = route.Values.Split(';').Where(v => v.Contains("=")).ToDictionary(v => v.Substring(0, v.IndexOf('=')).Trim(), v => v.Substring(v.IndexOf('=') + 1).Trim());
+                args = args.Select(a => a is string && map.ContainsKey((string)a) ? map[(string)a] : a).ToArray();
+            }
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -348,15 +402,19 @@ namespace FENLARIA.BusinessRules.localhost
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
+            bool deleted = verb == "Delete";
+            string group = null;
             if (verb == "Read")
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?'), keys, args, route.Returns == "Schema", route.Where);
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
-                foreach (DataTable t in result.Tables) Join(t, route.Join);
+                if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
+                foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
             }
             else
@@ -364,10 +422,17 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
+                    if (route != null && route.Group.Length > 0)
+                        foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
+                            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[route.Group]).Length == 0))
+                                r[route.Group] = group ?? (group = NewCode(data.Tables[t.TableName] is DataTable s && s.Columns.Contains(route.Group) ? s : t, route.Group));
+                    deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
                     string headKey = null, headCode = null, linked = null;
                     Dictionary<string, Dictionary<string, string>> renamed = new Dictionary<string, Dictionary<string, string>>();
                     foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
                     {
+                        if (View(t.TableName) != null && From(View(t.TableName)) != t.TableName) continue;
                         string key = TableKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
                             ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
                         if (linked != null)
@@ -381,11 +446,12 @@ namespace FENLARIA.BusinessRules.localhost
                             foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
                                 if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
                             if (headCode != null && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
-                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key)) added.Add(r);
+                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
                         }
                         Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
                         foreach (DataRow r in added) r[key] = "";
                         List<string> got = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, got, route.Set);
                         if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
                         foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
                         if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
@@ -393,6 +459,7 @@ namespace FENLARIA.BusinessRules.localhost
                         codes.AddRange(got);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
+                    if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
                 else
@@ -402,6 +469,7 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 foreach (string sql in Flatten(args).OfType<string>()) ApplyUpdate(sql, codes.FirstOrDefault() ?? "");
                 Save();
+                if (group != null) codes.Insert(0, group);
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
             }
             DataTable first = result.Tables.Count > 0 ? result.Tables[0] : null;
@@ -409,7 +477,10 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text:
+                    string said = route == null ? "" : deleted ? route.Deleted : route.Saved;
+                    if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
+                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -439,6 +510,8 @@ namespace FENLARIA.BusinessRules.localhost
                 default:
                     if (route.Returns.StartsWith("Text:")) return route.Returns.Substring(5);
                     if (route.Returns == "Next" || route.Returns.StartsWith("Next:")) return (count + 1).ToString(route.Returns.Length > 5 ? route.Returns.Substring(5) : "0", CultureInfo.InvariantCulture);
+                    if (route.Returns.StartsWith("List:"))
+                        return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
             }
         }
@@ -461,6 +534,8 @@ namespace FENLARIA.BusinessRules.localhost
                 now.Rows.Add(DateTime.Now);
                 return now;
             }
+            DataRow view = View(table);
+            if (view != null) return Select(view, table, keys, args, schemaOnly);
             DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
             DataTable dt = src.Clone();
             if (!schemaOnly)
@@ -469,27 +544,6 @@ namespace FENLARIA.BusinessRules.localhost
                         && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
                         dt.ImportRow(r);
             return dt;
-        }
-
-        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
-        private void Join(DataTable dt, string spec)
-        {
-            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
-            {
-                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
-                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
-                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
-                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
-                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
-                string col = m.Groups[1].Value;
-                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
-                foreach (DataRow r in dt.Rows)
-                {
-                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
-                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
-                    if (hit != null) r[col] = hit[m.Groups[3].Value];
-                }
-            }
         }
 
         /// <summary>Adds the sum tables a route's Sum names (see the top of this file).</summary>
@@ -534,6 +588,59 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (var a in sets) r[a.C] = a.V;
         }
 
+        private DataRow View(string name)
+        {
+            return views.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string From(DataRow view)
+        {
+            return Text(view, "From").Length > 0 ? Text(view, "From") : Text(view, "Name");
+        }
+
+        /// <summary>A view: the rows of its table that pass its filter and the keys, with its computed columns, or their totals.</summary>
+        private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
+        {
+            string from = From(view);
+            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable dt = src.Clone();
+            dt.TableName = name;
+            if (!schemaOnly)
+                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                    if (Matches(r, keys, args)) dt.ImportRow(r);
+            AddView(dt, Text(view, "Columns"));
+            if (Text(view, "Totals").Length == 0) return dt;
+            DataTable totals = new DataTable(name);
+            DataRow row = totals.NewRow();
+            foreach (string[] c in Text(view, "Totals").Split(';').Where(c => c.Contains("=")).Select(c => c.Split(new[] { '=' }, 2)))
+            {
+                object v = dt.Compute(c[1].Trim(), "");
+                totals.Columns.Add(c[0].Trim(), v is DBNull ? typeof(string) : v.GetType());
+                row[c[0].Trim()] = v;
+            }
+            if (!schemaOnly) totals.Rows.Add(row);
+            return totals;
+        }
+
+        /// <summary>A write's tables as one table named into: the rows of the last with the first's first row's other columns.</summary>
+        private static DataSet Into(DataSet input, string into)
+        {
+            DataTable rows = input.Tables[input.Tables.Count - 1].Copy();
+            rows.TableName = into;
+            DataTable head = input.Tables[0];
+            foreach (DataColumn c in head.Columns)
+            {
+                if (rows.Columns.Contains(c.ColumnName)) continue;
+                rows.Columns.Add(c.ColumnName, c.DataType);
+                if (head.Rows.Count > 0)
+                    foreach (DataRow r in rows.Rows)
+                        if (r.RowState != DataRowState.Deleted) r[c.ColumnName] = head.Rows[0][c];
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(rows);
+            return ds;
+        }
+
         private static DataTable RowCount(DataSet result)
         {
             DataTable count = new DataTable("RowCount");
@@ -549,17 +656,119 @@ namespace FENLARIA.BusinessRules.localhost
                 string op;
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
+            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+        }
+        /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
+        private static bool MatchesConditions(DataRow r, string[] list)
+        {
+            foreach (string item in list)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(item ?? "", @"^\[(.*?)\]=\[(.*)\]$");
+                if (!m.Success || m.Groups[2].Value.Trim().Length == 0) continue;
+                string name = m.Groups[1].Value, value = m.Groups[2].Value.Trim(), op = "";
+                if (name.StartsWith("from_") || name.StartsWith("to_")) { op = name.StartsWith("from_") ? ">=" : "<="; name = name.Substring(name.IndexOf('_') + 1); }
+                else if (name.StartsWith("SysStatusInfo_") || name.StartsWith("SysIndDesc_")) name = name.Substring(name.IndexOf('_') + 1);
+                if (!r.Table.Columns.Contains(name)) continue;
+                string cell = Convert.ToString(r[name], CultureInfo.InvariantCulture);
+                if (value.StartsWith("in (", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!value.Substring(3).Trim('(', ')', ' ').Split(',').Select(v => v.Trim().Trim('\'')).Contains(cell)) return false;
+                }
+                else if (op.Length > 0)
+                {
+                    DateTime d, c;
+                    decimal a, b;
+                    int cmp = r[name] is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        ? ((DateTime)r[name]).Date.CompareTo(d.Date)
+                        : decimal.TryParse(cell, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b) ? a.CompareTo(b)
+                        : DateTime.TryParse(cell, CultureInfo.InvariantCulture, DateTimeStyles.None, out c) && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? c.Date.CompareTo(d.Date)
+                        : string.CompareOrdinal(cell, value);
+                    if (cell.Length == 0 || (op == ">=" ? cmp < 0 : cmp > 0)) return false;
+                }
+                else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
+            }
             return true;
+        }
+
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
+            // An answer's rows are unchanged rows, as the server reads them.
+            dt.AcceptChanges();
+        }
+
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set)
+        {
+            foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
+            {
+                string col = def.Substring(table.Length + 1, def.IndexOf('=') - table.Length - 1).Trim();
+                string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
+                DataTable store = data.Tables[table];
+                if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
+                foreach (DataRow r in written.SelectMany(code => Rows(table, key, code)))
+                    r[col] = text == "{now}" ? (object)DateTime.Now : text;
+            }
+        }
+
+        /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>
+        private void Adjust(DataSet input, string adjust)
+        {
+            foreach (string def in adjust.Split(';').Select(d => d.Trim()).Where(d => d.Contains(">") && d.Contains("@")))
+            {
+                int sign = def.StartsWith("-") ? -1 : 1;
+                string[] from = def.TrimStart('-').Substring(0, def.TrimStart('-').IndexOf('>')).Split('.');
+                string[] to = def.Substring(def.IndexOf('>') + 1, def.IndexOf('@') - def.IndexOf('>') - 1).Split('.');
+                string key = def.Substring(def.IndexOf('@') + 1);
+                DataTable src = input.Tables[from[0]];
+                if (src == null || !src.Columns.Contains(from[1]) || !src.Columns.Contains(key)) continue;
+                DataTable store = data.Tables[to[0]];
+                if (store == null) data.Tables.Add(store = Template(to[0]) ?? new DataTable(to[0]));
+                foreach (string c in new[] { key, to[1] }.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (DataRow r in src.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    decimal add, had;
+                    decimal.TryParse(Convert.ToString(r[from[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out add);
+                    string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                    DataRow target = Rows(store.TableName, key, code).FirstOrDefault();
+                    if (target == null)
+                    {
+                        target = store.NewRow();
+                        target[key] = code;
+                        string pk = ModKey(store.TableName);
+                        if (pk != null && store.Columns.Contains(pk) && !pk.Equals(key, StringComparison.OrdinalIgnoreCase)) target[pk] = NewCode(store, pk);
+                        store.Rows.Add(target);
+                    }
+                    decimal.TryParse(Convert.ToString(target[to[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out had);
+                    target[to[1]] = store.Columns[to[1]].DataType == typeof(string) ? (object)(had + sign * add).ToString(CultureInfo.InvariantCulture) : had + sign * add;
+                }
+            }
         }
 
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
             return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
@@ -603,9 +812,9 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable store = data.Tables[incoming.TableName];
             if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? new DataTable(incoming.TableName));
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
-            string[] views = Views(incoming.TableName);
+            string[] viewCols = ViewColumns(incoming.TableName);
             foreach (DataColumn c in incoming.Columns)
-                if (!store.Columns.Contains(c.ColumnName) && !views.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
+                if (!store.Columns.Contains(c.ColumnName) && !viewCols.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
             List<string> codes = new List<string>();
             foreach (DataRow r in incoming.Rows)
             {
@@ -814,6 +1023,35 @@ namespace FENLARIA.BusinessRules.localhost
                 case CallKind.Text: return "";
                 case CallKind.Keys: return new string[0];
                 default: return null;
+            }
+        }
+
+        /// <summary>Adds the route's Columns, each looked up in another table of the store (or a constant).</summary>
+        private void AddViewColumns(DataTable dt, string columns)
+        {
+            foreach (string spec in Split(columns))
+            {
+                System.Text.RegularExpressions.Match constant = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+):(\w+)=(.*)$");
+                if (constant.Success)
+                {
+                    if (dt.Columns.Contains(constant.Groups[1].Value)) continue;
+                    Type type = Type.GetType("System." + constant.Groups[2].Value, true, true);
+                    dt.Columns.Add(constant.Groups[1].Value, type);
+                    foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
+                    continue;
+                }
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
+                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
+                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
+                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                }
             }
         }
 

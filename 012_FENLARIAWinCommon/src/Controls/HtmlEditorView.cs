@@ -132,9 +132,7 @@ namespace FENLARIA.Win.Common.Controls
             /// <summary>
             /// 数据库
             /// </summary>
-            DB,
-            // 界面代码中的其它名称
-            Update = DB
+            DB
         }
 
         #region 属性

@@ -532,7 +532,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.ReadOnly = true;
             this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Tree;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(164, 21);
             this.ConMyCustomer.TabIndex = 178;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
