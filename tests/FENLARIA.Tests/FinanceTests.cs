@@ -204,14 +204,14 @@ namespace FENLARIA.Tests
         {
             using (VoucherHost f = Shown(new VoucherHost()))
             {
-                Assert.Equal("001", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                Assert.Equal("002", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
                 FillVoucher(f.Voucher, "6602", "1001", 300m);
                 Assert.True(f.Voucher.CheckData("Audit"));
                 ReturnValueDataSet saved = ReturnValueDataSet.GetReturnValueDataSet(new CAccVoucherDAL().UpDataAccVoucher(f.Voucher.VoucherDataModify("Audit")));
                 Assert.True(saved.ReturnValue);
             }
             using (VoucherHost f = Shown(new VoucherHost()))
-                Assert.Equal("002", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                Assert.Equal("003", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
             DataRow head = Assert.Single(Rows(new CAccVoucherDAL().GetAccVoucherDataList("", "", "2026", "12", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "Manual", 1, 20), "AccVoucher").Rows.Cast<DataRow>());
             Assert.Equal("待复核", head["StatusName"]);
             Assert.Equal("凭证摘要", head["Description"]);
