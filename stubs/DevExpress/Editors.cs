@@ -429,10 +429,11 @@ namespace DevExpress.XtraEditors
             foreach (EditorButtonBox b in boxes) { Controls.Remove(b); b.Dispose(); }
             boxes.Clear();
             Inner.Visible = !HidesText;
+            // A read-only editor keeps its buttons clickable (ButtonClick fires, as in DevExpress); only a drop-down stays shut.
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible || !ShowsButton(eb)) continue;
-                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled && !Properties.ReadOnly };
+                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled && !(Properties.ReadOnly && PopupBaseEdit.IsDropButton(eb)) };
                 box.Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right;
                 box.Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(box.Text, Font).Width + 8);
                 box.Click += (s, e) => PressButton(((EditorButtonBox)s).Button);

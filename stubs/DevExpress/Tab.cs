@@ -123,8 +123,12 @@ namespace DevExpress.XtraTab
             }
             finally { syncing = false; }
             if (current != null && !current.PageVisible) current = null;
-            // As DevExpress: a page that becomes selected because pages were added or removed is announced.
-            if (initializing == 0 && current != null && current != before) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(before, current));
+            // As DevExpress: a page that becomes selected because pages were added or removed is announced (changing, then changed).
+            if (initializing == 0 && current != null && current != before)
+            {
+                SelectedPageChanging?.Invoke(this, new TabPageChangingEventArgs(before, current));
+                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(before, current));
+            }
         }
 
         public XtraTabPage SelectedTabPage

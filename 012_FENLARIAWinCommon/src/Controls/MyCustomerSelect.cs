@@ -62,6 +62,8 @@ namespace FENLARIA.Win.Common.Controls
             this.value = codes.Trim(',');
             this.text = names.Trim(',');
             this.txt.Text = showtype == ShowType.Value ? this.value : this.text;
+            // The picked customers' rows, which screens read back from Tag (name, area, address, phone).
+            this.Tag = d.Tag;
             if (ValueChanged != null) ValueChanged(this, e);
         }
 
