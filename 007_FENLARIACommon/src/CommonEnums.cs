@@ -40,6 +40,12 @@ namespace FENLARIA.Common
         ResumeEmit, Custom
     }
 
+    /// <summary>Values of an indicator column (ActiveInd, ApproveInd): N = no (inactive, not approved).</summary>
+    public enum ApproveInd
+    {
+        N
+    }
+
     /// <summary>Which stores a store selector lists.</summary>
     public enum StoreUseConfig
     {

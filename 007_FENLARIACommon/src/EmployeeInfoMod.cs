@@ -16,11 +16,11 @@ namespace FENLARIA.Common
 		public override string TableName { get { return _TableName; } }
 		public override string ViewName { get { return _ViewName; } }
 		public override string PrimaryKey { get { return _PrimaryKey; } }
-		public override string Propertys { get { return "employeeid,custcode,userid,usercode,employeecode,employeename,birthday,activeind,tel,mobile,email,address,startdate,enddate,idcard,sex,sno,positionid,deptid,empimage,createdcust,createdby,createddate,modifiedcust,modifiedby,modifieddate"; } }
+		public override string Propertys { get { return "employeeid,custcode,userid,usercode,employeecode,employeename,birthday,activeind,tel,mobile,email,address,startdate,enddate,idcard,sex,sno,positionid,deptid,empimage,ismonitor,createdcust,createdby,createddate,modifiedcust,modifiedby,modifieddate"; } }
 
 		public EmployeeInfoMod()
 		{
-			string schema = @"<?xml version=""1.0""?><DataTable><xs:schema id=""EmployeeInfo"" xmlns="""" xmlns:xs=""http://www.w3.org/2001/XMLSchema"" xmlns:msdata=""urn:schemas-microsoft-com:xml-msdata""><xs:element name=""EmployeeInfo"" msdata:IsDataSet=""true"" msdata:MainDataTable=""EmployeeInfo"" msdata:Locale=""""><xs:complexType><xs:choice minOccurs=""0"" maxOccurs=""unbounded""><xs:element name=""EmployeeInfo""><xs:complexType><xs:sequence><xs:element name=""EmployeeId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CustCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""UserId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""UserCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmployeeCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmployeeName"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Birthday"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""ActiveInd"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Tel"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Mobile"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Email"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Address"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""StartDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""EndDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""IDCard"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Sex"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""SNo"" type=""xs:int"" minOccurs=""0"" /><xs:element name=""PositionId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""DeptId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmpImage"" type=""xs:base64Binary"" minOccurs=""0"" /><xs:element name=""CreatedCust"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CreatedBy"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CreatedDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""ModifiedCust"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""ModifiedBy"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""ModifiedDate"" type=""xs:dateTime"" minOccurs=""0"" /></xs:sequence></xs:complexType></xs:element></xs:choice></xs:complexType></xs:element></xs:schema><diffgr:diffgram xmlns:msdata=""urn:schemas-microsoft-com:xml-msdata"" xmlns:diffgr=""urn:schemas-microsoft-com:xml-diffgram-v1"" /></DataTable>";
+			string schema = @"<?xml version=""1.0""?><DataTable><xs:schema id=""EmployeeInfo"" xmlns="""" xmlns:xs=""http://www.w3.org/2001/XMLSchema"" xmlns:msdata=""urn:schemas-microsoft-com:xml-msdata""><xs:element name=""EmployeeInfo"" msdata:IsDataSet=""true"" msdata:MainDataTable=""EmployeeInfo"" msdata:Locale=""""><xs:complexType><xs:choice minOccurs=""0"" maxOccurs=""unbounded""><xs:element name=""EmployeeInfo""><xs:complexType><xs:sequence><xs:element name=""EmployeeId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CustCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""UserId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""UserCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmployeeCode"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmployeeName"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Birthday"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""ActiveInd"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Tel"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Mobile"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Email"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Address"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""StartDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""EndDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""IDCard"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""Sex"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""SNo"" type=""xs:long"" minOccurs=""0"" /><xs:element name=""PositionId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""DeptId"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""EmpImage"" type=""xs:base64Binary"" minOccurs=""0"" /><xs:element name=""IsMonitor"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CreatedCust"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CreatedBy"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""CreatedDate"" type=""xs:dateTime"" minOccurs=""0"" /><xs:element name=""ModifiedCust"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""ModifiedBy"" type=""xs:string"" minOccurs=""0"" /><xs:element name=""ModifiedDate"" type=""xs:dateTime"" minOccurs=""0"" /></xs:sequence></xs:complexType></xs:element></xs:choice></xs:complexType></xs:element></xs:schema><diffgr:diffgram xmlns:msdata=""urn:schemas-microsoft-com:xml-msdata"" xmlns:diffgr=""urn:schemas-microsoft-com:xml-diffgram-v1"" /></DataTable>";
 			Init(schema);
 		}
 
@@ -127,9 +127,9 @@ namespace FENLARIA.Common
 			get { return DataRow["sex"] as string; }
 			set { DataRow["Sex"] = value; ChangeFileds.Add("Sex"); }
 		}
-		public int SNo
+		public long SNo
 		{
-			get { return (int)DataRow["sno"]; }
+			get { return (long)DataRow["sno"]; }
 			set { DataRow["SNo"] = value; ChangeFileds.Add("SNo"); }
 		}
 		public string PositionId
@@ -146,6 +146,11 @@ namespace FENLARIA.Common
 		{
 			get { return DataRow["empimage"] as byte[]; }
 			set { DataRow["EmpImage"] = value; ChangeFileds.Add("EmpImage"); }
+		}
+		public string IsMonitor
+		{
+			get { return DataRow["ismonitor"] as string; }
+			set { DataRow["IsMonitor"] = value; ChangeFileds.Add("IsMonitor"); }
 		}
 		public string CreatedCust
 		{

@@ -315,8 +315,8 @@ namespace FENLARIA.Win.BaseInfo
         /// 修改操作构造函数
         /// </summary>
         public frmMonitorEmployeeAdd(string action, string userCode, string employeeId)
+            : this()
         {
-            this.InitializeComponent();
 
             // This constructor loads data directly, and the Load handler calls InitData again, so
             // loading must be repeatable.

@@ -20,11 +20,14 @@
 //                                     columns on the row found by the first. A column may end in an
 //                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
 //                                     else text; a date argument compares the date part), Col!= differs;
+//                                     Col= exact, an empty argument too (it matches only empty cells);
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
-//                                     expressions over its columns, e.g. a name for a code)
+//                                     expressions over its columns, e.g. a name for a code); T.C(K)
+//                                     = column C of the row of table T whose column K equals this row's K
+//       <Where>expression</Where>     only the first table's rows that match (a DataTable.Select filter)
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), or a column name
@@ -239,6 +242,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public string View = "";
+            public string Where = "";
             public bool Anonymous;
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
@@ -255,6 +259,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
                     View = Text(row, "View"),
+                    Where = Text(row, "Where"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes"))
@@ -303,6 +308,8 @@ namespace FENLARIA.BusinessRules.localhost
             if (verb == "Read")
             {
                 foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                if (route.Where.Length > 0)
+                    foreach (DataRow r in result.Tables[0].Rows.Cast<DataRow>().Except(result.Tables[0].Select(route.Where)).ToList()) result.Tables[0].Rows.Remove(r);
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
             }
             else
@@ -394,17 +401,17 @@ namespace FENLARIA.BusinessRules.localhost
                 string op;
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || arg.Length == 0 && op != "=") continue;
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
             return true;
         }
 
-        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
+        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=", "*" (a list) or "=".</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
             return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
@@ -569,11 +576,21 @@ namespace FENLARIA.BusinessRules.localhost
         }
 
         /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>
-        private static void AddView(DataTable dt, string view)
+        private void AddView(DataTable dt, string view)
         {
             foreach (string def in view.Split(';').Where(d => d.Contains("=")))
             {
                 string name = def.Substring(0, def.IndexOf('=')).Trim();
+                System.Text.RegularExpressions.Match lookup = System.Text.RegularExpressions.Regex.Match(def.Substring(def.IndexOf('=') + 1).Trim(), @"^(\w+)\.(\w+)\((\w+)\)$");
+                if (lookup.Success)
+                {
+                    string[] found = dt.Rows.Cast<DataRow>().Select(r => Rows(lookup.Groups[1].Value, lookup.Groups[3].Value, Convert.ToString(r[lookup.Groups[3].Value], CultureInfo.InvariantCulture))
+                        .Select(f => Convert.ToString(f[lookup.Groups[2].Value])).FirstOrDefault() ?? "").ToArray();
+                    if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
+                    dt.Columns.Add(name, typeof(string));
+                    for (int i = 0; i < found.Length; i++) dt.Rows[i][name] = found[i];
+                    continue;
+                }
                 DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
                 object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
                 dt.Columns.Remove(calc);

@@ -48,7 +48,7 @@ namespace FENLARIA.Tests
 
         // Acts on the modal dialogs a screen opens, as a user would: runs the step given for the dialog's
         // type once it shows, and closes each message box, keeping its text.
-        sealed class Dialogs : IDisposable
+        internal sealed class Dialogs : IDisposable
         {
             readonly Timer timer = new Timer { Interval = 200 };
             readonly Dictionary<Type, Action<Form>> steps = new Dictionary<Type, Action<Form>>();
@@ -99,19 +99,19 @@ namespace FENLARIA.Tests
             }
         }
 
-        static T Find<T>(Control form, string name) where T : Control
+        internal static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        static void Click(Control form, string name)
+        internal static void Click(Control form, string name)
         {
             Control c = Find<Control>(form, name);
             if (c is IButtonControl) ((IButtonControl)c).PerformClick();
             else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
-        static DataTable Grid(Control form, string name)
+        internal static DataTable Grid(Control form, string name)
         {
             return (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, name).DataSource;
         }
