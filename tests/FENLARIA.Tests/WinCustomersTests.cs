@@ -212,7 +212,7 @@ namespace FENLARIA.Tests
 
             Field<DevExpress.XtraTab.XtraTabControl>(f, "xTabControl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(f, "xp2");
             Assert.Equal("", Field<Control>(f, "txtSearch02").Text);
-            Assert.Equal(new[] { "E0001", "E0002", "E0003" }, Column(f, "gv1", "EmployeeCode"));
+            Assert.Equal(new[] { "E0001", "M001", "E0002", "E0003" }, Column(f, "gv1", "EmployeeCode"));
             Field<Control>(f, "txtSearch02").Text = "李";
             Click(f, "btnSearch04");
             Assert.Equal(new[] { "李华" }, Column(f, "gv1", "EmployeeName"));
@@ -234,7 +234,7 @@ namespace FENLARIA.Tests
                 listed.Rows[0]["IsSelect"] = true;
                 Click(d, "bntOK");
             }));
-            Assert.Equal(new[] { "王明" }, offered);
+            Assert.Equal(new[] { "王明", "赵敏" }, offered);
             Assert.Equal(new[] { "E0001" }, Column(f, "gv2", "EmployeeCode"));
             Click(f, "btnSave");
 
