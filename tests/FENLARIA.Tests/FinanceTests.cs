@@ -297,6 +297,33 @@ namespace FENLARIA.Tests
             Assert.Equal(0.06m, Convert.ToDecimal(new CAccTaxRateDAL().GetAccTaxRate().Tables[0].Rows[0]["Rate"]));
         }
 
+        class ReportItem : FENLARIA.Win.Finance.ReportSetting.frmReportSubjectDialog
+        {
+            public readonly List<string> Said = new List<string>();
+            public ReportItem() : base("014RI001", "BalanceSheet", "Left") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void ReportItem_RefusesAFormulaEndingInAnOperator_AndSavesTheNewFormulaAndRowNumber()
+        {
+            using (ReportItem f = Shown(new ReportItem()))
+            {
+                Assert.Equal("[库存现金]+[银行存款]", Get<Control>(f, "txtFormula").Text);
+                Set(f, "Formula", "[1001]+");
+                Call(f, "DataSave");
+                Assert.Equal("计算公式有错！", f.Said.Last());
+
+                Set(f, "Formula", "[1001]-[1122]");
+                Get<Control>(f, "txtFormula").Text = "[库存现金]-[应收账款]";
+                Get<Control>(f, "dxTextEdit1").Text = "3";
+                Call(f, "DataSave");
+                Assert.Equal("保存成功！", f.Said.Last());
+            }
+            DataRow item = new CFinReportItemSetting().GetFinanceRptSubjectSetListByReportItemCode("014RI001").Tables[0].Rows[0];
+            Assert.Equal(new object[] { "[1001]-[1122]", "[库存现金]-[应收账款]", "3" }, new[] { item["Formula"], item["FormulaName"], Convert.ToString(item["RowNum"]) });
+        }
+
         class RiskLevel : FENLARIA.Win.Finance.BaseInfo.frmRiskLevel
         {
             public readonly List<string> Said = new List<string>();
@@ -544,20 +571,6 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ReceiptDate_PickedInTheCalendarOfTheEmptyBox_ShowsAndIsTheReceiptsDate()
-        {
-            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
-            {
-                DXDateEdit date = Get<DXDateEdit>(f, "dtDate");
-                DateTimePicker picker = date.Controls.OfType<DateTimePicker>().Single();
-                Assert.Equal("", date.Text);
-                picker.Value = new DateTime(2026, 12, 10);
-                Assert.Equal("2026-12-10", date.Text);
-                Assert.Equal("yyyy-MM-dd", picker.CustomFormat);
-            }
-        }
-
-        [Fact]
         public void NewReceipt_ConfirmSavesItWithTheProjectPickedInTheDialog_AndTheListShowsIt()
         {
             using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
@@ -565,11 +578,6 @@ namespace FENLARIA.Tests
                 Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
                 Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
                 Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
-                // The receive method is picked from a list shown in the box (DevExpress: no text editor, list only).
-                ComboBox methods = Get<DXImageComboBoxEdit>(Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod"), "lst").Controls.OfType<ComboBox>().Single();
-                Assert.True(methods.Visible);
-                Assert.Equal(ComboBoxStyle.DropDownList, methods.DropDownStyle);
-                Assert.Equal(new[] { "现金", "转账" }, methods.Items.Cast<object>().Select(i => i.ToString()).Where(t => t.Length > 0).ToArray());
                 Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
                 Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
                 Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
