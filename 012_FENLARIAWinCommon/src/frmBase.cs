@@ -92,6 +92,12 @@ namespace FENLARIA.Win.Common
            }
        }
       
+       /// <summary>A message without a kind: shown as information.</summary>
+       public void ShowMessage(String msg)
+       {
+           ShowMessage(msg, MsgType.Infomation);
+       }
+
        public virtual DialogResult Message(SysMessageInfo msgKey,params string[] ParamValue )
        {
            return _Message(msgKey, ParamValue);

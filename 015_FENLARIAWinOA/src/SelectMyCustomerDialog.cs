@@ -194,6 +194,23 @@ namespace FENLARIA.Win.OA
 		}
 
 
+		private void bntSearch_Click(object sender, System.EventArgs e)
+		{
+			// The companies linked to this document: filtered by code, name, relation and area, the
+			// group chosen in cboType narrowing the answer.
+			FENLARIA.BusinessRules.Company.CMyCustomerDAL dal = new FENLARIA.BusinessRules.Company.CMyCustomerDAL();
+			Data = dal.GetMyCustomerListByCust(this.txtCustCode.Text.Trim(), DocumentID, this.txtCustName.Text.Trim(),
+				customertype.ToString(), this.sysIndRelateType.Value, this.txtAreaInfo.Value);
+			if (!Data.Tables[0].Columns.Contains("IsSelect"))
+				Data.Tables[0].Columns.Add("IsSelect", typeof(bool)).DefaultValue = false;
+			foreach (DataRow dr in Data.Tables[0].Rows)
+				dr["IsSelect"] = false;
+			TextValue group = this.cboType.SelectedItem as TextValue;
+			if (group != null && Convert.ToString(group.Value) != "" && Data.Tables[0].Columns.Contains("GroupCode"))
+				Data.Tables[0].DefaultView.RowFilter = "GroupCode = '" + Convert.ToString(group.Value).Replace("'", "''") + "'";
+			gc.DataSource = Data.Tables[0].DefaultView;
+		}
+
 		private void chkAll_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// This writes to the data rows, not the grid view, so rows hidden by the grid are

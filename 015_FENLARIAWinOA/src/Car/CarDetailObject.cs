@@ -3,7 +3,6 @@ using System.Data;
 
 using DevExpress.XtraGrid.Views.Grid;
 using Jalrivel.WinUI.ThirdControls;
-using FENLARIA.BusinessRules.Car;
 using Jalrivel.Common;
 using DevExpress.XtraEditors;
 using FENLARIA.Common;
@@ -21,7 +20,7 @@ namespace FENLARIA.Win.OA.Car
         /// <summary>
         /// 汽车信息分类
         /// </summary>
-        public string[] CarInfoTypes = { "CarReview", "CarInsurance", "CarFees", "CarMaintain", "CarRepair", "Violation", "" };
+        public string[] CarInfoTypes = { "CarReview", "CarInsurance", "CarFees", "CarRepair", "CarMaintain", "Violation", "" };
 
         /// <summary>
         /// 表格控件

@@ -115,7 +115,7 @@ namespace FENLARIA.Win.OA.Car
 
                 // 0 means deleted, 1 means the vehicle no longer exists, 2 means it is in use. Any
                 // other value shows no message.
-                int result = this.CCarDAL.DelCarInfo(this.gvCar.GetFocusedRowCellDisplayText("CarCode"));
+                int result = Convert.ToInt32(this.CCarDAL.DelCarInfo(this.gvCar.GetFocusedRowCellDisplayText("CarCode")));
 
                 if (result == 0)
                 {

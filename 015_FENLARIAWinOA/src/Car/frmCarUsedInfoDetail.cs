@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using FENLARIA.BusinessRules;
 using FENLARIA.BusinessRules.OfficeManagerment;
 using FENLARIA.Common;
-using FENLARIA.Common.Localization;
-using FENLARIA.Common.DataAccess;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
 using Jalrivel.WinUI.ThirdControls;

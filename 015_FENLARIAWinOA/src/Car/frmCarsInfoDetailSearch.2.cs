@@ -11,7 +11,6 @@ namespace FENLARIA.Win.OA.Car
     {
 
         #region 组件
-        private System.ComponentModel.IContainer components = null;
         private CCarsInfoDetailDAL CCarsInfoDetailDAL = new CCarsInfoDetailDAL();
         private CCarDAL CCarDAL = new CCarDAL();
         CarDetailObject carObj = new CarDetailObject();

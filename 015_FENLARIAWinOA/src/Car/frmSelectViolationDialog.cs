@@ -8,8 +8,6 @@ using DevExpress.XtraLayout.Converter;
 using DevExpress.XtraLayout.Helpers;
 using FENLARIA.BusinessRules;
 using FENLARIA.BusinessRules.OfficeManagerment;
-using FENLARIA.Common.Domain;
-using FENLARIA.Common.Utility;
 using FENLARIA.Win.Common;
 using System;
 using System.ComponentModel;

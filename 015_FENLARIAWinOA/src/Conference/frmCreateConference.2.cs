@@ -8,18 +8,12 @@ using DevExpress.XtraEditors;
 using Jalrivel.WinUI;
 using FENLARIA.BusinessRules.OfficeManagerment;
 using FENLARIA.BusinessRules;
-using FENLARIA.BusinessRules.Permission;
 using FENLARIA.Win.Common;
 using Jalrivel.Common;
-using FENLARIA.Common.OfficeManagerment;
 using FENLARIA.Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Registrator;
-using FENLARIA.Win.Common.DataViewer;
 using FENLARIA.BusinessRules.Common;
-using FENLARIA.Common.CommonCode;
-using FENLARIA.Common.FlowControl;
-using FENLARIA.Common.Resources;
 
 namespace FENLARIA.Win.OA.Conference
 {

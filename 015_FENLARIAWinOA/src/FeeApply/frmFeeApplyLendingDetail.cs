@@ -206,7 +206,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     btnClose.Visible = true;
                     btnGroupAudit.Visible = false;
                     // Only a cancelled request also switches the approval list to no action.
-                    AuditInfoList.Action = AuditInfoList.ActionEnum.NONE;
+                    AuditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.NONE;
                     DataReadOnly(true);
                     break;
             }

@@ -3,15 +3,6 @@ using System.Windows.Forms;
 using FENLARIA.Win.Common;
 using FENLARIA.Win.Common.Controls;
 using DevExpress.XtraEditors;
-using Jalrivel.WinUI.Forms;
-using FENLARIA.OA.Interface.Interface.Bill.Dict;
-using FENLARIA.OA.HRManager.SearchElement;
-using FENLARIA.OA.HRManager.SearchArgument;
-using FENLARIA.OA.HRManager.Service;
-using FENLARIA.MM.Interface.Interface.Bill.Common;
-using FENLARIA.MM.Interface.Interface.Bill.Supplier;
-using FENLARIA.Win.Common.Service;
-using FENLARIA.OA.Interface.Interface.OADataType;
 using Jalrivel.WinUI.ThirdControls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
