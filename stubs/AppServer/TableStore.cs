@@ -9,11 +9,13 @@
 //     <Customer><CustCode>FL0001</CustCode><CustName>...</CustName></Customer>   one element per row,
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
-//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row
+//     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
+//                    "Name:Int32" (a System type) gives a column its type: rows after it are typed
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
-//                                     ServerDate = one row with the server's time
+//                                     ServerDate = one row with the server's time; RowCount = one
+//                                     row holding the number of rows of the table before it (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" matches either value); a write without a DataSet sets these
@@ -22,12 +24,20 @@
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row); for data calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
+//       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   view columns a read adds to each table
+//                                     answered that holds the Src columns: Col of the first row of
+//                                     Table whose K1 equals the row's Src and K2 equals 'x'
+//       <Links>RefCode,...</Links>    a write of several tables: these columns, where empty in the
+//                                     later tables, get the key of the first table's first row
+//                                     (a detail or audit row saved with its new header)
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
 // Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
 // a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
+// A DataSet sent as a Base64 string argument (binary-serialized) is taken as the DataSet passed in; a
+// quoted list argument ('A','B') matches any of its values.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -114,7 +124,10 @@ namespace FENLARIA.BusinessRules.localhost
                     if (rowEl.HasAttribute("Columns"))
                     {
                         foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                            if (!dt.Columns.Contains(c)) dt.Columns.Add(c, typeof(string));
+                        {
+                            string[] nt = c.Split(':');
+                            if (!dt.Columns.Contains(nt[0])) dt.Columns.Add(nt[0], nt.Length > 1 ? Type.GetType("System." + nt[1], true, true) : typeof(string));
+                        }
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -224,6 +237,8 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Keys = new string[0];
             public string Returns = "";
             public bool Anonymous;
+            public string[] Links = new string[0];
+            public string Columns = "";
         }
 
         private Route FindRoute(string dal, string method)
@@ -236,7 +251,9 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
-                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y"
+                    Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Links = Split(Text(row, "Links")),
+                    Columns = Text(row, "Columns")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -255,6 +272,15 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    if (ds == null && parms != null)
+                    {
+                        int i = Array.FindIndex(parms, a => AsDataSet(a) != null);
+                        if (i >= 0)
+                        {
+                            ds = AsDataSet(parms[i]);
+                            parms = parms.Where((a, n) => n != i).ToArray();
+                        }
+                    }
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -280,7 +306,18 @@ namespace FENLARIA.BusinessRules.localhost
             List<string> codes = new List<string>();
             if (verb == "Read")
             {
-                foreach (string t in tables) result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                foreach (string t in tables)
+                {
+                    if (t == "RowCount" && result.Tables.Count > 0)
+                    {
+                        DataTable rowCount = new DataTable("RowCount");
+                        rowCount.Columns.Add("RowCount", typeof(int));
+                        rowCount.Rows.Add(result.Tables[result.Tables.Count - 1].Rows.Count);
+                        result.Tables.Add(rowCount);
+                    }
+                    else result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                }
+                foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
             else
             {
@@ -288,7 +325,13 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     foreach (DataTable t in input.Tables)
+                    {
+                        if (codes.Count > 0 && route != null)
+                            foreach (string link in route.Links.Where(t.Columns.Contains))
+                                foreach (DataRow r in t.Rows)
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]) == "") r[link] = codes[0];
                         codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                    }
                     result = input;
                 }
                 else
@@ -361,6 +404,26 @@ namespace FENLARIA.BusinessRules.localhost
             return dt;
         }
 
+        /// <summary>Adds the route's view columns, each looked up in another table of the store.</summary>
+        private void AddViewColumns(DataTable dt, string columns)
+        {
+            foreach (string spec in Split(columns))
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
+                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
+                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
+                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                }
+            }
+        }
+
         private static bool Matches(DataRow r, string[] keys, object[] args)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
@@ -368,7 +431,7 @@ namespace FENLARIA.BusinessRules.localhost
                 string[] cols = keys[i].Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
                 if (cols.Length == 0 || arg.Length == 0) continue;
-                string[] values = arg.Split(',');
+                string[] values = arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
             }
             return true;
@@ -459,6 +522,19 @@ namespace FENLARIA.BusinessRules.localhost
                 case CallKind.Keys: return new string[0];
                 default: return null;
             }
+        }
+
+        /// <summary>A DataSet sent as a Base64 string of its binary serialization, or null.</summary>
+        private static DataSet AsDataSet(object arg)
+        {
+            string text = arg as string;
+            if (text == null || text.Length < 64 || text.Length % 4 != 0) return null;
+            try
+            {
+                using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(text)))
+                    return new BinaryFormatter().Deserialize(ms) as DataSet;
+            }
+            catch (Exception) { return null; }
         }
 
         private static IEnumerable<object> Flatten(object[] args)

@@ -560,6 +560,18 @@ namespace DevExpress.XtraEditors
         RepositoryItemPopupBase Popup { get { return (RepositoryItemPopupBase)base.Properties; } }
         RepositoryItemComboBox Combos { get { return base.Properties as RepositoryItemComboBox; } }
 
+        // A value set by the program that moves the selection raises SelectedIndexChanged too, as the editor does.
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set
+            {
+                int before = Inner == null ? -1 : Combo.SelectedIndex;
+                base.EditValue = value;
+                if (Inner != null && Combo.SelectedIndex != before) RaiseSelectedIndexChanged();
+            }
+        }
+
         internal void RaiseSelectedIndexChanged()
         {
             Combos?.RaiseSelectedIndexChanged(this);
@@ -624,7 +636,8 @@ namespace DevExpress.XtraEditors
             get { return Combo.SelectedIndex; }
             set
             {
-                if (value < -1 || value >= Combo.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
+                // An index outside the items (as on an empty list) selects nothing, as the editor does.
+                if (value < -1 || value >= Combo.Items.Count) value = -1;
                 EditValue = value < 0 ? null : ValueOf(((Entry)Combo.Items[value]).Item);
             }
         }
