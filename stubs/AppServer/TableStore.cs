@@ -17,16 +17,21 @@
 //                                     ServerDate = one row with the server's time; RowCount = one
 //                                     row holding the number of rows of the table before it (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
-//                                     that argument, A|B = either column, an empty argument matches all,
+//                                     that argument, A|B = either column, an empty argument matches all
+//                                     but for !A (only rows with A empty),
 //                                     "x,y" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
-//                                     in the first row); for data calls, Schema = empty tables
+//                                     in the first row; "Col=x" answers x when no row matches); for data
+//                                     calls, Schema = empty tables
 //       <Anonymous>Y</Anonymous>      callable before login
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   view columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of
-//                                     Table whose K1 equals the row's Src and K2 equals 'x'
+//                                     Table whose K1 equals the row's Src and K2 equals 'x';
+//                                     Name:Boolean=False adds a column of that value to every row
+//       <Where>InfoType='CarApply';...</Where>   rows read must also hold these values (in the
+//                                     tables that have the column)
 //       <Links>RefCode,...</Links>    a write of several tables: these columns, where empty in the
 //                                     later tables, get the key of the first table's first row
 //                                     (a detail or audit row saved with its new header)
@@ -239,6 +244,7 @@ namespace FENLARIA.BusinessRules.localhost
             public bool Anonymous;
             public string[] Links = new string[0];
             public string Columns = "";
+            public string[][] Where = new string[0][];
         }
 
         private Route FindRoute(string dal, string method)
@@ -253,7 +259,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Returns = Text(row, "Returns"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Links = Split(Text(row, "Links")),
-                    Columns = Text(row, "Columns")
+                    Columns = Text(row, "Columns"),
+                    Where = Text(row, "Where").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split('=').Select(x => x.Trim().Trim('\'')).ToArray()).ToArray()
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -315,7 +322,7 @@ namespace FENLARIA.BusinessRules.localhost
                         rowCount.Rows.Add(result.Tables[result.Tables.Count - 1].Rows.Count);
                         result.Tables.Add(rowCount);
                     }
-                    else result.Tables.Add(Select(t, keys, args, route.Returns == "Schema"));
+                    else result.Tables.Add(Select(t, keys, args, route.Returns == "Schema", route.Where));
                 }
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
@@ -374,7 +381,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
-                    return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
+                    string[] col = route.Returns.Split('=');
+                    return count > 0 && first.Columns.Contains(col[0]) ? Convert.ToString(first.Rows[0][col[0]]) : col.Length > 1 ? col[1] : null;
             }
         }
 
@@ -387,7 +395,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string[][] where = null)
         {
             if (table == "ServerDate")
             {
@@ -400,7 +408,7 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (Matches(r, keys, args)) dt.ImportRow(r);
+                    if (Matches(r, keys, args) && (where == null || where.All(w => !r.Table.Columns.Contains(w[0]) || Convert.ToString(r[w[0]]) == w[1]))) dt.ImportRow(r);
             return dt;
         }
 
@@ -409,6 +417,15 @@ namespace FENLARIA.BusinessRules.localhost
         {
             foreach (string spec in Split(columns))
             {
+                System.Text.RegularExpressions.Match constant = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+):(\w+)=(.*)$");
+                if (constant.Success)
+                {
+                    if (dt.Columns.Contains(constant.Groups[1].Value)) continue;
+                    Type type = Type.GetType("System." + constant.Groups[2].Value, true, true);
+                    dt.Columns.Add(constant.Groups[1].Value, type);
+                    foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
+                    continue;
+                }
                 System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
                 if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
                 string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
@@ -428,9 +445,10 @@ namespace FENLARIA.BusinessRules.localhost
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
-                string[] cols = keys[i].Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
+                bool exact = keys[i].StartsWith("!");
+                string[] cols = keys[i].TrimStart('!').Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
-                if (cols.Length == 0 || arg.Length == 0) continue;
+                if (cols.Length == 0 || arg.Length == 0 && !exact) continue;
                 string[] values = arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
             }
@@ -474,7 +492,7 @@ namespace FENLARIA.BusinessRules.localhost
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
-            string[] cols = keys.Select(k => k.Split('|')[0]).ToArray();
+            string[] cols = keys.Select(k => k.TrimStart('!').Split('|')[0]).ToArray();
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);

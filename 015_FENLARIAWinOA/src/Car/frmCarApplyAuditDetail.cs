@@ -47,7 +47,6 @@ namespace FENLARIA.Win.OA.Car
         private DXMemoEdit txtApplyReason;
         private DXLabelControl lblRemarks;
         private DXTextEdit txtRemarks;
-        private System.Windows.Forms.Panel panAudit;
         private AuditInfoList auditInfo;
         private AuditInfoButtons auditInfoButtons;
         private DXSimpleButton btnSave;
@@ -393,7 +392,6 @@ namespace FENLARIA.Win.OA.Car
             this.txtApplyReason = new DXMemoEdit();
             this.lblRemarks = new DXLabelControl();
             this.txtRemarks = new DXTextEdit();
-            this.panAudit = new System.Windows.Forms.Panel();
             this.auditInfo = new AuditInfoList();
             this.auditInfoButtons = new AuditInfoButtons();
             this.btnSave = new DXSimpleButton();
@@ -436,26 +434,35 @@ namespace FENLARIA.Win.OA.Car
             // 
             // 申请信息
             // 
+            this.lblCarApplyCode.Name = "lblCarApplyCode";
             this.lblCarApplyCode.Location = new System.Drawing.Point(12, 15);
             this.lblCarApplyCode.Text = "申请单号：";
+            this.txtCarApplyCode.Name = "txtCarApplyCode";
             this.txtCarApplyCode.Location = new System.Drawing.Point(80, 12);
             this.txtCarApplyCode.Size = new System.Drawing.Size(250, 21);
             this.txtCarApplyCode.Properties.ReadOnly = true;
+            this.lblStatus.Name = "lblStatus";
             this.lblStatus.Location = new System.Drawing.Point(360, 15);
             this.lblStatus.Text = "状　　态：";
+            this.txtStatus.Name = "txtStatus";
             this.txtStatus.Location = new System.Drawing.Point(428, 12);
             this.txtStatus.Size = new System.Drawing.Size(250, 21);
             this.txtStatus.Properties.ReadOnly = true;
+            this.lblEmployee.Name = "lblEmployee";
             this.lblEmployee.Location = new System.Drawing.Point(12, 42);
             this.lblEmployee.Text = "申 请 人：";
+            this.txtEmployee.Name = "txtEmployee";
             this.txtEmployee.Location = new System.Drawing.Point(80, 39);
             this.txtEmployee.Size = new System.Drawing.Size(250, 21);
             this.txtEmployee.Properties.ReadOnly = true;
+            this.lblDeptName.Name = "lblDeptName";
             this.lblDeptName.Location = new System.Drawing.Point(360, 42);
             this.lblDeptName.Text = "所属部门：";
+            this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.Location = new System.Drawing.Point(428, 39);
             this.txtDeptName.Size = new System.Drawing.Size(250, 21);
             this.txtDeptName.Properties.ReadOnly = true;
+            this.lblGoTime.Name = "lblGoTime";
             this.lblGoTime.Location = new System.Drawing.Point(12, 69);
             this.lblGoTime.Text = "出车时间：";
             this.dtGoTime.Location = new System.Drawing.Point(80, 66);
@@ -464,6 +471,7 @@ namespace FENLARIA.Win.OA.Car
             this.dtGoTime.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.dtGoTime.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.dtGoTime.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm";
+            this.lblReturnTime.Name = "lblReturnTime";
             this.lblReturnTime.Location = new System.Drawing.Point(360, 69);
             this.lblReturnTime.Text = "返回时间：";
             this.dtReturnTime.Location = new System.Drawing.Point(428, 66);
@@ -472,6 +480,7 @@ namespace FENLARIA.Win.OA.Car
             this.dtReturnTime.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.dtReturnTime.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.dtReturnTime.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm";
+            this.lblCar.Name = "lblCar";
             this.lblCar.Location = new System.Drawing.Point(12, 96);
             this.lblCar.Text = "车辆牌号：";
             this.btnCar.Location = new System.Drawing.Point(80, 93);
@@ -480,26 +489,32 @@ namespace FENLARIA.Win.OA.Car
             this.btnCar.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.btnCar.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.lblCarName.Name = "lblCarName";
             this.lblCarName.Location = new System.Drawing.Point(360, 96);
             this.lblCarName.Text = "车辆名称：";
+            this.txtCarName.Name = "txtCarName";
             this.txtCarName.Location = new System.Drawing.Point(428, 93);
             this.txtCarName.Size = new System.Drawing.Size(250, 21);
             this.txtCarName.Properties.ReadOnly = true;
+            this.lblMemberCount.Name = "lblMemberCount";
             this.lblMemberCount.Location = new System.Drawing.Point(12, 123);
             this.lblMemberCount.Text = "乘车人数：";
             this.speMemberCount.Location = new System.Drawing.Point(80, 120);
             this.speMemberCount.Name = "speMemberCount";
             this.speMemberCount.Size = new System.Drawing.Size(250, 21);
+            this.lblRoute.Name = "lblRoute";
             this.lblRoute.Location = new System.Drawing.Point(360, 123);
             this.lblRoute.Text = "行程安排：";
             this.txtRoute.Location = new System.Drawing.Point(428, 120);
             this.txtRoute.Name = "txtRoute";
             this.txtRoute.Size = new System.Drawing.Size(250, 21);
+            this.lblApplyReason.Name = "lblApplyReason";
             this.lblApplyReason.Location = new System.Drawing.Point(12, 150);
             this.lblApplyReason.Text = "用车事由：";
             this.txtApplyReason.Location = new System.Drawing.Point(80, 147);
             this.txtApplyReason.Name = "txtApplyReason";
             this.txtApplyReason.Size = new System.Drawing.Size(598, 45);
+            this.lblRemarks.Name = "lblRemarks";
             this.lblRemarks.Location = new System.Drawing.Point(12, 203);
             this.lblRemarks.Text = "备　　注：";
             this.txtRemarks.Location = new System.Drawing.Point(80, 200);
@@ -527,15 +542,19 @@ namespace FENLARIA.Win.OA.Car
             // 
             // buttons
             // 
+            this.btnSave.Name = "btnSave";
             this.btnSave.Location = new System.Drawing.Point(310, 6);
             this.btnSave.Size = new System.Drawing.Size(90, 27);
             this.btnSave.Text = "暂存";
+            this.btnSubmit.Name = "btnSubmit";
             this.btnSubmit.Location = new System.Drawing.Point(405, 6);
             this.btnSubmit.Size = new System.Drawing.Size(90, 27);
             this.btnSubmit.Text = "提交审批";
+            this.btnCancel.Name = "btnCancel";
             this.btnCancel.Location = new System.Drawing.Point(500, 6);
             this.btnCancel.Size = new System.Drawing.Size(90, 27);
             this.btnCancel.Text = "取消申请";
+            this.btnClose.Name = "btnClose";
             this.btnClose.Location = new System.Drawing.Point(600, 6);
             this.btnClose.Size = new System.Drawing.Size(90, 27);
             this.btnClose.Text = "关闭";

@@ -214,6 +214,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblCarNo / txtCarNo
             // 
+            this.lblCarNo.Name = "lblCarNo";
             this.lblCarNo.Location = new System.Drawing.Point(12, 17);
             this.lblCarNo.Text = "车辆牌号：";
             this.txtCarNo.Location = new System.Drawing.Point(80, 14);
@@ -223,6 +224,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblCarName / txtCarName
             // 
+            this.lblCarName.Name = "lblCarName";
             this.lblCarName.Location = new System.Drawing.Point(262, 17);
             this.lblCarName.Text = "车辆名称：";
             this.txtCarName.Location = new System.Drawing.Point(330, 14);
@@ -232,6 +234,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblCarModel / txtCarModel
             // 
+            this.lblCarModel.Name = "lblCarModel";
             this.lblCarModel.Location = new System.Drawing.Point(12, 46);
             this.lblCarModel.Text = "车辆型号：";
             this.txtCarModel.Location = new System.Drawing.Point(80, 43);
@@ -241,6 +244,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblUseType / cboUseType
             // 
+            this.lblUseType.Name = "lblUseType";
             this.lblUseType.Location = new System.Drawing.Point(262, 46);
             this.lblUseType.Text = "使用类型：";
             this.cboUseType.IndType = "CarUseType";
@@ -254,6 +258,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblMemberCount / speMemberCount
             // 
+            this.lblMemberCount.Name = "lblMemberCount";
             this.lblMemberCount.Location = new System.Drawing.Point(12, 75);
             this.lblMemberCount.Text = "载人数(人)：";
             this.speMemberCount.Location = new System.Drawing.Point(80, 72);
@@ -263,6 +268,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblLoadWeight / speLoadWeight
             // 
+            this.lblLoadWeight.Name = "lblLoadWeight";
             this.lblLoadWeight.Location = new System.Drawing.Point(262, 75);
             this.lblLoadWeight.Text = "载重(吨)：";
             this.speLoadWeight.Location = new System.Drawing.Point(330, 72);
@@ -272,6 +278,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblActiveInd / cboActiveInd
             // 
+            this.lblActiveInd.Name = "lblActiveInd";
             this.lblActiveInd.Location = new System.Drawing.Point(12, 104);
             this.lblActiveInd.Text = "车辆状态：";
             this.cboActiveInd.IndType = "Effective";
@@ -285,6 +292,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // lblRemarks / txtRemarks
             // 
+            this.lblRemarks.Name = "lblRemarks";
             this.lblRemarks.Location = new System.Drawing.Point(36, 133);
             this.lblRemarks.Text = "备注：";
             this.txtRemarks.Location = new System.Drawing.Point(80, 130);

@@ -175,28 +175,38 @@ namespace FENLARIA.Win.OA.WorkManagement
             // 
             // task fields
             // 
+            this.lblTaskCode.Name = "lblTaskCode";
             this.lblTaskCode.Location = new System.Drawing.Point(12, 15);
             this.lblTaskCode.Text = "任务编号：";
+            this.txtTaskCode.Name = "txtTaskCode";
             this.txtTaskCode.Location = new System.Drawing.Point(80, 12);
             this.txtTaskCode.Size = new System.Drawing.Size(200, 21);
             this.txtTaskCode.Properties.ReadOnly = true;
+            this.lblTaskTitle.Name = "lblTaskTitle";
             this.lblTaskTitle.Location = new System.Drawing.Point(300, 15);
             this.lblTaskTitle.Text = "任务主题：";
+            this.txtTaskTitle.Name = "txtTaskTitle";
             this.txtTaskTitle.Location = new System.Drawing.Point(368, 12);
             this.txtTaskTitle.Size = new System.Drawing.Size(220, 21);
             this.txtTaskTitle.Properties.ReadOnly = true;
+            this.lblTaskTo.Name = "lblTaskTo";
             this.lblTaskTo.Location = new System.Drawing.Point(24, 42);
             this.lblTaskTo.Text = "执行人：";
+            this.txtTaskTo.Name = "txtTaskTo";
             this.txtTaskTo.Location = new System.Drawing.Point(80, 39);
             this.txtTaskTo.Size = new System.Drawing.Size(200, 21);
             this.txtTaskTo.Properties.ReadOnly = true;
+            this.lblTaskTime.Name = "lblTaskTime";
             this.lblTaskTime.Location = new System.Drawing.Point(300, 42);
             this.lblTaskTime.Text = "执行时间：";
+            this.txtTaskTime.Name = "txtTaskTime";
             this.txtTaskTime.Location = new System.Drawing.Point(368, 39);
             this.txtTaskTime.Size = new System.Drawing.Size(220, 21);
             this.txtTaskTime.Properties.ReadOnly = true;
+            this.lblTaskContent.Name = "lblTaskContent";
             this.lblTaskContent.Location = new System.Drawing.Point(12, 69);
             this.lblTaskContent.Text = "任务内容：";
+            this.txtTaskContent.Name = "txtTaskContent";
             this.txtTaskContent.Location = new System.Drawing.Point(80, 66);
             this.txtTaskContent.Size = new System.Drawing.Size(508, 60);
             this.txtTaskContent.Properties.ReadOnly = true;
@@ -221,34 +231,41 @@ namespace FENLARIA.Win.OA.WorkManagement
             this.gvEvaluation.Name = "gvEvaluation";
             this.gvEvaluation.OptionsBehavior.Editable = false;
             this.gvEvaluation.OptionsView.ShowGroupPanel = false;
+            this.colEvalDate.Name = "colEvalDate";
             this.colEvalDate.Caption = "评价时间";
             this.colEvalDate.FieldName = "EvalDate";
             this.colEvalDate.Visible = true;
             this.colEvalDate.VisibleIndex = 0;
             this.colEvalDate.Width = 120;
+            this.colResult.Name = "colResult";
             this.colResult.Caption = "评价结果";
             this.colResult.FieldName = "ResultName";
             this.colResult.Visible = true;
             this.colResult.VisibleIndex = 1;
             this.colResult.Width = 80;
+            this.colContent.Name = "colContent";
             this.colContent.Caption = "评价内容";
             this.colContent.FieldName = "Content";
             this.colContent.Visible = true;
             this.colContent.VisibleIndex = 2;
             this.colContent.Width = 340;
+            this.colWECode.Name = "colWECode";
             this.colWECode.Caption = "WECode";
             this.colWECode.FieldName = "WECode";
             // 
             // buttons
             // 
+            this.btnAdd.Name = "btnAdd";
             this.btnAdd.Location = new System.Drawing.Point(300, 6);
             this.btnAdd.Size = new System.Drawing.Size(90, 27);
             this.btnAdd.Text = "新增评价";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnOpen.Name = "btnOpen";
             this.btnOpen.Location = new System.Drawing.Point(400, 6);
             this.btnOpen.Size = new System.Drawing.Size(90, 27);
             this.btnOpen.Text = "打开";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
+            this.btnClose.Name = "btnClose";
             this.btnClose.Location = new System.Drawing.Point(500, 6);
             this.btnClose.Size = new System.Drawing.Size(90, 27);
             this.btnClose.Text = "关闭";
