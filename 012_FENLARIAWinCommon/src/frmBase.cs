@@ -91,13 +91,13 @@ namespace FENLARIA.Win.Common
                break;
            }
        }
-      
-       /// <summary>A message without a kind: shown as information.</summary>
-       public void ShowMessage(String msg)
+
+       /// <summary>The one-argument form the screens call: an information box.</summary>
+       public virtual void ShowMessage(String msg)
        {
            ShowMessage(msg, MsgType.Infomation);
        }
-
+      
        public virtual DialogResult Message(SysMessageInfo msgKey,params string[] ParamValue )
        {
            return _Message(msgKey, ParamValue);
