@@ -12,7 +12,8 @@
 //     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
 //                    "Name:Int32" (a System type) gives a column its type: rows after it are typed
 //     <Routes>       one row per route, not stored in the data folder:
-//       <Route>Dal.Method</Route>     or just Dal for all its methods
+//       <Route>Dal.Method</Route>     or just Dal for all its methods; Dal.Method?2=x only for calls
+//                                     whose third argument is x (before the route without it)
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time; RowCount = one
 //                                     row holding the number of rows of the table before it (paged lists)
@@ -247,9 +248,10 @@ namespace FENLARIA.BusinessRules.localhost
             public string[][] Where = new string[0][];
         }
 
-        private Route FindRoute(string dal, string method)
+        private Route FindRoute(string dal, string method, object[] args)
         {
-            DataRow row = routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal + "." + method, StringComparison.OrdinalIgnoreCase))
+            DataRow row = routes.Rows.Cast<DataRow>().FirstOrDefault(r => Text(r, "Route").StartsWith(dal + "." + method + "?", StringComparison.OrdinalIgnoreCase) && ArgumentIs(Text(r, "Route"), args))
+                ?? routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal + "." + method, StringComparison.OrdinalIgnoreCase))
                 ?? routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal, StringComparison.OrdinalIgnoreCase));
             if (row != null)
                 return new Route
@@ -274,7 +276,7 @@ namespace FENLARIA.BusinessRules.localhost
         {
             lock (this)
             {
-                Route route = FindRoute(dal, method);
+                Route route = FindRoute(dal, method, parms ?? new object[0]);
                 if ((route == null || !route.Anonymous) && !tokens.ContainsKey(verify ?? ""))
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
@@ -563,6 +565,14 @@ namespace FENLARIA.BusinessRules.localhost
         private static string[] Split(string list)
         {
             return list.Split(',').Select(s => s.Trim()).Where(s => s.Length > 0).ToArray();
+        }
+
+        /// <summary>Whether the call's arguments fit a route named "Dal.Method?N=value" (argument N, from 0).</summary>
+        private static bool ArgumentIs(string route, object[] args)
+        {
+            string[] cond = route.Substring(route.IndexOf('?') + 1).Split(new[] { '=' }, 2);
+            int n = int.Parse(cond[0], CultureInfo.InvariantCulture);
+            return n < args.Length && Convert.ToString(args[n], CultureInfo.InvariantCulture) == cond[1];
         }
 
         private static string Text(DataRow r, string column)

@@ -126,7 +126,19 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { if (value != null && value.PageVisible && base.TabPages.Contains(value)) SelectedTab = value; }
+            set
+            {
+                if (value == null || !value.PageVisible || !base.TabPages.Contains(value)) return;
+                SelectedTab = value;
+                // Before the control has a window the plain tab control raises nothing; the page change is raised here.
+                if (!IsHandleCreated && !syncing && current != value)
+                {
+                    XtraTabPage prev = current;
+                    current = value;
+                    SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, current));
+                    Selected?.Invoke(this, new TabPageEventArgs(current));
+                }
+            }
         }
 
         public int SelectedTabPageIndex

@@ -460,8 +460,8 @@ namespace FENLARIA.Win.Common.Controls
 			Audit,
 			// 界面代码中的其它名称
 			FULL = Edit, EDIT = Edit, Insert = Edit, ADD = Edit, NormalWaitFill = Edit, FillComplete = Edit, Enabled = Edit,
-			ReadOnly = View, Readonly = View, Detail = View, AuditDetail = View, NONE = View, SingleMode = View,
-			AUDIT = Audit, AuditWaitFill = Audit		}
+			ReadOnly = View, Readonly = View, Detail = View, NONE = View, SingleMode = View,
+			AUDIT = Audit, AuditWaitFill = Audit, AuditDetail = Audit		}
 		/// <summary>
 		/// 设置界面信息的状态
 		/// </summary>
