@@ -22,7 +22,9 @@ namespace FENLARIA.Common
     public enum IndDescOperationType
     {
         None, Read, All, Show, Normal, PSInd, QueryContion, QueryField, InWhereCheck, GoodsReceiptSTI, GoodsReturnSTI,
-        FIN_AP, CUSTOMERATTR, 分销订单系统, 零售订单系统, 往来客户, 精确匹配多选参照编码
+        FIN_AP, CUSTOMERATTR, 分销订单系统, 零售订单系统, 往来客户, 精确匹配多选参照编码,
+        // 界面代码中的其它名称：客户的应用编码（AppCode），整套系统取全部
+        FENLARIA = All
     }
 
     /// <summary>Edit action of a screen or a saved DataSet (its DataSetName).</summary>

@@ -22,7 +22,8 @@
 //                                     but for !A (only rows with A empty),
 //                                     "x,y" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first
-//       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
+//       <Returns>...</Returns>        GetObject answer: Count, Exists, True (also "True" for a SaveData
+//                                     answer), ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row; "Col=x" answers x when no row matches); for data
 //                                     calls, Schema = empty tables
@@ -33,6 +34,8 @@
 //                                     Name:Boolean=False adds a column of that value to every row
 //       <Where>InfoType='CarApply';...</Where>   rows read must also hold these values (in the
 //                                     tables that have the column)
+//       <Sets>Status='Cancelled';Remarks=#1;ReadDate=now</Sets>   the call sets these columns of the
+//                                     rows its Keys find: a value, an argument (#n, from 0) or the time
 //       <Links>RefCode,...</Links>    a write of several tables: these columns, where empty in the
 //                                     later tables, get the key of the first table's first row
 //                                     (a detail or audit row saved with its new header)
@@ -246,6 +249,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Links = new string[0];
             public string Columns = "";
             public string[][] Where = new string[0][];
+            public string[][] Sets = new string[0][];
         }
 
         private Route FindRoute(string dal, string method, object[] args)
@@ -262,6 +266,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Links = Split(Text(row, "Links")),
                     Columns = Text(row, "Columns"),
+                    Sets = Text(row, "Sets").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split(new[] { '=' }, 2).Select(x => x.Trim()).ToArray()).ToArray(),
                     Where = Text(row, "Where").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split('=').Select(x => x.Trim().Trim('\'')).ToArray()).ToArray()
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -313,7 +318,26 @@ namespace FENLARIA.BusinessRules.localhost
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
-            if (verb == "Read")
+            if (route != null && route.Sets.Length > 0 && !hasInput)
+            {
+                // A call that changes some columns of the rows its arguments find (a status change and the like).
+                DataTable store = data.Tables[tables[0]];
+                DataTable changed = store == null ? new DataTable(tables[0]) : store.Clone();
+                foreach (DataRow r in store == null ? new DataRow[0] : store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Matches(r, keys, args)).ToArray())
+                {
+                    foreach (string[] set in route.Sets)
+                    {
+                        if (!store.Columns.Contains(set[0])) store.Columns.Add(set[0], typeof(string));
+                        object value = set[1] == "now" ? (object)DateTime.Now : set[1].StartsWith("#") ? args[int.Parse(set[1].Substring(1), CultureInfo.InvariantCulture)] : set[1].Trim('\'');
+                        r[set[0]] = value == null || value is string v && v.Length == 0 && store.Columns[set[0]].DataType != typeof(string) ? DBNull.Value : Convert.ChangeType(value, store.Columns[set[0]].DataType, CultureInfo.InvariantCulture);
+                    }
+                    changed.ImportRow(r);
+                }
+                Save();
+                result.Tables.Add(changed);
+                verb = "Read";
+            }
+            else if (verb == "Read")
             {
                 foreach (string t in tables)
                 {
@@ -356,7 +380,7 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text: return route != null && route.Returns == "True" ? bool.TrueString : verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }

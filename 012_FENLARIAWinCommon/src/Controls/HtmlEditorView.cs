@@ -250,7 +250,8 @@ namespace FENLARIA.Win.Common.Controls
             }
             set
             {
-                while (web.Document == null)
+                // Without a browser engine (Mono) the page never gets a Document; the text is then set whole.
+                if (web.Document == null)
                 {
                     web.Navigate("about:blank");
                 }
@@ -258,7 +259,8 @@ namespace FENLARIA.Win.Common.Controls
                 HTML = HTML.Replace("\"/COMMON/", "\"" + CAppManager.GetInstance().WebUrl.TrimEnd('/') + "/COMMON/");
                 string attachHtml = AttachfileHTML;
                 if (!string.IsNullOrEmpty(attachHtml)) attachHtml = "<hr/>" + attachHtml;
-                web.Document.Write(HTML + attachHtml);
+                if (web.Document != null) web.Document.Write(HTML + attachHtml);
+                else web.DocumentText = HTML + attachHtml;
 
                 if (!IsLoad) HtmlEditorView_Load(null, null);
             }
@@ -313,7 +315,8 @@ namespace FENLARIA.Win.Common.Controls
             }
             else
             {
-                webRight.Document.Write(Attachfile);
+                if (webRight.Document != null) webRight.Document.Write(Attachfile);
+                else webRight.DocumentText = Attachfile;
                 panBottom.Height = 0;
                 webRight.Visible = true;
             }

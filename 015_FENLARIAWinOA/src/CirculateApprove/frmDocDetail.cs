@@ -568,6 +568,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
             string Wordpath = strDirectory + strDocId + ".doc";
                        
             float fileSize=1.5f;
+            axWebOffice2.LoadOriginalFile(Wordpath, "doc");
         }
 
         private void frmDocDetail_FormClosing(object sender, FormClosingEventArgs e)
@@ -577,6 +578,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
 
         private void CloseDoc()
         {
+            axWebOffice2.Close();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
