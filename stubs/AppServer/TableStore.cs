@@ -16,14 +16,15 @@
 //                                     whose third argument is x (before the route without it)
 //       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time; RowCount = one
-//                                     row holding the number of rows of the table before it (paged lists)
+//                                     row holding the number of rows of the table before it (paged lists);
+//                                     T>Name = the rows of T again, as a table called Name
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all
 //                                     but for !A (only rows with A empty),
 //                                     "x,y" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True (also "True" for a SaveData
-//                                     answer), ReturnValue (SOAP string),
+//                                     answer, "True:" = True:code), #0 (that number), ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), or a column name (its value
 //                                     in the first row; "Col=x" answers x when no row matches); for data
 //                                     calls, Schema = empty tables
@@ -348,7 +349,13 @@ namespace FENLARIA.BusinessRules.localhost
                         rowCount.Rows.Add(result.Tables[result.Tables.Count - 1].Rows.Count);
                         result.Tables.Add(rowCount);
                     }
-                    else result.Tables.Add(Select(t, keys, args, route.Returns == "Schema", route.Where));
+                    else
+                    {
+                        // "Table>Name" answers the rows of Table once more under another name.
+                        DataTable dt = Select(t.Split('>')[0], keys, args, route.Returns == "Schema", route.Where);
+                        if (t.Contains(">")) dt.TableName = t.Split('>')[1];
+                        result.Tables.Add(dt);
+                    }
                 }
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
@@ -380,7 +387,10 @@ namespace FENLARIA.BusinessRules.localhost
             switch (kind)
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
-                case CallKind.Text: return route != null && route.Returns == "True" ? bool.TrueString : verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                case CallKind.Text:
+                    if (route != null && route.Returns == "True") return bool.TrueString;
+                    if (route != null && route.Returns == "True:") return bool.TrueString + ":" + codes.FirstOrDefault();
+                    return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -407,6 +417,7 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("#")) return int.Parse(route.Returns.Substring(1), CultureInfo.InvariantCulture);
                     string[] col = route.Returns.Split('=');
                     return count > 0 && first.Columns.Contains(col[0]) ? Convert.ToString(first.Rows[0][col[0]]) : col.Length > 1 ? col[1] : null;
             }
