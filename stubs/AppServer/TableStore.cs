@@ -366,6 +366,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
                     foreach (DataTable t in input.Tables)
                     {
+                        // A table sent without a name is the route's table.
+                        if (System.Text.RegularExpressions.Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
                         if (codes.Count > 0 && route != null)
                             foreach (string link in route.Links.Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
