@@ -10,44 +10,59 @@
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
 //     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
-//                    "Name:Int32" (a System type) gives a column its type: rows after it are typed
+//                    "Name:Boolean" (any System type name) gives a column that type
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods; Dal.Method?2=x only for calls
 //                                     whose third argument is x (before the route without it)
-//       <Table>T1,T2</Table>          tables answered; * = the tables named by the call's arguments;
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
+//                                     the call's arguments;
 //                                     ServerDate = one row with the server's time; RowCount = one
 //                                     row holding the number of rows of the table before it (paged lists);
 //                                     T>Name = the rows of T again, as a table called Name
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
-//                                     that argument, A|B = either column, an empty argument matches all
-//                                     but for !A (only rows with A empty),
-//                                     "x,y" matches either value); a write without a DataSet sets these
-//                                     columns on the row found by the first
-//       <Returns>...</Returns>        GetObject answer: Count, Exists, True (also "True" for a SaveData
-//                                     answer, "True:" = True:code), #0 (that number), ReturnValue (SOAP string),
-//                                     Paged (binary ReturnValue with RowCount), or a column name (its value
-//                                     in the first row; "Col=x" answers x when no row matches); for data
-//                                     calls, Schema = empty tables
+//                                     that argument, A|B = either column, an empty argument matches all,
+//                                     "x,y" or "'x','y'" matches either value; !A matches an empty
+//                                     argument only to rows with A empty); a write without a DataSet sets these
+//                                     columns on the row found by the first. A column may end in an
+//                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
+//                                     else text; a date argument compares the date part), Col!= differs;
+//                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
+//                                     replaces the rows whose other key columns equal their arguments with
+//                                     one row per item, the item in each column of that slot
+//       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
+//                                     expressions over its columns, e.g. a name for a code)
+//       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
+//                                     answered that holds the Src columns: Col of the first row of the
+//                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
+//                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
+//       <Where>InfoType='CarApply';...</Where>   rows read must also hold these values (in the tables
+//                                     that have the column)
+//       <Sets>Status='Cancelled';Remarks=#1;ReadDate=now</Sets>   the call sets these columns of the rows
+//                                     its Keys find in the first Table: a value, an argument (#n, from 0)
+//                                     or the time; the rows changed are its answer
+//       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
+//                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
+//                                     of that table, SOAP string, from the first row), or a column name
+//                                     (its value in the first row); for data calls, Schema = empty tables;
+//                                     for text calls, True = "True" after a write, "True:" = True:code;
+//                                     #0 answers that number; Col=x answers x when no row is found
 //       <Anonymous>Y</Anonymous>      callable before login
-//       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   view columns a read adds to each table
-//                                     answered that holds the Src columns: Col of the first row of
-//                                     Table whose K1 equals the row's Src and K2 equals 'x';
-//                                     Name:Boolean=False adds a column of that value to every row
-//       <Where>InfoType='CarApply';...</Where>   rows read must also hold these values (in the
-//                                     tables that have the column)
-//       <Sets>Status='Cancelled';Remarks=#1;ReadDate=now</Sets>   the call sets these columns of the
-//                                     rows its Keys find: a value, an argument (#n, from 0) or the time
-//       <Links>RefCode,...</Links>    a write of several tables: these columns, where empty in the
-//                                     later tables, get the key of the first table's first row
-//                                     (a detail or audit row saved with its new header)
+//       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
+//                                     these columns from the call's arguments by position (empty = skip)
+//       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
+//                                     column gets it with "-" and the row's number (P0001, P0001-01)
+//                                     Fill and Codes set a column only where the row leaves it empty
+//       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
+//                                     take the new key of the route's first table
 //     </Routes>
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
-// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del delete;
-// Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write (rows merged by key, an empty key gets
-// a new code); the rest read. An unroutable call answers empty and writes "stand-in: no route for D.M".
-// A DataSet sent as a Base64 string argument (binary-serialized) is taken as the DataSet passed in; a
-// quoted list argument ('A','B') matches any of its values.
+// Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
+// delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
+// (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
+// a table sent without a name is the route's first table); the rest read. An unroutable call answers empty
+// and writes "stand-in: no route for D.M".
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -133,11 +148,8 @@ namespace FENLARIA.BusinessRules.localhost
                     if (dt == null) seed.Tables.Add(dt = Template(rowEl.LocalName) ?? new DataTable(rowEl.LocalName));
                     if (rowEl.HasAttribute("Columns"))
                     {
-                        foreach (string c in Split(rowEl.GetAttribute("Columns")))
-                        {
-                            string[] nt = c.Split(':');
-                            if (!dt.Columns.Contains(nt[0])) dt.Columns.Add(nt[0], nt.Length > 1 ? Type.GetType("System." + nt[1], true, true) : typeof(string));
-                        }
+                        foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
+                            if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -246,7 +258,10 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Tables = new string[0];
             public string[] Keys = new string[0];
             public string Returns = "";
+            public string View = "";
             public bool Anonymous;
+            public string[] Fill = new string[0];
+            public string[] Codes = new string[0];
             public string[] Links = new string[0];
             public string Columns = "";
             public string[][] Where = new string[0][];
@@ -264,11 +279,14 @@ namespace FENLARIA.BusinessRules.localhost
                     Tables = Split(Text(row, "Table")),
                     Keys = Text(row, "Keys").Length == 0 ? new string[0] : Text(row, "Keys").Split(',').Select(k => k.Trim()).ToArray(),
                     Returns = Text(row, "Returns"),
+                    View = Text(row, "View"),
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
+                    Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
+                    Codes = Split(Text(row, "Codes")),
                     Links = Split(Text(row, "Links")),
                     Columns = Text(row, "Columns"),
-                    Sets = Text(row, "Sets").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split(new[] { '=' }, 2).Select(x => x.Trim()).ToArray()).ToArray(),
-                    Where = Text(row, "Where").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split('=').Select(x => x.Trim().Trim('\'')).ToArray()).ToArray()
+                    Where = Pairs(Text(row, "Where")),
+                    Sets = Pairs(Text(row, "Sets"))
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -287,14 +305,11 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
-                    if (ds == null && parms != null)
+                    int sent = ds == null && parms != null ? Array.FindIndex(parms, a => AsDataSet(a) != null) : -1;
+                    if (sent >= 0)
                     {
-                        int i = Array.FindIndex(parms, a => AsDataSet(a) != null);
-                        if (i >= 0)
-                        {
-                            ds = AsDataSet(parms[i]);
-                            parms = parms.Where((a, n) => n != i).ToArray();
-                        }
+                        ds = AsDataSet(parms[sent]);
+                        parms = parms.Where((a, n) => n != sent).ToArray();
                     }
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
@@ -305,6 +320,7 @@ namespace FENLARIA.BusinessRules.localhost
 
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
+            if (input == null) input = DtoInput(args);
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -329,7 +345,7 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (string[] set in route.Sets)
                     {
                         if (!store.Columns.Contains(set[0])) store.Columns.Add(set[0], typeof(string));
-                        object value = set[1] == "now" ? (object)DateTime.Now : set[1].StartsWith("#") ? args[int.Parse(set[1].Substring(1), CultureInfo.InvariantCulture)] : set[1].Trim('\'');
+                        object value = set[1] == "now" ? (object)DateTime.Now : set[1].StartsWith("#") ? args[int.Parse(set[1].Substring(1), CultureInfo.InvariantCulture)] : set[1];
                         r[set[0]] = value == null || value is string v && v.Length == 0 && store.Columns[set[0]].DataType != typeof(string) ? DBNull.Value : Convert.ChangeType(value, store.Columns[set[0]].DataType, CultureInfo.InvariantCulture);
                     }
                     changed.ImportRow(r);
@@ -348,15 +364,14 @@ namespace FENLARIA.BusinessRules.localhost
                         rowCount.Columns.Add("RowCount", typeof(int));
                         rowCount.Rows.Add(result.Tables[result.Tables.Count - 1].Rows.Count);
                         result.Tables.Add(rowCount);
+                        continue;
                     }
-                    else
-                    {
-                        // "Table>Name" answers the rows of Table once more under another name.
-                        DataTable dt = Select(t.Split('>')[0], keys, args, route.Returns == "Schema", route.Where);
-                        if (t.Contains(">")) dt.TableName = t.Split('>')[1];
-                        result.Tables.Add(dt);
-                    }
+                    // "Table>Name" answers the rows of Table once more under another name.
+                    DataTable dt = Select(t.Split('>')[0].TrimEnd('?'), keys, args, route.Returns == "Schema", route.Where);
+                    if (t.Contains(">")) dt.TableName = t.Split('>')[1];
+                    if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
+                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
             else
@@ -364,16 +379,22 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    string linked = null;
+                    // A table sent without a name is the route's table.
                     foreach (DataTable t in input.Tables)
-                    {
-                        // A table sent without a name is the route's table.
                         if (System.Text.RegularExpressions.Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
-                        if (codes.Count > 0 && route != null)
-                            foreach (string link in route.Links.Where(t.Columns.Contains))
+                    foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
+                    {
+                        if (linked != null)
+                            foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
-                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]) == "") r[link] = codes[0];
-                        codes.AddRange(Merge(t, ModKey(t.TableName) ?? keys.Select(k => k.Split('|')[0]).FirstOrDefault(k => k.Length > 0) ?? t.Columns[0].ColumnName, verb == "Delete"));
+                                    if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
+                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
+                        codes.AddRange(merged);
                     }
+                    if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     result = input;
                 }
                 else
@@ -390,9 +411,8 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
                 case CallKind.Text:
-                    if (route != null && route.Returns == "True") return bool.TrueString;
-                    if (route != null && route.Returns == "True:") return bool.TrueString + ":" + codes.FirstOrDefault();
-                    return verb != "Read" ? codes.FirstOrDefault() ?? "OK" : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                    if (verb != "Read" && route != null && route.Returns == "True:") return "True:" + codes.FirstOrDefault();
+                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -403,6 +423,7 @@ namespace FENLARIA.BusinessRules.localhost
                 case "Count": return count;
                 case "Exists": return count > 0;
                 case "True": return true;
+                case "Dto": return count > 0 ? DtoText(first.Rows[0]) : null;
                 case "ReturnValue":
                     using (MemoryStream ms = new MemoryStream())
                     {
@@ -427,8 +448,8 @@ namespace FENLARIA.BusinessRules.localhost
 
         private static string Verb(string method, bool hasInput)
         {
-            string m = method.ToLower();
-            if (m.StartsWith("del")) return "Delete";
+            string m = method.ToLower().TrimStart('_');
+            if (m.StartsWith("del") || m.StartsWith("clear")) return "Delete";
             if (new[] { "update", "save", "add", "up", "insert", "set", "modify" }.Any(m.StartsWith)) return "Write";
             if (hasInput && !new[] { "get", "query", "select", "check", "compare", "load" }.Any(m.StartsWith)) return "Write";
             return "Read";
@@ -447,56 +468,69 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (Matches(r, keys, args) && (where == null || where.All(w => !r.Table.Columns.Contains(w[0]) || Convert.ToString(r[w[0]]) == w[1]))) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args) && (where == null || where.All(w => !r.Table.Columns.Contains(w[0]) || Convert.ToString(r[w[0]]) == w[1]))) dt.ImportRow(r);
             return dt;
-        }
-
-        /// <summary>Adds the route's view columns, each looked up in another table of the store.</summary>
-        private void AddViewColumns(DataTable dt, string columns)
-        {
-            foreach (string spec in Split(columns))
-            {
-                System.Text.RegularExpressions.Match constant = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+):(\w+)=(.*)$");
-                if (constant.Success)
-                {
-                    if (dt.Columns.Contains(constant.Groups[1].Value)) continue;
-                    Type type = Type.GetType("System." + constant.Groups[2].Value, true, true);
-                    dt.Columns.Add(constant.Groups[1].Value, type);
-                    foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
-                    continue;
-                }
-                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
-                if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
-                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
-                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
-                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
-                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
-                foreach (DataRow r in dt.Rows)
-                {
-                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
-                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
-                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
-                }
-            }
         }
 
         private static bool Matches(DataRow r, string[] keys, object[] args)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
-                bool exact = keys[i].StartsWith("!");
-                string[] cols = keys[i].TrimStart('!').Split('|').Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
-                string arg = args[i] is Array || args[i] == null ? "" : Convert.ToString(args[i], CultureInfo.InvariantCulture);
+                string op;
+                bool exact = keys[i].StartsWith("!") && !keys[i].StartsWith("!=");
+                string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
+                string arg = ArgText(args[i], op);
                 if (cols.Length == 0 || arg.Length == 0 && !exact) continue;
-                string[] values = arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
-                if (!cols.Any(c => values.Contains(Convert.ToString(r[c], CultureInfo.InvariantCulture)))) return false;
+                string[] values = op == "!=" ? new[] { arg } : arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
+                if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
             return true;
+        }
+
+        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
+        private static string[] KeyCols(string key, out string op)
+        {
+            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
+            return key.Substring(0, key.Length - op.Length).TrimStart('!').Split('|');
+        }
+
+        private static string KeyCol(string key)
+        {
+            string op;
+            return KeyCols(key, out op)[0];
+        }
+
+        /// <summary>An argument as text; an array counts only for a list slot (its items joined by commas).</summary>
+        private static string ArgText(object arg, string op)
+        {
+            if (arg is Array) return op == "*" ? string.Join(",", Flatten(((Array)arg).Cast<object>().ToArray()).Select(Convert.ToString)) : "";
+            return arg == null ? "" : Convert.ToString(arg, CultureInfo.InvariantCulture);
+        }
+
+        private static bool Test(object cell, string value, string op)
+        {
+            string text = Convert.ToString(cell, CultureInfo.InvariantCulture);
+            switch (op)
+            {
+                case "%": return text.IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
+                case "!=": return text != value;
+                case ">=":
+                case "<=":
+                    if (text.Length == 0) return false;
+                    int c = decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal b)
+                        ? a.CompareTo(b) : cell is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)
+                        ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
+                        : string.CompareOrdinal(text, value);
+                    return op == ">=" ? c >= 0 : c <= 0;
+                default: return text == value;
+            }
         }
 
         /// <summary>Upserts (or deletes) the rows of an incoming table by key; returns their keys.</summary>
         private List<string> Merge(DataTable incoming, string key, bool delete)
         {
+            // The tick column the screens add to a grid's table (IsSelect) is no column of the server's tables.
+            if (incoming.Columns.Contains("IsSelect") && key != "IsSelect") incoming.Columns.Remove("IsSelect");
             DataTable store = data.Tables[incoming.TableName];
             if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? incoming.Clone());
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
@@ -526,20 +560,72 @@ namespace FENLARIA.BusinessRules.localhost
             return codes;
         }
 
+        /// <summary>The route's Fill and Codes columns on the stored rows of a table just merged, where empty.</summary>
+        private void Fill(Route route, DataTable incoming, string[] keys, object[] args)
+        {
+            DataTable store = data.Tables[incoming.TableName];
+            string key = ModKey(incoming.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                ?? (incoming.PrimaryKey.Length == 1 ? incoming.PrimaryKey[0].ColumnName : null) ?? incoming.Columns[0].ColumnName;
+            foreach (string c in route.Fill.Concat(route.Codes).Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+            DataRow[] rows = incoming.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray();
+            for (int n = 0; n < rows.Length; n++)
+            {
+                string code = Convert.ToString(rows[0][key], CultureInfo.InvariantCulture);
+                foreach (DataRow r in Rows(store.TableName, key, Convert.ToString(rows[n][key], CultureInfo.InvariantCulture)))
+                {
+                    for (int i = 0; i < Math.Min(route.Fill.Length, args.Length); i++) SetIfEmpty(r, route.Fill[i], args[i]);
+                    for (int i = 0; i < route.Codes.Length; i++) SetIfEmpty(r, route.Codes[i], i == 0 ? code : code + "-" + (n + 1).ToString("00"));
+                }
+            }
+        }
+
+        private static void SetIfEmpty(DataRow r, string column, object value)
+        {
+            string text = value is Array || value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (column.Length > 0 && text.Length > 0 && Convert.ToString(r[column], CultureInfo.InvariantCulture).Length == 0) r[column] = text;
+        }
+
         /// <summary>A write without a DataSet: the row whose first key column equals the first argument gets the other key columns.</summary>
         private List<string> WriteArgs(string table, string[] keys, object[] args, bool delete)
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
-            string[] cols = keys.Select(k => k.TrimStart('!').Split('|')[0]).ToArray();
+            // Leading empty keys skip their arguments: the row is then found by the first key that names a column.
+            int skip = keys.TakeWhile(k => k.Split('|')[0].Length == 0).Count();
+            keys = keys.Skip(skip).ToArray(); args = args.Skip(skip).ToArray();
+            string[] cols = keys.Select(KeyCol).ToArray();
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);
             List<DataRow> found = Rows(table, cols[0], code);
             if (delete)
             {
-                found.ForEach(r => r.Delete());
+                string[] rest = new[] { "" }.Concat(keys.Skip(1)).ToArray();
+                found.Where(r => Matches(r, rest, args)).ToList().ForEach(r => r.Delete());
                 return new List<string> { code };
+            }
+            int list = Array.FindIndex(keys, k => k.EndsWith("*"));
+            if (list >= 0)
+            {
+                // The owner's rows (every other key column equal to its argument) give way to one row per item.
+                Func<int, bool> owner = i => i != list && cols[i].Length > 0 && !(args[i] is Array);
+                int n = Math.Min(cols.Length, args.Length);
+                foreach (DataRow r in store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList())
+                    if (Enumerable.Range(0, n).Where(owner).All(i => Convert.ToString(r[cols[i]], CultureInfo.InvariantCulture) == Convert.ToString(args[i], CultureInfo.InvariantCulture)))
+                        r.Delete();
+                List<string> items = list < n ? ArgText(args[list], "*").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct().ToList() : new List<string>();
+                string op, pk = ModKey(table);
+                string[] itemCols = KeyCols(keys[list], out op).Where(c => c.Length > 0).ToArray();
+                foreach (string c in itemCols.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (string item in items)
+                {
+                    DataRow added = store.NewRow();
+                    foreach (int i in Enumerable.Range(0, n).Where(owner)) added[cols[i]] = args[i] ?? DBNull.Value;
+                    foreach (string c in itemCols) added[c] = item;
+                    if (pk != null && store.Columns.Contains(pk) && added[pk] == DBNull.Value) added[pk] = NewCode(store, pk);
+                    store.Rows.Add(added);
+                }
+                return items;
             }
             DataRow row = found.FirstOrDefault();
             if (row == null)
@@ -567,6 +653,75 @@ namespace FENLARIA.BusinessRules.localhost
             if (dt == null || !dt.Columns.Contains(column)) return new List<DataRow>();
             return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[column], CultureInfo.InvariantCulture) == value).ToList();
         }
+
+        /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>
+        private static void AddView(DataTable dt, string view)
+        {
+            foreach (string def in view.Split(';').Where(d => d.Contains("=")))
+            {
+                string name = def.Substring(0, def.IndexOf('=')).Trim();
+                DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
+                object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
+                dt.Columns.Remove(calc);
+                if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
+                DataColumn plain = dt.Columns.Add(name, typeof(string));
+                for (int i = 0; i < values.Length; i++) dt.Rows[i][plain] = values[i];
+            }
+        }
+
+        /// <summary>The FENLARIA.Common Dto of a table, filled from a row, as the SOAP string the client reads.</summary>
+        private static string DtoText(DataRow row)
+        {
+            foreach (Type t in typeof(FENLARIA.Common.CustomerMod).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Dto)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Dto dto = (Dto)Activator.CreateInstance(t);
+                if (!string.Equals(dto.TableName, row.Table.TableName, StringComparison.OrdinalIgnoreCase)) continue;
+                foreach (System.Reflection.PropertyInfo p in t.GetProperties().Where(p => p.CanWrite && typeof(Dto).GetProperty(p.Name) == null && row.Table.Columns.Contains(p.Name)))
+                {
+                    if (row[p.Name] == DBNull.Value) continue;
+                    try { p.SetValue(dto, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, CultureInfo.InvariantCulture), null); }
+                    catch (InvalidCastException) { }
+                }
+                return WithoutDates(dto.ToSerialize());
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Mono's SoapFormatter writes DateTime members that it can't read back (and the client reads
+        /// Dtos with it), so dates are left out of a Dto on the wire; a member left out reads as its default.
+        /// </summary>
+        private static string WithoutDates(string soap)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(soap, @"<([\w.+]+)>\d{4}-\d\d-\d\dT[^<]*</\1>", "");
+        }
+
+        /// <summary>A serialized Dto among the arguments, as a DataSet of one row keyed by the Dto's PrimaryKey; else null.</summary>
+        private static DataSet DtoInput(object[] args)
+        {
+            foreach (string text in args.OfType<string>().Where(a => a.StartsWith("<SOAP-ENV:")))
+            {
+                Dto dto;
+                try { dto = Dto.Deserialize(WithoutDates(text)); }
+                catch (Exception) { continue; }
+                if (dto == null || string.IsNullOrEmpty(dto.TableName)) continue;
+                DataTable dt = new DataTable(dto.TableName);
+                DataRow row = dt.NewRow();
+                foreach (System.Reflection.PropertyInfo p in dto.GetType().GetProperties().Where(p => p.CanRead && typeof(Dto).GetProperty(p.Name) == null && p.GetIndexParameters().Length == 0))
+                {
+                    object value = p.GetValue(dto, null);
+                    if (value == null || value is Array || value is DateTime && (DateTime)value == DateTime.MinValue) continue;
+                    dt.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+                    row[p.Name] = value;
+                }
+                dt.Rows.Add(row);
+                if (!string.IsNullOrEmpty(dto.PrimaryKey) && dt.Columns.Contains(dto.PrimaryKey)) dt.PrimaryKey = new[] { dt.Columns[dto.PrimaryKey] };
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dt);
+                return ds;
+            }
+            return null;
+        }
         #endregion
 
         private static object Empty(CallKind kind)
@@ -579,6 +734,49 @@ namespace FENLARIA.BusinessRules.localhost
                 case CallKind.Keys: return new string[0];
                 default: return null;
             }
+        }
+
+        /// <summary>Adds the route's Columns, each looked up in another table of the store (or a constant).</summary>
+        private void AddViewColumns(DataTable dt, string columns)
+        {
+            foreach (string spec in Split(columns))
+            {
+                System.Text.RegularExpressions.Match constant = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+):(\w+)=(.*)$");
+                if (constant.Success)
+                {
+                    if (dt.Columns.Contains(constant.Groups[1].Value)) continue;
+                    Type type = Type.GetType("System." + constant.Groups[2].Value, true, true);
+                    dt.Columns.Add(constant.Groups[1].Value, type);
+                    foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
+                    continue;
+                }
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
+                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
+                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
+                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                }
+            }
+        }
+
+        /// <summary>"A='x';B=#1" as pairs of column and value (quotes dropped).</summary>
+        private static string[][] Pairs(string text)
+        {
+            return text.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split(new[] { '=' }, 2).Select(x => x.Trim().Trim('\'')).ToArray()).ToArray();
+        }
+
+        /// <summary>Whether the call's arguments fit a route named "Dal.Method?N=value" (argument N, from 0).</summary>
+        private static bool ArgumentIs(string route, object[] args)
+        {
+            string[] cond = route.Substring(route.IndexOf('?') + 1).Split(new[] { '=' }, 2);
+            int n = int.Parse(cond[0], CultureInfo.InvariantCulture);
+            return n < args.Length && Convert.ToString(args[n], CultureInfo.InvariantCulture) == cond[1];
         }
 
         /// <summary>A DataSet sent as a Base64 string of its binary serialization, or null.</summary>
@@ -602,14 +800,6 @@ namespace FENLARIA.BusinessRules.localhost
         private static string[] Split(string list)
         {
             return list.Split(',').Select(s => s.Trim()).Where(s => s.Length > 0).ToArray();
-        }
-
-        /// <summary>Whether the call's arguments fit a route named "Dal.Method?N=value" (argument N, from 0).</summary>
-        private static bool ArgumentIs(string route, object[] args)
-        {
-            string[] cond = route.Substring(route.IndexOf('?') + 1).Split(new[] { '=' }, 2);
-            int n = int.Parse(cond[0], CultureInfo.InvariantCulture);
-            return n < args.Length && Convert.ToString(args[n], CultureInfo.InvariantCulture) == cond[1];
         }
 
         private static string Text(DataRow r, string column)
