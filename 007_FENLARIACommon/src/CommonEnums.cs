@@ -23,8 +23,9 @@ namespace FENLARIA.Common
     {
         None, Read, All, Show, Normal, PSInd, QueryContion, QueryField, InWhereCheck, GoodsReceiptSTI, GoodsReturnSTI,
         FIN_AP, CUSTOMERATTR, 分销订单系统, 零售订单系统, 往来客户, 精确匹配多选参照编码,
-        // 界面代码中的其它名称：客户的应用编码（AppCode），整套系统取全部
-        FENLARIA = All
+        // 019 的单据类别（MenuType）：入库、出库单据的业务类型各按其类别取
+        PurchaseSTI, SalesReturnSTI, RetailReturnSTI, TransferSTI, DirectSTI, MaterialReturnSTI, InitSTI, SelfProductSTI,
+        SalesSTO, PurchaseReturnSTO, GoodsSTO, RetailSTO, TransferSTO, DirectSTO, MaterialSTO
     }
 
     /// <summary>Edit action of a screen or a saved DataSet (its DataSetName).</summary>
@@ -40,6 +41,12 @@ namespace FENLARIA.Common
     {
         Add, Creatable, Edit, View, PreView, Save, Submit, Cancel, Confirm, Audit, WaitAudit, Review, NewDraft,
         ResumeEmit, Custom
+    }
+
+    /// <summary>Values of an indicator column (ActiveInd, ApproveInd): N = no (inactive, not approved).</summary>
+    public enum ApproveInd
+    {
+        N
     }
 
     /// <summary>Which stores a store selector lists.</summary>

@@ -99,8 +99,9 @@ namespace FENLARIA.Win.OA
 
         private void InitForm()
         {
-            // Enum.Parse throws when AppCode is not an IndDescOperationType member name.
-            this.sysIndRelateType.OperationType = (IndDescOperationType)System.Enum.Parse(typeof(IndDescOperationType), this.UserInfo.AppCode);
+            // An AppCode that names no IndDescOperationType (the whole system, FENLARIA) offers all entries.
+            IndDescOperationType appType;
+            this.sysIndRelateType.OperationType = System.Enum.TryParse(this.UserInfo.AppCode, out appType) ? appType : IndDescOperationType.All;
         }
 
 

@@ -14,38 +14,34 @@
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods; Dal.Method?2=x only for calls
 //                                     whose third argument is x (before the route without it)
-//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match); * = the tables named by
-//                                     the call's arguments;
-//                                     ServerDate = one row with the server's time; RowCount = one
-//                                     row holding the number of rows of the table before it (paged lists);
-//                                     T>Name = the rows of T again, as a table called Name
+//       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
+//                                     a table Name); * = the tables named by the call's arguments;
+//                                     ServerDate = one row with the server's time;
+//                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
-//                                     "x,y" or "'x','y'" matches either value; !A matches an empty
-//                                     argument only to rows with A empty); a write without a DataSet sets these
+//                                     "x,y" or "'x','y'" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first. A column may end in an
 //                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
 //                                     else text; a date argument compares the date part), Col!= differs;
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
-//                                     one row per item, the item in each column of that slot
+//                                     one row per item, the item in each column of that slot; Col=
+//                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of the
 //                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
 //                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
-//       <Where>InfoType='CarApply';...</Where>   rows read must also hold these values (in the tables
-//                                     that have the column)
-//       <Sets>Status='Cancelled';Remarks=#1;ReadDate=now</Sets>   the call sets these columns of the rows
-//                                     its Keys find in the first Table: a value, an argument (#n, from 0)
-//                                     or the time; the rows changed are its answer
 //       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
-//                                     of that table, SOAP string, from the first row), or a column name
-//                                     (its value in the first row); for data calls, Schema = empty tables;
-//                                     for text calls, True = "True" after a write, "True:" = True:code;
-//                                     #0 answers that number; Col=x answers x when no row is found
+//                                     of that table, SOAP string, from the first row), #0 (that number), or a
+//                                     column name (its value in the first row; Col=x answers x when no row
+//                                     is found); for data calls, Schema = empty tables;
+//                                     for text calls, True = "True" after a write, a text with {0} = that
+//                                     text with the write's first code; List:Col = Col of all rows, joined
+//                                     by commas
 //       <Anonymous>Y</Anonymous>      callable before login
 //       <Fill>ColA,,ColB</Fill>       a write with a DataSet: the rows it stores in the first Table take
 //                                     these columns from the call's arguments by position (empty = skip)
@@ -54,7 +50,33 @@
 //                                     Fill and Codes set a column only where the row leaves it empty
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
+//       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
+//                                     with the columns of its first table's first row that it lacks
+//       <Group>Col</Group>            rows a write adds with Col empty share one new value of it (an
+//                                     order number over its lines), which a text write then answers
+//       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
+//       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
+//       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
+//                                     ({now} = the time, {user} = the caller's user code); a call without
+//                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
+//                                     from 0), and answers the rows changed
+//       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
+//                                     of the row of stored table S with the same Key (a new row if none);
+//                                     -T.Col subtracts; several separated by ;
+//       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
+//                                     matched (and written) as x,y
 //     </Routes>
+//     <Views>        one row per view, not stored: a table name answered from another table
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
+//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
+//       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
+//     </Views>       the route's keys match the rows before the totals; writes to a view of another
+//                    table are dropped
 //   </Seed>
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
@@ -63,6 +85,9 @@
 // its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
 // a table sent without a name is the route's first table); the rest read. An unroutable call answers empty
 // and writes "stand-in: no route for D.M".
+// A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
+// holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
+// a column the table lacks, or with no value, are skipped.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -73,6 +98,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Web.Services.Protocols;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace FENLARIA.BusinessRules.localhost
@@ -93,7 +119,9 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly string file;
         private readonly DataSet data;
         private readonly DataTable routes;
+        private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+        private string caller = "";
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -114,6 +142,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet seed = ReadSeed();
             routes = seed.Tables["Routes"] ?? new DataTable("Routes");
             seed.Tables.Remove(routes);
+            views = seed.Tables["Views"] ?? new DataTable("Views");
+            if (seed.Tables.Contains("Views")) seed.Tables.Remove(views);
             if (File.Exists(file))
             {
                 data = new DataSet("ServerData");
@@ -263,9 +293,13 @@ namespace FENLARIA.BusinessRules.localhost
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
+            public string Into = "", Saved = "", Deleted = "", Group = "";
+            public string Adjust = "";
+            public string Join = "";
+            public string Set = "";
+            public string Where = "";
+            public string Values = "";
             public string Columns = "";
-            public string[][] Where = new string[0][];
-            public string[][] Sets = new string[0][];
         }
 
         private Route FindRoute(string dal, string method, object[] args)
@@ -284,9 +318,16 @@ namespace FENLARIA.BusinessRules.localhost
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
                     Links = Split(Text(row, "Links")),
-                    Columns = Text(row, "Columns"),
-                    Where = Pairs(Text(row, "Where")),
-                    Sets = Pairs(Text(row, "Sets"))
+                    Into = Text(row, "Into"),
+                    Saved = Text(row, "Saved"),
+                    Deleted = Text(row, "Deleted"),
+                    Group = Text(row, "Group"),
+                    Adjust = Text(row, "Adjust"),
+                    Join = Text(row, "Join"),
+                    Set = Text(row, "Set"),
+                    Where = Text(row, "Where"),
+                    Values = Text(row, "Values"),
+                    Columns = Text(row, "Columns")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -305,6 +346,7 @@ namespace FENLARIA.BusinessRules.localhost
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
+                    caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
                     int sent = ds == null && parms != null ? Array.FindIndex(parms, a => AsDataSet(a) != null) : -1;
                     if (sent >= 0)
                     {
@@ -321,6 +363,11 @@ namespace FENLARIA.BusinessRules.localhost
         private object Answer(string dal, string method, Route route, DataSet input, object[] args, CallKind kind)
         {
             if (input == null) input = DtoInput(args);
+            if (route != null && route.Values.Length > 0)
+            {
+                Dictionary<string, string> map = route.Values.Split(';').Where(v => v.Contains("=")).ToDictionary(v => v.Substring(0, v.IndexOf('=')).Trim(), v => v.Substring(v.IndexOf('=') + 1).Trim());
+                args = args.Select(a => a is string && map.ContainsKey((string)a) ? map[(string)a] : a).ToArray();
+            }
             bool hasInput = input != null && input.Tables.Count > 0;
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
@@ -335,21 +382,16 @@ namespace FENLARIA.BusinessRules.localhost
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
-            if (route != null && route.Sets.Length > 0 && !hasInput)
+            bool deleted = verb == "Delete";
+            string group = null;
+            if (route != null && route.Set.Length > 0 && !hasInput)
             {
-                // A call that changes some columns of the rows its arguments find (a status change and the like).
+                // A call without a DataSet that changes columns of the rows its keys find (a status change and the like).
                 DataTable store = data.Tables[tables[0]];
+                DataRow[] found = store == null ? new DataRow[0] : store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Matches(r, keys, args)).ToArray();
+                if (store != null) SetColumns(tables[0], null, null, route.Set, found, args);
                 DataTable changed = store == null ? new DataTable(tables[0]) : store.Clone();
-                foreach (DataRow r in store == null ? new DataRow[0] : store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Matches(r, keys, args)).ToArray())
-                {
-                    foreach (string[] set in route.Sets)
-                    {
-                        if (!store.Columns.Contains(set[0])) store.Columns.Add(set[0], typeof(string));
-                        object value = set[1] == "now" ? (object)DateTime.Now : set[1].StartsWith("#") ? args[int.Parse(set[1].Substring(1), CultureInfo.InvariantCulture)] : set[1];
-                        r[set[0]] = value == null || value is string v && v.Length == 0 && store.Columns[set[0]].DataType != typeof(string) ? DBNull.Value : Convert.ChangeType(value, store.Columns[set[0]].DataType, CultureInfo.InvariantCulture);
-                    }
-                    changed.ImportRow(r);
-                }
+                foreach (DataRow r in found) changed.ImportRow(r);
                 Save();
                 result.Tables.Add(changed);
                 verb = "Read";
@@ -358,20 +400,12 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    if (t == "RowCount" && result.Tables.Count > 0)
-                    {
-                        DataTable rowCount = new DataTable("RowCount");
-                        rowCount.Columns.Add("RowCount", typeof(int));
-                        rowCount.Rows.Add(result.Tables[result.Tables.Count - 1].Rows.Count);
-                        result.Tables.Add(rowCount);
-                        continue;
-                    }
-                    // "Table>Name" answers the rows of Table once more under another name.
-                    DataTable dt = Select(t.Split('>')[0].TrimEnd('?'), keys, args, route.Returns == "Schema", route.Where);
-                    if (t.Contains(">")) dt.TableName = t.Split('>')[1];
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
             }
             else
@@ -379,22 +413,32 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
-                    string linked = null;
+                    if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
+                    if (route != null && route.Group.Length > 0)
+                        foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
+                            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[route.Group]).Length == 0))
+                                r[route.Group] = group ?? (group = NewCode(data.Tables[t.TableName] is DataTable s && s.Columns.Contains(route.Group) ? s : t, route.Group));
                     // A table sent without a name is the route's table.
                     foreach (DataTable t in input.Tables)
-                        if (System.Text.RegularExpressions.Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
+                        if (Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
+                    deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
+                    string linked = null;
                     foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
                     {
+                        if (View(t.TableName) != null && From(View(t.TableName)) != t.TableName) continue;
                         if (linked != null)
                             foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
                                     if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
-                        List<string> merged = Merge(t, ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName, verb == "Delete");
+                        string key = ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
+                        List<string> merged = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, merged, route.Set);
                         if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
                         codes.AddRange(merged);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
+                    if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
                 }
                 else
@@ -403,6 +447,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
                 Save();
+                if (group != null) codes.Insert(0, group);
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
             }
             DataTable first = result.Tables.Count > 0 ? result.Tables[0] : null;
@@ -411,8 +456,9 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 case CallKind.Bool: return verb != "Read" || count > 0;
                 case CallKind.Text:
-                    if (verb != "Read" && route != null && route.Returns == "True:") return "True:" + codes.FirstOrDefault();
-                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
+                    string said = route == null ? "" : deleted ? route.Deleted : route.Saved;
+                    if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
+                    return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
                 case CallKind.Data: return result;
             }
@@ -440,6 +486,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("List:"))
+                        return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     if (route.Returns.StartsWith("#")) return int.Parse(route.Returns.Substring(1), CultureInfo.InvariantCulture);
                     string[] col = route.Returns.Split('=');
                     return count > 0 && first.Columns.Contains(col[0]) ? Convert.ToString(first.Rows[0][col[0]]) : col.Length > 1 ? col[1] : null;
@@ -455,7 +503,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string[][] where = null)
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
         {
             if (table == "ServerDate")
             {
@@ -464,12 +512,77 @@ namespace FENLARIA.BusinessRules.localhost
                 now.Rows.Add(DateTime.Now);
                 return now;
             }
+            DataRow view = View(table);
+            if (view != null) return Select(view, table, keys, args, schemaOnly);
             DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args) && (where == null || where.All(w => !r.Table.Columns.Contains(w[0]) || Convert.ToString(r[w[0]]) == w[1]))) dt.ImportRow(r);
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                        dt.ImportRow(r);
             return dt;
+        }
+
+        private DataRow View(string name)
+        {
+            return views.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private static string From(DataRow view)
+        {
+            return Text(view, "From").Length > 0 ? Text(view, "From") : Text(view, "Name");
+        }
+
+        /// <summary>A view: the rows of its table that pass its filter and the keys, with its computed columns, or their totals.</summary>
+        private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
+        {
+            string from = From(view);
+            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable dt = src.Clone();
+            dt.TableName = name;
+            if (!schemaOnly)
+                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                    if (Matches(r, keys, args)) dt.ImportRow(r);
+            AddView(dt, Text(view, "Columns"));
+            if (Text(view, "Totals").Length == 0) return dt;
+            DataTable totals = new DataTable(name);
+            DataRow row = totals.NewRow();
+            foreach (string[] c in Text(view, "Totals").Split(';').Where(c => c.Contains("=")).Select(c => c.Split(new[] { '=' }, 2)))
+            {
+                object v = dt.Compute(c[1].Trim(), "");
+                totals.Columns.Add(c[0].Trim(), v is DBNull ? typeof(string) : v.GetType());
+                row[c[0].Trim()] = v;
+            }
+            if (!schemaOnly) totals.Rows.Add(row);
+            return totals;
+        }
+
+        /// <summary>A write's tables as one table named into: the rows of the last with the first's first row's other columns.</summary>
+        private static DataSet Into(DataSet input, string into)
+        {
+            DataTable rows = input.Tables[input.Tables.Count - 1].Copy();
+            rows.TableName = into;
+            DataTable head = input.Tables[0];
+            foreach (DataColumn c in head.Columns)
+            {
+                if (rows.Columns.Contains(c.ColumnName)) continue;
+                rows.Columns.Add(c.ColumnName, c.DataType);
+                if (head.Rows.Count > 0)
+                    foreach (DataRow r in rows.Rows)
+                        if (r.RowState != DataRowState.Deleted) r[c.ColumnName] = head.Rows[0][c];
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(rows);
+            return ds;
+        }
+
+        private static DataTable RowCount(DataSet result)
+        {
+            DataTable count = new DataTable("RowCount");
+            count.Columns.Add("RowCount", typeof(int));
+            count.Rows.Add(result.Tables.Count > 0 ? result.Tables[0].Rows.Count : 0);
+            return count;
         }
 
         private static bool Matches(DataRow r, string[] keys, object[] args)
@@ -477,21 +590,126 @@ namespace FENLARIA.BusinessRules.localhost
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
                 string op;
-                bool exact = keys[i].StartsWith("!") && !keys[i].StartsWith("!=");
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
-                if (cols.Length == 0 || arg.Length == 0 && !exact) continue;
+                if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
+            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+        }
+        /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
+        private static bool MatchesConditions(DataRow r, string[] list)
+        {
+            foreach (string item in list)
+            {
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(item ?? "", @"^\[(.*?)\]=\[(.*)\]$");
+                if (!m.Success || m.Groups[2].Value.Trim().Length == 0) continue;
+                string name = m.Groups[1].Value, value = m.Groups[2].Value.Trim(), op = "";
+                if (name.StartsWith("from_") || name.StartsWith("to_")) { op = name.StartsWith("from_") ? ">=" : "<="; name = name.Substring(name.IndexOf('_') + 1); }
+                else if (name.StartsWith("SysStatusInfo_") || name.StartsWith("SysIndDesc_")) name = name.Substring(name.IndexOf('_') + 1);
+                if (!r.Table.Columns.Contains(name)) continue;
+                string cell = Convert.ToString(r[name], CultureInfo.InvariantCulture);
+                if (value.StartsWith("in (", StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!value.Substring(3).Trim('(', ')', ' ').Split(',').Select(v => v.Trim().Trim('\'')).Contains(cell)) return false;
+                }
+                else if (op.Length > 0)
+                {
+                    DateTime d, c;
+                    decimal a, b;
+                    int cmp = r[name] is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                        ? ((DateTime)r[name]).Date.CompareTo(d.Date)
+                        : decimal.TryParse(cell, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b) ? a.CompareTo(b)
+                        : DateTime.TryParse(cell, CultureInfo.InvariantCulture, DateTimeStyles.None, out c) && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? c.Date.CompareTo(d.Date)
+                        : string.CompareOrdinal(cell, value);
+                    if (cell.Length == 0 || (op == ">=" ? cmp < 0 : cmp > 0)) return false;
+                }
+                else if (cell.IndexOf(value, StringComparison.OrdinalIgnoreCase) < 0) return false;
+            }
             return true;
+        }
+
+        /// <summary>Fills the view columns a route's Join names (see the top of this file).</summary>
+        private void Join(DataTable dt, string spec)
+        {
+            foreach (string part in spec.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                Match m = Regex.Match(part, @"^(\w+)\s*=\s*(\w+)\.(\w+)\s*:\s*(.+)$");
+                DataTable src = m.Success ? data.Tables[m.Groups[2].Value] : null;
+                if (src == null || !src.Columns.Contains(m.Groups[3].Value)) continue;
+                var conds = m.Groups[4].Value.Split(',').Select(c => c.Split('=')).Select(c => new { T = c[0].Trim(), R = c[1].Trim() }).ToList();
+                if (conds.Any(c => !src.Columns.Contains(c.T) || !c.R.StartsWith("'") && !dt.Columns.Contains(c.R))) continue;
+                string col = m.Groups[1].Value;
+                if (!dt.Columns.Contains(col)) dt.Columns.Add(col, typeof(string));
+                foreach (DataRow r in dt.Rows)
+                {
+                    DataRow hit = src.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted && conds.All(c =>
+                        Convert.ToString(s[c.T]) == (c.R.StartsWith("'") ? c.R.Trim('\'') : Convert.ToString(r[c.R]))));
+                    if (hit != null) r[col] = hit[m.Groups[3].Value];
+                }
+            }
+            // An answer's rows are unchanged rows, as the server reads them.
+            dt.AcceptChanges();
+        }
+
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set, DataRow[] found = null, object[] args = null)
+        {
+            foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
+            {
+                string col = def.Substring(table.Length + 1, def.IndexOf('=') - table.Length - 1).Trim();
+                string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
+                DataTable store = data.Tables[table];
+                if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
+                foreach (DataRow r in found ?? written.SelectMany(code => Rows(table, key, code)).ToArray())
+                {
+                    Match arg = Regex.Match(text, @"^\{#(\d+)\}$");
+                    object value = text == "{now}" ? (object)DateTime.Now : arg.Success ? args[int.Parse(arg.Groups[1].Value, CultureInfo.InvariantCulture)] : text;
+                    r[col] = value == null || value is string v && v.Length == 0 && store.Columns[col].DataType != typeof(string) ? DBNull.Value : value;
+                }
+            }
+        }
+
+        /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>
+        private void Adjust(DataSet input, string adjust)
+        {
+            foreach (string def in adjust.Split(';').Select(d => d.Trim()).Where(d => d.Contains(">") && d.Contains("@")))
+            {
+                int sign = def.StartsWith("-") ? -1 : 1;
+                string[] from = def.TrimStart('-').Substring(0, def.TrimStart('-').IndexOf('>')).Split('.');
+                string[] to = def.Substring(def.IndexOf('>') + 1, def.IndexOf('@') - def.IndexOf('>') - 1).Split('.');
+                string key = def.Substring(def.IndexOf('@') + 1);
+                DataTable src = input.Tables[from[0]];
+                if (src == null || !src.Columns.Contains(from[1]) || !src.Columns.Contains(key)) continue;
+                DataTable store = data.Tables[to[0]];
+                if (store == null) data.Tables.Add(store = Template(to[0]) ?? new DataTable(to[0]));
+                foreach (string c in new[] { key, to[1] }.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                foreach (DataRow r in src.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    decimal add, had;
+                    decimal.TryParse(Convert.ToString(r[from[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out add);
+                    string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                    DataRow target = Rows(store.TableName, key, code).FirstOrDefault();
+                    if (target == null)
+                    {
+                        target = store.NewRow();
+                        target[key] = code;
+                        string pk = ModKey(store.TableName);
+                        if (pk != null && store.Columns.Contains(pk) && !pk.Equals(key, StringComparison.OrdinalIgnoreCase)) target[pk] = NewCode(store, pk);
+                        store.Rows.Add(target);
+                    }
+                    decimal.TryParse(Convert.ToString(target[to[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out had);
+                    target[to[1]] = store.Columns[to[1]].DataType == typeof(string) ? (object)(had + sign * add).ToString(CultureInfo.InvariantCulture) : had + sign * add;
+                }
+            }
         }
 
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*" }.FirstOrDefault(key.EndsWith) ?? "";
-            return key.Substring(0, key.Length - op.Length).TrimStart('!').Split('|');
+            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
+            return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
         private static string KeyCol(string key)
@@ -763,12 +981,6 @@ namespace FENLARIA.BusinessRules.localhost
                     if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
                 }
             }
-        }
-
-        /// <summary>"A='x';B=#1" as pairs of column and value (quotes dropped).</summary>
-        private static string[][] Pairs(string text)
-        {
-            return text.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(w => w.Split(new[] { '=' }, 2).Select(x => x.Trim().Trim('\'')).ToArray()).ToArray();
         }
 
         /// <summary>Whether the call's arguments fit a route named "Dal.Method?N=value" (argument N, from 0).</summary>

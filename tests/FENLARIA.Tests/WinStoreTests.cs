@@ -1,0 +1,512 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FENLARIA.BusinessRules;
+using FENLARIA.BusinessRules.Common;
+using FENLARIA.BusinessRules.Security;
+using FENLARIA.Win.Store.STISTO;
+using Jalrivel.WinUI.ThirdControls;
+using Xunit;
+
+namespace FENLARIA.Tests
+{
+    // Part 019 (the store) under Xvfb against the application-server stand-in: the goods-in and goods-out
+    // documents from their lists, receiving and delivering, the stock and history screens.
+    public class WinStoreTests : IDisposable
+    {
+        private readonly string dataDir;
+
+        public WinStoreTests()
+        {
+            CAppManager app = CAppManager.GetInstance();
+            app.InvokeType = "WebService";
+            app.ApplicationType = "App";
+            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
+            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
+            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
+            dataDir = StandIn.NewDataDir();
+            // The detail screens load their grid editors from the program's folder (ApplicationBase),
+            // which under the test runner is the runner's: point it at the folder holding the parts.
+            ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(AppDomain.CurrentDomain)).ApplicationBase = Path.GetDirectoryName(typeof(WinStoreTests).Assembly.Location) + Path.DirectorySeparatorChar;
+            CUsersDAL users = new CUsersDAL(WSType.Center);
+            users.CSUserLogin("demo", "demo1234", "FL0001");
+            users.GetUserInfo("demo", "FL0001");
+            DataCache cache = DataCache.GetInstance();
+            cache.SetCenterCache(users.LoadDataCenterCache());
+            cache.LoadSysData();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dataDir, true);
+        }
+
+        // Plays the user in the modal windows a screen opens: a step per window type, run once it shows;
+        // a message box is answered with its first button (OK / Yes) and its text kept.
+        sealed class User : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            readonly Dictionary<Type, Queue<Action<Form>>> steps = new Dictionary<Type, Queue<Action<Form>>>();
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            public readonly List<string> Messages = new List<string>();
+            Exception failure;
+
+            public User() { timer.Tick += Tick; timer.Start(); }
+
+            // Steps for the windows of a type, one for each time such a window opens, in order.
+            public void In<T>(Action<T> step) where T : Form
+            {
+                if (!steps.ContainsKey(typeof(T))) steps[typeof(T)] = new Queue<Action<Form>>();
+                steps[typeof(T)].Enqueue(f => step((T)f));
+            }
+
+            void Tick(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !seen.Contains(f)).ToArray())
+                {
+                    seen.Add(f);
+                    Form dialog = f;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))).Trim());
+                        Button first = All(f).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
+                        f.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else dialog.Close(); }));
+                        continue;
+                    }
+                    Queue<Action<Form>> queue;
+                    Action<Form> step = steps.TryGetValue(f.GetType(), out queue) && queue.Count > 0 ? queue.Dequeue() : x => { };
+                    f.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        try { step(dialog); }
+                        catch (Exception ex) { failure = failure ?? ex; }
+                        if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                    }));
+                }
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+                if (failure != null) throw new Exception("in a window: " + failure.Message, failure);
+            }
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        static void Click(Control form, string name)
+        {
+            ((IButtonControl)Find<Control>(form, name)).PerformClick();
+        }
+
+        static DataTable Grid(Control form, string name)
+        {
+            object ds = Find<DevExpress.XtraGrid.GridControl>(form, name).DataSource;
+            return ds as DataTable ?? ((DataView)ds).Table;
+        }
+
+        static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Picks an order in a document's order lookup as the user does: drops it down, focuses the row, closes it.
+        static void PickOrder(Control form, string orderCode)
+        {
+            DXGridLookUpEdit order = Find<DXGridLookUpEdit>(form, "cboOrderNo");
+            order.ShowPopup();
+            DevExpress.XtraGrid.Views.Grid.GridView view = order.Properties.View;
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToString(view.GetDataRow(i)["OrderNo"]) == orderCode) view.FocusedRowHandle = i;
+            order.ClosePopup();
+        }
+
+        [Fact]
+        public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLinesAndListed()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                string saved = null, supplier = null;
+                DataTable lines = null;
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    PickOrder(d, "PO190002");
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = new DateTime(2024, 3, 18);
+                    Click(d, "butPlan");
+                });
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    saved = Find<DXTextEdit>(d, "txtSTCode").Text;
+                    supplier = Find<DXTextEdit>(d, "txtSuppName").Text;
+                    lines = Grid(d, "GC").Copy();
+                });
+                Click(list, "butNew");
+
+                Assert.Equal("安排成功！入库单号：" + saved + "。", Assert.Single(user.Messages));
+                Assert.Equal("明达纺织厂", supplier);
+                Assert.Equal(new[] { "P0001-01:50", "P0001-02:20" }, lines.Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + Convert.ToDecimal(r["PlanQty"])));
+                DataRow listed = Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == saved);
+                Assert.Equal("已安排", listed["Status_Name"]);
+                Assert.Equal("总仓", listed["StoreCode_Name"]);
+            }
+        }
+
+        static decimal Stock(string detailCode)
+        {
+            DataTable products = new FENLARIA.BusinessRules.Product.CProductDAL().GetProductDetailList(new Dictionary<string, string>(), 0, 0, out int count).Tables[0];
+            return Convert.ToDecimal(products.Select("DetailCode = '" + detailCode + "'").Single()["CurrQty"]);
+        }
+
+        // Opens a document of a list: focuses its row and presses Open.
+        static void OpenRow(STISTOList list, string stCode)
+        {
+            DXGridView view = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(list, "GC").MainView;
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToString(view.GetDataRow(i)["STCode"]) == stCode) view.FocusedRowHandle = i;
+            Click(list, "butOpen");
+        }
+
+        [Fact]
+        public void PurchaseIn_ConfirmedForReal_AddsItsQuantitiesToTheStock()
+        {
+            decimal before = Stock("P0001-01");
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Grid(d, "GC").Rows[0]["Quantity"] = 30;
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190001");
+                Assert.Equal("已入库", Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == "190001")["Status_Name"]);
+                Assert.Contains("确定入库成功！入库单号：190001。", user.Messages);
+            }
+            Assert.Equal(before + 30, Stock("P0001-01"));
+        }
+
+        [Fact]
+        public void SalesOut_ConfirmedForReal_TakesItsQuantitiesFromTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Real")))
+            {
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190501");
+                Assert.Contains("确定出库成功！出库单号：190501。", user.Messages);
+                Assert.Equal("已出库", Grid(list, "GC").Rows.Cast<DataRow>().Single(r => (string)r["STCode"] == "190501")["Status_Name"]);
+            }
+            Assert.Equal(before - 10, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void SalesOut_PlannedFromAnOrder_ShowsTheStockOfEachLine()
+        {
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Plan")))
+            {
+                DataTable lines = null;
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    PickOrder(d, "SO190502");
+                    lines = Grid(d, "GC").Copy();
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = new DateTime(2024, 3, 21);
+                    Click(d, "butPlan");
+                });
+                Click(list, "butNew");
+                DataRow line = Assert.Single(lines.Rows.Cast<DataRow>());
+                Assert.Equal(15m, Convert.ToDecimal(line["PlanQty"]));
+                Assert.Equal(Stock("P0001-01"), Convert.ToDecimal(line["CurrQty"]));
+                Assert.StartsWith("安排成功！出库单号：", user.Messages.Last());
+            }
+        }
+
+        [Fact]
+        public void StockScreen_ShowsTheStockAGoodsInChanged_AndACustomersStockOnDoubleClick()
+        {
+            var dal = new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL();
+            DataSet doc = dal.GetSTIDataSetByCode("PurchaseDirectInStore", "190001");
+            doc.Tables["STIDetail"].Rows[0]["Quantity"] = 30;
+            doc.Tables["STIHeader"].Rows[0]["Status"] = "RealIn";
+            Assert.Equal("True:190001", dal.InStoreReal(doc));
+
+            using (User user = new User())
+            using (FENLARIA.Win.Store.Stock.frmStockUpStreamList stock = Open(new FENLARIA.Win.Store.Stock.frmStockUpStreamList()))
+            {
+                DataRow shirt = Grid(stock, "GC").Select("DetailCode = 'P0001-01'").Single();
+                Assert.Equal(150m, Convert.ToDecimal(shirt["CurrQty"]));
+                Assert.Equal("明达纺织厂", shirt["SuppName"]);
+
+                DataTable customers = null;
+                user.In<FENLARIA.Win.Store.Stock.frmStockDownStreamDetail>(d => customers = Grid(d, "GC").Copy());
+                DXGridView view = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(stock, "GC").MainView;
+                view.FocusedRowHandle = Grid(stock, "GC").Rows.IndexOf(shirt);
+                stock.GetType().GetMethod("gvStock_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(stock, new object[] { view, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
+                Assert.Equal(new[] { "华东百货有限公司:40", "南方连锁超市:25" }, customers.Rows.Cast<DataRow>().Select(r => r["CustomerName"] + ":" + Convert.ToDecimal(r["CurrQty"])));
+                Assert.Empty(user.Messages);
+            }
+        }
+
+        [Fact]
+        public void ReceivedGoods_SignedFromMyReceiveList_GoInToTheStockAndIntoTheReceiveHistory()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (var list = Open(new FENLARIA.Win.Store.ReceiveGoods.frmMyStoreReceiveList("WH")))
+            {
+                DataTable signed = null;
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => signed = ((DataView)Find<DevExpress.XtraGrid.GridControl>(d, "gv").DataSource).ToTable());
+                Assert.Equal("019DB01", Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
+                Click(list, "btnOpen");
+                Assert.Equal(new[] { "确认签收成功！" }, user.Messages);
+                Assert.Equal(40m, Convert.ToDecimal(Assert.Single(signed.Rows.Cast<DataRow>())["SignQty"]));
+                Assert.Empty(Grid(list, "grdList").Rows);
+            }
+            Assert.Equal(before + 40, Stock("P0001-02"));
+            using (var history = Open(new FENLARIA.Win.Store.frmStoreHistoryQuery("Receive")))
+            {
+                Click(history, "btnSearch");
+                DataRow bill = Assert.Single(Grid(history, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("019DB01", bill["DeliveryCode"]);
+                Assert.Equal("demo", bill["SignBy"]);
+            }
+        }
+
+        [Fact]
+        public void GoodsSent_FromMyDeliverList_AreConfirmedAndListedInTheDeliverHistory()
+        {
+            using (User user = new User())
+            using (var list = Open(new FENLARIA.Win.Store.DeliverGoods.frmMyStoreDeliverList("WH")))
+            {
+                DataRow bill = Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("张伟", bill["EmployeeName"]);
+                Assert.Equal("南京东路200号", bill["ToAdd"]);
+                string shown = null;
+                user.In<FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods>(d => shown = d.Text);
+                Click(list, "btnOpen");
+                Assert.Equal(new[] { "确认发货成功！" }, user.Messages);
+                Assert.Equal("发货查询", shown);
+                Assert.Empty(Grid(list, "grdList").Rows);
+            }
+            using (var history = Open(new FENLARIA.Win.Store.frmStoreHistoryQuery("Deliver")))
+            {
+                Click(history, "btnSearch");
+                DataRow sent = Assert.Single(Grid(history, "grdList").Rows.Cast<DataRow>());
+                Assert.Equal("019DB02", sent["DeliveryCode"]);
+                Assert.Equal("demo", sent["SignBy"]);
+            }
+        }
+
+        // Ticks the product rows of the product picker and presses OK.
+        static void PickProducts(FENLARIA.Win.Common.Dialog.SelectProductDetailDialog d, params string[] detailCodes)
+        {
+            foreach (DataRow r in Grid(d, "GC").Rows)
+                if (detailCodes.Contains((string)r["DetailCode"])) r["Checked"] = true;
+            Click(d, "btnOK");
+        }
+
+        [Fact]
+        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock()
+        {
+            decimal before = Stock("P0001-01");
+            using (User user = new User())
+            using (frmInitInStoreList list = Open(new frmInitInStoreList("InitSTI", "Real")))
+            {
+                string saved = null;
+                user.In<frmInitInStoreDetail>(d =>
+                {
+                    Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
+                    Find<DXTextEdit>(d, "txtSuppName").Text = "明达纺织厂";
+                    Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
+                    Click(d, "butProdSelect");
+                    Grid(d, "GC").Rows[0]["Quantity"] = 12;
+                    Click(d, "butReal");
+                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-01"));
+                user.In<frmInitInStoreDetail>(d => saved = Find<DXTextEdit>(d, "txtSTCode").Text);
+                Click(list, "butNew");
+                Assert.Contains("确定入库成功！入库单号：" + saved + "。", user.Messages);
+                Assert.Contains(saved, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
+            }
+            Assert.Equal(before + 12, Stock("P0001-01"));
+        }
+
+        [Fact]
+        public void SelfMadeGoods_EnteredWithThePicker_AreAddedToTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSelfProductInStoreList list = Open(new frmSelfProductInStoreList("SelfProductSTI", "Real")))
+            {
+                user.In<frmSelfProductInStoreDetail>(d =>
+                {
+                    Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
+                    Click(d, "butProdSelect");
+                    Grid(d, "GC").Rows[0]["Quantity"] = 7;
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-02"));
+                Click(list, "butNew");
+                Assert.Contains(user.Messages, m => m.StartsWith("确定入库成功！"));
+            }
+            Assert.Equal(before + 7, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void MaterialUse_ByDepartment_ListsWhatTheChosenDepartmentDrew()
+        {
+            using (User user = new User())
+            using (var form = Open(new FENLARIA.Win.Store.frmMaterialDeptUsedInfoList()))
+            {
+                Click(form, "btnSearch");
+                Assert.Equal(new[] { "请选择申请部门" }, user.Messages);
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(form, "txtDeptName").Value = "2";
+                Find<DXDateEdit>(form, "dtFrDate").Text = "2024-03-01";
+                Find<DXDateEdit>(form, "dtToDate").Text = "2024-03-31";
+                Click(form, "btnSearch");
+                DataRow used = Assert.Single(Grid(form, "gv").Rows.Cast<DataRow>());
+                Assert.Equal("仓储部", used["DeptName"]);
+                Assert.Equal(3m, used["Qty_Curr"]);
+            }
+        }
+
+        [Fact]
+        public void PurchaseIn_SaveChecks_RefuseAMissingOrderAZeroQuantityAndALaterRealDate()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList plan = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = DateTime.Today;
+                    Click(d, "butPlan");
+                    PickOrder(d, "PO190002");
+                    Grid(d, "GC").Rows[1]["PlanQty"] = 0;
+                    Click(d, "butPlan");
+                });
+                Click(plan, "butNew");
+                Assert.Equal(new[] { "请选择采购单号！", "入库数量不能为0！" }, user.Messages);
+                Assert.Single(Grid(plan, "GC").Rows);
+            }
+            using (User user = new User())
+            using (frmSTIHeaderList real = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today.AddDays(1);
+                    Click(d, "butReal");
+                });
+                OpenRow(real, "190001");
+                Assert.Equal(new[] { "入库时间不能大于当前时间！" }, user.Messages);
+            }
+            Assert.Equal("Arranging", new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("", "190001").Tables["STIHeader"].Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void SalesOut_ForReal_IsRefusedAboveThePlannedQuantity_AndLeavesTheStock()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Real")))
+            {
+                user.In<frmSTOHeaderDetail>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Grid(d, "GC").Rows[0]["Quantity"] = before + 1;
+                    Click(d, "butReal");
+                });
+                OpenRow(list, "190501");
+                Assert.Equal(new[] { "实际数量不能大于计划数量！" }, user.Messages);
+            }
+            Assert.Equal(before, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void StorageLocations_OfALine_ShowTheLinesStoreLocationsAndQuantity()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                string total = null;
+                DataTable locations = null;
+                user.In<frmSTIHeaderDetail>(d => d.GetType().GetMethod("repHyLink_StorageLocation_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(d, new object[] { null, EventArgs.Empty }));
+                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d =>
+                {
+                    total = Find<DXTextEdit>(d, "txtAllCount").Text;
+                    locations = Grid(d, "GC").Copy();
+                });
+                OpenRow(list, "190001");
+                Assert.Equal("30", total);
+                Assert.Equal(new[] { "A-01-01", "A-01-02" }, locations.Rows.Cast<DataRow>().Select(r => (string)r["SLCode"]));
+            }
+        }
+
+        [Fact]
+        public void DocumentList_RefusesAnEndBeforeTheStart_AndFindsADocumentByItsNumber()
+        {
+            using (User user = new User())
+            using (frmSTOHeaderList list = Open(new frmSTOHeaderList("SalesSTO", "Query")))
+            {
+                Assert.Single(Grid(list, "GC").Rows);
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = new DateTime(2024, 3, 10);
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = new DateTime(2024, 3, 1);
+                Click(list, "butQuery");
+                Assert.Equal(new[] { "计划开始时间不能晚于结束时间！" }, user.Messages);
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = new DateTime(2024, 3, 1);
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = new DateTime(2024, 3, 7);
+                Click(list, "butQuery");
+                Assert.Empty(Grid(list, "GC").Rows);
+
+                Find<DXDateEdit>(list, "dtFrom_PlanDate").EditValue = null;
+                Find<DXDateEdit>(list, "dtTo_PlanDate").EditValue = null;
+                Find<DXTextEdit>(list, "txtSTCode").Text = "190501";
+                Click(list, "butQuery");
+                Assert.Equal("190501", Assert.Single(Grid(list, "GC").Rows.Cast<DataRow>())["STCode"]);
+            }
+        }
+
+        [Fact]
+        public void PurchaseInList_ListsTheStoredGoodsInDocuments()
+        {
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Plan")))
+            {
+                DataTable rows = Grid(list, "GC");
+                Assert.Equal("190001", Assert.Single(rows.Rows.Cast<DataRow>())["STCode"]);
+                Assert.Empty(user.Messages);
+            }
+        }
+    }
+}
