@@ -432,7 +432,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible || !ShowsButton(eb)) continue;
-                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled && !Properties.ReadOnly };
+                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled };
                 box.Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right;
                 box.Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(box.Text, Font).Width + 8);
                 box.Click += (s, e) => PressButton(((EditorButtonBox)s).Button);

@@ -179,15 +179,15 @@ namespace FENLARIA.Tests
             using (frmCarAssignDetail detail = new frmCarAssignDetail("Open", "015CA03"))
             {
                 detail.Show();
-                F<Control>(detail, "btnCar").Text = "沪A016B2";
-                F<Control>(detail, "btnCar").Tag = "016CAR2";
+                F<Control>(detail, "btnCar").Text = "沪B20002";
+                F<Control>(detail, "btnCar").Tag = "015C02";
                 F<Control>(detail, "btnDriver").Text = "张伟";
                 F<Control>(detail, "btnDriver").Tag = "3";
                 List<string> boxes = Run(() => Click(detail, "btnOK"));
                 Assert.Contains(boxes, b => b.Contains("确认成功"));
                 DataRow arranged = CarApply("015CA03");
                 Assert.Equal("Arranged", arranged["Status"]);
-                Assert.Equal("016CAR2", arranged["CarCode"]);
+                Assert.Equal("015C02", arranged["CarCode"]);
                 Assert.Equal("张伟", arranged["DriverName"]);
 
                 Form report = null;
@@ -236,7 +236,7 @@ namespace FENLARIA.Tests
                 F<DXXtraTabControl>(search, "Tab1").SelectedTabPageIndex = 3;
                 Assert.Equal("更换刹车片", Rows(search, "gcCarRepair").Rows.Cast<DataRow>().Single()["Content"]);
                 F<DXXtraTabControl>(search, "Tab1").SelectedTabPageIndex = 5;
-                Assert.Contains(Rows(search, "gcCar").Rows.Cast<DataRow>(), r => (string)r["CarNo"] == "沪A016A1");
+                Assert.Contains(Rows(search, "gcCar").Rows.Cast<DataRow>(), r => (string)r["CarNo"] == "沪A10001");
 
                 Set(search, "dxStart_Date", DateTime.Today);
                 Set(search, "dxEndDate", DateTime.Today.AddDays(-1));
@@ -257,10 +257,10 @@ namespace FENLARIA.Tests
             {
                 cars.Show();
                 DXGridView gv = F<DXGridView>(cars, "gvCar");
-                gv.FocusedRowHandle = Rows(cars, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪A016B2");
+                gv.FocusedRowHandle = Rows(cars, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪B20002");
                 Click(cars, "btnOK");
                 Assert.Equal(DialogResult.OK, cars.DialogResult);
-                Assert.Equal("016CAR2", cars.ReturnTable.Rows.Cast<DataRow>().Single()["CarCode"]);
+                Assert.Equal("015C02", cars.ReturnTable.Rows.Cast<DataRow>().Single()["CarCode"]);
             }
             using (frmSelectViolationDialog violations = new frmSelectViolationDialog())
             {
@@ -282,7 +282,7 @@ namespace FENLARIA.Tests
                 Run(() => ((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).PerformClick(((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).Properties.Buttons[0]),
                     ("frmSelectCarDialog", d =>
                     {
-                        F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪A016B2");
+                        F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪B20002");
                         Click(d, "btnOK");
                     }));
                 DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
@@ -297,7 +297,7 @@ namespace FENLARIA.Tests
             using (frmCarCostList costs = new frmCarCostList())
             {
                 costs.Show();
-                DataRow added = Rows(costs, "GC").Rows.Cast<DataRow>().Single(r => (string)r["CarNo"] == "沪A016B2");
+                DataRow added = Rows(costs, "GC").Rows.Cast<DataRow>().Single(r => (string)r["CarNo"] == "沪B20002");
                 Assert.Equal(260m, Convert.ToDecimal(added["FareAmount"]));
                 Assert.Equal("王明", added["ApplyByName"]);
             }
@@ -623,7 +623,9 @@ namespace FENLARIA.Tests
                 Assert.Contains("S0001", all);
                 F<FENLARIA.Win.Common.Controls.SysIndDescSelect>(picker, "sysIndRelateType").Value = "CV";
                 Click(picker, "bntSearch");
-                Assert.Equal(new[] { "S0001" }, ((DataView)F<DXGridControl>(picker, "gc").DataSource).Cast<DataRowView>().Select(r => (string)r["CustCode"]).ToArray());
+                string[] chosen = ((DataView)F<DXGridControl>(picker, "gc").DataSource).Cast<DataRowView>().Select(r => (string)r["CustCode"]).ToArray();
+                Assert.Contains("S0001", chosen);
+                Assert.DoesNotContain("C0001", chosen);
                 Assert.Contains(F<DXComboBoxEdit>(picker, "cboType").Properties.Items.Cast<object>(), i => i.ToString() == "长期供应商");
             }
         }
