@@ -653,7 +653,7 @@ namespace FENLARIA.BusinessRules.localhost
             dt.AcceptChanges();
         }
 
-        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T, or on the rows found ({now}, {user}, {#n}: the time, the caller, argument n).</summary>
         private void SetColumns(string table, string key, List<string> written, string set, DataRow[] found = null, object[] args = null)
         {
             foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))

@@ -424,6 +424,27 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Conference_EndedAfterConfirming_IsFinished_AndACancelledOneIsCancelled()
+        {
+            using (frmCreateConference edit = new frmCreateConference("Edit", "015M01"))
+            {
+                edit.Show();
+                List<string> boxes = Run(() => Click(edit, "btnConfernceEnd"));
+                Assert.Equal(new[] { "您确认会议结束吗？", "保存成功！" }, boxes.Select(b => b.Trim()).ToArray());
+                Assert.Equal(DialogResult.OK, edit.DialogResult);
+            }
+            Assert.Equal("Finished", new CConferManagerDAL().GetConferInfoByConferCode("015M01").Tables["ConferenceInfo"].Rows[0]["Status"]);
+
+            using (frmCreateConference edit = new frmCreateConference("Edit", "015M01"))
+            {
+                edit.Show();
+                List<string> boxes = Run(() => Click(edit, "btnCancel"));
+                Assert.Contains(boxes, b => b.Contains("取消成功"));
+            }
+            Assert.Equal("Cancelled", new CConferManagerDAL().GetConferInfoByConferCode("015M01").Tables["ConferenceInfo"].Rows[0]["Status"]);
+        }
+
+        [Fact]
         public void Conference_NoticeSentToTheTickedAttendees_AddsTheirNotices()
         {
             using (frmCreateConference edit = new frmCreateConference("Edit", "015M01"))
