@@ -10,7 +10,7 @@
 //                    named after its table; children are columns (typed as the FENLARIA.Common *Mod of
 //                    that table where one exists, else text; byte[] columns in Base64; empty = null)
 //     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
-//                    "Name:Boolean" (any System type name) gives a column that type
+//                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
 //       <Route>Dal.Method</Route>     or just Dal for all its methods; Dal.Method?2=x only for calls
 //                                     whose third argument is x (before the route without it)
@@ -34,7 +34,9 @@
 //                                     answered that holds the Src columns: Col of the first row of the
 //                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
 //                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
-//       <Returns>...</Returns>        GetObject answer: Count, Exists, True, ReturnValue (SOAP string),
+//       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
+//                                     number format: the next serial number), Text:abc (the text abc, for
+//                                     checks the store cannot make), Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), #0 (that number), or a
 //                                     column name (its value in the first row; Col=x answers x when no row
@@ -48,6 +50,13 @@
 //       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
 //                                     column gets it with "-" and the row's number (P0001, P0001-01)
 //                                     Fill and Codes set a column only where the row leaves it empty
+//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
+//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
+//                                     takes column C of the first row of table T whose TCol equals the
+//                                     row's RowCol (or the text)
+//       <Sum>T:A+B:G</Sum>            a read's table T (replacing one of that name) holds the sums of
+//                                     columns A and B of the first table answered, one row per value of
+//                                     its column G (after Join; several as T1:..;T2:..)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
 //       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
@@ -56,10 +65,6 @@
 //                                     order number over its lines), which a text write then answers
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
-//       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
-//       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
-//                                     takes column C of the first row of table T whose TCol equals the
-//                                     row's RowCol (or the text)
 //       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
 //                                     ({now} = the time, {user} = the caller's user code); a call without
 //                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
@@ -70,6 +75,9 @@
 //       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
 //                                     matched (and written) as x,y
 //     </Routes>
+//     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
+//                    has no *Mod, and its view columns (answered by a route's Join, never stored)
+//                    (not stored in the data folder)
 //     <Views>        one row per view, not stored: a table name answered from another table
 //       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
 //       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
@@ -83,8 +91,13 @@
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
 // (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
-// a table sent without a name is the route's first table); the rest read. An unroutable call answers empty
-// and writes "stand-in: no route for D.M".
+// a table sent without a name is the route's first table; in a write of several tables, as a header with its
+// details: rows added to the second and later tables that TableKeys names get new codes, the later tables'
+// columns that held their old codes follow, and their column of the first table's key, when empty, gets the
+// first row's code); a text
+// argument of a write of the form UPDATE T SET C='v',... WHERE K='x' (or K in ('x',...)) is applied to T
+// after it, {0} standing for the first code written; the rest read. An unroutable call answers empty and
+// writes "stand-in: no route for D.M".
 // A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
 // holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
 // a column the table lacks, or with no value, are skipped.
@@ -119,6 +132,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly string file;
         private readonly DataSet data;
         private readonly DataTable routes;
+        private readonly DataTable tableKeys;
         private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
         private string caller = "";
@@ -142,6 +156,8 @@ namespace FENLARIA.BusinessRules.localhost
             DataSet seed = ReadSeed();
             routes = seed.Tables["Routes"] ?? new DataTable("Routes");
             seed.Tables.Remove(routes);
+            tableKeys = seed.Tables["TableKeys"] ?? new DataTable("TableKeys");
+            if (seed.Tables.Contains(tableKeys.TableName)) seed.Tables.Remove(tableKeys);
             views = seed.Tables["Views"] ?? new DataTable("Views");
             if (seed.Tables.Contains("Views")) seed.Tables.Remove(views);
             if (File.Exists(file))
@@ -180,6 +196,7 @@ namespace FENLARIA.BusinessRules.localhost
                     {
                         foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
                             if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
+                            else if (c.Length > 1 && dt.Columns[c[0]].DataType == typeof(string)) Retype(dt, c[0], Type.GetType("System." + c[1], true));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -192,6 +209,18 @@ namespace FENLARIA.BusinessRules.localhost
                 }
             }
             return seed;
+        }
+
+        /// <summary>A column another seed file declared as text takes the type a later declaration gives it (its values converted).</summary>
+        private static void Retype(DataTable dt, string name, Type type)
+        {
+            DataColumn old = dt.Columns[name];
+            object[] values = dt.Rows.Cast<DataRow>().Select(r => r[old] is string v ? FromText(v, type) : DBNull.Value).ToArray();
+            int ordinal = old.Ordinal;
+            dt.Columns.Remove(old);
+            DataColumn typed = dt.Columns.Add(name, type);
+            typed.SetOrdinal(ordinal);
+            for (int i = 0; i < values.Length; i++) dt.Rows[i][typed] = values[i];
         }
 
         private static object FromText(string text, Type type)
@@ -234,6 +263,20 @@ namespace FENLARIA.BusinessRules.localhost
         private static string ModKey(string table)
         {
             return Mods.TryGetValue(table, out Type t) ? t.GetField("_PrimaryKey")?.GetValue(null) as string : null;
+        }
+
+        /// <summary>The view columns the seed's TableKeys names for a table: answered by Joins, never stored.</summary>
+        private string[] ViewColumns(string table)
+        {
+            DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
+            return row == null ? new string[0] : Split(Text(row, "Views"));
+        }
+
+        /// <summary>The key column of a table: its *Mod's, else the one the seed's TableKeys names, or null.</summary>
+        private string TableKey(string table)
+        {
+            DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
+            return ModKey(table) ?? (row == null ? null : Text(row, "Key"));
         }
         #endregion
 
@@ -290,14 +333,15 @@ namespace FENLARIA.BusinessRules.localhost
             public string Returns = "";
             public string View = "";
             public bool Anonymous;
+            public string Join = "";
+            public string Where = "";
+            public string Sum = "";
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
             public string[] Links = new string[0];
             public string Into = "", Saved = "", Deleted = "", Group = "";
             public string Adjust = "";
-            public string Join = "";
             public string Set = "";
-            public string Where = "";
             public string Values = "";
             public string Columns = "";
         }
@@ -327,7 +371,8 @@ namespace FENLARIA.BusinessRules.localhost
                     Set = Text(row, "Set"),
                     Where = Text(row, "Where"),
                     Values = Text(row, "Values"),
-                    Columns = Text(row, "Columns")
+                    Columns = Text(row, "Columns"),
+                    Sum = Text(row, "Sum")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -378,7 +423,7 @@ namespace FENLARIA.BusinessRules.localhost
                 return Empty(kind);
             }
             string[] keys = route == null ? new string[0] : route.Keys.Length > 0 || route.Tables.Contains("*") ? route.Keys
-                : args.Length == 1 && ModKey(tables[0]) != null ? new[] { ModKey(tables[0]) } : new string[0];
+                : args.Length == 1 && TableKey(tables[0]) != null ? new[] { TableKey(tables[0]) } : new string[0];
 
             DataSet result = new DataSet();
             List<string> codes = new List<string>();
@@ -407,6 +452,7 @@ namespace FENLARIA.BusinessRules.localhost
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
+                if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
             }
             else
             {
@@ -422,20 +468,35 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (DataTable t in input.Tables)
                         if (Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
                     deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
-                    string linked = null;
+                    string headKey = null, headCode = null, linked = null;
+                    Dictionary<string, Dictionary<string, string>> renamed = new Dictionary<string, Dictionary<string, string>>();
                     foreach (DataTable t in input.Tables.Cast<DataTable>().OrderBy(t => t.TableName == tables.FirstOrDefault() ? 0 : 1).ToList())
                     {
                         if (View(t.TableName) != null && From(View(t.TableName)) != t.TableName) continue;
+                        string key = TableKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
+                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
                         if (linked != null)
                             foreach (string link in (route == null ? new string[0] : route.Links).Where(t.Columns.Contains))
                                 foreach (DataRow r in t.Rows)
                                     if (r.RowState != DataRowState.Deleted && Convert.ToString(r[link]).Length == 0) r[link] = linked;
-                        string key = ModKey(t.TableName) ?? keys.Select(KeyCol).FirstOrDefault(k => k.Length > 0)
-                            ?? (t.PrimaryKey.Length == 1 ? t.PrimaryKey[0].ColumnName : null) ?? t.Columns[0].ColumnName;
-                        List<string> merged = Merge(t, key, verb == "Delete");
-                        if (route != null && verb == "Write") SetColumns(t.TableName, key, merged, route.Set);
-                        if (t.TableName == tables.FirstOrDefault()) linked = merged.FirstOrDefault();
-                        codes.AddRange(merged);
+                        List<DataRow> added = new List<DataRow>();
+                        foreach (DataRow r in t.Rows)
+                        {
+                            if (r.RowState == DataRowState.Deleted) continue;
+                            foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
+                                if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
+                            if (headCode != null && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
+                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
+                        }
+                        Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
+                        foreach (DataRow r in added) r[key] = "";
+                        List<string> got = Merge(t, key, verb == "Delete");
+                        if (route != null && verb == "Write") SetColumns(t.TableName, key, got, route.Set);
+                        if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
+                        foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
+                        if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
+                        if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
+                        codes.AddRange(got);
                     }
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
@@ -446,6 +507,7 @@ namespace FENLARIA.BusinessRules.localhost
                     codes.AddRange(WriteArgs(tables[0], keys, args, verb == "Delete"));
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
+                foreach (string sql in Flatten(args).OfType<string>()) ApplyUpdate(sql, codes.FirstOrDefault() ?? "");
                 Save();
                 if (group != null) codes.Insert(0, group);
                 result = new ReturnValueDataSet { ReturnValue = true, Code = codes.FirstOrDefault() ?? "", DataSet = result }.ToDataSet();
@@ -486,6 +548,8 @@ namespace FENLARIA.BusinessRules.localhost
                         return outer.ToArray();
                     }
                 default:
+                    if (route.Returns.StartsWith("Text:")) return route.Returns.Substring(5);
+                    if (route.Returns == "Next" || route.Returns.StartsWith("Next:")) return (count + 1).ToString(route.Returns.Length > 5 ? route.Returns.Substring(5) : "0", CultureInfo.InvariantCulture);
                     if (route.Returns.StartsWith("List:"))
                         return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
                     if (route.Returns.StartsWith("#")) return int.Parse(route.Returns.Substring(1), CultureInfo.InvariantCulture);
@@ -522,6 +586,48 @@ namespace FENLARIA.BusinessRules.localhost
                         && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
                         dt.ImportRow(r);
             return dt;
+        }
+
+        /// <summary>Adds the sum tables a route's Sum names (see the top of this file).</summary>
+        private static void Sum(DataSet result, string spec)
+        {
+            DataTable first = result.Tables[0];
+            foreach (string[] part in spec.Split(';').Select(p => p.Trim().Split(':')).Where(p => p.Length == 3))
+            {
+                string[] cols = part[1].Split('+').Select(c => c.Trim()).Where(first.Columns.Contains).ToArray();
+                string group = part[2].Trim();
+                DataTable sum = result.Tables.Contains(part[0]) ? result.Tables[part[0]].Clone() : new DataTable(part[0]);
+                if (result.Tables.Contains(part[0])) result.Tables.Remove(part[0]);
+                if (!sum.Columns.Contains(group)) sum.Columns.Add(group, typeof(string));
+                foreach (string c in cols)
+                    if (!sum.Columns.Contains(c)) sum.Columns.Add(c, typeof(decimal));
+                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => first.Columns.Contains(group) ? Convert.ToString(r[group]) : ""))
+                {
+                    DataRow row = sum.NewRow();
+                    row[group] = g.Key;
+                    foreach (string c in cols)
+                        row[c] = Convert.ChangeType(g.Sum(r => decimal.TryParse(Convert.ToString(r[c]), out decimal d) ? d : 0m), sum.Columns[c].DataType);
+                    sum.Rows.Add(row);
+                }
+                result.Tables.Add(sum);
+            }
+        }
+
+        /// <summary>Applies an UPDATE T SET C='v',... WHERE K='x' | K in ('x',...) text to the store; other text is left alone.</summary>
+        private void ApplyUpdate(string sql, string code)
+        {
+            Match m = Regex.Match(sql ?? "", @"^\s*UPDATE\s+(\w+)\s+SET\s+(.+?)\s+WHERE\s+(\w+)\s*(?:=\s*'((?:[^']|'')*)'|in\s*\((.*)\))\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success || data.Tables[m.Groups[1].Value] == null) return;
+            DataTable dt = data.Tables[m.Groups[1].Value];
+            List<string> values = m.Groups[4].Success ? new List<string> { m.Groups[4].Value.Replace("''", "'") }
+                : Regex.Matches(m.Groups[5].Value, @"'((?:[^']|'')*)'").Cast<Match>().Select(v => v.Groups[1].Value.Replace("''", "'")).ToList();
+            var sets = Regex.Matches(m.Groups[2].Value, @"(\w+)\s*=\s*'((?:[^']|'')*)'").Cast<Match>()
+                .Select(a => new { C = a.Groups[1].Value, V = a.Groups[2].Value.Replace("''", "'").Replace("{0}", code) }).ToList();
+            foreach (var a in sets) if (!dt.Columns.Contains(a.C)) dt.Columns.Add(a.C, typeof(string));
+            if (!dt.Columns.Contains(m.Groups[3].Value)) return;
+            foreach (DataRow r in dt.Rows)
+                if (r.RowState != DataRowState.Deleted && values.Contains(Convert.ToString(r[m.Groups[3].Value])))
+                    foreach (var a in sets) r[a.C] = a.V;
         }
 
         private DataRow View(string name)
@@ -750,10 +856,11 @@ namespace FENLARIA.BusinessRules.localhost
             // The tick column the screens add to a grid's table (IsSelect) is no column of the server's tables.
             if (incoming.Columns.Contains("IsSelect") && key != "IsSelect") incoming.Columns.Remove("IsSelect");
             DataTable store = data.Tables[incoming.TableName];
-            if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? incoming.Clone());
+            if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? new DataTable(incoming.TableName));
             if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
+            string[] viewCols = ViewColumns(incoming.TableName);
             foreach (DataColumn c in incoming.Columns)
-                if (!store.Columns.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
+                if (!store.Columns.Contains(c.ColumnName) && !viewCols.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
             List<string> codes = new List<string>();
             foreach (DataRow r in incoming.Rows)
             {
@@ -772,7 +879,7 @@ namespace FENLARIA.BusinessRules.localhost
                     target = store.NewRow();
                     store.Rows.Add(target);
                 }
-                foreach (DataColumn c in incoming.Columns) target[c.ColumnName] = r[c];
+                foreach (DataColumn c in incoming.Columns) if (store.Columns.Contains(c.ColumnName)) target[c.ColumnName] = r[c];
                 codes.Add(code);
             }
             return codes;
@@ -858,10 +965,21 @@ namespace FENLARIA.BusinessRules.localhost
             return new List<string> { code };
         }
 
+        // A new key: the highest number + 1; where every key is text ending in digits (014RP0002), the
+        // highest of those with its number + 1 in the same width (014RP0003).
         private static string NewCode(DataTable store, string key)
         {
-            long n = store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
-                .Select(r => long.TryParse(Convert.ToString(r[key]), out long v) ? v : 0).DefaultIfEmpty(0).Max() + 1;
+            List<string> keys = store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+                .Select(r => Convert.ToString(r[key], CultureInfo.InvariantCulture)).Where(k => k.Length > 0).ToList();
+            List<Match> coded = keys.Select(k => Regex.Match(k, @"^(.*\D)(\d+)$")).ToList();
+            if (keys.Count > 0 && coded.All(m => m.Success))
+            {
+                Match top = coded.OrderBy(m => m.Groups[1].Value, StringComparer.Ordinal).ThenBy(m => long.Parse(m.Groups[2].Value)).Last();
+                string prefix = top.Groups[1].Value;
+                long next = coded.Where(m => m.Groups[1].Value == prefix).Max(m => long.Parse(m.Groups[2].Value)) + 1;
+                return prefix + next.ToString(new string('0', top.Groups[2].Value.Length), CultureInfo.InvariantCulture);
+            }
+            long n = keys.Select(k => long.TryParse(k, out long v) ? v : 0).DefaultIfEmpty(0).Max() + 1;
             return n.ToString(CultureInfo.InvariantCulture);
         }
 

@@ -428,11 +428,12 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             foreach (EditorButtonBox b in boxes) { Controls.Remove(b); b.Dispose(); }
             boxes.Clear();
-            Inner.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            Inner.Visible = !HidesText;
+            // A read-only editor keeps its buttons clickable (ButtonClick fires, as in DevExpress); only a drop-down stays shut.
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible || !ShowsButton(eb)) continue;
-                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled };
+                EditorButtonBox box = new EditorButtonBox { Button = eb, Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && Enabled && !(Properties.ReadOnly && PopupBaseEdit.IsDropButton(eb)) };
                 box.Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right;
                 box.Width = eb.Width > 0 ? eb.Width : Math.Max(18, TextRenderer.MeasureText(box.Text, Font).Width + 8);
                 box.Click += (s, e) => PressButton(((EditorButtonBox)s).Button);
@@ -443,6 +444,7 @@ namespace DevExpress.XtraEditors
             Inner.BringToFront();
         }
         internal virtual bool ShowsButton(EditorButton b) { return true; }
+        internal virtual bool HidesText { get { return Properties.TextEditStyle == TextEditStyles.HideTextEditor; } }
 
         internal virtual void PressButton(EditorButton b)
         {
@@ -459,6 +461,9 @@ namespace DevExpress.XtraEditors
     // Editors that drop down a list or panel.
     public class PopupBaseEdit : ButtonEdit
     {
+        // Without a text editor a drop-down editor still shows its text, read-only: the value is picked from the list.
+        internal override bool HidesText { get { return false; } }
+
         ToolStripDropDown drop;
         internal override RepositoryItem CreateProperties() { return new RepositoryItemPopupBase(); }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
@@ -550,6 +555,19 @@ namespace DevExpress.XtraEditors
             c.SelectedIndexChanged += (s, e) => { if (syncing == 0) { InnerChanged(); RaiseSelectedIndexChanged(); } };
             c.DropDown += (s, e) => { if (!QueryOpen()) c.DroppedDown = false; else RaisePopup(); };
             c.DropDownClosed += (s, e) => RaiseCloseUp(new CloseUpEventArgs(editValue, true));
+            // Drawn here so that a disabled list's value stays readable (Mono paints it almost white).
+            c.DrawMode = DrawMode.OwnerDrawFixed;
+            c.DrawItem += (s, e) =>
+            {
+                if (e.Index < 0 || e.Index >= c.Items.Count) { e.DrawBackground(); return; }
+                bool edit = (e.State & DrawItemState.ComboBoxEdit) != 0;
+                bool picked = (e.State & DrawItemState.Selected) != 0 && c.Enabled;
+                using (Brush back = new SolidBrush(picked ? SystemColors.Highlight : !c.Enabled && edit ? SystemColors.Control : c.BackColor))
+                    e.Graphics.FillRectangle(back, e.Bounds);
+                Color fore = !c.Enabled ? SystemColors.GrayText : picked ? SystemColors.HighlightText : c.ForeColor;
+                TextRenderer.DrawText(e.Graphics, c.GetItemText(c.Items[e.Index]), c.Font, e.Bounds, fore,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
+            };
             return c;
         }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
@@ -636,8 +654,7 @@ namespace DevExpress.XtraEditors
             get { return Combo.SelectedIndex; }
             set
             {
-                // An index outside the items (as on an empty list) selects nothing, as the editor does.
-                if (value < -1 || value >= Combo.Items.Count) value = -1;
+                if (value < -1 || value >= Combo.Items.Count) value = -1; // DevExpress selects nothing for an index out of range
                 EditValue = value < 0 ? null : ValueOf(((Entry)Combo.Items[value]).Item);
             }
         }
@@ -734,8 +751,9 @@ namespace DevExpress.XtraEditors
         internal override Control CreateInner()
         {
             DateTimePicker p = new DateTimePicker { Format = DateTimePickerFormat.Custom };
-            p.ValueChanged += (s, e) => { if (syncing == 0) InnerChanged(); };
-            p.CloseUp += (s, e) => { if (syncing == 0 && editValue == null) InnerChanged(); };
+            // A date picked while the box was empty shows from then on (the blank format is only for no date).
+            p.ValueChanged += (s, e) => { if (syncing == 0) { InnerChanged(); ShowPicked(); } };
+            p.CloseUp += (s, e) => { if (syncing == 0 && editValue == null) { InnerChanged(); ShowPicked(); } };
             p.KeyDown += (s, e) =>
             {
                 if ((e.KeyCode == Keys.Delete || (e.Control && e.KeyCode == Keys.D0)) && !Properties.ReadOnly && Properties.AllowNullInput != DefaultBoolean.False) { EditValue = null; e.Handled = true; }
@@ -762,6 +780,8 @@ namespace DevExpress.XtraEditors
             }
             else Picker.CustomFormat = " ";
         }
+
+        void ShowPicked() { if (editValue is DateTime && Picker.CustomFormat != Properties.Pattern) Picker.CustomFormat = Properties.Pattern; }
 
         internal override object ReadValue() { return Picker.Value; }
         internal override string DisplayText { get { return editValue is DateTime ? Properties.GetDisplayText(editValue) : ""; } }

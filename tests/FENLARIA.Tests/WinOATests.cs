@@ -628,9 +628,10 @@ namespace FENLARIA.Tests
             AnnouncementInfoDAL dal = new AnnouncementInfoDAL();
             Assert.Equal("Y", dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["ReadInd"]);
             Assert.Equal(1, dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["Readcount"]);
-            DataRow reply = dal.GetSMSInfoByID("1").Tables[0].Rows[0];
+            // The reply is the next message (the stand-in numbers it after 015SM1).
+            DataRow reply = dal.GetSMSInfoByID("015SM2").Tables[0].Rows[0];
             Assert.Equal("已收到，谢谢。", reply["SMSContent"]);
-            Assert.Equal("李华", dal.GetSMSReadByID("1", "2").Tables[0].Rows[0]["EmpName"]);
+            Assert.Equal("李华", dal.GetSMSReadByID("015SM2", "2").Tables[0].Rows[0]["EmpName"]);
         }
 
         [Fact]

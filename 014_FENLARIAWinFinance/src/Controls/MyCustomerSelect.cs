@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FENLARIA.Win.Finance.Forms;
 using System.ComponentModel;
 using System.Windows.Forms.Design;
 using Jalrivel.WinUI;
@@ -97,7 +96,7 @@ namespace FENLARIA.Win.Finance.Controls
                     }
                     // The box shows names or codes by ShowType, but both base.text and base.value
                     // are always refreshed so either can be read back.
-                    if (showtype == ShowType.ShowText)
+                    if (showtype == ShowType.Text)
                     {
                         this.txtCUstCode.Text = name.Trim(',');
                     }
@@ -133,7 +132,7 @@ namespace FENLARIA.Win.Finance.Controls
             {
                 // The box follows the code only in ShowValue mode; in ShowText mode it keeps
                 // showing the name.
-                if (showtype == ShowType.ShowValue)
+                if (showtype == ShowType.Value)
                 {
                     this.txtCUstCode.Text = value;
                 }
@@ -151,7 +150,7 @@ namespace FENLARIA.Win.Finance.Controls
             set
             {
                 base.text = value;
-                if (showtype == ShowType.ShowText)
+                if (showtype == ShowType.Text)
                 {
                     this.txtCUstCode.Text = value;
                 }
@@ -170,7 +169,7 @@ namespace FENLARIA.Win.Finance.Controls
                 this.companyaddr = value;
                 // In ShowText mode assigning the address replaces the displayed name with the
                 // address, so set AreaDisp before CustName when both are assigned.
-                if (showtype == ShowType.ShowText)
+                if (showtype == ShowType.Text)
                 {
                     this.txtCUstCode.Text = value;
                 }
@@ -189,7 +188,7 @@ namespace FENLARIA.Win.Finance.Controls
 
 
 
-        private SelectType selecttype = SelectType.SelectionOne;
+        private SelectType selecttype = SelectType.Radio;
         /// <summary>
         /// 选择类型
         /// </summary>
@@ -202,7 +201,7 @@ namespace FENLARIA.Win.Finance.Controls
 
 
 
-        private ShowType showtype = ShowType.ShowText;
+        private ShowType showtype = ShowType.Text;
         /// <summary>
         /// 显示名称还是编码
         /// </summary>
@@ -291,7 +290,7 @@ namespace FENLARIA.Win.Finance.Controls
             }
             set
             {
-                if (showtype == ShowType.ShowText)
+                if (showtype == ShowType.Text)
                     this.txtCUstCode.Text = value;
                 base.Text = value;
             }
@@ -313,7 +312,7 @@ namespace FENLARIA.Win.Finance.Controls
             }
             set
             {
-                if (showtype == ShowType.ShowValue)
+                if (showtype == ShowType.Value)
                     this.txtCUstCode.Text = value;
                 base.Value = value;
             }

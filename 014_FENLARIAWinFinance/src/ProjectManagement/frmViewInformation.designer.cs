@@ -228,7 +228,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
             this.htmlEditorView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.htmlEditorView1.Location = new System.Drawing.Point(2, 2);
             this.htmlEditorView1.Name = "htmlEditorView1";
-            this.htmlEditorView1.SaveType = FENLARIA.Win.Common.Controls.HtmlEditorView.SaveTypeEnum.Update;
+            this.htmlEditorView1.SaveType = FENLARIA.Win.Common.Controls.HtmlEditorView.SaveTypeEnum.DB;
             this.htmlEditorView1.Size = new System.Drawing.Size(800, 484);
             this.htmlEditorView1.TabIndex = 0;
             // 

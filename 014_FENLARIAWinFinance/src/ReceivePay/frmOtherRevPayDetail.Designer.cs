@@ -532,7 +532,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.ReadOnly = true;
             this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Tree;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(164, 21);
             this.ConMyCustomer.TabIndex = 178;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -679,7 +679,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private Jalrivel.WinUI.FENLARIALabel lblname;
         private Jalrivel.WinUI.FENLARIALabel fenlariaLabel2;
         private Jalrivel.WinUI.ThirdControls.DXTextEdit txtAmount;
-        private Common.Controls.CurrencySelect currencySelect1;
+        private FENLARIA.Win.Common.Controls.CurrencySelect currencySelect1;
         private Jalrivel.WinUI.ThirdControls.DXGridControl gcList;
         private Jalrivel.WinUI.ThirdControls.DXGridView gvList;
         private DevExpress.XtraGrid.Columns.GridColumn gcSummary;

@@ -1,0 +1,655 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FENLARIA.BusinessRules;
+using FENLARIA.BusinessRules.Common;
+using FENLARIA.BusinessRules.FinanceManagerment;
+using FENLARIA.BusinessRules.Security;
+using FENLARIA.Common;
+using FENLARIA.Win.Common;
+using FENLARIA.Win.Finance.Controls;
+using FENLARIA.Win.Finance.DailyFeeManagement;
+using FENLARIA.Win.Finance.ReceivePay;
+using Jalrivel.WinUI.ThirdControls;
+using Xunit;
+
+namespace FENLARIA.Tests
+{
+    // Part 014 (finance) as the main program opens it: each screen made under Xvfb on the seeded finance
+    // data of the application-server stand-in, its buttons pressed as a user would, and what it saved read
+    // back through the DAL calls its list makes.
+    public class FinanceTests : IDisposable
+    {
+        private readonly string dir;
+        private readonly List<string> boxes = new List<string>();
+        private readonly Timer closer;
+
+        public FinanceTests()
+        {
+            CAppManager app = CAppManager.GetInstance();
+            app.InvokeType = "WebService";
+            app.ApplicationType = "App";
+            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
+            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
+            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
+            dir = StandIn.NewDataDir();
+            CUsersDAL users = new CUsersDAL(WSType.Center);
+            users.CSUserLogin("demo", "demo1234", "FL0001");
+            DataCache.GetInstance().LoadSysData();
+            users.GetUserInfo("demo", "FL0001");
+            // Message boxes (and dialogs a test does not answer itself) are closed as they come; their text is kept.
+            closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmBase)).ToArray())
+                {
+                    boxes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    // A question is answered OK (Yes); a box with one button is closed.
+                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.DialogResult == DialogResult.Yes
+                        || new[] { "OK", "&OK", "Yes", "&Yes", "确定", "是" }.Contains(b.Text));
+                    if (ok != null) ok.PerformClick(); else f.Close();
+                }
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+            Directory.Delete(dir, true);
+        }
+
+        #region helpers
+        private static object Call(object o, string method, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, method);
+        }
+
+        private static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+
+        private static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        private static void Set(object o, string field, object value)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(o, value); return; }
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        private static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Answers the next dialog of type T that opens (a picker the screen shows modally).</summary>
+        private static void WhenOpens<T>(Action<T> answer) where T : Form
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                t.Dispose();
+                answer(f);
+            };
+            t.Start();
+        }
+
+        private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
+
+        /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
+        private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
+        {
+            Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(voucher, "txtVoucherNo").Value = "记";
+            DataTable lines = Get<DataSet>(voucher, "thisData").Tables["AccVoucherDetail"];
+            lines.Rows.Add(Line(lines, "0", debitSubject, amount, 1));
+            lines.Rows.Add(Line(lines, "1", creditSubject, amount, -1));
+        }
+
+        private static DataRow Line(DataTable lines, string detailCode, string subject, decimal amount, int orientation)
+        {
+            DataRow r = lines.NewRow();
+            r["DetailCode"] = detailCode;
+            r["SubjectSetCode"] = subject;
+            r["SubjectName"] = subject;
+            r["Description"] = "凭证摘要";
+            r["OldCurrAmt"] = amount;
+            r["CurrCode"] = "CNY";
+            r["Rate"] = 1;
+            r[orientation == 1 ? "DebitAmt" : "CreditAmt"] = amount;
+            r["Orientation"] = orientation;
+            return r;
+        }
+        #endregion
+
+        // Screens of the part with their message boxes recorded instead of shown.
+        class RecPayDetail : frmActualRecPayDetailOrder
+        {
+            public readonly List<string> Said = new List<string>();
+            public RecPayDetail(string code, string operation, string type) : base(code, operation, type, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey + ":" + string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        class DrawMoney : frmDrawMoneyDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public DrawMoney(string code) : base(code, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey + ":" + string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        // A screen hosting the voucher control, as the finance screens do, recording the control's messages.
+        class VoucherHost : frmFreeForm
+        {
+            public readonly List<string> Said = new List<string>();
+            public readonly VoucherEntryControl Voucher = new VoucherEntryControl { ActionSign = "Add", VoucherDataSource = "Manual", Dock = DockStyle.Fill };
+            public VoucherHost() { panMain.Controls.Add(Voucher); }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void VoucherCheck_RefusesUnbalancedLines_TheSameSubjectTwice_AndASerialNumberOutOfSequence()
+        {
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                FillVoucher(f.Voucher, "6602", "1001", 100m);
+                Assert.True(f.Voucher.CheckData("Audit"));
+
+                DataTable lines = Get<DataSet>(f.Voucher, "thisData").Tables["AccVoucherDetail"];
+                lines.Rows[1]["CreditAmt"] = 99.99m;
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证明细中的借方金额与贷方金额不相等！", f.Said.Last());
+
+                lines.Rows[1]["CreditAmt"] = 100m;
+                lines.Rows[1]["SubjectSetCode"] = "6602";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证中的会计科目相同不能记账！", f.Said.Last());
+
+                lines.Rows[1]["SubjectSetCode"] = "1001";
+                Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text = "009";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("凭证字号必须按顺序增加！", f.Said.Last());
+            }
+        }
+
+        [Fact]
+        public void ManualVoucher_SavedForReviewTakesTheNextSerialNumber_AndPostingItMarksItBookedKept()
+        {
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                Assert.Equal("002", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                FillVoucher(f.Voucher, "6602", "1001", 300m);
+                Assert.True(f.Voucher.CheckData("Audit"));
+                ReturnValueDataSet saved = ReturnValueDataSet.GetReturnValueDataSet(new CAccVoucherDAL().UpDataAccVoucher(f.Voucher.VoucherDataModify("Audit")));
+                Assert.True(saved.ReturnValue);
+            }
+            using (VoucherHost f = Shown(new VoucherHost()))
+                Assert.Equal("003", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+            DataRow head = Assert.Single(Rows(new CAccVoucherDAL().GetAccVoucherDataList("", "", "2026", "12", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "Manual", 1, 20), "AccVoucher").Rows.Cast<DataRow>());
+            Assert.Equal("待复核", head["StatusName"]);
+            Assert.Equal("凭证摘要", head["Description"]);
+        }
+
+        class FeeBack : frmFeeBackDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public FeeBack() : base("Add", "", "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FeeBack_RefundAgainstTheAdvancePickedInTheDialog_ClosesTheAdvanceAndTheListShowsTheRefund()
+        {
+            using (FeeBack f = Shown(new FeeBack()))
+            {
+                FENLARIA.Win.Common.Controls.EmployeeSelect employee = Get<FENLARIA.Win.Common.Controls.EmployeeSelect>(f, "employeeSelect");
+                employee.Value = "1";
+                employee.Text = "王明";
+                WhenOpens<frmSelectRefOrder>(d =>
+                {
+                    DataTable advances = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
+                    Assert.Equal("014FA0002", Assert.Single(advances.Rows.Cast<DataRow>())["ApplyCode"]);
+                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                });
+                Call(f, "RefOrderSelect_Properties_ButtonClick", null, null);
+                Assert.Equal("014FA0002", Get<Control>(f, "RefOrderSelect").Text);
+                Assert.Equal("1500.00", Get<Control>(f, "txtAmount").Text);
+
+                Click(f, "btnAdff_Click");
+                Assert.Contains("退款成功！", f.Said);
+            }
+            DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0002"), "FeeApplyLending").Rows[0];
+            Assert.Equal("AuditOff", advance["Status"]);
+            DataRow refund = Assert.Single(Rows(new CDailyFeeManagementDAL().GetFeeBackList("", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows.Cast<DataRow>());
+            Assert.Equal("014FA0002", refund["RefOrder"]);
+            Assert.Equal("王明", refund["EmployeeName"]);
+            Assert.Equal(SysStatusInfo.AccountInd.Pending, refund["AccountInd"]);
+        }
+
+        class FeeRefund : frmFeeRefundDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public FeeRefund(string code) : base(code, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FeeRefund_PayingAnApprovedClaimMarksItPaid_AndItLeavesTheApprovedList()
+        {
+            using (FeeRefund f = Shown(new FeeRefund("014RF0001")))
+            {
+                Assert.Equal("壹仟贰佰元整", Get<DXTextEdit>(f, "txtUpperCase").Text);
+                Assert.Equal(2, ((DataTable)Get<DXGridControl>(f, "gcDetail").DataSource).Rows.Count);
+                Click(f, "btnAdff_Click");
+                Assert.Contains("付款成功！", f.Said);
+                Assert.True(Get<DXSimpleButton>(f, "btnVoucher").Visible);
+            }
+            CDailyFeeManagementDAL dal = new CDailyFeeManagementDAL();
+            Assert.Empty(Rows(dal.GetFeeRefundList("", "Agreeed", "", "", "", "", "", 1, 20), "RefundInfo").Rows);
+            DataRow paid = Assert.Single(Rows(dal.GetFeeRefundList("", "AuditOff", "", "", "", "", "", 1, 20), "RefundInfo").Rows.Cast<DataRow>());
+            Assert.Equal("已付款", paid["StatusName"]);
+            Assert.Equal("1", paid["PayBy"]);
+        }
+
+        class TaxRate : FENLARIA.Win.Finance.BaseInfo.frmTaxRateList
+        {
+            public readonly List<string> Said = new List<string>();
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TaxRate_IsShownAsAPercentage_AndSavedAsAFraction()
+        {
+            using (TaxRate f = Shown(new TaxRate()))
+            {
+                Assert.Equal("13.00", Get<DXTextEdit>(f, "txtRate").Text);
+                Get<DXTextEdit>(f, "txtRate").Text = "6";
+                Call(f, "DataSave");
+                Assert.Equal(SysMessageInfo.Confirm.ToString(), f.Said.Last());
+            }
+            Assert.Equal(0.06m, Convert.ToDecimal(new CAccTaxRateDAL().GetAccTaxRate().Tables[0].Rows[0]["Rate"]));
+        }
+
+        class ReportItem : FENLARIA.Win.Finance.ReportSetting.frmReportSubjectDialog
+        {
+            public readonly List<string> Said = new List<string>();
+            public ReportItem() : base("014RI001", "BalanceSheet", "Left") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void ReportItem_RefusesAFormulaEndingInAnOperator_AndSavesTheNewFormulaAndRowNumber()
+        {
+            using (ReportItem f = Shown(new ReportItem()))
+            {
+                Assert.Equal("[库存现金]+[银行存款]", Get<Control>(f, "txtFormula").Text);
+                Set(f, "Formula", "[1001]+");
+                Call(f, "DataSave");
+                Assert.Equal("计算公式有错！", f.Said.Last());
+
+                Set(f, "Formula", "[1001]-[1122]");
+                Get<Control>(f, "txtFormula").Text = "[库存现金]-[应收账款]";
+                Get<Control>(f, "dxTextEdit1").Text = "3";
+                Call(f, "DataSave");
+                Assert.Equal("保存成功！", f.Said.Last());
+            }
+            DataRow item = new CFinReportItemSetting().GetFinanceRptSubjectSetListByReportItemCode("014RI001").Tables[0].Rows[0];
+            Assert.Equal(new object[] { "[1001]-[1122]", "[库存现金]-[应收账款]", "3" }, new[] { item["Formula"], item["FormulaName"], Convert.ToString(item["RowNum"]) });
+        }
+
+        class RiskLevel : FENLARIA.Win.Finance.BaseInfo.frmRiskLevel
+        {
+            public readonly List<string> Said = new List<string>();
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void RiskLevel_SavingANewLevelSetsEachLevelsUpperBoundBelowTheNextLevel()
+        {
+            using (RiskLevel f = Shown(new RiskLevel()))
+            {
+                DataTable levels = Get<DataSet>(f, "tempDS").Tables[0];
+                DataRow added = levels.NewRow();
+                added["RiskLevelName"] = "较高风险";
+                added["LevelMin"] = 60;
+                levels.Rows.Add(added);
+                Click(f, "btnSave_Click");
+                Assert.Equal(SysMessageInfo.SAVE.ToString(), f.Said.Last());
+            }
+            DataTable saved = new CRiskLevelDAL().GetRiskLevelDataList("").Tables[0];
+            Assert.Equal(new[] { "0-29", "30-59", "60-89", "90-360000" },
+                saved.Rows.Cast<DataRow>().OrderBy(r => (int)r["LevelMin"]).Select(r => r["LevelMin"] + "-" + r["LevelMax"]).ToArray());
+        }
+
+        class Offset : frmBalanceProjectDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public Offset() : base("", "", "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void ProjectOffset_NeedsEqualAmounts_ThenSavesBothSidesAndTheListShowsIt()
+        {
+            using (Offset f = Shown(new Offset()))
+            {
+                Get<MyCustomerSelect>(f, "OutCustCode").Value = "C0002";
+                Get<MyCustomerSelect>(f, "InCustCode").Value = "S0001";
+                foreach (string side in new[] { "btnOutSelect_Click", "btnInSelect_Click" })
+                {
+                    WhenOpens<frmRelatedProjectDialog>(d =>
+                    {
+                        ((DataTable)Get<DXGridControl>(d, "gc").DataSource).Rows[0]["IsSelect"] = true;
+                        Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                    });
+                    Click(f, side);
+                }
+                DataTable debit = Get<DataTable>(f, "dtBalanceDetailOut");
+                Assert.Equal("014PJ0004", Assert.Single(debit.Rows.Cast<DataRow>())["ProjectCode"]);
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal("本次借方调账金额与本次贷方调账金额不相等！", f.Said.Last());
+
+                debit.Rows[0]["BalanceAmt"] = 2500m;
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal(SysMessageInfo.Confirm.ToString(), f.Said.Last());
+            }
+            DataRow head = new CRevPayableBalance().GetBalanceProjectList("C0002", "", "S0001", "", "", "").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(2500m, head["TotalAmount"]);
+            DataTable lines = new CRevPayableBalance().GetBalanceProjectDetail((string)head["BalanceCode"]).Tables["BalanceDetail"];
+            Assert.Equal(new[] { "Destination:014PJ0005", "Source:014PJ0004" }, lines.Rows.Cast<DataRow>().Select(r => r["DataType"] + ":" + r["ProjectCode"]).OrderBy(x => x).ToArray());
+        }
+
+        class OtherRevPay : frmOtherRevPayDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void OtherReceivable_ConfirmSavesItForTheProjectPickedWithItsLines()
+        {
+            string code;
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                MyCustomerSelect customer = Get<MyCustomerSelect>(f, "ConMyCustomer");
+                customer.CustCode = "C0001";
+                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+                WhenOpens<frmSubjectInfoDialog>(d => Get<DXSimpleButton>(d, "btnOK").PerformClick());
+                Call(f, "txtRelated_ButtonClick", null, null);
+                Assert.Equal("华东百货门店陈列项目", Get<DXButtonEdit>(f, "txtRelated").Text);
+                Get<DXImageComboBoxEdit>(f, "cmbBusinessType").EditValue = "Receive";
+                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+                lines.Rows.Add(lines.NewRow());
+                lines.Rows[0]["Summary"] = "咨询费";
+                lines.Rows[0]["Amount"] = "800";
+                Get<DXTextEdit>(f, "txtAmount").Text = "800";
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Contains("确认成功！", f.Said);
+                code = Get<string>(f, "RecPayCode");
+            }
+            DataSet saved = new CRecPayDataSource().GetRecPayDataSourcebyCodeOther(code);
+            DataRow head = Assert.Single(saved.Tables["RecPayDataSource"].Rows.Cast<DataRow>());
+            Assert.Equal("014SJ001", head["BusinessCode"]);
+            Assert.Equal("华东百货门店陈列项目", head["SubjectName"]);
+            Assert.Equal("Confirmed", head["Status"]);
+            Assert.Equal("咨询费", Assert.Single(saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>())["Summary"]);
+        }
+
+        class Project : FENLARIA.Win.Finance.ProjectManagement.frmProjectDetial
+        {
+            public readonly List<string> Said = new List<string>();
+            public Project(string code) : base(code) { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        class ExecRecord : FENLARIA.Win.Finance.ProjectManagement.frmExcuteRecord
+        {
+            public readonly List<string> Said = new List<string>();
+            public ExecRecord(string project, string record) : base(project, record) { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void NewProject_ConfirmGivesItACodeWithItsExecutor_AndAWorkRecordSavedForItIsListed()
+        {
+            string code;
+            using (Project f = Shown(new Project("")))
+            {
+                FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
+                customer.Value = "C0002";
+                customer.CustName = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
+                Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
+                Click(f, "btnConfirm_Click");
+                Assert.Contains("确认已成功！", f.Said);
+                code = Get<string>(f, "SubCode");
+            }
+            SubjectInfoMod project = SubjectInfoMod.CreateSubjectInfoMod(new CProjectManageDAL().GetSubjectInfo(code));
+            Assert.Equal("南方超市年度促销", project.SubjectName);
+            Assert.Equal("Confirmed", project.SubjectStatus);
+            Assert.Equal("1", Assert.Single(new CProjectManageDAL().GetExcute(code).Tables[1].Rows.Cast<DataRow>())["Executor"]);
+
+            using (ExecRecord r = Shown(new ExecRecord(code, "")))
+            {
+                Click(r, "btnSave_Click");
+                Assert.Equal("请填写执行内容！", r.Said.Last());
+                Get<DXMemoEdit>(r, "txtExecContent").Text = "拜访客户确认促销档期";
+                Click(r, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, r.DialogResult);
+            }
+            using (Project f = Shown(new Project(code)))
+            {
+                DataView records = (DataView)Get<DXGridControl>(f, "gcRecord").DataSource;
+                DataRowView record = Assert.Single(records.Cast<DataRowView>());
+                Assert.Equal("拜访客户确认促销档期", record["ExecContent"]);
+                Assert.Equal("王明", record["EmployeeName"]);
+            }
+        }
+
+        class Settle : FENLARIA.Win.Finance.FinalAccounts.frmSettlementDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public Settle() : base("Settle") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(string.Join(",", ParamValue)); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void Settlement_SettlesTheFirstOpenPeriod_AndTheSettlementListShowsIt()
+        {
+            using (Settle f = Shown(new Settle()))
+            {
+                Assert.Equal("2026年，第01期", Get<Control>(f, "labPeriod").Text);
+                Click(f, "btnSettlement_Click");
+                Assert.Equal("结账成功！", f.Said.Last());
+            }
+            DataRow settled = Assert.Single(new CFinSettlementAccount().GetSettleAccountList("Month", "2026", "2026", "1", "12").Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("01", settled["Month"]);
+            Assert.Equal("王明", settled["MakerEmployeeName"]);
+        }
+
+        [Fact]
+        public void DrawMoneySlip_PrintsThroughTheReportViewerWithTheAmountInWords()
+        {
+            DataSet printed = null;
+            using (DrawMoney f = Shown(new DrawMoney("014FA0002")))
+            {
+                WhenOpens<FENLARIA.Win.Common.Report.frmRPTReport>(r =>
+                {
+                    printed = r.RPTReportInfo.DataSource as DataSet;
+                    r.Close();
+                });
+                Click(f, "btnPrint_Click");
+            }
+            Assert.NotNull(printed);
+            Assert.Equal("壹仟伍佰元整", printed.Tables["FeeApplyLending"].Rows[0]["AmountBig"]);
+        }
+
+        [Fact]
+        public void VoucherAttachment_ShowsTheClaimBehindAVoucher_WithTheRefundToCome()
+        {
+            using (FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment f = Shown(new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment("014RF0001", "FeeClaim")))
+            {
+                Assert.True(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage4").PageVisible);
+                Assert.Equal("014RF0001", Get<DXTextEdit>(f, "txtRefundCode").Text);
+                Assert.Equal("壹仟贰佰元整", Get<DXTextEdit>(f, "dxTextEdit10").Text);
+                Assert.True(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage8").PageVisible);
+                Assert.False(Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage7").PageVisible);
+            }
+        }
+
+        class SubjectList : FENLARIA.Win.Finance.AccountingSubject.frmSubjectSetList
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void SubjectList_HasATabPerCategoryWithSubjects_AndDeletesTheFocusedSubject()
+        {
+            using (SubjectList f = Shown(new SubjectList()))
+            {
+                DevExpress.XtraTab.XtraTabControl tabs = Get<DevExpress.XtraTab.XtraTabControl>(f, "dxTabData");
+                Assert.Equal(new[] { "资产类", "负债类", "所有者权益类", "损益类" }, tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(p => p.Text).ToArray());
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
+                DevExpress.XtraTreeList.Nodes.TreeListNode cash = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => (string)n.GetValue("SubjectSetCode") == "1221");
+                tree.FocusedNode = cash;
+                Click(f, "btnDeleALL_Click");
+                Assert.Equal("删除成功！", f.Said.Last());
+            }
+            Assert.Empty(new CSubjectSetDAL().GetAccSubjectBySubjectSetCode("1221").Tables[0].Rows);
+        }
+
+        [Fact]
+        public void ReceiptList_ListsTheReceiptsOnly_WithTheirSumPerCurrency_AndOpensOneWithItsProjectLines()
+        {
+            using (ActualRecPayList list = Shown(new ActualRecPayList("RECEIVE")))
+            {
+                DataTable rows = (DataTable)Get<DXGridControl>(list, "gcList").DataSource;
+                Assert.Equal(new[] { "014RP0001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["ActualRecPayCode"]).ToArray());
+                DataRow total = Assert.Single(((DataView)Get<DXGridControl>(list, "gcTotal").DataSource).Table.Rows.Cast<DataRow>());
+                Assert.Equal("人民币", total["CurrName"]);
+                Assert.Equal(5000m, decimal.Parse(Convert.ToString(total["Amount"])));
+            }
+            using (RecPayDetail detail = Shown(new RecPayDetail("014RP0001", "Edit", "RECEIVE")))
+            {
+                Assert.Equal("014RP0001", Get<DXTextEdit>(detail, "txtCode").Text);
+                DataTable lines = (DataTable)Get<DXGridControl>(detail, "gcList").DataSource;
+                Assert.Equal("SO20261101", Assert.Single(lines.Rows.Cast<DataRow>())["RefCode"]);
+            }
+        }
+
+        [Fact]
+        public void NewReceipt_ConfirmSavesItWithTheProjectPickedInTheDialog_AndTheListShowsIt()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
+                Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
+                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
+                Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
+                Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
+                WhenOpens<frmRelatedProjectDialog>(d =>
+                {
+                    DataTable projects = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
+                    Assert.Equal("014PJ0002", Assert.Single(projects.Rows.Cast<DataRow>())["ProjectCode"]);
+                    projects.Rows[0]["IsSelect"] = true;
+                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                });
+                Click(f, "btnSelect_Click");
+                DataTable lines = (DataTable)Get<DXGridControl>(f, "gcList").DataSource;
+                Assert.Equal(6000m, Convert.ToDecimal(lines.Rows[0]["Amount"]));
+
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Contains("确认成功！", f.Said);
+            }
+            DataSet saved = new CActualRecPay().GetActualRecPayList("C0001", "", "", "", "", "RECEIVE", 1, 20);
+            DataRow receipt = Rows(saved, "ActualRecPay").Rows.Cast<DataRow>().Single(r => (string)r["ActualRecPayCode"] != "014RP0001");
+            Assert.Equal("6000.00", receipt["Amount"]);
+            Assert.Equal(SysStatusInfo.AccountInd.Pending, receipt["AccountInd"]);
+            DataRow line = Assert.Single(Rows(new CActualRecPay().GetActualRecPaybyCode((string)receipt["ActualRecPayCode"]), "OrderRevPay").Rows.Cast<DataRow>());
+            Assert.Equal("014PJ0002", line["ProjectCode"]);
+        }
+
+        [Fact]
+        public void ReceiptAmount_IsSpreadOverTheProjectsUpToEachBalance_InTheReceiptsCurrencyOnly()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
+                Get<DXTextEdit>(f, "txtAmt").Text = "1000";
+                DataTable lines = new DataTable("OrderRevPay");
+                foreach (string c in new[] { "ProjectCode", "CurrCode", "ProCurrCode", "Rate", "Banlance", "Amount", "ProjectAmount", "ProBalanceAmt", "Other" })
+                    lines.Columns.Add(c, typeof(string));
+                lines.Rows.Add("P1", "CNY", "CNY", "1", "600", "0", "0", "0", "");
+                lines.Rows.Add("P2", "CNY", "HKD", "1", "800", "0", "0", "0", "");
+                lines.Rows.Add("P3", "CNY", "CNY", "1", "800", "0", "0", "0", "");
+                Set(f, "dtRelatedProject", lines);
+                Call(f, "CurrBalanceAmt");
+                Assert.Equal(new[] { "600", "0", "400" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0")).ToArray());
+            }
+        }
+
+        [Fact]
+        public void DrawMoney_PayoutThenVoucherForReview_MarksTheAdvanceAndTheVoucherListShowsIt()
+        {
+            using (DrawMoney f = Shown(new DrawMoney("014FA0001")))
+            {
+                Click(f, "btnAdff_Click");
+                Assert.Contains("领款成功！", f.Said);
+                DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0001"), "FeeApplyLending").Rows[0];
+                Assert.Equal("DrawMoney", advance["Status"]);
+                Assert.Equal(SysStatusInfo.AccountInd.Pending, advance["AccountInd"]);
+                Assert.Equal("1", advance["PayBy"]);
+
+                Click(f, "btnVoucher_Click");
+                Application.DoEvents();
+                VoucherEntryControl voucher = Get<VoucherEntryControl>(f, "voucherEntryControl1");
+                FillVoucher(voucher, "6602", "1001", 2000m);
+                Call(f, "DataSave_Voucher", "Audit");
+                Assert.Contains(f.Said, m => m.EndsWith("提交复核成功！"));
+            }
+            DataRow drawn = Rows(new CDailyFeeManagementDAL().GetDrawMoneyList("014FA0001", "DrawMoney", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows[0];
+            Assert.Equal(SysStatusInfo.AccountInd.UnPost, drawn["AccountInd"]);
+            DataSet vouchers = new CAccVoucherDAL().GetAccVoucherDataList("", "", "", "", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "DrawMoney", 1, 20);
+            DataRow head = Assert.Single(Rows(vouchers, "AccVoucher").Rows.Cast<DataRow>());
+            Assert.Equal(drawn["AVCode"], head["AvCode"]);
+            Assert.Equal("014FA0001", head["SourcePKCode"]);
+            DataTable detail = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)head["AvCode"], true), "AccVoucherDetail");
+            Assert.Equal(new[] { "1001", "6602" }, detail.Rows.Cast<DataRow>().Select(r => (string)r["SubjectSetCode"]).OrderBy(c => c).ToArray());
+        }
+    }
+}
