@@ -12,14 +12,15 @@
 //     <DeskTopInfo Columns="DeskTopId,AppCode" />   declares a table (or more columns) without a row;
 //                    "Col:Type" gives a column a System type (Int32, Decimal, DateTime, Boolean...)
 //     <Routes>       one row per route, not stored in the data folder:
-//       <Route>Dal.Method</Route>     or just Dal for all its methods
+//       <Route>Dal.Method</Route>     or just Dal for all its methods; Dal.Method?2=x only for calls
+//                                     whose third argument is x (before the route without it)
 //       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
 //                                     a table Name); * = the tables named by the call's arguments;
 //                                     ServerDate = one row with the server's time;
 //                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
-//                                     "x,y" matches either value); a write without a DataSet sets these
+//                                     "x,y" or "'x','y'" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first. A column may end in an
 //                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
 //                                     else text; a date argument compares the date part), Col!= differs;
@@ -37,8 +38,9 @@
 //                                     number format: the next serial number), Text:abc (the text abc, for
 //                                     checks the store cannot make), Exists, True, ReturnValue (SOAP string),
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
-//                                     of that table, SOAP string, from the first row), or a column name
-//                                     (its value in the first row); for data calls, Schema = empty tables;
+//                                     of that table, SOAP string, from the first row), #0 (that number), or a
+//                                     column name (its value in the first row; Col=x answers x when no row
+//                                     is found); for data calls, Schema = empty tables;
 //                                     for text calls, True = "True" after a write, a text with {0} = that
 //                                     text with the write's first code; List:Col = Col of all rows, joined
 //                                     by commas
@@ -64,7 +66,9 @@
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
 //       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
-//                                     ({now} = the time, {user} = the caller's user code)
+//                                     ({now} = the time, {user} = the caller's user code); a call without
+//                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
+//                                     from 0), and answers the rows changed
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
 //                                     of the row of stored table S with the same Key (a new row if none);
 //                                     -T.Col subtracts; several separated by ;
@@ -86,9 +90,10 @@
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
 // (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
-// its table, keyed by its PrimaryKey; in a write of several tables, as a header with its details: rows
-// added to the second and later tables that TableKeys names get new codes, the later tables' columns
-// that held their old codes follow, and their column of the first table's key, when empty, gets the
+// its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
+// a table sent without a name is the route's first table; in a write of several tables, as a header with its
+// details: rows added to the second and later tables that TableKeys names get new codes, the later tables'
+// columns that held their old codes follow, and their column of the first table's key, when empty, gets the
 // first row's code); a text
 // argument of a write of the form UPDATE T SET C='v',... WHERE K='x' (or K in ('x',...)) is applied to T
 // after it, {0} standing for the first code written; the rest read. An unroutable call answers empty and
@@ -191,6 +196,7 @@ namespace FENLARIA.BusinessRules.localhost
                     {
                         foreach (string[] c in Split(rowEl.GetAttribute("Columns")).Select(c => c.Split(':')))
                             if (!dt.Columns.Contains(c[0])) dt.Columns.Add(c[0], c.Length > 1 ? Type.GetType("System." + c[1], true) : typeof(string));
+                            else if (c.Length > 1 && dt.Columns[c[0]].DataType == typeof(string)) Retype(dt, c[0], Type.GetType("System." + c[1], true));
                         continue;
                     }
                     DataRow row = dt.NewRow();
@@ -203,6 +209,18 @@ namespace FENLARIA.BusinessRules.localhost
                 }
             }
             return seed;
+        }
+
+        /// <summary>A column another seed file declared as text takes the type a later declaration gives it (its values converted).</summary>
+        private static void Retype(DataTable dt, string name, Type type)
+        {
+            DataColumn old = dt.Columns[name];
+            object[] values = dt.Rows.Cast<DataRow>().Select(r => r[old] is string v ? FromText(v, type) : DBNull.Value).ToArray();
+            int ordinal = old.Ordinal;
+            dt.Columns.Remove(old);
+            DataColumn typed = dt.Columns.Add(name, type);
+            typed.SetOrdinal(ordinal);
+            for (int i = 0; i < values.Length; i++) dt.Rows[i][typed] = values[i];
         }
 
         private static object FromText(string text, Type type)
@@ -328,9 +346,10 @@ namespace FENLARIA.BusinessRules.localhost
             public string Columns = "";
         }
 
-        private Route FindRoute(string dal, string method)
+        private Route FindRoute(string dal, string method, object[] args)
         {
-            DataRow row = routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal + "." + method, StringComparison.OrdinalIgnoreCase))
+            DataRow row = routes.Rows.Cast<DataRow>().FirstOrDefault(r => Text(r, "Route").StartsWith(dal + "." + method + "?", StringComparison.OrdinalIgnoreCase) && ArgumentIs(Text(r, "Route"), args))
+                ?? routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal + "." + method, StringComparison.OrdinalIgnoreCase))
                 ?? routes.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Route"), dal, StringComparison.OrdinalIgnoreCase));
             if (row != null)
                 return new Route
@@ -367,12 +386,18 @@ namespace FENLARIA.BusinessRules.localhost
         {
             lock (this)
             {
-                Route route = FindRoute(dal, method);
+                Route route = FindRoute(dal, method, parms ?? new object[0]);
                 if ((route == null || !route.Anonymous) && !tokens.ContainsKey(verify ?? ""))
                     throw Fault("用户未登录或登录已失效，请重新登录！");
                 try
                 {
                     caller = tokens.ContainsKey(verify ?? "") ? tokens[verify] : "";
+                    int sent = ds == null && parms != null ? Array.FindIndex(parms, a => AsDataSet(a) != null) : -1;
+                    if (sent >= 0)
+                    {
+                        ds = AsDataSet(parms[sent]);
+                        parms = parms.Where((a, n) => n != sent).ToArray();
+                    }
                     return Answer(dal, method, route, ds == null ? null : ds.Copy(), parms ?? new object[0], kind);
                 }
                 catch (SoapException) { throw; }
@@ -404,7 +429,19 @@ namespace FENLARIA.BusinessRules.localhost
             List<string> codes = new List<string>();
             bool deleted = verb == "Delete";
             string group = null;
-            if (verb == "Read")
+            if (route != null && route.Set.Length > 0 && !hasInput)
+            {
+                // A call without a DataSet that changes columns of the rows its keys find (a status change and the like).
+                DataTable store = data.Tables[tables[0]];
+                DataRow[] found = store == null ? new DataRow[0] : store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Matches(r, keys, args)).ToArray();
+                if (store != null) SetColumns(tables[0], null, null, route.Set, found, args);
+                DataTable changed = store == null ? new DataTable(tables[0]) : store.Clone();
+                foreach (DataRow r in found) changed.ImportRow(r);
+                Save();
+                result.Tables.Add(changed);
+                verb = "Read";
+            }
+            else if (verb == "Read")
             {
                 foreach (string t in tables)
                 {
@@ -427,6 +464,9 @@ namespace FENLARIA.BusinessRules.localhost
                         foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
                             foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[route.Group]).Length == 0))
                                 r[route.Group] = group ?? (group = NewCode(data.Tables[t.TableName] is DataTable s && s.Columns.Contains(route.Group) ? s : t, route.Group));
+                    // A table sent without a name is the route's table.
+                    foreach (DataTable t in input.Tables)
+                        if (Regex.IsMatch(t.TableName, @"^Table\d*$") && tables.Count > 0 && !input.Tables.Contains(tables[0])) t.TableName = tables[0];
                     deleted = verb == "Delete" || input.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Deleted));
                     string headKey = null, headCode = null, linked = null;
                     Dictionary<string, Dictionary<string, string>> renamed = new Dictionary<string, Dictionary<string, string>>();
@@ -512,7 +552,9 @@ namespace FENLARIA.BusinessRules.localhost
                     if (route.Returns == "Next" || route.Returns.StartsWith("Next:")) return (count + 1).ToString(route.Returns.Length > 5 ? route.Returns.Substring(5) : "0", CultureInfo.InvariantCulture);
                     if (route.Returns.StartsWith("List:"))
                         return string.Join(",", first == null ? new string[0] : first.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[route.Returns.Substring(5)], CultureInfo.InvariantCulture)).Distinct());
-                    return count > 0 && first.Columns.Contains(route.Returns) ? Convert.ToString(first.Rows[0][route.Returns]) : null;
+                    if (route.Returns.StartsWith("#")) return int.Parse(route.Returns.Substring(1), CultureInfo.InvariantCulture);
+                    string[] col = route.Returns.Split('=');
+                    return count > 0 && first.Columns.Contains(col[0]) ? Convert.ToString(first.Rows[0][col[0]]) : col.Length > 1 ? col[1] : null;
             }
         }
 
@@ -657,7 +699,7 @@ namespace FENLARIA.BusinessRules.localhost
                 string[] cols = KeyCols(keys[i], out op).Where(c => c.Length > 0 && r.Table.Columns.Contains(c)).ToArray();
                 string arg = ArgText(args[i], op);
                 if (cols.Length == 0 || (arg.Length == 0 && op != "=")) continue;
-                string[] values = op == "!=" ? new[] { arg } : arg.Split(',');
+                string[] values = op == "!=" ? new[] { arg } : arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
             return args.OfType<string[]>().All(list => MatchesConditions(r, list));
@@ -717,8 +759,8 @@ namespace FENLARIA.BusinessRules.localhost
             dt.AcceptChanges();
         }
 
-        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T ({now}, {user}: the time, the caller).</summary>
-        private void SetColumns(string table, string key, List<string> written, string set)
+        /// <summary>A route's Set after a write: T.Col=text on the stored rows just written to T, or on the rows found ({now}, {user}, {#n}: the time, the caller, argument n).</summary>
+        private void SetColumns(string table, string key, List<string> written, string set, DataRow[] found = null, object[] args = null)
         {
             foreach (string def in set.Split(';').Select(d => d.Trim()).Where(d => d.StartsWith(table + ".") && d.Contains("=")))
             {
@@ -726,8 +768,12 @@ namespace FENLARIA.BusinessRules.localhost
                 string text = def.Substring(def.IndexOf('=') + 1).Trim().Replace("{user}", caller);
                 DataTable store = data.Tables[table];
                 if (!store.Columns.Contains(col)) store.Columns.Add(col, typeof(string));
-                foreach (DataRow r in written.SelectMany(code => Rows(table, key, code)))
-                    r[col] = text == "{now}" ? (object)DateTime.Now : text;
+                foreach (DataRow r in found ?? written.SelectMany(code => Rows(table, key, code)).ToArray())
+                {
+                    Match arg = Regex.Match(text, @"^\{#(\d+)\}$");
+                    object value = text == "{now}" ? (object)DateTime.Now : arg.Success ? args[int.Parse(arg.Groups[1].Value, CultureInfo.InvariantCulture)] : text;
+                    r[col] = value == null || value is string v && v.Length == 0 && store.Columns[col].DataType != typeof(string) ? DBNull.Value : value;
+                }
             }
         }
 
@@ -1053,6 +1099,27 @@ namespace FENLARIA.BusinessRules.localhost
                     if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
                 }
             }
+        }
+
+        /// <summary>Whether the call's arguments fit a route named "Dal.Method?N=value" (argument N, from 0).</summary>
+        private static bool ArgumentIs(string route, object[] args)
+        {
+            string[] cond = route.Substring(route.IndexOf('?') + 1).Split(new[] { '=' }, 2);
+            int n = int.Parse(cond[0], CultureInfo.InvariantCulture);
+            return n < args.Length && Convert.ToString(args[n], CultureInfo.InvariantCulture) == cond[1];
+        }
+
+        /// <summary>A DataSet sent as a Base64 string of its binary serialization, or null.</summary>
+        private static DataSet AsDataSet(object arg)
+        {
+            string text = arg as string;
+            if (text == null || text.Length < 64 || text.Length % 4 != 0) return null;
+            try
+            {
+                using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(text)))
+                    return new BinaryFormatter().Deserialize(ms) as DataSet;
+            }
+            catch (Exception) { return null; }
         }
 
         private static IEnumerable<object> Flatten(object[] args)
