@@ -31,8 +31,6 @@ namespace Jalrivel.WinUI
         Left,
         /// <summary>右边缘停靠。</summary>
         Right,
-        // 界面代码中的其它名称
-        LeftTop = Top, FILL = Bottom,
     }
 
     /// <summary>
@@ -83,8 +81,6 @@ namespace Jalrivel.WinUI
         /// 显示“首页 末页”。
         /// </summary>
         FirstAndLast,
-        // 界面代码中的其它名称
-        Normal = Both, Default = Both, Text = Both, NUMADN = Both, None = Both, DirectCtrl = Both,
     }
 
     /// <summary>

@@ -31,9 +31,7 @@ namespace FENLARIA.Common
     /// <summary>Edit action of a screen or a saved DataSet (its DataSetName).</summary>
     public enum Action
     {
-        New, Add, Edit, updatedata,
-        // 界面代码中的其它名称
-        Modify = Edit
+        New, Add, Edit, updatedata
     }
 
     /// <summary>Action of an approval or document screen.</summary>

@@ -87,8 +87,6 @@ namespace FENLARIA.Common
 			Object					=6,//onofunos 对象转储"
 			Other					=7,//offonunos其他费用"
 			Store					=8,//offunos  仓储明细"
-			// 界面代码中的其它名称
-			NoFee = Other, _商家付 = Sales,
 		}
 
         public enum Forwarding
@@ -96,8 +94,6 @@ namespace FENLARIA.Common
             N = 0,//自提
             Y = 1,//自发
             A = 2,//代管
-            // 界面代码中的其它名称
-            PreLoad = A, _现结 = Y,
         }
 
 		/// <summary>
@@ -196,6 +192,7 @@ namespace FENLARIA.Common
 			SO 					=1,//1:销售(实体单据)
 			WH 					=2,//2:仓储(实体单据)
 			DB 					=3,//3:配送(系统单据)
+			OT 					=4,//4:其它(系统自动生成)
 		}
 
 		public enum Status

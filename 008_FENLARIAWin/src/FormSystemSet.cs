@@ -650,7 +650,7 @@ namespace FENLARIA.Win
 			this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
 			this.dxLabelControl1.TabIndex = 2;
 			this.dxLabelControl1.Text = "快捷菜单个数：";
-			this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Error;
+			this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// lstMenu
 			// 

@@ -244,7 +244,7 @@ namespace FENLARIA.Win
             }
             catch (Exception ex)
             {
-                ShowMessage("窗口加载异常：\n\n" + ex.Message, frmBase.MsgType.Err);
+                ShowMessage("窗口加载异常：\n\n" + ex.Message, frmBase.MsgType.Error);
             }
             e.Cancel = true;
         }
@@ -258,7 +258,7 @@ namespace FENLARIA.Win
                 if (web.StatusText.Length <= reportwith.Length) throw new Exception(string.Format("报表地址错误！{0}", web.StatusText));
                 FENLARIA.Win.Common.Report.frmRPTReport frmRPTReport = null;
                 this.InitBSRPTReport(ref frmRPTReport, url, reportwith);
-                if (frmRPTReport == null) this.ShowMessage(string.Format("{0} 报表未实现！", url), frmBase.MsgType.Msg); 
+                if (frmRPTReport == null) this.ShowMessage(string.Format("{0} 报表未实现！", url), frmBase.MsgType.Infomation); 
                 else
                 {
                     try { frmRPTReport.Show((IWin32Window)this); }
@@ -267,7 +267,7 @@ namespace FENLARIA.Win
             }
             catch (Exception ex)
             {
-                ShowMessage("窗口加载异常：\n\n" + ex.Message, frmBase.MsgType.Err);
+                ShowMessage("窗口加载异常：\n\n" + ex.Message, frmBase.MsgType.Error);
             }
         }
 

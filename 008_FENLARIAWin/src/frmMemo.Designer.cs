@@ -43,7 +43,7 @@ namespace FENLARIA.Win
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "经办时间：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtHandledate
             // 
@@ -82,7 +82,7 @@ namespace FENLARIA.Win
             this.dxLabelControl2.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl2.TabIndex = 3;
             this.dxLabelControl2.Text = "事    项：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnsave
             // 
@@ -121,7 +121,7 @@ namespace FENLARIA.Win
             this.dxLabelControl3.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl3.TabIndex = 7;
             this.dxLabelControl3.Text = "状态：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // CbYN
             // 

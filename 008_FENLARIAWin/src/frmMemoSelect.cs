@@ -91,7 +91,7 @@ namespace FENLARIA.Win
             DataRow[] drs = SelectTM.Select(" Selected = 1 ");
             if (drs.Length == 0)
             {
-                ShowMessage("请选择删除的数据！", MsgType.MsgWarn);
+                ShowMessage("请选择删除的数据！", MsgType.Waring);
             }
             else
             {
@@ -363,7 +363,7 @@ namespace FENLARIA.Win
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "记录时间：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxDateFrom
             // 
@@ -415,7 +415,7 @@ namespace FENLARIA.Win
             this.dxLabelControl2.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl2.TabIndex = 3;
             this.dxLabelControl2.Text = "至";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSelect
             // 

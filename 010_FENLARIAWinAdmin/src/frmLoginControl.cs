@@ -240,13 +240,13 @@ namespace FENLARIA.Win.Admin
             // double-click on an empty grid lands here too and gets the warning.
             if (this.gdGate.RowCount <= 0)
             {
-                this.ShowMessage("没有可修改的数据!", frmBase.MsgType.Warning);
+                this.ShowMessage("没有可修改的数据!", frmBase.MsgType.Waring);
                 return;
             }
             // gcLCID is not visible in the grid, but its display text still gives the focused
             // row's key for the edit dialog.
             string value = this.gdGate.GetFocusedRowCellDisplayText(this.gcLCID);
-            frmLoginControl_Add frmLoginControl_Add = new frmLoginControl_Add(FENLARIA.Common.Action.Modify.ToString(),value,"GateWay");
+            frmLoginControl_Add frmLoginControl_Add = new frmLoginControl_Add(FENLARIA.Common.Action.Edit.ToString(),value,"GateWay");
             DialogResult dialogResult = frmLoginControl_Add.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
@@ -258,12 +258,12 @@ namespace FENLARIA.Win.Admin
         {
             if (this.gdComputer.RowCount <= 0)
             {
-                this.ShowMessage("没有可修改的数据!", frmBase.MsgType.Warning);
+                this.ShowMessage("没有可修改的数据!", frmBase.MsgType.Waring);
                 return;
             }
             // gcLCID2 is a hidden column. It gives the key of the focused computer entry.
             string value = this.gdComputer.GetFocusedRowCellDisplayText(this.gcLCID2);
-            frmLoginControl_Add frmLoginControl_Add = new frmLoginControl_Add(FENLARIA.Common.Action.Modify.ToString(), value,"Computer");
+            frmLoginControl_Add frmLoginControl_Add = new frmLoginControl_Add(FENLARIA.Common.Action.Edit.ToString(), value,"Computer");
             DialogResult dialogResult = frmLoginControl_Add.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
@@ -276,7 +276,7 @@ namespace FENLARIA.Win.Admin
         {
             if (this.gdGate.RowCount <= 0)
             {
-                this.ShowMessage("没有可删除的数据!", frmBase.MsgType.Warning);
+                this.ShowMessage("没有可删除的数据!", frmBase.MsgType.Waring);
                 return;
             }            
             DialogResult dialogResult = this.Message(SysMessageInfo.Confirm_Del, new string[]
@@ -314,7 +314,7 @@ namespace FENLARIA.Win.Admin
         {
             if (this.gdComputer.RowCount <= 0)
             {
-                this.ShowMessage("没有可删除的数据!", frmBase.MsgType.Warning);
+                this.ShowMessage("没有可删除的数据!", frmBase.MsgType.Waring);
                 return;
             }
             DialogResult dialogResult = this.Message(SysMessageInfo.Confirm_Del, new string[]

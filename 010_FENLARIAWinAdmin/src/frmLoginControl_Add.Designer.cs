@@ -123,7 +123,7 @@ namespace FENLARIA.Win.Admin
             this.cmb_type.Name = "cmb_type";
             this.cmb_type.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.cmb_type.ReadOnly = false;
-            this.cmb_type.SelectType = FENLARIA.Win.Common.SelectType.Ind;
+            this.cmb_type.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cmb_type.Size = new System.Drawing.Size(414, 21);
             this.cmb_type.TabIndex = 17;
             this.cmb_type.Value = "";
@@ -138,7 +138,7 @@ namespace FENLARIA.Win.Admin
             this.cmb_state.Name = "cmb_state";
             this.cmb_state.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.cmb_state.ReadOnly = false;
-            this.cmb_state.SelectType = FENLARIA.Win.Common.SelectType.Ind;
+            this.cmb_state.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cmb_state.Size = new System.Drawing.Size(414, 21);
             this.cmb_state.TabIndex = 24;
             this.cmb_state.Value = "";

@@ -172,7 +172,7 @@ namespace FENLARIA.Win.Admin
             }
             catch (Exception Ex)
             {
-                ShowMessage(Ex.Message , MsgType.Information);
+                ShowMessage(Ex.Message , MsgType.Infomation);
             }
             // Runs even after a refused add, so the Save button always follows the pending
             // changes.
@@ -216,12 +216,12 @@ namespace FENLARIA.Win.Admin
                 string sMsg = CMyCustomerDAL.UpdateEmployeeArea(Data.Copy());
                 if (sMsg.Substring(0 , 4) == true.ToString())
                 {
-                    ShowMessage("保存成功！" , MsgType.Information);
+                    ShowMessage("保存成功！" , MsgType.Infomation);
                     BindData(GC.PageInfo.PageNo , GC.PageInfo.PageSize);
                 }
                 else
                 {
-                    ShowMessage("保存失败！ " + sMsg.Substring(6) , MsgType.Information);
+                    ShowMessage("保存失败！ " + sMsg.Substring(6) , MsgType.Infomation);
                 }
             }
             catch (Exception Ex)

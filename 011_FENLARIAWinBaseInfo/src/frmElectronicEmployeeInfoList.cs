@@ -688,7 +688,7 @@ namespace FENLARIA.Win.BaseInfo
             this.cobStatus.Name = "cobStatus";
             this.cobStatus.OperationType = FENLARIA.Common.IndDescOperationType.QueryContion;
             this.cobStatus.ReadOnly = false;
-            this.cobStatus.SelectType = FENLARIA.Win.Common.SelectType.All;
+            this.cobStatus.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cobStatus.Size = new System.Drawing.Size(100, 21);
             this.cobStatus.TabIndex = 19;
             this.cobStatus.Value = "";

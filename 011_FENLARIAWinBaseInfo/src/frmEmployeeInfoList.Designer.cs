@@ -203,7 +203,7 @@ namespace FENLARIA.Win.BaseInfo
             this.cobStatus.Name = "cobStatus";
             this.cobStatus.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.cobStatus.ReadOnly = false;
-            this.cobStatus.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.cobStatus.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cobStatus.Size = new System.Drawing.Size(120, 21);
             this.cobStatus.TabIndex = 21;
             this.cobStatus.Value = "";
@@ -435,7 +435,7 @@ namespace FENLARIA.Win.BaseInfo
             this.cmbDepart.Name = "cmbDepart";
             this.cmbDepart.PositionControl = null;
             this.cmbDepart.ReadOnly = false;
-            this.cmbDepart.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.cmbDepart.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cmbDepart.Size = new System.Drawing.Size(120, 21);
             this.cmbDepart.TabIndex = 88;
             this.cmbDepart.Value = "";

@@ -136,7 +136,7 @@ namespace FENLARIA.Win.BaseInfo
             //完善业务规则:添加电子监察员时，需要通过弹出列表的方式把商务号带过来；
             if (string.IsNullOrEmpty(userCode))
             {
-                ShowMessage("请选择个人商务号!", frmBase.MsgType.ERROR);
+                ShowMessage("请选择个人商务号!", frmBase.MsgType.Error);
                 this.txtBusiness.Focus();
                 return false;
             }
@@ -458,11 +458,11 @@ namespace FENLARIA.Win.BaseInfo
             {
                 if (String.IsNullOrEmpty(result.Message))
                 {
-                    ShowMessage("Message." + result, frmBase.MsgType.ERROR);
+                    ShowMessage("Message." + result, frmBase.MsgType.Error);
                 }
                 else
                 {
-                    ShowMessage(result.Message, frmBase.MsgType.ERROR);
+                    ShowMessage(result.Message, frmBase.MsgType.Error);
                 }
             }
         }

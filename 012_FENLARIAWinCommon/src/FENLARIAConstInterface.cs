@@ -62,11 +62,7 @@ namespace FENLARIA.Win.Common
         /// <summary>
         /// 公司代码和名称绑定【8】
         /// </summary>
-        公司 = 8,
-        // 界面代码中的其它名称
-        Value = 默认, ImageCombo = 默认, ComboBox = 默认, Service = 默认, SelectSpace = 默认, ReplaceRows = 默认, Normal = 默认, InfoType = 默认, Data = 默认, Code = 默认, ValueMember = 默认, ValueEditor = 默认, Two = 默认, Text = 默认, StoreCode = 默认, StatusInfo = 默认, Status = 默认, Sql = 默认, Right = 默认, Query = 默认, NoValueAndText = 默认, MultiSelect = 默认, InfoTable = 默认, FirstModeSecondState = 默认, EnumType = 默认, EmployeePosition = 默认, Dynamic = 默认, DistrictStore = 默认, DicData = 默认, Description = 默认, DataBase = 默认, Combo = 默认, CodeValue = 默认, ByRight = 默认, BindByCode = 默认, Bind = 默认, Auto = 默认, AppendRows = 默认, AllayAreaInfo = 默认,
-        All = 全部, BindAll = 全部,
-        One = 第一个, DefaultIndex = 第一个
+        公司 = 8
     }
 
     /// <summary>
@@ -81,10 +77,7 @@ namespace FENLARIA.Win.Common
         /// <summary>
         /// 单项选择,如果是TreeList,只能选择子节点
         /// </summary>
-        Radio,
-        // 界面代码中的其它名称
-        Multi = CheckBox, Multiple = CheckBox, MULTISELECT = CheckBox, MultiSelect = CheckBox, SelectChecked = CheckBox, All = CheckBox, SelectMutiEmployee = CheckBox,
-        Single = Radio, SingleSelect = Radio, SelectOne = Radio, ListSingle = Radio, 单选 = Radio, Normal = Radio, Select = Radio, Customer = Radio, Ind = Radio, Sql = Radio, Salesman = Radio, OnlyForEmployee = Radio, ET_Employee = Radio, Desig = Radio
+        Radio
     }
 
     /// <summary>
@@ -99,10 +92,7 @@ namespace FENLARIA.Win.Common
         /// <summary>
         /// 直接显示编码
         /// </summary>
-        Value,
-        // 界面代码中的其它名称
-        Name = Text, Normal = Text, NameAndJobNo = Text, All = Text, MicroForm = Text, Default = Text, User = Text, TreeBox = Text, SearchShow = Text, Like = Text, relationEmployee = Text, nctrAll = Text, Tree = Text, Supplier = Text, ShowView = Text, Show = Text, SelectOnly = Text, SelectDataTable = Text, ST_UserInfo = Text, Popup = Text, OUT = Text, NotOnlyLast = Text, Frm = Text, Edit = Text, Display = Text, DeptEmployee = Text, CustName = Text, CodeAndName = Text,
-        Code = Value, CustCode = Value
+        Value
     }
     
 }

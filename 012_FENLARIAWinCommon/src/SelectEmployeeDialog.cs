@@ -244,7 +244,7 @@ namespace FENLARIA.Win.Common
             this.dxLabelControl1.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl1.TabIndex = 1;
             this.dxLabelControl1.Text = "部门：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Title;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // deptInfoSelect1
             // 

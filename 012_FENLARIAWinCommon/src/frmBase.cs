@@ -61,11 +61,7 @@ namespace FENLARIA.Win.Common
         {
             Waring ,
             Error,
-            Infomation ,
-            // 界面代码中的其它名称
-            Warning = Waring, Warn = Waring, warning = Waring, MsgWarn = Waring, Exclamation = Waring, Alert = Waring, msgAlert = Waring, Attention = Waring, Remind = Waring, MsgValidate = Waring, Power = Waring,
-            Err = Error, ERROR = Error, error = Error, 错误 = Error, MsgError = Error, Fail = Error, Critical = Error, BugInfo = Error,
-            Info = Infomation, Information = Infomation, INFO = Infomation, Tips = Infomation, Tip = Infomation, Hint = Infomation, Prompt = Infomation, SUCCESS = Infomation, Success = Infomation, Msg = Infomation, Light = Infomation, Asterisk = Infomation
+            Infomation 
         }
 
         public frmBase()

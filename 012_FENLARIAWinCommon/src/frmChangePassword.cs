@@ -54,7 +54,7 @@ namespace FENLARIA.Win.Common
             }
             // The session keeps the plain password, as the login stored it, so the lock screen takes the new one.
             user.Password = this.txtNewPwd.Text;
-            ShowMessage("密码修改成功，下次登录请使用新密码！", MsgType.Msg);
+            ShowMessage("密码修改成功，下次登录请使用新密码！", MsgType.Infomation);
             base.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -141,7 +141,7 @@ namespace FENLARIA.Win.Customers
                 this.txtSearch01.Name = IsCust ? "txtCustCode" : "txtEmployeeCode";
                 this.txtSearch02.Name = IsCust ? "txtCustomerName" : "txtEmployeeName";
                 this.cboSearch03.Name = "cboAreaId";
-                this.cboSearch03.DataBindType = DataBindType.AllayAreaInfo;
+                this.cboSearch03.DataBindType = DataBindType.默认;
                 this.txtSearch01.Text = "";
                 this.txtSearch02.Text = "";
                 this.cboSearch03.Value = "";
@@ -168,7 +168,7 @@ namespace FENLARIA.Win.Customers
             }
             catch (Exception ee)
             {
-                this.ShowMessage(ee.Message, MsgType.ERROR);
+                this.ShowMessage(ee.Message, MsgType.Error);
                 this.btnSave.Visible = false;
             }
         }
@@ -193,7 +193,7 @@ namespace FENLARIA.Win.Customers
             }
             catch (Exception ee)
             {
-                this.ShowMessage(ee.Message, MsgType.ERROR);
+                this.ShowMessage(ee.Message, MsgType.Error);
                 return false;
             }
         }
@@ -222,7 +222,7 @@ namespace FENLARIA.Win.Customers
             }
             catch (Exception ee)
             {
-                this.ShowMessage(ee.Message, MsgType.ERROR);
+                this.ShowMessage(ee.Message, MsgType.Error);
                 return false;
             }
         }
@@ -243,7 +243,7 @@ namespace FENLARIA.Win.Customers
                 // returning 1.
                 if (strMessage.Substring(0, 4) == true.ToString())
                 {
-                    this.ShowMessage("保存成功！", MsgType.SUCCESS);
+                    this.ShowMessage("保存成功！", MsgType.Infomation);
                     // Rebinding reloads the links from the server, which leaves no pending changes
                     // and disables save.
                     BindData2(this.GC2.PageInfo.PageNo, this.GC2.PageInfo.PageSize);
@@ -251,13 +251,13 @@ namespace FENLARIA.Win.Customers
                 }
                 else
                 {
-                    this.ShowMessage("保存失败！ " + strMessage.Substring(6), MsgType.SUCCESS);
+                    this.ShowMessage("保存失败！ " + strMessage.Substring(6), MsgType.Infomation);
                     return 1;
                 }
             }
             catch (Exception ee)
             {
-                this.ShowMessage(ee.Message, MsgType.ERROR);
+                this.ShowMessage(ee.Message, MsgType.Error);
                 return 1;
             }
         }
@@ -296,7 +296,7 @@ namespace FENLARIA.Win.Customers
                     if (dr.RowState != DataRowState.Deleted)
                         leaveCustCode += "," + dr["EmployeeId"].ToString();
                 }
-                SelectEmployeeDialog dlg = new SelectEmployeeDialog(SelectType.MULTISELECT, "", true, false, leaveCustCode.Trim(','));
+                SelectEmployeeDialog dlg = new SelectEmployeeDialog(SelectType.CheckBox, "", true, false, leaveCustCode.Trim(','));
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
                     // The picker returns its selection in Tag; anything other than a DataTable
@@ -345,11 +345,11 @@ namespace FENLARIA.Win.Customers
                 {
                     string filestr = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\FENLARIA.Win.Order.dll";
                     Type classType = System.Reflection.Assembly.LoadFrom(filestr).GetType("FENLARIA.Win.Order.PersionCustomer.frmPersionCustomer");
-                    fm = Activator.CreateInstance(classType, new object[] { this.CustType, SelectType.MULTISELECT, leaveCustCode }) as Form;
+                    fm = Activator.CreateInstance(classType, new object[] { this.CustType, SelectType.CheckBox, leaveCustCode }) as Form;
                 }
                 else
                 {
-                    fm = new SelectMyCustomerDialog(SelectType.MULTISELECT, CustomerType.Parse(this.CustType), leaveCustCode);
+                    fm = new SelectMyCustomerDialog(SelectType.CheckBox, CustomerType.Parse(this.CustType), leaveCustCode);
                     (fm as SelectMyCustomerDialog).IsRight = true;
                     (fm as SelectMyCustomerDialog).AreaWhiteList = CMyCustomerDAL.GetRightArea(this.UserInfo.EmployeeID, this.CustType);
                 }
@@ -464,7 +464,7 @@ namespace FENLARIA.Win.Customers
                 }
                 catch (Exception ee)
                 {
-                    ShowMessage("删除异常！        \r\n\r\n" + ee.Message, MsgType.SUCCESS);
+                    ShowMessage("删除异常！        \r\n\r\n" + ee.Message, MsgType.Infomation);
                 }
                 SetSaveButton();
             }

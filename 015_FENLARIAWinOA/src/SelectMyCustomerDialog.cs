@@ -38,7 +38,7 @@ namespace FENLARIA.Win.OA
         //选择客户的过滤条件
         private CustomerType customertype = CustomerType.Empty;
         //选择一个还是全部
-        private SelectType selecttype = SelectType.SelectOne;
+        private SelectType selecttype = SelectType.Radio;
         //自己公司的公司编码
         private string custcode = "";
         //当前业务的类型(发车计划,到货确认)
@@ -70,7 +70,7 @@ namespace FENLARIA.Win.OA
             custcode = CustCode;
             this.LinkType = LinkType;
             this.DocumentID = DocumentID;
-            if (this.selecttype == SelectType.SelectOne)
+            if (this.selecttype == SelectType.Radio)
             {
 				// Column 0 is the IsSelect checkbox column, hidden in single mode because a pick
 				// comes from the focused row. OK stays disabled until a row is focused.
@@ -121,7 +121,7 @@ namespace FENLARIA.Win.OA
                 // the same columns as the grid source.
                 DataTable dtResult = Data.Tables[0].Clone();
 
-				if(selecttype == SelectType.SelectChecked)
+				if(selecttype == SelectType.CheckBox)
 				{
 					DataTable dtTemp = Data.Tables[0];
 
@@ -170,7 +170,7 @@ namespace FENLARIA.Win.OA
 		{
 			// A double-click counts as OK only in single mode. In multi mode it does nothing, so a
 			// stray click cannot add rows.
-			if(selecttype == SelectType.SelectOne)
+			if(selecttype == SelectType.Radio)
 			{
 				bntOK_Click(null, null);
 			}
@@ -227,7 +227,7 @@ namespace FENLARIA.Win.OA
             // The group list is reloaded for each chosen company type, and an "All" entry is added
             // on binding.
             DataSet ds = cGroup.GetCustGroup("", this.sysIndRelateType.Value);
-            DataBind(this.cboType, ds.Tables[0].DefaultView, "GroupName", "GroupID", DataBindType.All);
+            DataBind(this.cboType, ds.Tables[0].DefaultView, "GroupName", "GroupID", DataBindType.全部);
         }
 
         #region Windows Form Designer generated code
@@ -553,7 +553,7 @@ namespace FENLARIA.Win.OA
             this.sysIndRelateType.Name = "sysIndRelateType";
             this.sysIndRelateType.OperationType = FENLARIA.Common.IndDescOperationType.InWhereCheck;
             this.sysIndRelateType.ReadOnly = false;
-            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.SelectOne;
+            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.sysIndRelateType.Size = new System.Drawing.Size(139, 21);
             this.sysIndRelateType.TabIndex = 30;
             this.sysIndRelateType.Value = "";

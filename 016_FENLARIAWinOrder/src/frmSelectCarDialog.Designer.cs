@@ -439,7 +439,7 @@ namespace FENLARIA.Win.Order {
             this.cboCarUseStatus.MaximumSize = new System.Drawing.Size(800, 21);
             this.cboCarUseStatus.MinimumSize = new System.Drawing.Size(100, 21);
             this.cboCarUseStatus.Name = "cboCarUseStatus";
-            this.cboCarUseStatus.SelectType = FENLARIA.Win.Common.SelectType.Multiple;
+            this.cboCarUseStatus.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cboCarUseStatus.Size = new System.Drawing.Size(125, 21);
             this.cboCarUseStatus.TabIndex = 14;
             this.cboCarUseStatus.Value = "";
@@ -488,7 +488,7 @@ namespace FENLARIA.Win.Order {
             this.cboCarUseType.MaximumSize = new System.Drawing.Size(800, 21);
             this.cboCarUseType.MinimumSize = new System.Drawing.Size(100, 21);
             this.cboCarUseType.Name = "cboCarUseType";
-            this.cboCarUseType.SelectType = FENLARIA.Win.Common.SelectType.Multiple;
+            this.cboCarUseType.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cboCarUseType.Size = new System.Drawing.Size(100, 21);
             this.cboCarUseType.TabIndex = 16;
             this.cboCarUseType.Value = "";

@@ -12,7 +12,7 @@ namespace FENLARIA.Win.Order {
         /// <summary>
         /// 选择类型，1单选，0多选
         /// </summary>
-        private SelectType SelectType = SelectType.Single;
+        private SelectType SelectType = SelectType.Radio;
         private string carcodes = "";
         public string CarCodes {
             set { carcodes = value; }
@@ -96,8 +96,8 @@ namespace FENLARIA.Win.Order {
             gvCarDetail.IndicatorWidth = 40;
             btnOK.Enabled = false;
             // Select-all and the check column only apply in multiple-selection mode.
-            btnSelectAll.Visible = SelectType == SelectType.Multiple;
-            gvCar.Columns["IsSelect"].Visible = SelectType != SelectType.Single;
+            btnSelectAll.Visible = SelectType == SelectType.CheckBox;
+            gvCar.Columns["IsSelect"].Visible = SelectType != SelectType.Radio;
             // A GoTime set by the caller before showing is already in the editor through its
             // setter, so the default applies only when none was given.
             if (!GoTime.HasValue) {
@@ -163,9 +163,9 @@ namespace FENLARIA.Win.Order {
         /// 确定事件
         /// </summary>
         private void btnOK_Click(object sender, System.EventArgs e) {
-            if (SelectType == SelectType.Single) {
+            if (SelectType == SelectType.Radio) {
                 if (gvCar.FocusedRowHandle < 0) {
-                    ShowMessage("请选择记录！", MsgType.Err);
+                    ShowMessage("请选择记录！", MsgType.Error);
                     return;
                 }
                 //选择
@@ -176,7 +176,7 @@ namespace FENLARIA.Win.Order {
                 // The column itself is not editable in the grid.
                 DataRow[] selectrow = Data.Tables[0].Select("IsSelect = 1");
                 if (selectrow.Length == 0) {
-                    ShowMessage("请选择记录！", MsgType.Err);
+                    ShowMessage("请选择记录！", MsgType.Error);
                     return;
                 }
                 //选择

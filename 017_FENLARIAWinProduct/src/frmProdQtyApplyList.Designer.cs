@@ -411,8 +411,8 @@ namespace FENLARIA.Win.Product
             this.btnEmployeeName.PositionId = "";
             this.btnEmployeeName.PositionName = "";
             this.btnEmployeeName.ReadOnly = false;
-            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.All;
+            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.btnEmployeeName.Size = new System.Drawing.Size(110, 21);
             this.btnEmployeeName.TabIndex = 30;
             this.btnEmployeeName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -147,7 +147,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 39;
             this.dxLabelControl6.Text = "商品名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtToDate
             // 
@@ -205,7 +205,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 40;
             this.dxLabelControl5.Text = "规格型号：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -216,7 +216,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 38;
             this.dxLabelControl4.Text = "申领部门：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -227,7 +227,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl3.Size = new System.Drawing.Size(24, 14);
             this.dxLabelControl3.TabIndex = 36;
             this.dxLabelControl3.Text = "至：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -238,7 +238,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 32;
             this.dxLabelControl1.Text = "商品编码：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // gv
             // 
@@ -585,7 +585,7 @@ namespace FENLARIA.Win.Store
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.单选;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDeptName.Size = new System.Drawing.Size(182, 21);
             this.txtDeptName.TabIndex = 43;
             this.txtDeptName.Value = "";
@@ -604,7 +604,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl7.Size = new System.Drawing.Size(10, 12);
             this.dxLabelControl7.TabIndex = 44;
             this.dxLabelControl7.Text = "*";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -615,7 +615,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl2.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl2.TabIndex = 45;
             this.dxLabelControl2.Text = "时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.用户输入;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmMaterialDeptUsedInfoList
             // 

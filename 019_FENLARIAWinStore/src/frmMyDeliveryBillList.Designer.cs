@@ -336,8 +336,8 @@ namespace FENLARIA.Win.Store
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.PersonCustomer = false;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.CodeAndName;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 0;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -346,7 +346,7 @@ namespace FENLARIA.Win.Store
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.ByRight;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.Font = new System.Drawing.Font("宋体", 9.25F);
             this.ConMyStores.LinkType = "SS";
             this.ConMyStores.Location = new System.Drawing.Point(624, 38);
@@ -369,7 +369,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 76;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtToDate
             // 
@@ -401,7 +401,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 74;
             this.dxLabelControl7.Text = "托运单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSearch
             // 
@@ -421,7 +421,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl6.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl6.TabIndex = 72;
             this.dxLabelControl6.Text = "承运人名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblConMyCustomer
             // 
@@ -432,7 +432,7 @@ namespace FENLARIA.Win.Store
             this.lblConMyCustomer.Size = new System.Drawing.Size(72, 14);
             this.lblConMyCustomer.TabIndex = 71;
             this.lblConMyCustomer.Text = "供应商编码：";
-            this.lblConMyCustomer.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblConMyCustomer.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustName
             // 
@@ -453,7 +453,7 @@ namespace FENLARIA.Win.Store
             this.dxLabelControl4.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl4.TabIndex = 69;
             this.dxLabelControl4.Text = "承运人编码：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCustName
             // 
@@ -464,7 +464,7 @@ namespace FENLARIA.Win.Store
             this.lblCustName.Size = new System.Drawing.Size(72, 14);
             this.lblCustName.TabIndex = 68;
             this.lblCustName.Text = "供应商名称：";
-            this.lblCustName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCustName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDCodeName
             // 
@@ -485,7 +485,7 @@ namespace FENLARIA.Win.Store
             this.lblStockDate.Size = new System.Drawing.Size(60, 14);
             this.lblStockDate.TabIndex = 66;
             this.lblStockDate.Text = "发货时间：";
-            this.lblStockDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblStockDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblLoc
             // 
@@ -496,7 +496,7 @@ namespace FENLARIA.Win.Store
             this.lblLoc.Size = new System.Drawing.Size(60, 14);
             this.lblLoc.TabIndex = 65;
             this.lblLoc.Text = "发货仓库：";
-            this.lblLoc.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblLoc.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -547,7 +547,7 @@ namespace FENLARIA.Win.Store
             this.lblOrderNo.Size = new System.Drawing.Size(60, 14);
             this.lblOrderNo.TabIndex = 84;
             this.lblOrderNo.Text = "发货单号：";
-            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -568,7 +568,7 @@ namespace FENLARIA.Win.Store
             this.lblStockNo.Size = new System.Drawing.Size(60, 14);
             this.lblStockNo.TabIndex = 86;
             this.lblStockNo.Text = "出库单号：";
-            this.lblStockNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblStockNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSTCode
             // 

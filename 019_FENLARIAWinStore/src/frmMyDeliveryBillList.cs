@@ -119,7 +119,7 @@ namespace FENLARIA.Win.Store
             {
                 if (this.dtFmDate.DateTime > this.dtToDate.DateTime)
                 {
-                    this.ShowMessage("发货时间的结束时间不能小于开始时间！", frmBase.MsgType.Warning);
+                    this.ShowMessage("发货时间的结束时间不能小于开始时间！", frmBase.MsgType.Waring);
                     return;
                 }
             }

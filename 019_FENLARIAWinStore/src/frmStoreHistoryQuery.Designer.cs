@@ -272,8 +272,8 @@ namespace FENLARIA.Win.Store
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.ReadOnly = true;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 0;
             this.ConMyCustomer.Value = "";
@@ -281,7 +281,7 @@ namespace FENLARIA.Win.Store
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.StoreCode;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.Location = new System.Drawing.Point(620, 37);
             this.ConMyStores.MaximumSize = new System.Drawing.Size(800, 21);
             this.ConMyStores.MinimumSize = new System.Drawing.Size(100, 21);

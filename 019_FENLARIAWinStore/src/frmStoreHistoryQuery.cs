@@ -58,7 +58,7 @@ namespace FENLARIA.Win.Store
             // through.
             if (!string.IsNullOrEmpty(this.dtFmDate.Text) && !string.IsNullOrEmpty(this.dtToDate.Text) && this.dtFmDate.DateTime > this.dtToDate.DateTime)
             {
-                this.ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Warning);
+                this.ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Waring);
                 return;
             }
 

@@ -313,7 +313,7 @@ namespace FENLARIA.Tests
                 Click(again, "btn_save");
                 Assert.StartsWith("网关MAC地址：\n00-1A-2B-3C-4D-5E", shown.Last());
             }
-            using (LoginControlAdd edit = new LoginControlAdd(FENLARIA.Common.Action.Modify.ToString(), lcid, "GateWay") { Shown = shown })
+            using (LoginControlAdd edit = new LoginControlAdd(FENLARIA.Common.Action.Edit.ToString(), lcid, "GateWay") { Shown = shown })
             {
                 edit.Show();
                 Assert.Equal("总部网关", Field<Control>(edit, "txt_IP").Text);

@@ -253,7 +253,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void CarAndViolationPickers_HandBackTheFocusedRow()
         {
-            using (frmSelectCarDialog cars = new frmSelectCarDialog(FENLARIA.Win.Common.SelectType.Single, false, frmSelectCarDialog.CarActiveInd.All))
+            using (frmSelectCarDialog cars = new frmSelectCarDialog(FENLARIA.Win.Common.SelectType.Radio, false, frmSelectCarDialog.CarActiveInd.All))
             {
                 cars.Show();
                 DXGridView gv = F<DXGridView>(cars, "gvCar");
@@ -637,7 +637,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void CompanyPicker_ListsTheLinkedCompanies_AndTheRelationChosenNarrowsThemAndOffersItsGroups()
         {
-            using (FENLARIA.Win.OA.SelectMyCustomerDialog picker = new FENLARIA.Win.OA.SelectMyCustomerDialog(FENLARIA.Win.Common.SelectType.MultiSelect, new FENLARIA.Common.CustomerType(""), "", "L", ""))
+            using (FENLARIA.Win.OA.SelectMyCustomerDialog picker = new FENLARIA.Win.OA.SelectMyCustomerDialog(FENLARIA.Win.Common.SelectType.CheckBox, new FENLARIA.Common.CustomerType(""), "", "L", ""))
             {
                 picker.Show();
                 string[] all = picker.Data.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray();

@@ -92,7 +92,7 @@ namespace FENLARIA.Tests
         public void PersionCustomer_AsPicker_StartsWithTheGivenCodesTickedAndHandsBackTheTickedRows()
         {
             // as 013's frmGrantByCustomer opens it, by reflection with (CustType, SelectType, codes)
-            using (Form picker = (Form)Activator.CreateInstance(typeof(frmPersionCustomer), new object[] { "PC", FENLARIA.Win.Common.SelectType.MULTISELECT, ",016P0002" }))
+            using (Form picker = (Form)Activator.CreateInstance(typeof(frmPersionCustomer), new object[] { "PC", FENLARIA.Win.Common.SelectType.CheckBox, ",016P0002" }))
             {
                 picker.Show();
                 DataTable rows = ((frmPersionCustomer)picker).Data.Tables[0];

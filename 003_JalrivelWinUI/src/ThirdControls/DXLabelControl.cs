@@ -19,10 +19,7 @@ namespace Jalrivel.WinUI.ThirdControls
         public enum UITypeEnum
         { 
             变色=1,
-            加星=2,
-            // 界面代码中的其它名称
-            Normal = 变色, Label = 变色, LabelFollowTextEdit = 变色, Base = 变色, Query = 变色, VarChar = 变色, String = 变色, Child = 变色, NULL = 变色, Caption = 变色, TestControl = 变色, PIC = 变色, GeneralLabel = 变色, cmdText = 变色, ManualSelect = 变色, Label_Lable = 变色, 用户输入 = 变色, General = 变色, 顺序号 = 变色, Input = 变色, FrmTitle = 变色, SearchConditions = 变色, LabelUp = 变色, FENLARIA = 变色, Default = 变色, BackLabel = 变色, Text = 变色, ControlStyle = 变色, Edit = 变色, Title = 变色, Error = 变色, EditInput = 变色,
-            Requred = 加星, Required = 加星, busMandatory = 加星
+            加星=2
         }
 
         /// <summary>

@@ -373,7 +373,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvBuyInfo.EditingValue == null || gvBuyInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["StartDate"].Caption), MsgType.Waring);
                 }
                 else if (!gvBuyInfo.EditingValue.ToString().Equals(gvBuyInfo.GetFocusedValue().ToString()))
                 {
@@ -395,7 +395,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvBuyInfo.EditingValue == null || gvBuyInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                 }
                 else if (!gvBuyInfo.EditingValue.ToString().Equals(gvBuyInfo.GetFocusedValue().ToString()))
                 {
@@ -403,7 +403,7 @@ namespace FENLARIA.Win.Account.Account
                     // Zero is rejected before dates are recomputed.
                     if (int.Parse(gvBuyInfo.EditingValue.ToString()) == 0)
                     {
-                        SetGvValid(gvBuyInfo, string.Format("{0}不能为0！        ", gvBuyInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                        SetGvValid(gvBuyInfo, string.Format("{0}不能为0！        ", gvBuyInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                         return;
                     }
 
@@ -422,13 +422,13 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvBuyInfo.EditingValue == null || gvBuyInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["Quantity"].Caption), MsgType.Warning);
+                    SetGvValid(gvBuyInfo, string.Format("{0}不能为空！        ", gvBuyInfo.Columns["Quantity"].Caption), MsgType.Waring);
                 }
                 else if (!gvBuyInfo.EditingValue.ToString().Equals(gvBuyInfo.GetFocusedValue().ToString()))
                 {
                     if (int.Parse(gvBuyInfo.EditingValue.ToString()) == 0)
                     {
-                        SetGvValid(gvBuyInfo, string.Format("{0}不能为0！        ", gvBuyInfo.Columns["Quantity"].Caption), MsgType.Warning);
+                        SetGvValid(gvBuyInfo, string.Format("{0}不能为0！        ", gvBuyInfo.Columns["Quantity"].Caption), MsgType.Waring);
                         return;
                     }
 
@@ -447,7 +447,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsFInfo.EditingValue == null || gvRenewalsFInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Waring);
                 }
                 else if (!gvRenewalsFInfo.EditingValue.ToString().Equals(gvRenewalsFInfo.GetFocusedValue().ToString()))
                 {
@@ -456,13 +456,13 @@ namespace FENLARIA.Win.Account.Account
                     // not the local clock.
                     if (Convert.ToDateTime(gvRenewalsFInfo.EditingValue).Date < CBusinessDAL.ServerDate.Date)
                     {
-                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能小于当前时间！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能小于当前时间！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Waring);
                         return;
                     }
 
                     if (Convert.ToDateTime(gvRenewalsFInfo.EditingValue).Date > GetPeriodEndDate())
                     {
-                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能大于账户服务的到期时间！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能大于账户服务的到期时间！        ", gvRenewalsFInfo.Columns["StartDate"].Caption), MsgType.Waring);
                         return;
                     }
 
@@ -482,13 +482,13 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsFInfo.EditingValue == null || gvRenewalsFInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                 }
                 else if (!gvRenewalsFInfo.EditingValue.ToString().Equals(gvRenewalsFInfo.GetFocusedValue().ToString()))
                 {
                     if (int.Parse(gvRenewalsFInfo.EditingValue.ToString()) == 0)
                     {
-                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为0！        ", gvRenewalsFInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                        SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为0！        ", gvRenewalsFInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                         return;
                     }
 

@@ -22,7 +22,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsFInfo.EditingValue == null || gvRenewalsFInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["Quantity"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsFInfo, string.Format("{0}不能为空！        ", gvRenewalsFInfo.Columns["Quantity"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -46,7 +46,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsSInfo.EditingValue == null || gvRenewalsSInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -56,13 +56,13 @@ namespace FENLARIA.Win.Account.Account
                 // day.
                 if (Convert.ToDateTime(gvRenewalsSInfo.EditingValue).Date < CBusinessDAL.ServerDate.Date)
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于当前时间！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于当前时间！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Waring);
                     return;
                 }
 
                 if (Convert.ToDateTime(gvRenewalsSInfo.EditingValue).Date > GetPeriodEndDate())
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能大于账户服务的到期时间！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能大于账户服务的到期时间！        ", gvRenewalsSInfo.Columns["StartDate"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -72,7 +72,7 @@ namespace FENLARIA.Win.Account.Account
                 {
                     SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于{1}，{2}不能小于{3}！        ",
                         gvRenewalsSInfo.Columns["EndDate"].Caption, GetPeriodEndDate().ToString("yyyy-MM-dd"),
-                        gvRenewalsSInfo.Columns["StartDate"].Caption, GetPeriodEndDate().AddMonths(int.Parse(gvRenewalsSInfo.GetFocusedDataRow()["ServicePeriod"].ToString()) * -1).ToString("yyyy-MM-dd")), MsgType.Warning);
+                        gvRenewalsSInfo.Columns["StartDate"].Caption, GetPeriodEndDate().AddMonths(int.Parse(gvRenewalsSInfo.GetFocusedDataRow()["ServicePeriod"].ToString()) * -1).ToString("yyyy-MM-dd")), MsgType.Waring);
                     return;
                 }
 
@@ -91,7 +91,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsSInfo.EditingValue == null || gvRenewalsSInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -101,7 +101,7 @@ namespace FENLARIA.Win.Account.Account
                 // before the end-date check.
                 if (int.Parse(gvRenewalsSInfo.EditingValue.ToString()) == 0)
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为0！        ", gvRenewalsSInfo.Columns["ServicePeriod"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为0！        ", gvRenewalsSInfo.Columns["ServicePeriod"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -111,7 +111,7 @@ namespace FENLARIA.Win.Account.Account
                 {
                     SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于{1}，{2}必须大于{3}！        ",
                         gvRenewalsSInfo.Columns["EndDate"].Caption, GetPeriodEndDate().ToString("yyyy-MM-dd"),
-                        gvRenewalsSInfo.Columns["ServicePeriod"].Caption, GetTimeSpanMonth(GetPeriodEndDate(), Convert.ToDateTime(gvRenewalsSInfo.GetFocusedDataRow()["StartDate"]))), MsgType.Warning);
+                        gvRenewalsSInfo.Columns["ServicePeriod"].Caption, GetTimeSpanMonth(GetPeriodEndDate(), Convert.ToDateTime(gvRenewalsSInfo.GetFocusedDataRow()["StartDate"]))), MsgType.Waring);
                     return;
                 }
 
@@ -128,7 +128,7 @@ namespace FENLARIA.Win.Account.Account
             {
                 if (gvRenewalsSInfo.EditingValue == null || gvRenewalsSInfo.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["Quantity"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能为空！        ", gvRenewalsSInfo.Columns["Quantity"].Caption), MsgType.Waring);
                     return;
                 }
 
@@ -138,7 +138,7 @@ namespace FENLARIA.Win.Account.Account
                 // quantity. Any positive amount must be at least the quantity currently held.
                 if (int.Parse(gvRenewalsSInfo.EditingValue.ToString()) > 0 && int.Parse(gvRenewalsSInfo.EditingValue.ToString()) < int.Parse(gvRenewalsSInfo.GetFocusedDataRow()["SourceQuantity"].ToString()))
                 {
-                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于{1}！        ", gvRenewalsSInfo.Columns["Quantity"].Caption, gvRenewalsSInfo.Columns["SourceQuantity"].Caption), MsgType.Warning);
+                    SetGvValid(gvRenewalsSInfo, string.Format("{0}不能小于{1}！        ", gvRenewalsSInfo.Columns["Quantity"].Caption, gvRenewalsSInfo.Columns["SourceQuantity"].Caption), MsgType.Waring);
                     return;
                 }
                 this.SetOrderQuantity(gvRenewalsSInfo, "Quantity", gvRenewalsSInfo.EditingValue);

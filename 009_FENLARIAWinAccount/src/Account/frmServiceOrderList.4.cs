@@ -143,7 +143,7 @@ namespace FENLARIA.Win.Account.Account
                 // Preview needs at least one row with a positive quantity.
                 if(this.Data.Tables["Order"].Select(string.Format("{0} > 0", "Quantity")).Length == 0)
                 {
-                    this.ShowMessage("您没有选择要增加用户或调整空间的数量。", MsgType.Warning);
+                    this.ShowMessage("您没有选择要增加用户或调整空间的数量。", MsgType.Waring);
                     return 1;
                 }
                 foreach(DataRow dr in this.Data.Tables["Order"].Rows)
@@ -151,7 +151,7 @@ namespace FENLARIA.Win.Account.Account
                     // A row with zero quantity cannot extend past the current service period.
                     if(Convert.ToInt32(dr["Quantity"]) == 0 && Convert.ToDateTime(dr["EndDate"]) > GetPeriodEndDate())
                     {
-                        this.ShowMessage(string.Format("{0}的调整期限已经超过现有服务期限，请输入{0}的数量。", dr["ServiceName"]), MsgType.Warning);
+                        this.ShowMessage(string.Format("{0}的调整期限已经超过现有服务期限，请输入{0}的数量。", dr["ServiceName"]), MsgType.Waring);
                         return 1;
                     }
                 }

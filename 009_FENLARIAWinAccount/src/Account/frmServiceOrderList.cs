@@ -304,7 +304,7 @@ namespace FENLARIA.Win.Account.Account
                     // is stricter than the check used for save.
                     if (!strResult.Contains("成功"))
                         throw new Exception("取消订单失败！");
-                    ShowMessage("订单取消成功！", MsgType.Info);
+                    ShowMessage("订单取消成功！", MsgType.Infomation);
                 }
                 // The reload works out the status again, so the form switches panels once an order
                 // is saved, paid or cancelled.
@@ -340,9 +340,9 @@ namespace FENLARIA.Win.Account.Account
                 // A first cell of "0" means the balance was too low. Any other value counts as
                 // paid.
                 if (result.Tables[0].Rows[0][0].ToString() == "0")
-                    ShowMessage("付款失败，您的余额不足！", MsgType.Info);
+                    ShowMessage("付款失败，您的余额不足！", MsgType.Infomation);
                 else
-                    ShowMessage("订单付款成功，订单号：" + OrderNo, MsgType.Info);
+                    ShowMessage("订单付款成功，订单号：" + OrderNo, MsgType.Infomation);
                 // Only mode 0 reloads here, because SaveData reloads after calling with mode 1.
                 if ((int)pars[0] == 0)
                     BindData();

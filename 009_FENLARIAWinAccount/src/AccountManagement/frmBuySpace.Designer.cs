@@ -182,7 +182,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.lblOrderInfo.Size = new System.Drawing.Size(956, 27);
             this.lblOrderInfo.TabIndex = 33;
             this.lblOrderInfo.Text = "     订单信息";
-            this.lblOrderInfo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.lblOrderInfo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPeriodv
             // 
@@ -206,7 +206,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl13.Size = new System.Drawing.Size(22, 14);
             this.dxLabelControl13.TabIndex = 86;
             this.dxLabelControl13.Text = "(月)";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl14
             // 
@@ -217,7 +217,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl14.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl14.TabIndex = 85;
             this.dxLabelControl14.Text = "计费期限：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtServiceName
             // 
@@ -238,7 +238,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 83;
             this.dxLabelControl12.Text = "服务名称：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblTip
             // 
@@ -254,7 +254,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.lblTip.Size = new System.Drawing.Size(354, 12);
             this.lblTip.TabIndex = 82;
             this.lblTip.Text = "优惠活动：现购买业务期限满12个月赠送两个月,以此类推。";
-            this.lblTip.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.lblTip.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtEndDate
             // 
@@ -371,7 +371,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl11.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl11.TabIndex = 73;
             this.dxLabelControl11.Text = "实际金额：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl10
             // 
@@ -382,7 +382,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl10.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl10.TabIndex = 72;
             this.dxLabelControl10.Text = "节省金额：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -393,7 +393,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl9.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl9.TabIndex = 71;
             this.dxLabelControl9.Text = "总金额：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -404,7 +404,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl8.Size = new System.Drawing.Size(35, 14);
             this.dxLabelControl8.TabIndex = 70;
             this.dxLabelControl8.Text = "(G/月)";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -415,7 +415,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl7.TabIndex = 69;
             this.dxLabelControl7.Text = " 单  价：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -426,7 +426,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 68;
             this.dxLabelControl6.Text = "空间数量：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -437,7 +437,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 67;
             this.dxLabelControl5.Text = "到期日期：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -448,7 +448,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(22, 14);
             this.dxLabelControl4.TabIndex = 66;
             this.dxLabelControl4.Text = "(月)";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -459,7 +459,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 65;
             this.dxLabelControl3.Text = "购买期限：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -470,7 +470,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 64;
             this.dxLabelControl2.Text = "开始日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderCode
             // 
@@ -491,7 +491,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl1.TabIndex = 62;
             this.dxLabelControl1.Text = "订单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl15
             // 
@@ -502,7 +502,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.dxLabelControl15.Size = new System.Drawing.Size(18, 14);
             this.dxLabelControl15.TabIndex = 88;
             this.dxLabelControl15.Text = "(G)";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // labAlert
             // 
@@ -518,7 +518,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.labAlert.Size = new System.Drawing.Size(320, 12);
             this.labAlert.TabIndex = 63;
             this.labAlert.Text = "您有一个购买数据空间，且未付款的订单，请先付款！";
-            this.labAlert.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Child;
+            this.labAlert.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmBuySpace
             // 

@@ -78,7 +78,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             {
                 // With no price quote there is nothing to order, so both submit buttons are
                 // hidden.
-                base.ShowMessage("未找与数据空间报价相关信息，请与供应商联系！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("未找与数据空间报价相关信息，请与供应商联系！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 this.btnConfirm.Visible = false;
                 this.btnConfirmPay.Visible = false;
             }
@@ -134,11 +134,11 @@ namespace FENLARIA.Win.Account.AccountManagement
 
             if (res == false.ToString())
             {
-                base.ShowMessage("数据保存失败！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("数据保存失败！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
             }
             else
             {
-                base.ShowMessage(res, FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage(res, FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 // Reloading picks up the new unpaid order, so the submit buttons are hidden
                 // afterwards.
                 LoadData();
@@ -150,21 +150,21 @@ namespace FENLARIA.Win.Account.AccountManagement
             //购买开始日期
             if (this.txtStartDate.Text.Trim().Length <= 0)
             {
-                base.ShowMessage("开始日期不能为空！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("开始日期不能为空！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 this.txtStartDate.Focus();
                 return false;
             }
             //购买期限
             if (this.txtPeriod.Text.Trim().Length <= 0)
             {
-                base.ShowMessage("购买期限不能为空！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("购买期限不能为空！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 this.txtPeriod.Focus();
                 return false;
             }
             //数据空间数
             if (string.IsNullOrEmpty(this.txtQuantity.Text))
             {
-                base.ShowMessage("空间数量不能为空！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("空间数量不能为空！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 this.txtQuantity.Focus();
                 return false;
             }
@@ -172,7 +172,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             // digits with no leading zero.
             if (int.Parse(this.txtQuantity.Text) < int.Parse(this.MaxQuantity))
             {
-                base.ShowMessage("本次购买数据空间不能小于" + this.MaxQuantity + "G！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("本次购买数据空间不能小于" + this.MaxQuantity + "G！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 // The quantity is reset to the minimum, and that reset recalculates the amounts
                 // through txtQuantity_EditValueChanged.
                 this.txtQuantity.Text = this.MaxQuantity;
@@ -191,7 +191,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             //判断开始时间不能大于计算出来的
             if (Convert.ToDateTime(this.txtStartDate.EditValue) > Convert.ToDateTime(LastEndDate))
             {
-                base.ShowMessage("开始日期不能大于" + LastEndDate + "！", FENLARIA.Win.Common.frmBase.MsgType.INFO);
+                base.ShowMessage("开始日期不能大于" + LastEndDate + "！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
                 // Resetting EditValue fires this handler again with a valid date, and that second
                 // pass computes the end date.
                 this.txtStartDate.EditValue = LastEndDate;

@@ -340,7 +340,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             this.labAlert.Size = new System.Drawing.Size(294, 12);
             this.labAlert.TabIndex = 63;
             this.labAlert.Text = "您有一个购买网站，且未付款的订单，请先付款！";
-            this.labAlert.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.busMandatory;
+            this.labAlert.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // frmBuyWebSite
             // 

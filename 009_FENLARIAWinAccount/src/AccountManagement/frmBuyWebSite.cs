@@ -90,7 +90,7 @@ namespace FENLARIA.Win.Account.AccountManagement
                 }
                 else
                 {
-                    ShowMessage("未能找到相关网站的报价信息，请与供应商联系！", MsgType.Tips);
+                    ShowMessage("未能找到相关网站的报价信息，请与供应商联系！", MsgType.Infomation);
                     btnConfirm.Enabled = false; 
                     btnConfirmPay.Enabled = false;
                 }
@@ -117,7 +117,7 @@ namespace FENLARIA.Win.Account.AccountManagement
             }
             else
             {
-                ShowMessage("未找与网站报价相关信息，请与供应商联系！", MsgType.Tips);
+                ShowMessage("未找与网站报价相关信息，请与供应商联系！", MsgType.Infomation);
                 btnConfirm.Visible =false ;
                 btnConfirmPay.Visible =false ;
                 labAlert.Visible =false ;            
@@ -181,12 +181,12 @@ namespace FENLARIA.Win.Account.AccountManagement
             string Result = cb.UpdateServiceOrder(saveDs, isPayed, bool.FalseString);
             if (Result == bool.FalseString)
             {
-                ShowMessage("数据保存失败！", MsgType.Tips);
+                ShowMessage("数据保存失败！", MsgType.Infomation);
                 return;
             }
             else
             {
-                ShowMessage(Result, MsgType.Tips);
+                ShowMessage(Result, MsgType.Infomation);
                 txtPeriod.Text = "";
                 txtAmount.Text = "";
                 txtAmountBig.Text = "";
@@ -208,13 +208,13 @@ namespace FENLARIA.Win.Account.AccountManagement
             // the form.
             if (string.IsNullOrEmpty(txtStartDate.Text))
             {
-                ShowMessage("请不要重复购买网站！", MsgType.Tips);
+                ShowMessage("请不要重复购买网站！", MsgType.Infomation);
                 return false;
             }
 
             if (string.IsNullOrEmpty(txtPeriod.Text))
             {
-                ShowMessage("服务期限不能为空！", MsgType.Tips);
+                ShowMessage("服务期限不能为空！", MsgType.Infomation);
                 txtPeriod.Focus();
                 return false;
             }
@@ -252,7 +252,7 @@ namespace FENLARIA.Win.Account.AccountManagement
                         if(ds.Tables[1].Rows.Count>0)
                             Price = ds.Tables[1].Rows[0]["Price"].ToString();
                         else
-                            ShowMessage("请选择一条空间报价！", MsgType.Tips);  
+                            ShowMessage("请选择一条空间报价！", MsgType.Infomation);  
                     }
                     else
                         Price = FilterDr[0]["Price"].ToString();

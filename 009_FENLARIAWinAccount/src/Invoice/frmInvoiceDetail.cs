@@ -169,20 +169,20 @@ namespace FENLARIA.Win.Account.Invoice
                 {
                     // The application number shown is the code returned by the server, not
                     // anything held in the form.
-                    this.ShowMessage("发票申请成功！申请单号是：" + rv.Code, Common.frmBase.MsgType.Tips);
+                    this.ShowMessage("发票申请成功！申请单号是：" + rv.Code, Common.frmBase.MsgType.Infomation);
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                     this.Close();
                 }
                 else
                 {
-                    this.ShowMessage("发票申请失败！", Common.frmBase.MsgType.Tips);
+                    this.ShowMessage("发票申请失败！", Common.frmBase.MsgType.Infomation);
                 }
             }
             catch (Exception)
             {
                 // Any exception while filling the row or submitting is reported with a generic
                 // message and the form stays open.
-                this.ShowMessage("发送时发生错误！", Common.frmBase.MsgType.Tips);
+                this.ShowMessage("发送时发生错误！", Common.frmBase.MsgType.Infomation);
             }
         }
         private void rbVat_CheckedChanged(object sender, EventArgs e)
@@ -221,22 +221,22 @@ namespace FENLARIA.Win.Account.Invoice
         {
             if (string.IsNullOrEmpty(txtReceiver.Text))
             {
-                this.ShowMessage("收件人信息：联系人不能为空！", Common.frmBase.MsgType.Tips);
+                this.ShowMessage("收件人信息：联系人不能为空！", Common.frmBase.MsgType.Infomation);
                 return false;
             }
             if (string.IsNullOrEmpty(txtAddr.Text))
             {
-                this.ShowMessage("收件人信息：地址不能为空！", Common.frmBase.MsgType.Tips);
+                this.ShowMessage("收件人信息：地址不能为空！", Common.frmBase.MsgType.Infomation);
                 return false;
             }
             if (string.IsNullOrEmpty(txtPostCode.Text))
             {
-                this.ShowMessage("收件人信息：邮编不能为空！", Common.frmBase.MsgType.Tips);
+                this.ShowMessage("收件人信息：邮编不能为空！", Common.frmBase.MsgType.Infomation);
                 return false;
             }
             if (string.IsNullOrEmpty(txtTel.Text))
             {
-                this.ShowMessage("收件人信息：电话号码不能为空！", Common.frmBase.MsgType.Tips);
+                this.ShowMessage("收件人信息：电话号码不能为空！", Common.frmBase.MsgType.Infomation);
                 return false;
             }
             return true;

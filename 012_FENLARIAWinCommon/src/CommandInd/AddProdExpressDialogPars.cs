@@ -14,8 +14,6 @@ namespace FENLARIA.Win.Common.CommandInd
         CustName,
         SuppCode,
         SuppName,
-        DataSource,
-        // 界面代码中的其它名称
-        CustomerName = CustName, ForSalesCustCode = SuppCode, ForSalesCustomerName = SuppName, ProdCode = DataSource
+        DataSource
     }
 }

@@ -22,8 +22,6 @@ namespace FENLARIA.Win.Common.CommandInd
         ShopCode,
         DeptId,
         EmployeeId,
-        DataSource,
-        // 界面代码中的其它名称
-        Type = MenuType, SelectItem = DataSource, SelProds = DataSource
+        DataSource
     }
 }

@@ -21,10 +21,6 @@ namespace FENLARIA.Win.Common.CommandInd
         StoreCode,
         DataSource,
         ProdInfo,
-        SourceType,
-        // 界面代码中的其它名称
-        STDetailId = STDetailID, ProdDetailId = ProdDetailID, ProdCode = DetailCode, MaxLocationQty = Qty,
-        LocationDT = DataSource, AllData = DataSource, Data = DataSource, GridSelDT = ProdInfo, ProdData = ProdInfo, rowSTDetail = ProdInfo,
-        RelationType = SourceType, STReatType = SourceType
+        SourceType
     }
 }

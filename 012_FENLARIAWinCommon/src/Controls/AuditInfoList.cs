@@ -388,7 +388,7 @@ namespace FENLARIA.Win.Common.Controls
 			this.labRemarks.Size = new System.Drawing.Size(72, 14);
 			this.labRemarks.TabIndex = 0;
 			this.labRemarks.Text = "　审批意见：";
-			this.labRemarks.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Default;
+			this.labRemarks.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// AuditInfoList
 			// 
@@ -457,11 +457,7 @@ namespace FENLARIA.Win.Common.Controls
 			/// <summary>
 			/// Audit = 2
 			/// </summary>
-			Audit,
-			// 界面代码中的其它名称
-			FULL = Edit, EDIT = Edit, Insert = Edit, ADD = Edit, NormalWaitFill = Edit, FillComplete = Edit, Enabled = Edit,
-			ReadOnly = View, Readonly = View, Detail = View, NONE = View, SingleMode = View,
-			AUDIT = Audit, AuditWaitFill = Audit, AuditDetail = Audit		}
+			Audit		}
 		/// <summary>
 		/// 设置界面信息的状态
 		/// </summary>
@@ -498,10 +494,7 @@ namespace FENLARIA.Win.Common.Controls
 			/// <summary>
 			/// New = 7
 			/// </summary>
-			New,
-			// 界面代码中的其它名称
-			Success = Agreeed, AuditYes = Agreeed, AuditCompleted = Agreeed, Agree = Agreeed, FINISH = Agreeed,
-			WaitAudit = WaitApprove, InAudit = Auditing, Recover = Empty}
+			New}
 
 		#region 成员变量
 		private string infotype;
@@ -802,7 +795,7 @@ namespace FENLARIA.Win.Common.Controls
 					AuditInfoMod mod = new AuditInfoMod(dr);
 					ApproveByBak = ApproveByBak+","+mod.ApproveBy;
 				}
-				SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.SelectMutiEmployee,"",true,false,ApproveByBak.Trim(','));
+				SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.CheckBox,"",true,false,ApproveByBak.Trim(','));
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
 					// The old drafts are deleted even if the dialog returns no table, which leaves

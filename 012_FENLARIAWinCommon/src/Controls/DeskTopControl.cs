@@ -229,7 +229,7 @@ namespace FENLARIA.Win.Common.Controls
             this.GridDeskTop.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.GridDeskTop.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.GridDeskTop.PageInfo.PageNoInfo.Visible = true;
-            this.GridDeskTop.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.None;
+            this.GridDeskTop.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.GridDeskTop.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.GridDeskTop.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.GridDeskTop.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Bottom;

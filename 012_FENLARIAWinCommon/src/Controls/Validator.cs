@@ -23,10 +23,7 @@ namespace FENLARIA.Win.Common.Controls
             Number,
             Integer,
             PositiveNumber,
-            PositiveInteger,
-            // 界面代码中的其它名称
-            Default = Normal, IsNotNull = Normal, SpecialCharacter = Normal, RequiredFile = Normal, Other = Normal, RequiredValidator = Normal, Acceptance = Normal,
-            NUMBER = Number, FLOAT = Number
+            PositiveInteger
         }
 
         protected IUserControl controltovalidate = null;

@@ -530,10 +530,10 @@ namespace FENLARIA.Win.Common.Dialog
             this.gc.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.gc.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.gc.PageInfo.PageNoInfo.Visible = true;
-            this.gc.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.DirectCtrl;
+            this.gc.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.gc.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.gc.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-            this.gc.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.LeftTop;
+            this.gc.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Top;
             this.gc.PageInfo.PanPage.Size = new System.Drawing.Size(30, 30);
             this.gc.PageInfo.PanPage.Visible = true;
             this.gc.PageInfo.PrevPage.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;

@@ -461,7 +461,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 this.chkLedger.Visible = false;
                 this.btnEdit.Visible = false;
                 this.dxTabData.TabPages.Clear();
-                this.ShowMessage("请先设置账户类型！", MsgType.Warning);
+                this.ShowMessage("请先设置账户类型！", MsgType.Waring);
                 return;
             }
         }
@@ -583,7 +583,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.DataTreeList.FocusedNode == null)
             {
-                this.ShowMessage("请选择科目！", MsgType.Warning);
+                this.ShowMessage("请选择科目！", MsgType.Waring);
             }
             else
             {
@@ -600,7 +600,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     //当前科目已经存在停用  直接返回
                     if (drSel[0]["ActiveInd"].ToString() == "N")
                     {
-                        this.ShowMessage("当前科目已经存停用不能添加明细科目！", MsgType.Warning);
+                        this.ShowMessage("当前科目已经存停用不能添加明细科目！", MsgType.Waring);
                         return;
                     }
 
@@ -611,14 +611,14 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     // check runs.
                     if (drSel[0]["AssitCalculate"].ToString() != "")
                     {
-                        this.ShowMessage("当前科目已经存在辅助核算不能添加明细科目！", MsgType.Warning);
+                        this.ShowMessage("当前科目已经存在辅助核算不能添加明细科目！", MsgType.Waring);
                         return;
                     }
 
                     string strErrInfo = CSSDAL.CheckSubjectHasUnpostVoucher(strSubjectSetCode);
                     if (strErrInfo != "")
                     {
-                        this.ShowMessage(strErrInfo, MsgType.Warning);
+                        this.ShowMessage(strErrInfo, MsgType.Waring);
                         return;
                     }
                     //当前科目已经存在下级科目默认复制下级科目的属性
@@ -657,7 +657,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.DataTreeList.FocusedNode == null)
             {
-                this.ShowMessage("请选择科目！", MsgType.Warning);
+                this.ShowMessage("请选择科目！", MsgType.Waring);
             }
             else
             {
@@ -701,7 +701,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.DataTreeList.FocusedNode == null)
             {
-                this.ShowMessage("请选择要删除的科目！", MsgType.Warning);
+                this.ShowMessage("请选择要删除的科目！", MsgType.Waring);
             }
             else
             {
@@ -709,13 +709,13 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 // user is asked to confirm.
                 if (this.DataTreeList.FocusedNode[this.tcIsImported].ToString() == "Y")
                 {
-                    this.ShowMessage("当前选择的科目为导入科目不能删除！", MsgType.Warning);
+                    this.ShowMessage("当前选择的科目为导入科目不能删除！", MsgType.Waring);
                     return;
                 }
                 string strErrInfo = CSSDAL.CheckSubjectIsUsing(this.DataTreeList.FocusedNode[this.tcSubjectSetCode].ToString());
                 if (strErrInfo != "")
                 {
-                    this.ShowMessage("当前选择的科目已经存在记账凭证！", MsgType.Warning);
+                    this.ShowMessage("当前选择的科目已经存在记账凭证！", MsgType.Waring);
                     return;
                 }
                 else
@@ -729,11 +729,11 @@ namespace FENLARIA.Win.Finance.AccountingSubject
 
                     if (CSSDAL.DeleAccSubject(this.DataTreeList.FocusedNode[this.tcSubjectSetCode].ToString()))
                     {
-                        this.ShowMessage("删除成功！", MsgType.Warning);
+                        this.ShowMessage("删除成功！", MsgType.Waring);
                         this.LoadData(this.dxTabData.SelectedTabPageIndex);
                     }
                     else
-                        this.ShowMessage("删除失败！", MsgType.Warning);
+                        this.ShowMessage("删除失败！", MsgType.Waring);
                 }
             }
         }

@@ -77,7 +77,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 // Rejects a period later than the earliest voucher month, e.g. vouchers from
                 // 202401 forbid choosing 202402; the same month or earlier is accepted.
                 if (int.Parse (firstYearMonth) < int.Parse (setValue)) {
-                    ShowMessage ("第一个会计期间不正确，" + firstYearMonth.Substring (0, 4) + "年" + firstYearMonth.Substring (4, 2) + "月存在凭证！", frmBase.MsgType.Warning);
+                    ShowMessage ("第一个会计期间不正确，" + firstYearMonth.Substring (0, 4) + "年" + firstYearMonth.Substring (4, 2) + "月存在凭证！", frmBase.MsgType.Waring);
                     return;
                 }
             }

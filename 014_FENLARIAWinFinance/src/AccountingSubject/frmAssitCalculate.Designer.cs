@@ -385,7 +385,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             // 
             // sysIndRelateType
             // 
-            this.sysIndRelateType.BindType = FENLARIA.Win.Common.DataBindType.Code;
+            this.sysIndRelateType.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysIndRelateType.IndType = "MyCustomer_CustomerType";
             this.sysIndRelateType.Location = new System.Drawing.Point(84, 7);
             this.sysIndRelateType.MaximumSize = new System.Drawing.Size(800, 21);
@@ -393,7 +393,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.sysIndRelateType.Name = "sysIndRelateType";
             this.sysIndRelateType.OperationType = FENLARIA.Common.IndDescOperationType.往来客户;
             this.sysIndRelateType.ReadOnly = false;
-            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.sysIndRelateType.Size = new System.Drawing.Size(139, 21);
             this.sysIndRelateType.TabIndex = 0;
             this.sysIndRelateType.Value = "";
@@ -1011,7 +1011,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "上级科目名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSubjectNO
             // 
@@ -1040,7 +1040,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl2.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl2.TabIndex = 10;
             this.dxLabelControl2.Text = "借或贷：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtNowBalanceAmt
             // 
@@ -1060,7 +1060,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 9;
             this.dxLabelControl3.Text = "当前余额：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmAssitCalculate
             // 

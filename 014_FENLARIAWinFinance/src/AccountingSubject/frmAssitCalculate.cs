@@ -130,7 +130,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                             this.btnAffirm.Visible = false;
                             this.btnClear.Visible = false;
                             this.btnSelectAll.Visible = false;
-                            this.ShowMessage("当前辅助项目没有数据！", MsgType.Warning);
+                            this.ShowMessage("当前辅助项目没有数据！", MsgType.Waring);
                             // Closing from inside Load when nothing is found means the caller gets
                             // no DialogResult of OK.
                             this.Close();
@@ -158,21 +158,21 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                             this.btnAffirm.Visible = false;
                             this.btnClear.Visible = false;
                             this.btnSelectAll.Visible = false;
-                            this.ShowMessage("当前辅助项目没有数据！", MsgType.Warning);
+                            this.ShowMessage("当前辅助项目没有数据！", MsgType.Waring);
                             this.Close();
                         }
                     }
                 }
                 else
                 {
-                    this.ShowMessage("当前辅助项目没有数据！", MsgType.Warning);
+                    this.ShowMessage("当前辅助项目没有数据！", MsgType.Waring);
                     this.Close();
                 }
 
             }catch(Exception ex)
             {
                 // Any failure while loading is reported with the duplicate-data message.
-                this.ShowMessage("辅助核算项存在重复的数据。附加信息：" + ex.Message, MsgType.Warning);
+                this.ShowMessage("辅助核算项存在重复的数据。附加信息：" + ex.Message, MsgType.Waring);
             }
         }
         #endregion
@@ -261,7 +261,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, MsgType.Warning);
+                this.ShowMessage(ex.Message, MsgType.Waring);
             }
         }
 
@@ -348,7 +348,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, MsgType.Warning);
+                this.ShowMessage(ex.Message, MsgType.Waring);
             }
         }
         #endregion
@@ -390,7 +390,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.dsTemp.Tables[0].Rows.Count <= 0)
             {
-                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Warning);
+                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Waring);
                 return;
             }
 
@@ -466,7 +466,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 this.Tag = Balance.ToString();
                 if (Balance != Convert.ToDecimal(this.CurrentRow["NowBalanceAmt"].ToString()))
                 {
-                    this.ShowMessage("当前选择的辅助核算中的期初余额与上级科目的当前余额不相等！", MsgType.Warning);
+                    this.ShowMessage("当前选择的辅助核算中的期初余额与上级科目的当前余额不相等！", MsgType.Waring);
                     return;
                 }
             }
@@ -514,7 +514,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     this.DialogResult = DialogResult.OK;
                 }catch(Exception ex)
                 {
-                    this.ShowMessage(ex.Message, MsgType.Warning);
+                    this.ShowMessage(ex.Message, MsgType.Waring);
                 }
             }
         }
@@ -752,7 +752,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 }
             }
             catch (Exception ex) {
-                this.ShowMessage(ex.Message, MsgType.Warning);
+                this.ShowMessage(ex.Message, MsgType.Waring);
             }
         }
         #endregion
@@ -765,7 +765,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.dsTemp.Tables[0].Rows.Count <= 0)
             {
-                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Warning);
+                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Waring);
                 return;
             }
             // Which control is affected depends on the name of the active tab page.
@@ -779,7 +779,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             if (this.dsTemp.Tables[0].Rows.Count <= 0)
             {
-                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Warning);
+                this.ShowMessage("请选择辅助核算对应的数据！", MsgType.Waring);
                 return;
             }
             this.SelectAll(this.dxXtraTabControl1.SelectedTabPage.Name, false);
@@ -1092,11 +1092,11 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (this.dxGridDept.EditingValue == null || this.dxGridDept.EditingValue.ToString() == "")
                 {
-                    this.ShowMessage("期初余额不能为空！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能为空！", MsgType.Waring);
                 }
                 else if (Convert.ToDecimal(this.dxGridDept.EditingValue.ToString()) < 0)
                 {
-                    this.ShowMessage("期初余额不能小于零！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
                 }
                 else
                 {
@@ -1157,11 +1157,11 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (this.TreeDeptEmp.EditingValue == null || this.TreeDeptEmp.EditingValue.ToString() == "")
                 {
-                    this.ShowMessage("期初余额不能为空！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能为空！", MsgType.Waring);
                 }
                 else if (Convert.ToDecimal(this.TreeDeptEmp.EditingValue.ToString()) < 0)
                 {
-                    this.ShowMessage("期初余额不能小于零！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
                 }
                 else
                 {
@@ -1228,11 +1228,11 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (this.TreeSO.EditingValue == null || this.TreeSO.EditingValue.ToString() == "")
                 {
-                    this.ShowMessage("期初余额不能为空！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能为空！", MsgType.Waring);
                 }
                 else if (Convert.ToDecimal(this.TreeSO.EditingValue.ToString()) < 0)
                 {
-                    this.ShowMessage("期初余额不能小于零！", MsgType.Warning);
+                    this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
                 }
                 else
                 {
@@ -1275,7 +1275,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         private void gvList_InvalidValueException(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
         {
             if(!string.IsNullOrEmpty(e.ErrorText))
-                this.ShowMessage(e.ErrorText, MsgType.Warning);
+                this.ShowMessage(e.ErrorText, MsgType.Waring);
             // NoAction suppresses the control's own error handling. The message, if there is one,
             // has already been shown above.
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
@@ -1284,7 +1284,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         private void gvgs_InvalidValueException(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
         {
             if(!string.IsNullOrEmpty(e.ErrorText))
-                this.ShowMessage(e.ErrorText, MsgType.Warning);
+                this.ShowMessage(e.ErrorText, MsgType.Waring);
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
         }
         private void dxGridDept_InvalidValueException(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
@@ -1307,7 +1307,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         private void gvgs_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
         {
             if (!string.IsNullOrEmpty(e.ErrorText))
-                this.ShowMessage(e.ErrorText, MsgType.Warning);
+                this.ShowMessage(e.ErrorText, MsgType.Waring);
             // Keeps the grid from showing its default invalid-row dialog. Only the message text is
             // shown.
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;

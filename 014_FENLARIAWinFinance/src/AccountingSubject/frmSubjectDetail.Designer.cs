@@ -325,7 +325,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 54;
             this.dxLabelControl4.Text = "科目编码：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -336,7 +336,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 54;
             this.dxLabelControl5.Text = "科目名称：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSubjectNO
             // 
@@ -366,7 +366,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 54;
             this.dxLabelControl6.Text = "余额方向：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -377,7 +377,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 54;
             this.dxLabelControl7.Text = "结转科目：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -388,7 +388,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 54;
             this.dxLabelControl8.Text = "期初余额：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBalanceAmt
             // 
@@ -422,7 +422,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 58;
             this.dxLabelControl9.Text = "辅助核算：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl10
             // 
@@ -433,7 +433,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl10.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl10.TabIndex = 59;
             this.dxLabelControl10.Text = "科目状态：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPenBalanceOper
             // 
@@ -453,7 +453,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl2.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl2.TabIndex = 16;
             this.dxLabelControl2.Text = "借或贷：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPenBalanceAmt
             // 
@@ -473,7 +473,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 15;
             this.dxLabelControl3.Text = "当前余额：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPenSubjectName
             // 
@@ -493,7 +493,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl1.TabIndex = 11;
             this.dxLabelControl1.Text = "上级科目名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPenSubjectNO
             // 
@@ -513,7 +513,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl11.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl11.TabIndex = 17;
             this.dxLabelControl11.Text = "上级科目编码：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarryOve
             // 
@@ -615,7 +615,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             this.dxLabelControl12.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl12.TabIndex = 69;
             this.dxLabelControl12.Text = "借或贷：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBalanceOper
             // 

@@ -335,7 +335,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             AssitCalculateEditValue = true;
             if (FocusedDataRow == null)
             {
-                this.ShowMessage("请选择操作数据！", frmBase.MsgType.Info);
+                this.ShowMessage("请选择操作数据！", frmBase.MsgType.Infomation);
                 return;
             }
             NewRowID = FocusedDataRow["SubjectSetCode"].ToString();
@@ -403,19 +403,19 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (txtSubjectName.Text.Trim() == "")
                 {
-                    this.ShowMessage("科目名称不能为空！", frmBase.MsgType.Info);
+                    this.ShowMessage("科目名称不能为空！", frmBase.MsgType.Infomation);
                     txtSubjectName.Focus();
                     return;
                 }
                 if (txtOrientation.Text.Trim() == "")
                 {
-                    this.ShowMessage("余额方向不能为空！", frmBase.MsgType.Info);
+                    this.ShowMessage("余额方向不能为空！", frmBase.MsgType.Infomation);
                     txtOrientation.Focus();
                     return;
                 }
                 if (txtActiveInd.Text.Trim() == "")
                 {
-                    this.ShowMessage("科目状态不能为空！", frmBase.MsgType.Info);
+                    this.ShowMessage("科目状态不能为空！", frmBase.MsgType.Infomation);
                     txtActiveInd.Focus();
                     return;
                 }
@@ -424,7 +424,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 {
                     if (Convert.ToDecimal(txtBalanceAmt.Text.Trim()) != 0)
                     {
-                        this.ShowMessage("当前科目状态为停用，科目的期初余额应设置为零！", frmBase.MsgType.Info);
+                        this.ShowMessage("当前科目状态为停用，科目的期初余额应设置为零！", frmBase.MsgType.Infomation);
                         txtBalanceAmt.Focus();
                         return;
                     }
@@ -445,7 +445,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                         DataRow[] drTemp = SelectTemp.Select("ParentNode='" + FocusedDataRow["SubjectSetCode"] + "'");
                         if (drTemp.Length == 0)
                         {
-                            this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Info);
+                            this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Infomation);
                             btnSet.Focus();
                             return;
                         }
@@ -459,7 +459,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                             }
                             if (OldBalanceAmt != BalanceAmt)
                             {
-                                this.ShowMessage("当前科目的期初余额与其辅助核算中期初余额不相等！", frmBase.MsgType.Info);
+                                this.ShowMessage("当前科目的期初余额与其辅助核算中期初余额不相等！", frmBase.MsgType.Infomation);
                                 txtBalanceAmt.Focus();
                                 return;
                             }
@@ -540,7 +540,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                         DataRow[] drTemp = SelectTemp.Select("ParentNode='" + FocusedDataRow["SubjectSetCode"] + "'");
                         if (drTemp.Length == 0)
                         {
-                            this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Info);
+                            this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Infomation);
                             btnSet.Focus();
                             return;
                         }
@@ -554,7 +554,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                             }
                             if (OldBalanceAmt != BalanceAmt)
                             {
-                                this.ShowMessage("当前科目的期初余额与其辅助核算中期初余额不相等！", frmBase.MsgType.Info);
+                                this.ShowMessage("当前科目的期初余额与其辅助核算中期初余额不相等！", frmBase.MsgType.Infomation);
                                 txtBalanceAmt.Focus();
                                 return;
                             }
@@ -625,7 +625,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, frmBase.MsgType.Info);
+                this.ShowMessage(ex.Message, frmBase.MsgType.Infomation);
             }
         }
 
@@ -635,13 +635,13 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (FocusedDataRow == null)
                 {
-                    this.ShowMessage("请选择删除的科目！", frmBase.MsgType.Info);
+                    this.ShowMessage("请选择删除的科目！", frmBase.MsgType.Infomation);
                     return;
                 }
                 string SubjectNO = FocusedDataRow["SubjectNO"].ToString();
                 if (SubjectNO == "")
                 {
-                    this.ShowMessage("请选择删除的科目！", frmBase.MsgType.Info);
+                    this.ShowMessage("请选择删除的科目！", frmBase.MsgType.Infomation);
                     return;
                 }
                 if (this.Message(SysMessageInfo.CustomConfirm, "您确认删除当前的科目吗！") == DialogResult.OK)
@@ -684,7 +684,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, frmBase.MsgType.Info);
+                this.ShowMessage(ex.Message, frmBase.MsgType.Infomation);
             }
         }
 
@@ -694,13 +694,13 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 if (txtSubjectName.Text.Trim() == "")
                 {
-                    this.ShowMessage("请先输入科目名称！", frmBase.MsgType.Info);
+                    this.ShowMessage("请先输入科目名称！", frmBase.MsgType.Infomation);
                     txtSubjectName.Focus();
                     return;
                 }
                 if (txtAssitCalculate.EditValue.ToString() == "")
                 {
-                    this.ShowMessage("请选择辅助核算类型！", frmBase.MsgType.Info);
+                    this.ShowMessage("请选择辅助核算类型！", frmBase.MsgType.Infomation);
                     txtAssitCalculate.Focus();
                     return;
                 }
@@ -764,7 +764,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, frmBase.MsgType.Info);
+                this.ShowMessage(ex.Message, frmBase.MsgType.Infomation);
             }
         }
 
@@ -776,7 +776,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 {
                     if (gridView1.RowCount <= 0)
                     {
-                        this.ShowMessage("请先添加子科目，再保存！", frmBase.MsgType.Info);
+                        this.ShowMessage("请先添加子科目，再保存！", frmBase.MsgType.Infomation);
                         return;
                     }
                     if (!hasChild)
@@ -790,7 +790,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                         // NowBalanceAmt. For example, children of 60 and 40 fit a parent of 100.
                         if (BalanceAmt != Convert.ToDecimal(cDataRow["NowBalanceAmt"].ToString()))
                         {
-                            this.ShowMessage("当前明细科目中的期初余额之和与上级科目余额不相等！", frmBase.MsgType.Info);
+                            this.ShowMessage("当前明细科目中的期初余额之和与上级科目余额不相等！", frmBase.MsgType.Infomation);
                             return;
                         }
                     }
@@ -814,7 +814,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                         }
                         if (p)
                         {
-                            this.ShowMessage("当前科目或者下级科目已经使用，不能设置为停用！", frmBase.MsgType.Info);
+                            this.ShowMessage("当前科目或者下级科目已经使用，不能设置为停用！", frmBase.MsgType.Infomation);
                             return;
                         }
                         
@@ -823,7 +823,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     // saved.
                     if (InitialStatus == "Finished" && CSSDAL.CheckSubjectHasUnpostVoucher(FocusedDataRow["SubjectSetCode"].ToString()) != "")
                     {
-                        this.ShowMessage("当前科目存在未记账凭证,不能修改当前科目！", frmBase.MsgType.Info);
+                        this.ShowMessage("当前科目存在未记账凭证,不能修改当前科目！", frmBase.MsgType.Infomation);
                         return;
                     }
                 }
@@ -835,7 +835,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     DataRow[] drTemp = SelectTemp.Select("ParentNode='" + FocusedDataRow["SubjectSetCode"] + "'");
                     if (drTemp.Length == 0)
                     {
-                        this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Info);
+                        this.ShowMessage("请设置辅助核算明细！", frmBase.MsgType.Infomation);
                         btnSet.Focus();
                         return;
                     }
@@ -917,14 +917,14 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     // next time.
                     if (SelectTemp != null) SelectTemp.Clear();
                     if (delData != null) delData.Clear();
-                    this.ShowMessage("保存成功！", frmBase.MsgType.Info);
+                    this.ShowMessage("保存成功！", frmBase.MsgType.Infomation);
                     this.DialogResult = DialogResult.OK;
                 }
-                else this.ShowMessage("保存失败！", frmBase.MsgType.Info);
+                else this.ShowMessage("保存失败！", frmBase.MsgType.Infomation);
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, frmBase.MsgType.Info);
+                this.ShowMessage(ex.Message, frmBase.MsgType.Infomation);
             }
         }
 

@@ -89,7 +89,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             // Without pending changes no bounds are recomputed and nothing is sent.
             if (tempDS.Tables[0].GetChanges() == null)
             {
-                this.ShowMessage("当前没有新增修改的数据保存！", frmBase.MsgType.Warning); return;
+                this.ShowMessage("当前没有新增修改的数据保存！", frmBase.MsgType.Waring); return;
             }
             #region
             // Builds a full picture of the levels as they will be after saving: every stored
@@ -170,10 +170,10 @@ namespace FENLARIA.Win.Finance.BaseInfo
         private void repositoryItemTextEdit1_Validating(object sender, CancelEventArgs e)
         {
             if (gridView1.EditingValue == null || gridView1.EditingValue.ToString() == "")
-            { SetGvValid(gridView1, string.Format("{0}不能为空！        ", gridView1.Columns["LevelMin"].Caption), frmBase.MsgType.Information); e.Cancel = true; }
+            { SetGvValid(gridView1, string.Format("{0}不能为空！        ", gridView1.Columns["LevelMin"].Caption), frmBase.MsgType.Infomation); e.Cancel = true; }
             else if (int.Parse(gridView1.EditingValue.ToString()) >= 360000)
             {
-                this.ShowMessage("逾期天数不能大于或等于360000天！", frmBase.MsgType.Warning);
+                this.ShowMessage("逾期天数不能大于或等于360000天！", frmBase.MsgType.Waring);
                 e.Cancel = true;
             }
             else
@@ -198,7 +198,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
         private void gridView1_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {
             if (!string.IsNullOrEmpty(e.ErrorText) && e.ExceptionMode != DevExpress.XtraEditors.Controls.ExceptionMode.NoAction)
-                base.ShowMessage(e.ErrorText, frmBase.MsgType.Warning);
+                base.ShowMessage(e.ErrorText, frmBase.MsgType.Waring);
             // Keeps the grid from showing its own message box after the warning above, and leaves
             // the row in edit so it can be corrected.
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
@@ -357,7 +357,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "风险等级名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelUp;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRiskLevelName
             // 
@@ -509,7 +509,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             this.dxLabelControl2.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl2.TabIndex = 0;
             this.dxLabelControl2.Text = "风险等级名称：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelUp;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -520,7 +520,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 2;
             this.dxLabelControl3.Text = "风险天数：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelUp;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -531,7 +531,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl4.TabIndex = 5;
             this.dxLabelControl4.Text = "至";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelUp;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtLevelMin
             // 
@@ -573,7 +573,7 @@ namespace FENLARIA.Win.Finance.BaseInfo
             this.dxLabelControl5.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl5.TabIndex = 42;
             this.dxLabelControl5.Text = "备注：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelUp;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 

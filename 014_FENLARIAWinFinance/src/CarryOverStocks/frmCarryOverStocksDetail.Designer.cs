@@ -189,7 +189,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "出库单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCode
             // 
@@ -209,7 +209,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "出库日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtData
             // 
@@ -229,7 +229,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl3.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "金额：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAmount
             // 
@@ -290,7 +290,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 115;
             this.dxLabelControl4.Text = "业务类型：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxTextEdit2
             // 
@@ -314,7 +314,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl5.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl5.TabIndex = 113;
             this.dxLabelControl5.Text = "供应商编码：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxTextEdit1
             // 
@@ -338,7 +338,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             this.dxLabelControl6.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl6.TabIndex = 111;
             this.dxLabelControl6.Text = "供应商名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // panel1
             // 

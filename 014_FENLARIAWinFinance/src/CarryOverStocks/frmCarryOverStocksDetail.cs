@@ -470,7 +470,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             // unchanged.
             if (gvList.EditingValue == null || gvList.EditingValue.ToString() == "")
             {
-                SetGvValid(gvList, string.Format("{0}不能为空！        ", gvList.Columns["Price"].Caption), MsgType.Warning);
+                SetGvValid(gvList, string.Format("{0}不能为空！        ", gvList.Columns["Price"].Caption), MsgType.Waring);
                 return;
             }
             else

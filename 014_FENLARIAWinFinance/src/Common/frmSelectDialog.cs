@@ -153,7 +153,7 @@ namespace FENLARIA.Win.Finance.Common
                 rows.Add(this.gv.GetFocusedDataRow());
             if (rows.Count == 0)
             {
-                this.ShowMessage("请选择数据！", MsgType.Warning);
+                this.ShowMessage("请选择数据！", MsgType.Waring);
                 return;
             }
             if (!Accept(rows.ToArray())) return;

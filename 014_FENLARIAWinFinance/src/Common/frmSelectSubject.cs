@@ -349,7 +349,7 @@ namespace FENLARIA.Win.Finance.Common
             }
             else
             {
-                ShowMessage("请选择末级科目！", MsgType.Warn);
+                ShowMessage("请选择末级科目！", MsgType.Waring);
             }
         }
 
@@ -393,7 +393,7 @@ namespace FENLARIA.Win.Finance.Common
                     // when IsVerifyLastNode is set.
                     if (drown.Length > 0 && SelectNodesAssitCalculate == "")
                     {
-                        ShowMessage("请选择末级科目！", MsgType.Warn);
+                        ShowMessage("请选择末级科目！", MsgType.Waring);
                         return;
                     }
                 }
@@ -406,7 +406,7 @@ namespace FENLARIA.Win.Finance.Common
             }
             else
             {
-                ShowMessage("请选择科目！", MsgType.Warn);
+                ShowMessage("请选择科目！", MsgType.Waring);
             }
         }
 

@@ -1364,8 +1364,8 @@ namespace FENLARIA.Win.Finance.Controls
             this.txtCashier.PositionId = "";
             this.txtCashier.PositionName = "";
             this.txtCashier.ReadOnly = true;
-            this.txtCashier.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
-            this.txtCashier.ShowType = FENLARIA.Win.Common.ShowType.TreeBox;
+            this.txtCashier.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtCashier.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtCashier.Size = new System.Drawing.Size(100, 21);
             this.txtCashier.TabIndex = 8;
             this.txtCashier.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -1417,7 +1417,7 @@ namespace FENLARIA.Win.Finance.Controls
             this.dxLabelControl1.StyleController = this.dxLayoutControl1;
             this.dxLabelControl1.TabIndex = 16;
             this.dxLabelControl1.Text = "份";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Edit;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -1430,7 +1430,7 @@ namespace FENLARIA.Win.Finance.Controls
             this.dxLabelControl9.StyleController = this.dxLayoutControl1;
             this.dxLabelControl9.TabIndex = 58;
             this.dxLabelControl9.Text = "号";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Edit;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSN
             // 
@@ -1455,7 +1455,7 @@ namespace FENLARIA.Win.Finance.Controls
             // 
             // txtVoucherNo
             // 
-            this.txtVoucherNo.BindType = FENLARIA.Win.Common.DataBindType.ValueEditor;
+            this.txtVoucherNo.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtVoucherNo.IndType = "VoucherNo";
             this.txtVoucherNo.Location = new System.Drawing.Point(504, 12);
             this.txtVoucherNo.MaximumSize = new System.Drawing.Size(800, 21);
@@ -1463,7 +1463,7 @@ namespace FENLARIA.Win.Finance.Controls
             this.txtVoucherNo.Name = "txtVoucherNo";
             this.txtVoucherNo.OperationType = FENLARIA.Common.IndDescOperationType.QueryField;
             this.txtVoucherNo.ReadOnly = false;
-            this.txtVoucherNo.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
+            this.txtVoucherNo.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtVoucherNo.Size = new System.Drawing.Size(101, 21);
             this.txtVoucherNo.TabIndex = 3;
             this.txtVoucherNo.Value = "";
@@ -1818,8 +1818,8 @@ namespace FENLARIA.Win.Finance.Controls
             this.txtBookkeeper.PositionId = "";
             this.txtBookkeeper.PositionName = "";
             this.txtBookkeeper.ReadOnly = true;
-            this.txtBookkeeper.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
-            this.txtBookkeeper.ShowType = FENLARIA.Win.Common.ShowType.TreeBox;
+            this.txtBookkeeper.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtBookkeeper.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtBookkeeper.Size = new System.Drawing.Size(112, 21);
             this.txtBookkeeper.TabIndex = 6;
             this.txtBookkeeper.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

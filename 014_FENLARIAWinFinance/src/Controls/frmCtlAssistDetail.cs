@@ -566,7 +566,7 @@ namespace FENLARIA.Win.Finance.Controls
             // cell's current value.
             if (this.gvGoodStock.EditingValue == null || this.gvGoodStock.EditingValue.ToString() == "")
             {
-                this.SetGvValid(this.gvGoodStock, string.Format("{0}不能为空！        ", this.gvGoodStock.Columns["MinQty"].Caption), MsgType.Information);
+                this.SetGvValid(this.gvGoodStock, string.Format("{0}不能为空！        ", this.gvGoodStock.Columns["MinQty"].Caption), MsgType.Infomation);
             }
             else
             {
@@ -582,7 +582,7 @@ namespace FENLARIA.Win.Finance.Controls
         {
             if (this.gvGoodStock.EditingValue == null || this.gvGoodStock.EditingValue.ToString() == "")
             {
-                this.SetGvValid(this.gvGoodStock, string.Format("{0}不能为空！        ", this.gvGoodStock.Columns["Amount"].Caption), MsgType.Information);
+                this.SetGvValid(this.gvGoodStock, string.Format("{0}不能为空！        ", this.gvGoodStock.Columns["Amount"].Caption), MsgType.Infomation);
             }
         }
         /// <summary>

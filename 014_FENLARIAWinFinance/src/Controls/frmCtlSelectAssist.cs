@@ -124,7 +124,7 @@ namespace FENLARIA.Win.Finance.Controls
             DataRow[] dr = SubTempDT.Select("ParentCode='" + NodeID + "'");
             if (dr.Length > 0)
             {
-                ShowMessage("请选择末级节点作为辅助核算项！", MsgType.msgAlert);
+                ShowMessage("请选择末级节点作为辅助核算项！", MsgType.Waring);
                 return;
             }
             else
@@ -149,7 +149,7 @@ namespace FENLARIA.Win.Finance.Controls
                     SelectedNode();
                 else
                 {
-                    ShowMessage("请选择！", MsgType.msgAlert);
+                    ShowMessage("请选择！", MsgType.Waring);
                     return;
                 }
             }
@@ -159,7 +159,7 @@ namespace FENLARIA.Win.Finance.Controls
                     SelectedNode();
                 else
                 {
-                    ShowMessage("请选择！", MsgType.msgAlert);
+                    ShowMessage("请选择！", MsgType.Waring);
                     return;
                 }
 

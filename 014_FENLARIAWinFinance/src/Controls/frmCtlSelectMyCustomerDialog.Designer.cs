@@ -271,7 +271,7 @@ namespace FENLARIA.Win.Finance.Controls
             // 
             // tradeSelect
             // 
-            this.tradeSelect.BindType = FENLARIA.Win.Common.DataBindType.Data;
+            this.tradeSelect.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.tradeSelect.Location = new System.Drawing.Point(325, 11);
             this.tradeSelect.MaximumSize = new System.Drawing.Size(800, 21);
             this.tradeSelect.MinimumSize = new System.Drawing.Size(100, 21);
@@ -379,7 +379,7 @@ namespace FENLARIA.Win.Finance.Controls
             // 
             // sysIndRelateType
             // 
-            this.sysIndRelateType.BindType = FENLARIA.Win.Common.DataBindType.Data;
+            this.sysIndRelateType.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysIndRelateType.IndType = "MyCustomer_CustomerType";
             this.sysIndRelateType.Location = new System.Drawing.Point(87, 11);
             this.sysIndRelateType.MaximumSize = new System.Drawing.Size(800, 21);
@@ -387,7 +387,7 @@ namespace FENLARIA.Win.Finance.Controls
             this.sysIndRelateType.Name = "sysIndRelateType";
             this.sysIndRelateType.OperationType = default(FENLARIA.Common.IndDescOperationType);
             this.sysIndRelateType.ReadOnly = false;
-            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.sysIndRelateType.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.sysIndRelateType.Size = new System.Drawing.Size(139, 21);
             this.sysIndRelateType.TabIndex = 29;
             this.sysIndRelateType.Value = "";
@@ -718,7 +718,7 @@ namespace FENLARIA.Win.Finance.Controls
         private Jalrivel.WinUI.FENLARIALabel fenlariaLabel1;
         private Jalrivel.WinUI.ThirdControls.DXSimpleButton bntReset;
         private Jalrivel.WinUI.ThirdControls.DXSimpleButton bntSearch;
-        private FENLARIA.Win.Common.SelectType selecttype = FENLARIA.Win.Common.SelectType.Single;
+        private FENLARIA.Win.Common.SelectType selecttype = FENLARIA.Win.Common.SelectType.Radio;
         private string custcode = "";//客户编码
         private Jalrivel.WinUI.FENLARIALabel fenlariaLabel4;
         private FENLARIA.Win.Common.Controls.SysIndDescSelect sysIndRelateType;
@@ -770,7 +770,7 @@ namespace FENLARIA.Win.Finance.Controls
             this.delCustCode = delCustCode;
             this.OperationType = _OperationType;
             this.ActiveInd = _ActiveInd;
-            if (this.selecttype == FENLARIA.Win.Common.SelectType.Single)
+            if (this.selecttype == FENLARIA.Win.Common.SelectType.Radio)
             {
                 gv.Columns[0].Visible = false;
                 gvP.Columns[0].Visible = false;
@@ -873,7 +873,7 @@ namespace FENLARIA.Win.Finance.Controls
                     dt = dsPerson.Tables[0].Clone();
                 System.Data.DataTable dtData;
                 bool boolSearch;
-                if (this.selecttype == FENLARIA.Win.Common.SelectType.Multi)
+                if (this.selecttype == FENLARIA.Win.Common.SelectType.CheckBox)
                 {
                     dtData = TabControl.SelectedTabPage == xtraTabPage1 ? this.Data.Tables[0] : dsPerson.Tables[0];
                     foreach (System.Data.DataRow r in dtData.Rows)
@@ -970,7 +970,7 @@ namespace FENLARIA.Win.Finance.Controls
         {
             if (!this.bntOK.Enabled)
                 return;
-            if (this.selecttype == FENLARIA.Win.Common.SelectType.Single)
+            if (this.selecttype == FENLARIA.Win.Common.SelectType.Radio)
             {
                 this.bntOK_Click(null, null);
             }
@@ -1072,7 +1072,7 @@ namespace FENLARIA.Win.Finance.Controls
                 return;
             if (gvP.SelectedRowsCount == 1)
             {
-                if (this.selecttype == FENLARIA.Win.Common.SelectType.Single)
+                if (this.selecttype == FENLARIA.Win.Common.SelectType.Radio)
                 {
                     this.bntOK_Click(null, null);
                 }

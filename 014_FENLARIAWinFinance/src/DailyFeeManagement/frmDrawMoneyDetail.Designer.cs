@@ -212,7 +212,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl17.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl17.TabIndex = 121;
             this.dxLabelControl17.Text = "领款人签字：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -223,7 +223,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 120;
             this.dxLabelControl16.Text = "所属部门：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAdept
             // 
@@ -249,8 +249,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.employeeSelect1.PositionId = "";
             this.employeeSelect1.PositionName = "";
             this.employeeSelect1.ReadOnly = true;
-            this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.All;
+            this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect1.Size = new System.Drawing.Size(161, 21);
             this.employeeSelect1.TabIndex = 12;
             this.employeeSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -266,7 +266,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl15.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl15.TabIndex = 117;
             this.dxLabelControl15.Text = "领款经办人：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtUseContent
             // 
@@ -296,7 +296,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 89;
             this.dxLabelControl1.Text = "领款单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyData
             // 
@@ -332,8 +332,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.txtRePerson.PositionId = "";
             this.txtRePerson.PositionName = "";
             this.txtRePerson.ReadOnly = true;
-            this.txtRePerson.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtRePerson.ShowType = FENLARIA.Win.Common.ShowType.All;
+            this.txtRePerson.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtRePerson.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtRePerson.Size = new System.Drawing.Size(161, 21);
             this.txtRePerson.TabIndex = 9;
             this.txtRePerson.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -348,7 +348,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl2.TabIndex = 90;
             this.dxLabelControl2.Text = "  领款人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl14
             // 
@@ -359,7 +359,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl14.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl14.TabIndex = 112;
             this.dxLabelControl14.Text = "领款时间：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -370,7 +370,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl3.TabIndex = 91;
             this.dxLabelControl3.Text = " 领款用途：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -381,7 +381,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 111;
             this.dxLabelControl13.Text = "领款方式：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -392,7 +392,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 95;
             this.dxLabelControl7.Text = "制单时间：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -403,7 +403,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl12.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl12.TabIndex = 110;
             this.dxLabelControl12.Text = "财务经办人：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 96;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -425,7 +425,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 97;
             this.dxLabelControl9.Text = "用款时间：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -436,7 +436,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 106;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtUseofData
             // 
@@ -468,7 +468,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl10.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl10.TabIndex = 98;
             this.dxLabelControl10.Text = "职位：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtUpperCase
             // 
@@ -497,7 +497,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 94;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -508,7 +508,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 93;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyNo
             // 
@@ -528,7 +528,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 92;
             this.dxLabelControl4.Text = "领款金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyDept
             // 

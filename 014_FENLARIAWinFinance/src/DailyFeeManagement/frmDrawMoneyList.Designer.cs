@@ -141,8 +141,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.employeeSelect.PositionId = "";
             this.employeeSelect.PositionName = "";
             this.employeeSelect.ReadOnly = false;
-            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect.Size = new System.Drawing.Size(139, 21);
             this.employeeSelect.TabIndex = 4;
             this.employeeSelect.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -203,7 +203,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl4.TabIndex = 37;
             this.dxLabelControl4.Text = " 领款人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -214,7 +214,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 36;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -225,7 +225,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 35;
             this.dxLabelControl2.Text = "申请时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -236,7 +236,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 34;
             this.dxLabelControl1.Text = "领款单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxGd
             // 
@@ -413,11 +413,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 45;
             this.dxLabelControl5.Text = "单据状态：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
-            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.Value;
+            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtStatus.InfoType = "FeeApplyLending";
             this.txtStatus.Location = new System.Drawing.Point(283, 12);
             this.txtStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -449,7 +449,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDeptName.Size = new System.Drawing.Size(139, 21);
             this.txtDeptName.TabIndex = 5;
             this.txtDeptName.Value = "";
@@ -463,7 +463,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 46;
             this.dxLabelControl6.Text = "所属部门：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -474,11 +474,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 95;
             this.dxLabelControl7.Text = "记账标志：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // sysTallyStatus
             // 
-            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.Value;
+            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysTallyStatus.InfoType = "AccountInd";
             this.sysTallyStatus.Location = new System.Drawing.Point(490, 43);
             this.sysTallyStatus.MaximumSize = new System.Drawing.Size(1000, 21);

@@ -72,7 +72,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             catch (Exception ex)
             {
 
-                this.ShowMessage(ex.Message, frmBase.MsgType.Warning);
+                this.ShowMessage(ex.Message, frmBase.MsgType.Waring);
 
 
             }
@@ -125,7 +125,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             else
             {
-                this.ShowMessage("请选择单据！", MsgType.Warning);
+                this.ShowMessage("请选择单据！", MsgType.Waring);
             }
         } 
         #endregion
@@ -171,7 +171,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
 
             }
             else
-                this.ShowMessage("请选择单据！", MsgType.Warning);
+                this.ShowMessage("请选择单据！", MsgType.Waring);
         } 
         #endregion
 

@@ -205,8 +205,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.txtRePerson.PositionId = "";
             this.txtRePerson.PositionName = "";
             this.txtRePerson.ReadOnly = true;
-            this.txtRePerson.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtRePerson.ShowType = FENLARIA.Win.Common.ShowType.SearchShow;
+            this.txtRePerson.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtRePerson.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtRePerson.Size = new System.Drawing.Size(161, 21);
             this.txtRePerson.TabIndex = 12;
             this.txtRePerson.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -232,7 +232,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 197;
             this.dxLabelControl1.Text = "退款单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAmount
             // 
@@ -254,7 +254,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl2.TabIndex = 198;
             this.dxLabelControl2.Text = " 退款人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl17
             // 
@@ -265,7 +265,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl17.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl17.TabIndex = 213;
             this.dxLabelControl17.Text = "未核销金额：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -276,7 +276,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl3.TabIndex = 199;
             this.dxLabelControl3.Text = "原领款用途：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -287,7 +287,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl16.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl16.TabIndex = 212;
             this.dxLabelControl16.Text = "原领款金额：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -298,7 +298,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl4.TabIndex = 200;
             this.dxLabelControl4.Text = "应退款金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // RefOrderSelect
             // 
@@ -320,7 +320,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 201;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtUseDate
             // 
@@ -350,7 +350,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 202;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -361,7 +361,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 211;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -372,7 +372,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 203;
             this.dxLabelControl9.Text = "用款时间：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -383,7 +383,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 210;
             this.dxLabelControl7.Text = "制单时间：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl10
             // 
@@ -394,7 +394,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl10.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl10.TabIndex = 204;
             this.dxLabelControl10.Text = "职   位：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // employeeSelect
             // 
@@ -411,8 +411,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.employeeSelect.PositionId = "";
             this.employeeSelect.PositionName = "";
             this.employeeSelect.ReadOnly = true;
-            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.SearchShow;
+            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect.Size = new System.Drawing.Size(161, 21);
             this.employeeSelect.TabIndex = 3;
             this.employeeSelect.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -466,7 +466,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl15.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl15.TabIndex = 209;
             this.dxLabelControl15.Text = "原领款单号：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyPon
             // 
@@ -495,7 +495,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl14.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl14.TabIndex = 208;
             this.dxLabelControl14.Text = "退款时间：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtUpperCase
             // 
@@ -515,7 +515,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 207;
             this.dxLabelControl13.Text = "退款方式：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtLowercase
             // 
@@ -537,7 +537,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl12.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl12.TabIndex = 206;
             this.dxLabelControl12.Text = "财务经办人：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -548,7 +548,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 205;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Base;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnAdff
             // 

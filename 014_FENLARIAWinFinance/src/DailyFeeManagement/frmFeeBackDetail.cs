@@ -152,11 +152,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                 }
                 catch (Exception ex)
                 {
-                    ShowMessage("打印数据异常！：" + ex.Message, MsgType.Information);
+                    ShowMessage("打印数据异常！：" + ex.Message, MsgType.Infomation);
                 }
             }
             else
-                ShowMessage("打印数据异常！", MsgType.Information);
+                ShowMessage("打印数据异常！", MsgType.Infomation);
         }
 
         //加载申请单
@@ -302,31 +302,31 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             if (string.IsNullOrEmpty(txtUseDate.Text.Trim()))
             {
                 txtUseDate.Focus();
-                ShowMessage("请选择用款时间！", MsgType.Information);
+                ShowMessage("请选择用款时间！", MsgType.Infomation);
                 return false;
             }
             else if (string.IsNullOrEmpty(employeeSelect.Value.Trim()))
             {
                 employeeSelect.Focus();
-                ShowMessage("请选择退款人！", MsgType.Information);
+                ShowMessage("请选择退款人！", MsgType.Infomation);
                 return false;
             }
             else if (string.IsNullOrEmpty(RefOrderSelect.Text.Trim()))
             {
                 RefOrderSelect.Focus();
-                ShowMessage("请选择原领款单号！", MsgType.Information);
+                ShowMessage("请选择原领款单号！", MsgType.Infomation);
                 return false;
             }
             else if (string.IsNullOrEmpty(txtRePerson.Value.Trim()))
             {
                 txtRePerson.Focus();
-                ShowMessage("请选择财务经办人！", MsgType.Information);
+                ShowMessage("请选择财务经办人！", MsgType.Infomation);
                 return false;
             }
             else if (string.IsNullOrEmpty(txtBackDate.Text.Trim()))
             {
                 txtBackDate.Focus();
-                ShowMessage("请选择退款时间！", MsgType.Information);
+                ShowMessage("请选择退款时间！", MsgType.Infomation);
                 return false;
             }
             else
@@ -362,7 +362,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             else
             {
-                this.ShowMessage("请首先选择退款人！", MsgType.Information);
+                this.ShowMessage("请首先选择退款人！", MsgType.Infomation);
             }
         }
 
@@ -459,11 +459,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             // slip was updated, and any other value is the newly generated apply code.
             if (rs == false.ToString())
             {
-                this.ShowMessage("确认退款时发生错误！", MsgType.Information);
+                this.ShowMessage("确认退款时发生错误！", MsgType.Infomation);
             }
             else
             {
-                this.ShowMessage("退款成功！", MsgType.Information);
+                this.ShowMessage("退款成功！", MsgType.Infomation);
                 IsNeedRefreshList = true;
                 // The code is only replaced for a new slip. On an edit rs is "True", so
                 // strApplyCode keeps the code that was loaded.
@@ -515,7 +515,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
 
             if (dsvoucher == null)
             {
-                this.ShowMessage("处理凭证数据时发生错误！", frmBase.MsgType.Information);
+                this.ShowMessage("处理凭证数据时发生错误！", frmBase.MsgType.Infomation);
                 return;
             }
             // The apply code is spliced into SQL text, so every single quote is doubled to keep it

@@ -106,7 +106,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             else
             {
-                base.ShowMessage("请选择单据！", FENLARIA.Win.Common.frmBase.MsgType.Info);
+                base.ShowMessage("请选择单据！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
             }
         }
 
@@ -144,7 +144,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             catch (Exception exception)
             {
-                base.ShowMessage(exception.Message, FENLARIA.Win.Common.frmBase.MsgType.Info);
+                base.ShowMessage(exception.Message, FENLARIA.Win.Common.frmBase.MsgType.Infomation);
             }
             finally
             {
@@ -209,7 +209,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             else
             {
-                base.ShowMessage("请选择单据！", FENLARIA.Win.Common.frmBase.MsgType.Info);
+                base.ShowMessage("请选择单据！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
             }
         }
 
@@ -418,8 +418,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.employeeSelect.PositionId = "";
             this.employeeSelect.PositionName = "";
             this.employeeSelect.ReadOnly = false;
-            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
-            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.relationEmployee;
+            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect.Size = new System.Drawing.Size(0x8b, 0x15);
             this.employeeSelect.TabIndex = 4;
             this.employeeSelect.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -431,7 +431,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(0x34, 14);
             this.dxLabelControl4.TabIndex = 0x30;
             this.dxLabelControl4.Text = " 退款人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.btnAdd.Location = new System.Drawing.Point(0x287, 40);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(0x40, 0x17);
@@ -446,7 +446,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDeptName.Size = new System.Drawing.Size(0x8b, 0x15);
             this.txtDeptName.TabIndex = 5;
             this.txtDeptName.Value = "";
@@ -457,7 +457,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 0x31;
             this.dxLabelControl6.Text = "所属部门：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl1.ControlToValidate = null;
             this.dxLabelControl1.IsNotNull = true;
             this.dxLabelControl1.Location = new System.Drawing.Point(13, 14);
@@ -465,7 +465,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0x2d;
             this.dxLabelControl1.Text = "退款单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl2.ControlToValidate = null;
             this.dxLabelControl2.IsNotNull = true;
             this.dxLabelControl2.Location = new System.Drawing.Point(0xe3, 14);
@@ -473,7 +473,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 0x2e;
             this.dxLabelControl2.Text = "退款日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl3.ControlToValidate = null;
             this.dxLabelControl3.IsNotNull = true;
             this.dxLabelControl3.Location = new System.Drawing.Point(0x1b1, 14);
@@ -481,7 +481,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 0x2f;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxtxtapplyno.BorderColor = System.Drawing.Color.Transparent;
             this.dxtxtapplyno.Location = new System.Drawing.Point(0x4c, 11);
             this.dxtxtapplyno.Name = "dxtxtapplyno";
@@ -522,8 +522,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 0x5f;
             this.dxLabelControl7.Text = "记账标志：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Input;
-            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.ValueMember;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
+            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysTallyStatus.InfoType = "AccountInd";
             this.sysTallyStatus.Location = new System.Drawing.Point(0x295, 11);
             this.sysTallyStatus.MaximumSize = new System.Drawing.Size(0x3e8, 0x15);

@@ -179,7 +179,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             dsRefund = CDFMDAL.GetReFundInfoForEdit(strRefundCode);
             if (dsRefund == null || !dsRefund.Tables.Contains("RefundInfo") || dsRefund.Tables["RefundInfo"].Rows.Count == 0)
             {
-                this.ShowMessage("没有找到报销单！", MsgType.Warning);
+                this.ShowMessage("没有找到报销单！", MsgType.Waring);
                 SetButtons(false, false, false, false);
                 return;
             }

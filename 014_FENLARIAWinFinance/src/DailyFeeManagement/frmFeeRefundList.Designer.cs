@@ -254,8 +254,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.employeeSelect.PositionId = "";
             this.employeeSelect.PositionName = "";
             this.employeeSelect.ReadOnly = false;
-            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.employeeSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect.Size = new System.Drawing.Size(142, 21);
             this.employeeSelect.TabIndex = 4;
             this.employeeSelect.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -316,7 +316,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl4.TabIndex = 25;
             this.dxLabelControl4.Text = " 报销人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -327,7 +327,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 24;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -338,7 +338,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 23;
             this.dxLabelControl2.Text = "申请时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -349,7 +349,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 22;
             this.dxLabelControl1.Text = "报销单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // BtnReset
             // 
@@ -371,7 +371,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             // 
             // txtStatus
             // 
-            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.InfoType;
+            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtStatus.InfoType = "RefundInfo";
             this.txtStatus.Location = new System.Drawing.Point(289, 11);
             this.txtStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -393,7 +393,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl5.TabIndex = 47;
             this.dxLabelControl5.Text = "状    态：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // BtnOpen
             // 
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDeptName.Size = new System.Drawing.Size(139, 21);
             this.txtDeptName.TabIndex = 5;
             this.txtDeptName.Value = "";
@@ -428,11 +428,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 53;
             this.dxLabelControl6.Text = "所属部门：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // sysTallyStatus
             // 
-            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.InfoType;
+            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysTallyStatus.InfoType = "AccountInd";
             this.sysTallyStatus.Location = new System.Drawing.Point(500, 43);
             this.sysTallyStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -453,7 +453,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 93;
             this.dxLabelControl7.Text = "记账标志：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmFeeRefundList
             // 

@@ -40,7 +40,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             {
                 string sMsg = "系统报错，请联系相关人员！";
                 sMsg = e.Message;
-                ShowMessage(sMsg, MsgType.BugInfo);
+                ShowMessage(sMsg, MsgType.Error);
                 return false;
             }
         }
@@ -57,7 +57,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             catch (Exception ex)
             {
-                ShowMessage(ex.Message, MsgType.Warning);
+                ShowMessage(ex.Message, MsgType.Waring);
             }
             finally
             {
@@ -99,7 +99,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             }
             else
             {
-                ShowMessage("请选择单据！", MsgType.Warning);
+                ShowMessage("请选择单据！", MsgType.Waring);
             }
         }
         private void frmRefundLinkbackList_Load(object sender, EventArgs e)

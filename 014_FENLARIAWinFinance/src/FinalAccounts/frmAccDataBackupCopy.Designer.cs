@@ -98,7 +98,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "资料类型：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Text;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSearch
             // 
@@ -131,7 +131,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl4.TabIndex = 114;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Text;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthfrom
             // 
@@ -165,7 +165,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 112;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Text;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtYearfrom
             // 
@@ -186,7 +186,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 120;
             this.dxLabelControl2.Text = "查询日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Text;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnPrint
             // 

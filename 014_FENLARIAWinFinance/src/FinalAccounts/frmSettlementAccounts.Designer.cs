@@ -177,7 +177,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 64;
             this.dxLabelControl1.Text = "结账类型：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl1.UseWaitCursor = true;
             // 
             // btnSettlement
@@ -222,7 +222,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 70;
             this.dxLabelControl2.Text = "会计期间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // flowLayoutPanel1
             // 
@@ -260,7 +260,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 16);
             this.dxLabelControl3.TabIndex = 1;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthfrom
             // 
@@ -281,7 +281,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 16);
             this.dxLabelControl4.TabIndex = 85;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -293,7 +293,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl5.Size = new System.Drawing.Size(12, 16);
             this.dxLabelControl5.TabIndex = 2;
             this.dxLabelControl5.Text = "至";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthTo
             // 
@@ -314,7 +314,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             this.dxLabelControl6.Size = new System.Drawing.Size(12, 16);
             this.dxLabelControl6.TabIndex = 88;
             this.dxLabelControl6.Text = "期";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxImageComboBoxEdit1
             // 

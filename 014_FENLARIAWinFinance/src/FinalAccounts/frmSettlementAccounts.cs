@@ -43,7 +43,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             }
             catch (Exception ex)
             {
-                ShowMessage(ex.Message, MsgType.ERROR);
+                ShowMessage(ex.Message, MsgType.Error);
             }
         }
         /// <summary>

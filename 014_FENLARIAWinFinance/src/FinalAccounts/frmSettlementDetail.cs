@@ -82,7 +82,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             string AccountIsInited = dtFinanceSetup.Select("InfoType='InitialStatus'")[0]["InfoValue"].ToString();
             if (AccountIsInited!="Finished")
             {
-                this.ShowMessage("初始化操作尚未完成，不能进行结账操作！", frmBase.MsgType.Warning);
+                this.ShowMessage("初始化操作尚未完成，不能进行结账操作！", frmBase.MsgType.Waring);
                 this.Close();
                 return;            
             }
@@ -219,7 +219,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
 
                 if (!string.IsNullOrEmpty(ErrorStr))
                 {
-                    this.ShowMessage(ErrorStr, frmBase.MsgType.Warning);
+                    this.ShowMessage(ErrorStr, frmBase.MsgType.Waring);
                     btnSettlement.Enabled = false; 
                 }
                 else
@@ -251,7 +251,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                     // earlier month may not be reopened.
                     if (strAccountYearPeriod_1 != strAccountYearPeriod_2)
                     {
-                        this.ShowMessage("当前会计期间已存在凭证，不允许对前一个会计期间进行取消结账操作！", frmBase.MsgType.Power);
+                        this.ShowMessage("当前会计期间已存在凭证，不允许对前一个会计期间进行取消结账操作！", frmBase.MsgType.Waring);
                         btnSettlement.Enabled = false;
                         labPeriod.Text = "";
                         return;
@@ -259,7 +259,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                 }
                 else
                 {
-                    this.ShowMessage("不存在可以取消结账的记录！", frmBase.MsgType.Power);
+                    this.ShowMessage("不存在可以取消结账的记录！", frmBase.MsgType.Waring);
                     btnSettlement.Enabled = false;
                     labPeriod.Text = "";
                     return;
@@ -338,7 +338,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
 
                     if (Result == true)
                     {
-                        this.ShowMessage("季度或半年或年度已经结账，不允许进行取消结账操作！", frmBase.MsgType.Power);
+                        this.ShowMessage("季度或半年或年度已经结账，不允许进行取消结账操作！", frmBase.MsgType.Waring);
                         btnSettlement.Enabled = false;
                         labPeriod.Text = "";
                         return;

@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement {
 			} catch( Exception ) {
 				try {
 				} catch( Exception ex ) {
-					ShowMessage(ex.Message, MsgType.Exclamation);
+					ShowMessage(ex.Message, MsgType.Waring);
 				}
 			}
 		}
@@ -352,7 +352,7 @@ this.validator1.Location = new System.Drawing.Point(259, 14);
 this.validator1.Name = "validator1";
 this.validator1.Size = new System.Drawing.Size(12, 17);
 this.validator1.TabIndex = 209;
-this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredValidator;
+this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
 // 
 // validator2
 // 
@@ -366,7 +366,7 @@ this.validator2.Location = new System.Drawing.Point(732, 14);
 this.validator2.Name = "validator2";
 this.validator2.Size = new System.Drawing.Size(12, 17);
 this.validator2.TabIndex = 210;
-this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredValidator;
+this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
 // 
 // htmlEditorEdit1
 // 

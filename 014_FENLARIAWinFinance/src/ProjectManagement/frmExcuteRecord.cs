@@ -99,12 +99,12 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 		{
 			if (string.IsNullOrEmpty(this.txtExecutor.Value))
 			{
-				this.ShowMessage("请选择执行人！", MsgType.Warning);
+				this.ShowMessage("请选择执行人！", MsgType.Waring);
 				return;
 			}
 			if (this.txtExecContent.Text.Trim() == "")
 			{
-				this.ShowMessage("请填写执行内容！", MsgType.Warning);
+				this.ShowMessage("请填写执行内容！", MsgType.Waring);
 				return;
 			}
 			DataTable dt = dsRecord.Tables[0];

@@ -235,18 +235,18 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 		{
 			if(string.IsNullOrEmpty(this.txtCustCode.Value))
 			{
-				ShowMessage("客户编码不能为空！",MsgType.Info);
+				ShowMessage("客户编码不能为空！",MsgType.Infomation);
 				return false;
 			}
 			else if(string.IsNullOrEmpty(this.txtCustName.Text))
 			{
-				ShowMessage("客户名称不能为空！",MsgType.Info);
+				ShowMessage("客户名称不能为空！",MsgType.Infomation);
 				return false;
 
 			}
 			else if(string.IsNullOrEmpty(this.txtSubjectName.Text))
 			{
-				ShowMessage("项目名称不能为空！",MsgType.Info);
+				ShowMessage("项目名称不能为空！",MsgType.Infomation);
 				return false;
 
 			}
@@ -263,12 +263,12 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 
 				if(string.IsNullOrEmpty(this.txtAddress.Text))
 				{
-					ShowMessage("客户地址不能为空！",MsgType.Info);
+					ShowMessage("客户地址不能为空！",MsgType.Infomation);
 					return false;
 				}
 				else if(string.IsNullOrEmpty(this.employeeSelect1.Text))
 				{
-					ShowMessage("项目经办人不能为空！",MsgType.Info);
+					ShowMessage("项目经办人不能为空！",MsgType.Infomation);
 					return false;
 
 				}
@@ -364,7 +364,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 				this.employeeSelect1.Enabled=false;
 				this.btnConfirm.Visible = false;
 				this.btnFinish.Visible=true;
-				this.ShowMessage("确认已成功！",MsgType.Info);
+				this.ShowMessage("确认已成功！",MsgType.Infomation);
 
 
 
@@ -429,7 +429,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 					ReturnValueDataSet result1 = PrjDAL.UpdateRelatedProject(this.Data);
 					if(result1.ReturnValue)
 					{
-						this.ShowMessage("项目已完成！",MsgType.Info);
+						this.ShowMessage("项目已完成！",MsgType.Infomation);
 						this.Close();
 						this.DialogResult=DialogResult.OK;
 					}
@@ -1306,8 +1306,8 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 			this.employeeSelect1.PositionId = "";
 			this.employeeSelect1.PositionName = "";
 			this.employeeSelect1.ReadOnly = false;
-			this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.Multiple;
-			this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.Edit;
+			this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+			this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.Text;
 			this.employeeSelect1.Size = new System.Drawing.Size(407, 21);
 			this.employeeSelect1.TabIndex = 9;
 			this.employeeSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
@@ -1377,7 +1377,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 			this.dxLabelControl4.Size = new System.Drawing.Size(36, 14);
 			this.dxLabelControl4.TabIndex = 209;
 			this.dxLabelControl4.Text = "备注：";
-			this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.EditInput;
+			this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// txtCustCode
 			// 
@@ -1391,8 +1391,8 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 			this.txtCustCode.Name = "txtCustCode";
 			this.txtCustCode.PersonCustomer = true;
 			this.txtCustCode.ReadOnly = true;
-			this.txtCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-			this.txtCustCode.ShowType = FENLARIA.Win.Common.ShowType.Display;
+			this.txtCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+			this.txtCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
 			this.txtCustCode.Size = new System.Drawing.Size(129, 21);
 			this.txtCustCode.TabIndex = 210;
 			this.txtCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

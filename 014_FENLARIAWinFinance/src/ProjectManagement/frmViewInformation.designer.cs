@@ -205,7 +205,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(12, 17);
             this.validator1.TabIndex = 209;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Acceptance;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator2
             // 
@@ -219,7 +219,7 @@ namespace FENLARIA.Win.Finance.ProjectManagement
             this.validator2.Name = "validator2";
             this.validator2.Size = new System.Drawing.Size(12, 17);
             this.validator2.TabIndex = 210;
-            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Acceptance;
+            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // htmlEditorView1
             // 

@@ -379,7 +379,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // 
             // sysTallyStatus
             // 
-            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.All;
+            this.sysTallyStatus.BindType = FENLARIA.Win.Common.DataBindType.全部;
             this.sysTallyStatus.InfoType = "AccountInd";
             this.sysTallyStatus.Location = new System.Drawing.Point(88, 37);
             this.sysTallyStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -410,8 +410,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.ConMyCustomer.MaximumSize = new System.Drawing.Size(800, 21);
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.ListSingle;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(121, 21);
             this.ConMyCustomer.TabIndex = 0;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -108,7 +108,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 PopupDetailForm(strID, "Edit", ActionType, strAVCode);
             }
             else
-                this.ShowMessage("请选择打开的数据！", MsgType.Alert);
+                this.ShowMessage("请选择打开的数据！", MsgType.Waring);
         }
 
         /// <summary>

@@ -166,8 +166,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.InCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.InCustomer.Name = "InCustomer";
             this.InCustomer.ReadOnly = true;
-            this.InCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.InCustomer.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.InCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.InCustomer.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.InCustomer.Size = new System.Drawing.Size(172, 21);
             this.InCustomer.TabIndex = 4;
             this.InCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -184,8 +184,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.OutCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.OutCustomer.Name = "OutCustomer";
             this.OutCustomer.ReadOnly = true;
-            this.OutCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.OutCustomer.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.OutCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.OutCustomer.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.OutCustomer.Size = new System.Drawing.Size(175, 21);
             this.OutCustomer.TabIndex = 0;
             this.OutCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -59,7 +59,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (OutCustomer.Value == "")
             {
-                ShowMessage("请选择调出企业！", MsgType.Warning);
+                ShowMessage("请选择调出企业！", MsgType.Waring);
                 OutCustomer.Focus();
                 return;
             }
@@ -142,7 +142,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (InCustomer.Value == "")
             {
-                ShowMessage("请选择调入企业！", MsgType.Warning);
+                ShowMessage("请选择调入企业！", MsgType.Waring);
                 InCustomer.Focus();
                 return;
             }
@@ -151,7 +151,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // first.
             if (gvOut.RowCount <= 0)
             {
-                ShowMessage("请选择调出对应项目！", MsgType.Warning);
+                ShowMessage("请选择调出对应项目！", MsgType.Waring);
                 btnSelect1.Focus();
                 return;
             }
@@ -450,25 +450,25 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {              
             if (OutCustomer.Value == "")
             {
-                ShowMessage("选择调出企业！", MsgType.Warning);
+                ShowMessage("选择调出企业！", MsgType.Waring);
                 return false;
             }
 
             if (InCustomer.Value == "")
             {
-                ShowMessage("选择调入企业！", MsgType.Warning);
+                ShowMessage("选择调入企业！", MsgType.Waring);
                 return false;
             }
 
             if (gvOut.RowCount <= 0)
             {
-                ShowMessage("选择调出企业对应项目！", MsgType.Warning);
+                ShowMessage("选择调出企业对应项目！", MsgType.Waring);
                 return false;
             }
 
             if (gvIn.RowCount <= 0)
             {
-                ShowMessage("选择调入企业对应项目！", MsgType.Warning);
+                ShowMessage("选择调入企业对应项目！", MsgType.Waring);
                 return false;
             }
 
@@ -492,7 +492,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // would pass the equality check below.
             if (dcOutAmt + dcInAmt <= System.Convert.ToDecimal(0))
             {
-                ShowMessage("本次调出账金额与本次调入账金额不为零！", MsgType.Warning);
+                ShowMessage("本次调出账金额与本次调入账金额不为零！", MsgType.Waring);
                 return false;
             }
 
@@ -501,7 +501,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // round to the outgoing total blocks confirmation.
             if (dcOutAmt != dcInAmt)
             {
-                ShowMessage("本次调出账金额与本次调入账金额不相等！", MsgType.Warning);
+                ShowMessage("本次调出账金额与本次调入账金额不相等！", MsgType.Waring);
                 return false;
             }
           
@@ -640,13 +640,13 @@ namespace FENLARIA.Win.Finance.ReceivePay
                     // larger is reset to that balance.
                     if (System.Convert.ToDecimal(gvOut.EditingValue.ToString()) >System.Convert.ToDecimal(ddd))
                     {
-                        ShowMessage("本次调账金额不能大于" + gridColumn5.Caption + "！", MsgType.Warning);
+                        ShowMessage("本次调账金额不能大于" + gridColumn5.Caption + "！", MsgType.Waring);
                         gvOut.EditingValue = ddd;
                     }
                 }
                 else
                 {
-                    ShowMessage("输入字符串的格式不正确！", MsgType.Hint);
+                    ShowMessage("输入字符串的格式不正确！", MsgType.Infomation);
                 }
             }
         }
@@ -655,7 +655,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (gvIn.EditingValue == null || gvIn.EditingValue.ToString() == "")
             {
-                SetGvValid(gvIn, string.Format("{0}不能为空！        ", gvIn.Columns["BalanceAmt"].Caption), MsgType.Hint);
+                SetGvValid(gvIn, string.Format("{0}不能为空！        ", gvIn.Columns["BalanceAmt"].Caption), MsgType.Infomation);
             }
             else
             {
@@ -685,11 +685,11 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (gvIn.EditingValue == null || gvIn.EditingValue.ToString() == "")
             {
-                SetGvValid(gvIn, string.Format("{0}不能为空！        ", gvIn.Columns["Rate"].Caption), MsgType.Hint);
+                SetGvValid(gvIn, string.Format("{0}不能为空！        ", gvIn.Columns["Rate"].Caption), MsgType.Infomation);
             }
             else if (System.Convert.ToDecimal(gvIn.EditingValue.ToString()) <= 0.00M)
             {
-                 SetGvValid(gvIn, string.Format("{0}不能小于等于零！        ", gvIn.Columns["Rate"].Caption), MsgType.Hint);
+                 SetGvValid(gvIn, string.Format("{0}不能小于等于零！        ", gvIn.Columns["Rate"].Caption), MsgType.Infomation);
             }
             else
             {

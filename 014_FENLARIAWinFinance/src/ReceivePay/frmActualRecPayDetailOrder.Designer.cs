@@ -306,8 +306,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.conCustCode.MaximumSize = new System.Drawing.Size(800, 21);
             this.conCustCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.conCustCode.Name = "conCustCode";
-            this.conCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.conCustCode.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.conCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.conCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.conCustCode.Size = new System.Drawing.Size(168, 21);
             this.conCustCode.TabIndex = 1;
             this.conCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -438,7 +438,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // 
             // PayMethod
             // 
-            this.PayMethod.BindType = FENLARIA.Win.Common.DataBindType.Dynamic;
+            this.PayMethod.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.PayMethod.IndType = "AccountPayMethod";
             this.PayMethod.Location = new System.Drawing.Point(344, 37);
             this.PayMethod.MaximumSize = new System.Drawing.Size(800, 21);
@@ -446,7 +446,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.PayMethod.Name = "PayMethod";
             this.PayMethod.OperationType = FENLARIA.Common.IndDescOperationType.Normal;
             this.PayMethod.ReadOnly = false;
-            this.PayMethod.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.PayMethod.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.PayMethod.Size = new System.Drawing.Size(168, 21);
             this.PayMethod.TabIndex = 4;
             this.PayMethod.Value = "";

@@ -220,7 +220,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 }
                 else
                 {
-                    this.ShowMessage("确认成功！", MsgType.Success);
+                    this.ShowMessage("确认成功！", MsgType.Infomation);
                     strOperation = "Edit";
                     // The code is generated on save ("自动生成" was only a placeholder), so it is read
                     // back for the voucher save that follows.
@@ -247,7 +247,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             }
             catch (Exception ex)
             {
-                this.ShowMessage("数据异常！" +ex.Message,MsgType.Information) ;
+                this.ShowMessage("数据异常！" +ex.Message,MsgType.Infomation) ;
                 // Removes the header table from ds after a failure.
                 ds.Tables.Remove(DictionaryInfo.ReceivePay.ActualRecPayTable);
             }
@@ -321,7 +321,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (this.conCustCode.Text == "")
             {
-                this.ShowMessage("请选" + this.labCustCode.Text.Replace("编码：", "") + "！", FENLARIA.Win.Common.frmBase.MsgType.Warning);
+                this.ShowMessage("请选" + this.labCustCode.Text.Replace("编码：", "") + "！", FENLARIA.Win.Common.frmBase.MsgType.Waring);
                 return;
             }
             string strProjectCode = string.Empty;
@@ -444,7 +444,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 DataSet dsVoucher = voucherEntryControl1.VoucherDataModify(SaveAction);
                 if (dsVoucher == null)
                 {
-                    this.ShowMessage("处理凭证数据时发生错误！", FENLARIA.Win.Common.frmBase.MsgType.Warning);
+                    this.ShowMessage("处理凭证数据时发生错误！", FENLARIA.Win.Common.frmBase.MsgType.Waring);
                     return;
                 }
                 #region 产生Sql语句
@@ -779,39 +779,39 @@ namespace FENLARIA.Win.Finance.ReceivePay
             if (string.IsNullOrEmpty(conCustCode.CustCode))
             {
                 conCustCode.Focus();
-                this.ShowMessage(labCustCode.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(labCustCode.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(txtCustName.Text))
             {
                 conCustCode.Focus();
-                this.ShowMessage(labCustName.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(labCustName.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(dtDate.Text))
             {
                 dtDate.Focus();
-                this.ShowMessage(labDate.Text.Replace("：", "") +"不能为空！", MsgType.Warning);
+                this.ShowMessage(labDate.Text.Replace("：", "") +"不能为空！", MsgType.Waring);
                 return false;
             }
 
             if (string.IsNullOrEmpty(PayMethod.Value))
             {
                 PayMethod.Focus();
-                this.ShowMessage(labMethod.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(labMethod.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(txtAmt.Text))
             {
                 txtAmt.Focus();
-                this.ShowMessage(labAmt.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(labAmt.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
 
             if (string.IsNullOrEmpty(currencySelect1.Value))
             {
                 currencySelect1.Focus();
-                this.ShowMessage(labCurrency.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(labCurrency.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
 
@@ -820,7 +820,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             if (Convert.ToInt32(DateTime.Compare(Convert.ToDateTime(cRecPay.ServerDate.ToShortDateString()),Convert.ToDateTime(dtDate.Text)))<0)
             {
                 dtDate.Focus();
-                this.ShowMessage(labDate.Text.Replace("：", "") + "不能大于今天！", MsgType.Warning);
+                this.ShowMessage(labDate.Text.Replace("：", "") + "不能大于今天！", MsgType.Waring);
                 return false;
             }
 
@@ -847,12 +847,12 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
                 if (i > 0)
                 {
-                    this.ShowMessage("对应项目明细中的本次核销金额不能存在为零的数据！", MsgType.Warning);
+                    this.ShowMessage("对应项目明细中的本次核销金额不能存在为零的数据！", MsgType.Waring);
                     return false;
                 }
                 if (j > 0)
                 {
-                    this.ShowMessage("对应项目明细中的" + gcRevPayCurrCodeAmt.Caption + "不能存在为零的数据！", MsgType.Warning);
+                    this.ShowMessage("对应项目明细中的" + gcRevPayCurrCodeAmt.Caption + "不能存在为零的数据！", MsgType.Waring);
                     return false;
                 }
                 // Both sides are compared as double after rounding the row sum to 2 places with
@@ -860,13 +860,13 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 // matches a header of 1000.
                 if (Convert.ToDouble(txtAmt.Text) != Convert.ToDouble(Math.Round(dAmt, 2, MidpointRounding.ToEven)))
                 {
-                    this.ShowMessage("单据的实际核销总金额与" + labAmt.Text.Replace("：", "") + "不相等！", MsgType.Warning);
+                    this.ShowMessage("单据的实际核销总金额与" + labAmt.Text.Replace("：", "") + "不相等！", MsgType.Waring);
                     return false;
                 }
             }
             else
             {
-                this.ShowMessage("请选择对应项目或记入未确定项目！", MsgType.Warning);
+                this.ShowMessage("请选择对应项目或记入未确定项目！", MsgType.Waring);
                 return false;
             }
             return true;
@@ -943,7 +943,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             if (txtAmt.Text.Length >= 2)
                 if (txtAmt.Text.Substring(0, 1) == "0" && txtAmt.Text.Substring(0, 2) != "0.")
                 {
-                    this.ShowMessage("请输入正确的" + labAmt.Text.Trim('：') + "！", MsgType.Warning);
+                    this.ShowMessage("请输入正确的" + labAmt.Text.Trim('：') + "！", MsgType.Waring);
                     return;
                 }
             // Any change to the header amount redistributes all rows, replacing manual entries.
@@ -1126,7 +1126,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private void gvList_InvalidValueException(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
         {
             if (!string.IsNullOrEmpty(e.ErrorText))
-                this.ShowMessage(e.ErrorText, MsgType.Warning);
+                this.ShowMessage(e.ErrorText, MsgType.Waring);
             // NoAction stops the grid showing its own error, since the message is already shown
             // above.
             e.ExceptionMode = ExceptionMode.NoAction;

@@ -148,8 +148,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.InCustCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.InCustCode.Name = "InCustCode";
             this.InCustCode.ReadOnly = true;
-            this.InCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.InCustCode.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.InCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.InCustCode.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.InCustCode.Size = new System.Drawing.Size(138, 21);
             this.InCustCode.TabIndex = 8;
             this.InCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -166,8 +166,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.OutCustCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.OutCustCode.Name = "OutCustCode";
             this.OutCustCode.ReadOnly = true;
-            this.OutCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.OutCustCode.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.OutCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.OutCustCode.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.OutCustCode.Size = new System.Drawing.Size(135, 21);
             this.OutCustCode.TabIndex = 7;
             this.OutCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

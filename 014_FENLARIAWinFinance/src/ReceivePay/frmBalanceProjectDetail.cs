@@ -273,22 +273,22 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (OutCustCode.Value == "")
             {
-                ShowMessage("选择借方企业！", MsgType.Warning);
+                ShowMessage("选择借方企业！", MsgType.Waring);
                 return false;
             }
             if (InCustCode.Value == "")
             {
-                ShowMessage("选择贷方企业！", MsgType.Warning);
+                ShowMessage("选择贷方企业！", MsgType.Waring);
                 return false;
             }
             if (gvOut.RowCount <= 0)
             {
-                ShowMessage("选择借方对应项目！", MsgType.Warning);
+                ShowMessage("选择借方对应项目！", MsgType.Waring);
                 return false;
             }
             if (gvIn.RowCount <= 0)
             {
-                ShowMessage("选择贷方对应项目！", MsgType.Warning);
+                ShowMessage("选择贷方对应项目！", MsgType.Waring);
                 return false;
             }
             decimal decOutSum = 0;
@@ -307,14 +307,14 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // Either side totalling zero blocks saving, and so does having no amounts at all.
             if (decOutSum == 0 || decInSum == 0)
             {
-                ShowMessage("本次借贷调账金额必须大于零！", MsgType.Warning);
+                ShowMessage("本次借贷调账金额必须大于零！", MsgType.Waring);
                 return false;
             }
             // The two totals must match exactly as decimals. An offset in another currency only
             // balances if the rounded converted amounts add up to the receivable total.
             if (decOutSum != decInSum)
             {
-                ShowMessage("本次借方调账金额与本次贷方调账金额不相等！", MsgType.Warning);
+                ShowMessage("本次借方调账金额与本次贷方调账金额不相等！", MsgType.Waring);
                 return false;
             }
             foreach (DataRow OutDR1 in dtBalanceDetailOut.Rows)
@@ -324,7 +324,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 // were never edited.
                 if (Convert.ToDouble(OutDR1["MoreRevPayAmt"].ToString()) < Convert.ToDouble(OutDR1["BalanceAmt"].ToString()))
                 {
-                    ShowMessage("本次冲销金额不能大于未收金额！", MsgType.Warning);
+                    ShowMessage("本次冲销金额不能大于未收金额！", MsgType.Waring);
                     return false;
                 }
             }
@@ -332,7 +332,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             {
                 if (Convert.ToDouble(InDR1["MoreRevPayAmt"].ToString()) < Convert.ToDouble(InDR1["BalanceAmt"].ToString()))
                 {
-                    ShowMessage("本次冲销金额不能大于未付金额！", MsgType.Warning);
+                    ShowMessage("本次冲销金额不能大于未付金额！", MsgType.Waring);
                     return false;
                 }
             }
@@ -366,7 +366,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 }
                 else
                 {
-                    ShowMessage("数据保存时发生错误！", MsgType.Warning);
+                    ShowMessage("数据保存时发生错误！", MsgType.Waring);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (OutCustCode.Value == "")
             {
-                ShowMessage("请选择借方企业！", MsgType.Warning);
+                ShowMessage("请选择借方企业！", MsgType.Waring);
                 OutCustCode.Focus();
             }
             else
@@ -492,14 +492,14 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (InCustCode.Value == "")
             {
-                ShowMessage("请选择贷方企业！", MsgType.Warning);
+                ShowMessage("请选择贷方企业！", MsgType.Waring);
                 // The payable side needs the receivable rows first, because their currency sets
                 // the target currency and the default rates.
                 InCustCode.Focus();
             }
             else if (gvOut.RowCount <= 0)
             {
-                ShowMessage("请选择借方对应项目！", MsgType.Warning);
+                ShowMessage("请选择借方对应项目！", MsgType.Waring);
                 btnOutSelect.Focus();
             }
 
@@ -609,7 +609,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 if (Convert.ToDecimal(this.gvOut.EditingValue.ToString()) > Convert.ToDecimal(strReceiVeAmt))
 
                 {
-                    ShowMessage("本次冲销金额不能大于" + this.gridColumn1.Caption + "！", MsgType.Warning);
+                    ShowMessage("本次冲销金额不能大于" + this.gridColumn1.Caption + "！", MsgType.Waring);
                     // An amount over the outstanding value is replaced by that value instead of
                     // being rejected.
                     this.gvOut.EditingValue = strReceiVeAmt;
@@ -624,7 +624,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 string strReceiVeAmt = this.gvIn.GetFocusedDataRow()["MoreRevPayAmt"].ToString();
                 if (Convert.ToDecimal(this.gvIn.EditingValue.ToString()) > Convert.ToDecimal(strReceiVeAmt))
                 {
-                    ShowMessage("本次冲销金额不能大于" + this.gridColumn11.Caption + "！", MsgType.Warning);
+                    ShowMessage("本次冲销金额不能大于" + this.gridColumn11.Caption + "！", MsgType.Waring);
                     this.gvIn.EditingValue = strReceiVeAmt;
                 }
             }
@@ -633,7 +633,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // runs.
             if (this.gvIn.EditingValue == null || this.gvIn.EditingValue.ToString() == "")
             {
-                SetGvValid(this.gvIn, string.Format("{0}不能为空！        ", this.gvIn.Columns["BalanceAmt"].Caption), MsgType.Information);
+                SetGvValid(this.gvIn, string.Format("{0}不能为空！        ", this.gvIn.Columns["BalanceAmt"].Caption), MsgType.Infomation);
                 return;
             }
 
@@ -660,14 +660,14 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (this.gvIn.EditingValue == null || this.gvIn.EditingValue.ToString() == "")
             {
-                SetGvValid(this.gvIn, string.Format("{0}不能为空！        ", this.gvIn.Columns["Rate"].Caption), MsgType.Information);
+                SetGvValid(this.gvIn, string.Format("{0}不能为空！        ", this.gvIn.Columns["Rate"].Caption), MsgType.Infomation);
                 return;
             }
             // A rate of zero or less is refused here, so the division below always has a positive
             // divisor.
             if (Convert.ToDecimal(this.gvIn.EditingValue.ToString()) <= 0)
             {
-                SetGvValid(this.gvIn, string.Format("{0}不能小于等于零！        ", this.gvIn.Columns["Rate"].Caption), MsgType.Information);
+                SetGvValid(this.gvIn, string.Format("{0}不能小于等于零！        ", this.gvIn.Columns["Rate"].Caption), MsgType.Infomation);
                 return;
             }
             DataRow dr = this.gvIn.GetFocusedDataRow();

@@ -324,8 +324,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.myCustomerSelect1.MinimumSize = new System.Drawing.Size(100, 21);
 			this.myCustomerSelect1.Name = "myCustomerSelect1";
 			this.myCustomerSelect1.OperationType = "RECEIVE";
-			this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Customer;
-			this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Like;
+			this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+			this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Text;
 			this.myCustomerSelect1.Size = new System.Drawing.Size(121, 21);
 			this.myCustomerSelect1.TabIndex = 8;
 			this.myCustomerSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -341,7 +341,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
 			this.dxLabelControl1.TabIndex = 9;
 			this.dxLabelControl1.Text = "应收企业编码：";
-			this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// dxLabelControl2
 			// 
@@ -352,7 +352,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl2.Size = new System.Drawing.Size(84, 14);
 			this.dxLabelControl2.TabIndex = 11;
 			this.dxLabelControl2.Text = "应付企业编码：";
-			this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// myCustomerSelect2
 			// 
@@ -363,8 +363,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.myCustomerSelect2.MaximumSize = new System.Drawing.Size(800, 21);
 			this.myCustomerSelect2.MinimumSize = new System.Drawing.Size(100, 21);
 			this.myCustomerSelect2.Name = "myCustomerSelect2";
-			this.myCustomerSelect2.SelectType = FENLARIA.Win.Common.SelectType.Customer;
-			this.myCustomerSelect2.ShowType = FENLARIA.Win.Common.ShowType.Like;
+			this.myCustomerSelect2.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+			this.myCustomerSelect2.ShowType = FENLARIA.Win.Common.ShowType.Text;
 			this.myCustomerSelect2.Size = new System.Drawing.Size(121, 21);
 			this.myCustomerSelect2.TabIndex = 10;
 			this.myCustomerSelect2.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -380,7 +380,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl3.Size = new System.Drawing.Size(84, 14);
 			this.dxLabelControl3.TabIndex = 13;
 			this.dxLabelControl3.Text = "应付企业名称：";
-			this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// dxLabelControl4
 			// 
@@ -391,7 +391,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl4.Size = new System.Drawing.Size(84, 14);
 			this.dxLabelControl4.TabIndex = 12;
 			this.dxLabelControl4.Text = "应收企业名称：";
-			this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// dxTextEdit1
 			// 
@@ -418,7 +418,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
 			this.dxLabelControl5.TabIndex = 16;
 			this.dxLabelControl5.Text = "冲销日期：";
-			this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// dxforDate
 			// 
@@ -451,7 +451,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 			this.dxLabelControl6.Size = new System.Drawing.Size(12, 14);
 			this.dxLabelControl6.TabIndex = 18;
 			this.dxLabelControl6.Text = "至";
-			this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FrmTitle;
+			this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
 			// 
 			// dxtoData
 			// 
@@ -588,7 +588,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
 			}
 			else
-				this.ShowMessage("请选择打开的数据！",MsgType.Information);
+				this.ShowMessage("请选择打开的数据！",MsgType.Infomation);
 		}
 
 		private void btnSearch_Click(object sender, System.EventArgs e)

@@ -531,7 +531,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.ReadOnly = true;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(164, 21);
             this.ConMyCustomer.TabIndex = 178;

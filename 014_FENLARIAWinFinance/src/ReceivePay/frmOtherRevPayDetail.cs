@@ -315,44 +315,44 @@ namespace FENLARIA.Win.Finance.ReceivePay
             if (string.IsNullOrEmpty(ConMyCustomer.Value))
             {
                 ConMyCustomer.Focus();
-                this.ShowMessage(lblCode.Text.Replace("：", "") + "不能为空！", MsgType.Warning);
+                this.ShowMessage(lblCode.Text.Replace("：", "") + "不能为空！", MsgType.Waring);
                 return false;
             }
 
             if (string.IsNullOrEmpty(dtDate.Text))
             {
                 dtDate.Focus();
-                this.ShowMessage("业务日期不能为空！", MsgType.Warning);
+                this.ShowMessage("业务日期不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(txtAmount.Text))
             {
                 txtAmount.Focus();
-                this.ShowMessage("应付金额不能为空！", MsgType.Warning);
+                this.ShowMessage("应付金额不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(txtRelated.Text))
             {
                 txtRelated.Focus();
-                this.ShowMessage("相关项目不能为空！", MsgType.Warning);
+                this.ShowMessage("相关项目不能为空！", MsgType.Waring);
                 return false;
             }
             if (string.IsNullOrEmpty(currencySelect1.Value))
             {
                 currencySelect1.Focus();
-                this.ShowMessage("币种不能为空！", MsgType.Warning);
+                this.ShowMessage("币种不能为空！", MsgType.Waring);
                 return false;
             }
             if (cmbBusinessType.EditValue == null || string.IsNullOrEmpty(cmbBusinessType.EditValue.ToString()))
             {
                 cmbBusinessType.Focus();
-                this.ShowMessage("款项类型不能为空！", MsgType.Warning);
+                this.ShowMessage("款项类型不能为空！", MsgType.Waring);
                 return false;
             }
             // At least one detail row is required; a positive total is checked below.
             if (dsSave.Tables["RecPayDataSourceDetailO"].Rows.Count <= 0)
             {
-                this.ShowMessage("请添加明细数据！", MsgType.Warning);
+                this.ShowMessage("请添加明细数据！", MsgType.Waring);
                 return false;
             }
             Decimal sumAmount = 0;
@@ -367,7 +367,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // rejected, and 30.00 plus 20.00 gives 50.00, which passes.
             if (sumAmount <= 0)
             {
-                this.ShowMessage("当前明细中总金额不能小于零！", MsgType.Warning);
+                this.ShowMessage("当前明细中总金额不能小于零！", MsgType.Waring);
                 return false;
             }
             // Validation ends with a user prompt, so answering Cancel returns false the same way a
@@ -390,7 +390,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
                 if (voucherData == null)
                 {
-                    this.ShowMessage("处理凭证数据时发生错误！", MsgType.Warning);
+                    this.ShowMessage("处理凭证数据时发生错误！", MsgType.Waring);
                     return;
                 }
 
@@ -520,18 +520,18 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 DataSet saveDB = cRecPay.UpdateRecPayDataSourceWhenConfirmOther(dsSave, "Save");
                 if (saveDB == null)
                 {
-                    this.ShowMessage("确认失败！", MsgType.Warning);
+                    this.ShowMessage("确认失败！", MsgType.Waring);
                 }
                 else
                 {
-                    this.ShowMessage( " 确认成功！", MsgType.Warning);
+                    this.ShowMessage( " 确认成功！", MsgType.Waring);
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                 }
             }
             catch (Exception ex)
             {
-                this.ShowMessage("确认失败！" + ex.Message, MsgType.Warning);
+                this.ShowMessage("确认失败！" + ex.Message, MsgType.Waring);
             }
         }
         private void btnConfirmOrder_Click(object sender, EventArgs e)
@@ -557,12 +557,12 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
                 if (dsSave == null)
                 {
-                    this.ShowMessage(btnCreateVoucher.Text + "失败！", MsgType.Warning);
+                    this.ShowMessage(btnCreateVoucher.Text + "失败！", MsgType.Waring);
 
                 }
                 else
                 {
-                    this.ShowMessage("确认成功！", MsgType.Warning);
+                    this.ShowMessage("确认成功！", MsgType.Waring);
                     txtAmount.Properties.ReadOnly = true;
                     currencySelect1.Enabled = false;
                     this.txtCustName.Properties.ReadOnly = true;
@@ -589,7 +589,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             }
             catch (Exception ex)
             {
-                this.ShowMessage("确认失败！" + ex.Message, MsgType.Warning);
+                this.ShowMessage("确认失败！" + ex.Message, MsgType.Waring);
             }
         }
 
@@ -639,7 +639,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private void gvList_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
         {
             if(!string.IsNullOrEmpty(e.ErrorText))
-            this.ShowMessage(e.ErrorText,MsgType.Warning);
+            this.ShowMessage(e.ErrorText,MsgType.Waring);
             // NoAction keeps the invalid row in edit mode with only this warning, instead of the
             // grid's default error dialog.
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
@@ -651,7 +651,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // The subject dialog is filtered by customer, so a customer must be chosen first.
             if (this.ConMyCustomer.Value == "")
             {
-                this.ShowMessage("请先选择客户！", MsgType.Warning);
+                this.ShowMessage("请先选择客户！", MsgType.Waring);
             }
             else
             {
@@ -766,7 +766,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, MsgType.Warning);
+                this.ShowMessage(ex.Message, MsgType.Waring);
                 // A value that cannot be converted is undone by sending a backspace to the editor.
                 SendKeys.Send("{BACKSPACE}");
 
@@ -817,7 +817,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                     }
                     catch
                     {
-                        this.ShowMessage("请输入正确的值！", MsgType.Warning);
+                        this.ShowMessage("请输入正确的值！", MsgType.Waring);
                     }
                 }
             }

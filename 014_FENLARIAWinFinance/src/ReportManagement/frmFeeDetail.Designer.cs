@@ -135,7 +135,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 42;
             this.dxLabelControl2.Text = "会计期间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSubName
             // 
@@ -157,7 +157,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 41;
             this.dxLabelControl1.Text = "会计科目：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -168,7 +168,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl6.TabIndex = 55;
             this.dxLabelControl6.Text = "期";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthTo
             // 
@@ -202,7 +202,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl5.TabIndex = 54;
             this.dxLabelControl5.Text = "至";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -213,7 +213,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl4.TabIndex = 53;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthfrom
             // 
@@ -247,7 +247,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 52;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtYearfrom
             // 

@@ -125,7 +125,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             // 
             // sysIndDescSelect1
             // 
-            this.sysIndDescSelect1.BindType = FENLARIA.Win.Common.DataBindType.Combo;
+            this.sysIndDescSelect1.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.sysIndDescSelect1.IndType = "SettleAccounts_Settletype";
             this.sysIndDescSelect1.Location = new System.Drawing.Point(239, 9);
             this.sysIndDescSelect1.MaximumSize = new System.Drawing.Size(800, 21);
@@ -133,7 +133,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.sysIndDescSelect1.Name = "sysIndDescSelect1";
             this.sysIndDescSelect1.OperationType = FENLARIA.Common.IndDescOperationType.All;
             this.sysIndDescSelect1.ReadOnly = false;
-            this.sysIndDescSelect1.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.sysIndDescSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.sysIndDescSelect1.Size = new System.Drawing.Size(100, 21);
             this.sysIndDescSelect1.TabIndex = 1;
             this.sysIndDescSelect1.Value = "";
@@ -148,7 +148,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 95;
             this.dxLabelControl1.Text = "报表类型：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -159,7 +159,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl4.TabIndex = 94;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -170,7 +170,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 93;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -181,7 +181,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 92;
             this.dxLabelControl2.Text = "会计期间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // crystalReportViewer1
             // 
@@ -224,7 +224,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 121;
             this.dxLabelControl5.Text = "报表名称：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxImageComboBoxEdit1
             // 

@@ -88,12 +88,12 @@ namespace FENLARIA.Win.Finance.ReportManagement
         {
             if (dxImageComboBoxEdit1.EditValue == null)
             {
-                ShowMessage("请选择报表名称！", MsgType.Warning);
+                ShowMessage("请选择报表名称！", MsgType.Waring);
                 return;
             }
             if (sysIndDescSelect1.Value == null)
             {
-                ShowMessage("请选择报表类型！", MsgType.Warning);
+                ShowMessage("请选择报表类型！", MsgType.Waring);
                 return;
             }
             string ReportDate = ProcessReportDate();
@@ -145,7 +145,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                         // report, which has already been bound to the viewer.
                         if (MaxRow["ClosingBalance"].ToString() != MaxRow["ClosingBalanceR"].ToString())
                         {
-                            ShowMessage("资产与负债和所有者权益（或股东权益）不平衡！请检查报表项目设置中的公式是否正确。", MsgType.Warning); 
+                            ShowMessage("资产与负债和所有者权益（或股东权益）不平衡！请检查报表项目设置中的公式是否正确。", MsgType.Waring); 
                        
                         }
                     }
@@ -153,12 +153,12 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 }
                 else
                 {
-                    ShowMessage("BalanceSheet.rpt 文件不存在！", MsgType.Warning);
+                    ShowMessage("BalanceSheet.rpt 文件不存在！", MsgType.Waring);
                 }
             }
             catch (Exception ex)
             {
-                ShowMessage(ex.Message, MsgType.Warning);
+                ShowMessage(ex.Message, MsgType.Waring);
             }
         }
 
@@ -231,8 +231,8 @@ namespace FENLARIA.Win.Finance.ReportManagement
         //手动修改
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            if (dxImageComboBoxEdit1.EditValue == null) { ShowMessage("请选择报表名称！", MsgType.Warning); return; }
-            if (sysIndDescSelect1.Value == null) { ShowMessage("请选择报表类型！", MsgType.Warning); return; }
+            if (dxImageComboBoxEdit1.EditValue == null) { ShowMessage("请选择报表名称！", MsgType.Waring); return; }
+            if (sysIndDescSelect1.Value == null) { ShowMessage("请选择报表类型！", MsgType.Waring); return; }
             frmReportUpdate frmplay = new frmReportUpdate(dxImageComboBoxEdit1.EditValue.ToString(),sysIndDescSelect1.Value, txtYearfrom.EditValue.ToString(), txtMonthfrom.EditValue.ToString());
             // The report is searched again only when the edit dialog returns OK.
             if (frmplay.ShowDialog() == DialogResult.OK)
@@ -400,12 +400,12 @@ namespace FENLARIA.Win.Finance.ReportManagement
             string month = "";
             if (string.IsNullOrEmpty(CurrAccountPeriod))
             {
-                ShowMessage("没有可重新生成的报表！", MsgType.Warning);
+                ShowMessage("没有可重新生成的报表！", MsgType.Waring);
                 return;
             }
             else if (CurrAccountPeriod == FirstAccountPeriod)
             {
-                ShowMessage("没有可重新生成的报表！", MsgType.Warning);
+                ShowMessage("没有可重新生成的报表！", MsgType.Waring);
                 return;
             }
             else
@@ -482,14 +482,14 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 // ReGenBSPS signals success by returning the text "True".
                 if (result == bool.TrueString)
                 {
-                    ShowMessage("重新生成成功！", MsgType.Warning);
+                    ShowMessage("重新生成成功！", MsgType.Waring);
                     dxImageComboBoxEdit1.SelectedIndex = index;
                     if (dxImageComboBoxEdit1.EditValue != null)
                         btnSearch_Click(null, null);
                 }
                 else
                 {
-                    ShowMessage("重新生成失败！", MsgType.Warning);
+                    ShowMessage("重新生成失败！", MsgType.Waring);
                 }
             }
         }

@@ -124,7 +124,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             // empty selection makes int.Parse throw here.
             if (int.Parse(txtMonthfrom.Text) > int.Parse(txtMonthTo.Text))
             {
-                this.ShowMessage("开始会计期间不能大于结束会计期间！", MsgType.Warning);
+                this.ShowMessage("开始会计期间不能大于结束会计期间！", MsgType.Waring);
                 return false;
             }
             // Only the month of CurrAccountPeriod is compared, not the year: with a current period
@@ -134,7 +134,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             {
                 if (int.Parse(CurrAccountPeriod.Substring(4, 2)) < int.Parse(txtMonthTo.Text))
                 {
-                    this.ShowMessage("查询的会计期间不能大于当前记账期间！", MsgType.Warning);
+                    this.ShowMessage("查询的会计期间不能大于当前记账期间！", MsgType.Waring);
                     return false;
                 }
             }
@@ -227,13 +227,13 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 }
                 else
                 {
-                    base.ShowMessage("LedgerReport.rpt 文件不存在！", MsgType.Warning);
+                    base.ShowMessage("LedgerReport.rpt 文件不存在！", MsgType.Waring);
                     return;
                 }
             }
             catch (System.Exception ex)
             {
-                base.ShowMessage(ex.Message, MsgType.Warning);
+                base.ShowMessage(ex.Message, MsgType.Waring);
             }
         }
 
@@ -269,7 +269,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
 
         public override void Export()
         {
-            this.ShowMessage("Export File", MsgType.Warning);
+            this.ShowMessage("Export File", MsgType.Waring);
         }
 
         public override void RefreshData()
@@ -382,7 +382,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "会计科目：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSubName
             // 
@@ -404,7 +404,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "会计期间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtYearfrom
             // 
@@ -425,7 +425,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthfrom
             // 
@@ -459,7 +459,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl4.TabIndex = 6;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -470,7 +470,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl5.TabIndex = 7;
             this.dxLabelControl5.Text = "至";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -481,7 +481,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl6.TabIndex = 11;
             this.dxLabelControl6.Text = "期";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.顺序号;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonthTo
             // 

@@ -154,7 +154,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             }
             else
             {
-                this.ShowMessage("当前会计期间的报表未生成，不能进行修改！",MsgType.Warning );
+                this.ShowMessage("当前会计期间的报表未生成，不能进行修改！",MsgType.Waring );
 
                 this.Close();
             }
@@ -195,7 +195,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 }
             }
             else
-                this.ShowMessage("没有数据可以保存！", MsgType.Warning);
+                this.ShowMessage("没有数据可以保存！", MsgType.Waring);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 }
             }
             else
-                this.ShowMessage("没有数据可以确认！", MsgType.Warning);
+                this.ShowMessage("没有数据可以确认！", MsgType.Waring);
         }
 
         /// <summary>
@@ -272,18 +272,18 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 {
                     if (dr1[0]["OpeningBalance"].ToString() != dr2[0]["OpeningBalance"].ToString())
                     {
-                        this.ShowMessage("年初数的资产与负债不平衡，请检查！", MsgType.Warning);
+                        this.ShowMessage("年初数的资产与负债不平衡，请检查！", MsgType.Waring);
                         return false;
                     }
                     if (dr1[0]["ClosingBalance"].ToString() != dr2[0]["ClosingBalance"].ToString())
                     {
-                        this.ShowMessage("期末数的资产与负债不平衡，请检查！", MsgType.Warning);
+                        this.ShowMessage("期末数的资产与负债不平衡，请检查！", MsgType.Waring);
                         return false;
                     }                    
                 }
                 else
                 {
-                    this.ShowMessage("资产负债表不平衡，请检查！", MsgType.Warning);
+                    this.ShowMessage("资产负债表不平衡，请检查！", MsgType.Waring);
                     return false;
                 }
             }
@@ -324,7 +324,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     }
                     else
                     {
-                        this.ShowMessage("数据转换时发生错误！", MsgType.Warning);
+                        this.ShowMessage("数据转换时发生错误！", MsgType.Waring);
                         return false;
                     }
                 }
@@ -350,7 +350,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, MsgType.Warning);
+                this.ShowMessage(ex.Message, MsgType.Waring);
             }
         }
 

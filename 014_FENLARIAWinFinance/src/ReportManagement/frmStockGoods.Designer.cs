@@ -88,7 +88,7 @@ namespace FENLARIA.Win.Finance.ReportManagement {
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 89;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDateTo
             // 
@@ -137,7 +137,7 @@ namespace FENLARIA.Win.Finance.ReportManagement {
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 86;
             this.dxLabelControl2.Text = "记账日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSelectSubName
             // 
@@ -158,7 +158,7 @@ namespace FENLARIA.Win.Finance.ReportManagement {
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 84;
             this.dxLabelControl8.Text = "当前科目：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -203,7 +203,7 @@ namespace FENLARIA.Win.Finance.ReportManagement {
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 80;
             this.dxLabelControl1.Text = "会计科目：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // crystalReportViewer1
             // 

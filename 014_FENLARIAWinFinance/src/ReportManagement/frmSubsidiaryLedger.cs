@@ -318,7 +318,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl6.Size = new Size(12, 14);
             this.dxLabelControl6.TabIndex = 0x30;
             this.dxLabelControl6.Text = "期";
-            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.变色;
             this.txtMonthTo.Location = new Point(550, 10);
             this.txtMonthTo.Name = "txtMonthTo";
             this.txtMonthTo.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
@@ -333,7 +333,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl5.Size = new Size(12, 14);
             this.dxLabelControl5.TabIndex = 0x2c;
             this.dxLabelControl5.Text = "至";
-            this.dxLabelControl5.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl5.UIType = DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl4.ControlToValidate = null;
             this.dxLabelControl4.IsNotNull = true;
             this.dxLabelControl4.Location = new Point(0x1f0, 13);
@@ -341,7 +341,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl4.Size = new Size(12, 14);
             this.dxLabelControl4.TabIndex = 0x2b;
             this.dxLabelControl4.Text = "期";
-            this.dxLabelControl4.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl4.UIType = DXLabelControl.UITypeEnum.变色;
             this.txtMonthfrom.Location = new Point(0x1b6, 10);
             this.txtMonthfrom.Name = "txtMonthfrom";
             this.txtMonthfrom.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
@@ -356,7 +356,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl3.Size = new Size(12, 14);
             this.dxLabelControl3.TabIndex = 0x29;
             this.dxLabelControl3.Text = "年";
-            this.dxLabelControl3.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl3.UIType = DXLabelControl.UITypeEnum.变色;
             this.txtYearfrom.Location = new Point(0x14e, 10);
             this.txtYearfrom.Name = "txtYearfrom";
             this.txtYearfrom.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
@@ -370,7 +370,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl2.Size = new Size(60, 14);
             this.dxLabelControl2.TabIndex = 0x27;
             this.dxLabelControl2.Text = "会计期间：";
-            this.dxLabelControl2.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl2.UIType = DXLabelControl.UITypeEnum.变色;
             this.txtSubName.Location = new Point(0x53, 10);
             this.txtSubName.Name = "txtSubName";
             this.txtSubName.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
@@ -385,7 +385,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl1.Size = new Size(60, 14);
             this.dxLabelControl1.TabIndex = 0x25;
             this.dxLabelControl1.Text = "会计科目：";
-            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl8.ControlToValidate = null;
             this.dxLabelControl8.IsNotNull = true;
             this.dxLabelControl8.Location = new Point(0x174, 0x2b);
@@ -393,7 +393,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
             this.dxLabelControl8.Size = new Size(60, 14);
             this.dxLabelControl8.TabIndex = 0x33;
             this.dxLabelControl8.Text = "当前科目：";
-            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.General;
+            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl8.Visible = false;
             this.txtSelectSubName.BorderColor = Color.Transparent;
             this.txtSelectSubName.Location = new Point(0x1b6, 40);

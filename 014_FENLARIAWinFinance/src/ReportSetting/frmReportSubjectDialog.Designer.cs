@@ -185,7 +185,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             // 
             // txtDataSource
             // 
-            this.txtDataSource.BindType = FENLARIA.Win.Common.DataBindType.Value;
+            this.txtDataSource.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtDataSource.IndType = "FinanceRptSubjectSet_ItemDataSource";
             this.txtDataSource.Location = new System.Drawing.Point(109, 36);
             this.txtDataSource.MaximumSize = new System.Drawing.Size(800, 21);
@@ -193,7 +193,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             this.txtDataSource.Name = "txtDataSource";
             this.txtDataSource.OperationType = FENLARIA.Common.IndDescOperationType.Normal;
             this.txtDataSource.ReadOnly = false;
-            this.txtDataSource.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.txtDataSource.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDataSource.Size = new System.Drawing.Size(304, 21);
             this.txtDataSource.TabIndex = 1;
             this.txtDataSource.Value = "";
@@ -215,7 +215,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             this.dxLabelControl2.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl2.TabIndex = 3;
             this.dxLabelControl2.Text = "报表项目类型：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -226,7 +226,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl1.TabIndex = 2;
             this.dxLabelControl1.Text = "报表项目名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // fenlariaPanel2
             // 
@@ -456,7 +456,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             this.dxLabelControl4.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl4.TabIndex = 12;
             this.dxLabelControl4.Text = "行次：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl4.Visible = false;
             // 
             // dxTextEdit1
@@ -479,7 +479,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 10;
             this.dxLabelControl3.Text = "计算符号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxRadioGroup2
             // 

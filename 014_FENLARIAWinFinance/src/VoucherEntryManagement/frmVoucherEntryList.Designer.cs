@@ -137,7 +137,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 33;
             this.dxLabelControl1.Text = "记账日期：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtFrmDate
             // 
@@ -167,7 +167,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl2.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl2.TabIndex = 35;
             this.dxLabelControl2.Text = "至";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtToDate
             // 
@@ -197,7 +197,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl4.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl4.TabIndex = 39;
             this.dxLabelControl4.Text = "状     态：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -208,7 +208,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 40;
             this.dxLabelControl5.Text = "凭证字号：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtYear
             // 
@@ -229,7 +229,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl6.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl6.TabIndex = 42;
             this.dxLabelControl6.Text = "年";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtMonth
             // 
@@ -263,7 +263,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl7.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl7.TabIndex = 44;
             this.dxLabelControl7.Text = "月";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -274,7 +274,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 46;
             this.dxLabelControl8.Text = "字";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSN
             // 
@@ -311,11 +311,11 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.dxLabelControl9.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl9.TabIndex = 48;
             this.dxLabelControl9.Text = "号";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
-            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.Two;
+            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtStatus.InfoType = "AccVoucher";
             this.txtStatus.Location = new System.Drawing.Point(72, 47);
             this.txtStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -477,7 +477,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             // 
             // txtVoucherNo
             // 
-            this.txtVoucherNo.BindType = FENLARIA.Win.Common.DataBindType.One;
+            this.txtVoucherNo.BindType = FENLARIA.Win.Common.DataBindType.第一个;
             this.txtVoucherNo.IndType = "VoucherNo";
             this.txtVoucherNo.Location = new System.Drawing.Point(262, 13);
             this.txtVoucherNo.MaximumSize = new System.Drawing.Size(800, 21);
@@ -485,7 +485,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             this.txtVoucherNo.Name = "txtVoucherNo";
             this.txtVoucherNo.OperationType = FENLARIA.Common.IndDescOperationType.精确匹配多选参照编码;
             this.txtVoucherNo.ReadOnly = false;
-            this.txtVoucherNo.SelectType = FENLARIA.Win.Common.SelectType.Multiple;
+            this.txtVoucherNo.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.txtVoucherNo.Size = new System.Drawing.Size(100, 21);
             this.txtVoucherNo.TabIndex = 2;
             this.txtVoucherNo.Value = "";

@@ -79,7 +79,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, MsgType.Err);
+                this.ShowMessage(ex.Message, MsgType.Error);
                 return false;
             }
         }
@@ -177,7 +177,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             // Finished.
             if (InitialStatus != "Finished")
             {
-                this.ShowMessage("会计科目初始化未完成，不能录入凭证！", MsgType.Err);
+                this.ShowMessage("会计科目初始化未完成，不能录入凭证！", MsgType.Error);
             }
             else
             {
@@ -199,14 +199,14 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             {
                 if (gridView1.GetFocusedDataRow()==null )
                 {
-                    this.ShowMessage("请选择单据！", MsgType.Err);
+                    this.ShowMessage("请选择单据！", MsgType.Error);
                     return;
                 }
                 frmDialog();
             }
             catch (Exception ex)
             {
-                this.ShowMessage("请选择单据！："+ex.Message, MsgType.Err);
+                this.ShowMessage("请选择单据！："+ex.Message, MsgType.Error);
             }
         }
 
@@ -304,7 +304,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                 }
             }
             else
-                this.ShowMessage("请选择单据！", MsgType.Err);
+                this.ShowMessage("请选择单据！", MsgType.Error);
         }
         /// <summary>
         /// 点击查询时
@@ -371,7 +371,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
         private void btnPrint_Click(object sender, EventArgs e)
         {
             if (gridView1.RowCount>0) this.Print();
-            else this.ShowMessage("没有打印的凭证数据", MsgType.Err);
+            else this.ShowMessage("没有打印的凭证数据", MsgType.Error);
         }
 
         public override bool Print()

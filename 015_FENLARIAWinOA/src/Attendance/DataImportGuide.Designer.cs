@@ -319,10 +319,10 @@ namespace FENLARIA.Win.OA.Attendance
             this.gcColumnsRelation.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.gcColumnsRelation.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.gcColumnsRelation.PageInfo.PageNoInfo.Visible = true;
-            this.gcColumnsRelation.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.NUMADN;
+            this.gcColumnsRelation.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.gcColumnsRelation.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(255, 247, 245, 241);
             this.gcColumnsRelation.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-            this.gcColumnsRelation.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.FILL;
+            this.gcColumnsRelation.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Bottom;
             this.gcColumnsRelation.PageInfo.PanPage.Size = new System.Drawing.Size(30, 30);
             this.gcColumnsRelation.PageInfo.PanPage.Visible = true;
             this.gcColumnsRelation.PageInfo.PrevPage.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;

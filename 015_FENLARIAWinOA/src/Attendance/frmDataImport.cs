@@ -38,15 +38,15 @@ namespace FENLARIA.Win.OA.Attendance
                     // ToString on a DBNull value gives an empty string, so a null cell fails this
                     // check just like a blank one.
                     if (string.IsNullOrEmpty(tempdr["EmployeeID"].ToString())) {
-                        ShowMessage("存在员工编码为空的记录！", MsgType.Warning);
+                        ShowMessage("存在员工编码为空的记录！", MsgType.Waring);
                         return;
                     }
                     if (string.IsNullOrEmpty(tempdr["EmployeeName"].ToString())) {
-                        ShowMessage("存在员工姓名为空的记录！", MsgType.Warning);
+                        ShowMessage("存在员工姓名为空的记录！", MsgType.Waring);
                         return;
                     }
                     if (string.IsNullOrEmpty(tempdr["WorkDate"].ToString())) {
-                        ShowMessage("存在工作日为空的记录！", MsgType.Warning);
+                        ShowMessage("存在工作日为空的记录！", MsgType.Waring);
                         return;
                     }
                 }
@@ -54,15 +54,15 @@ namespace FENLARIA.Win.OA.Attendance
                 // other text is shown to the user unchanged.
                 string msg = cAttend.ImportAttendanceRecord(ds);
                 if (msg.Equals(System.Boolean.TrueString)) {
-                    ShowMessage("数据导入成功！", MsgType.Warning);
+                    ShowMessage("数据导入成功！", MsgType.Waring);
                     // The guide is told the import finished only on success, so after a failure or
                     // a returned message the loaded data stays for another try.
                     dataImportGuide1.AfterImporting();
                 } else if (msg.Equals(System.Boolean.FalseString)) {
-                    ShowMessage("数据导入失败！", MsgType.Warning);
+                    ShowMessage("数据导入失败！", MsgType.Waring);
                     return;
                 } else {
-                    ShowMessage(msg, MsgType.Warning);
+                    ShowMessage(msg, MsgType.Waring);
                 }
             } catch (Exception) {
                 MessageBox.Show("请检查时间格式是否正确！");

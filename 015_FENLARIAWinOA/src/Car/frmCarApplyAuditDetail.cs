@@ -92,7 +92,7 @@ namespace FENLARIA.Win.OA.Car
             }
             catch (Exception ecp)
             {
-                this.ShowMessage(ecp.Message, MsgType.Fail);
+                this.ShowMessage(ecp.Message, MsgType.Error);
                 this.btnSave.Enabled = this.btnSubmit.Enabled = this.btnCancel.Enabled = false;
             }
         }
@@ -127,7 +127,7 @@ namespace FENLARIA.Win.OA.Car
 
         private void btnCar_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSelectCarDialog frmSC = new frmSelectCarDialog(SelectType.Single, true);
+            frmSelectCarDialog frmSC = new frmSelectCarDialog(SelectType.Radio, true);
             if (this.dtGoTime.EditValue != null) frmSC.GoTime = (DateTime?)this.dtGoTime.EditValue;
             if (this.dtReturnTime.EditValue != null) frmSC.ReturnTime = (DateTime?)this.dtReturnTime.EditValue;
             if (frmSC.ShowDialog() == DialogResult.OK && frmSC.ReturnTable != null)

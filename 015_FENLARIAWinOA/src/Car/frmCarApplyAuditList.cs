@@ -138,7 +138,7 @@ namespace FENLARIA.Win.OA.Car
                 // 587 to 663.
                 this.btnSearch.Left = this.btnReset.Left;
                 this.btnReset.Left = this.btnAdd.Left;
-                this.cboStatus.Value = AuditInfoList.StatusEnum.WaitAudit.ToString();
+                this.cboStatus.Value = AuditInfoList.StatusEnum.WaitApprove.ToString();
 
                 // In Audit mode the status column shows the audit record's status instead of the
                 // request's own status.
@@ -336,7 +336,7 @@ namespace FENLARIA.Win.OA.Car
         {
             // The dialog allows multiple selection, but only the first returned row fills the name
             // and plate boxes.
-            frmSelectCarDialog fmDetail = new frmSelectCarDialog(SelectType.Multi, false, frmSelectCarDialog.CarActiveInd.All);
+            frmSelectCarDialog fmDetail = new frmSelectCarDialog(SelectType.CheckBox, false, frmSelectCarDialog.CarActiveInd.All);
             if (fmDetail.ShowDialog() == DialogResult.OK)
             {
                 if (fmDetail.ReturnTable != null)
@@ -478,7 +478,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarApplyCode.Size = new System.Drawing.Size(64, 12);
             this.lblCarApplyCode.TabIndex = 0;
             this.lblCarApplyCode.Text = "申请编号：";
-            this.lblCarApplyCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblCarApplyCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarApplyCode
             // 
@@ -503,7 +503,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblGoTime.Size = new System.Drawing.Size(64, 12);
             this.lblGoTime.TabIndex = 2;
             this.lblGoTime.Text = "用车时间：";
-            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblReturnTime
             // 
@@ -517,7 +517,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblReturnTime.Size = new System.Drawing.Size(28, 12);
             this.lblReturnTime.TabIndex = 4;
             this.lblReturnTime.Text = "至：";
-            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblStatus
             // 
@@ -531,7 +531,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblStatus.Size = new System.Drawing.Size(64, 12);
             this.lblStatus.TabIndex = 10;
             this.lblStatus.Text = "状    态：";
-            this.lblStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // GC
             // 
@@ -768,7 +768,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblEmployeeName.Size = new System.Drawing.Size(64, 12);
             this.lblEmployeeName.TabIndex = 13;
             this.lblEmployeeName.Text = "申 请 人：";
-            this.lblEmployeeName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblEmployeeName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCarName
             // 
@@ -782,7 +782,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarName.Size = new System.Drawing.Size(64, 12);
             this.lblCarName.TabIndex = 15;
             this.lblCarName.Text = "车辆名称：";
-            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCarNo
             // 
@@ -796,7 +796,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarNo.Size = new System.Drawing.Size(64, 12);
             this.lblCarNo.TabIndex = 17;
             this.lblCarNo.Text = "车辆牌号：";
-            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnEmployeeName
             // 
@@ -813,8 +813,8 @@ namespace FENLARIA.Win.OA.Car
             this.btnEmployeeName.PositionId = "";
             this.btnEmployeeName.PositionName = "";
             this.btnEmployeeName.ReadOnly = false;
-            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Multi;
-            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.All;
+            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.btnEmployeeName.Size = new System.Drawing.Size(125, 21);
             this.btnEmployeeName.TabIndex = 21;
             this.btnEmployeeName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -822,7 +822,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // cboStatus
             // 
-            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.Normal;
+            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboStatus.InfoType = "CarApply";
             this.cboStatus.Location = new System.Drawing.Point(684, 8);
             this.cboStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -959,7 +959,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblDept.Size = new System.Drawing.Size(64, 12);
             this.lblDept.TabIndex = 55;
             this.lblDept.Text = "用车部门：";
-            this.lblDept.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label_Lable;
+            this.lblDept.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboDept
             // 
@@ -971,7 +971,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboDept.Name = "cboDept";
             this.cboDept.PositionControl = null;
             this.cboDept.ReadOnly = false;
-            this.cboDept.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.cboDept.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cboDept.Size = new System.Drawing.Size(125, 21);
             this.cboDept.TabIndex = 54;
             this.cboDept.Value = "";

@@ -187,7 +187,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // auditInfo
             // 
-            this.auditInfo.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.ReadOnly;
+            this.auditInfo.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View;
             this.auditInfo.DataSoure = null;
             this.auditInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.auditInfo.InfoType = "CarApply";

@@ -72,7 +72,7 @@ namespace FENLARIA.Win.OA.Car
             }
             catch (Exception ecp)
             {
-                this.ShowMessage(ecp.Message, MsgType.Fail);
+                this.ShowMessage(ecp.Message, MsgType.Error);
                 // When loading fails every top-level control is disabled, Close included, so the
                 // user can only close the form from the window frame.
                 foreach (Control item in this.Controls)
@@ -185,7 +185,7 @@ namespace FENLARIA.Win.OA.Car
                     this.btnUse.Visible = false;
                     // Only a cancelled order locks the audit list as well. "Finished" makes the
                     // order fields read-only but leaves auditInfo as it was.
-                    this.auditInfo.Action = AuditInfoList.ActionEnum.ReadOnly;
+                    this.auditInfo.Action = AuditInfoList.ActionEnum.View;
                     this.SetControlReadOnly(true);
                     break;
                 case "Arranged":
@@ -415,9 +415,9 @@ namespace FENLARIA.Win.OA.Car
                             // BindData.
                             if (this.Action == "New")//如果是直接派车
                             {
-                                this.auditInfo.Action = AuditInfoList.ActionEnum.ADD;
+                                this.auditInfo.Action = AuditInfoList.ActionEnum.Edit;
                                 this.auditInfo.SendAudit();//插入审批数据
-                                this.auditInfo.Action = AuditInfoList.ActionEnum.ReadOnly;
+                                this.auditInfo.Action = AuditInfoList.ActionEnum.View;
                             }
 
                             this.SetControlDataToDataSet("Arranged");
@@ -611,7 +611,7 @@ namespace FENLARIA.Win.OA.Car
         /// </summary>
         private void btnEmployee_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            SelectEmployeeDialog searchForm = new SelectEmployeeDialog(SelectType.Single, "");
+            SelectEmployeeDialog searchForm = new SelectEmployeeDialog(SelectType.Radio, "");
             if (searchForm.ShowDialog() == DialogResult.OK)
             {
                 if (searchForm.Tag != null)
@@ -635,7 +635,7 @@ namespace FENLARIA.Win.OA.Car
         {
             // The second argument is true for every action except "Use". Go and return times are
             // passed on only when set.
-            frmSelectCarDialog frmSC = new frmSelectCarDialog(SelectType.Single, !this.Action.Equals("Use"));
+            frmSelectCarDialog frmSC = new frmSelectCarDialog(SelectType.Radio, !this.Action.Equals("Use"));
             if (this.dtGoTime.EditValue != null) frmSC.GoTime = (DateTime?)this.dtGoTime.EditValue;
             if (this.dtReturnTime.EditValue != null) frmSC.ReturnTime = (DateTime?)this.dtReturnTime.EditValue;
 
@@ -717,7 +717,7 @@ namespace FENLARIA.Win.OA.Car
         #region 司机选择匡
         private void btnDriver_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            SelectEmployeeDialog searchForm = new SelectEmployeeDialog(SelectType.Single, "");
+            SelectEmployeeDialog searchForm = new SelectEmployeeDialog(SelectType.Radio, "");
             if (searchForm.ShowDialog() == DialogResult.OK)
             {
                 if (searchForm.Tag != null)

@@ -545,7 +545,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // cboStatus
             // 
-            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.MultiSelect;
+            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboStatus.InfoType = "CarApply";
             this.cboStatus.Location = new System.Drawing.Point(684, 8);
             this.cboStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -572,8 +572,8 @@ namespace FENLARIA.Win.OA.Car
             this.btnEmployeeName.PositionId = "";
             this.btnEmployeeName.PositionName = "";
             this.btnEmployeeName.ReadOnly = false;
-            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.btnEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.btnEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.btnEmployeeName.Size = new System.Drawing.Size(125, 21);
             this.btnEmployeeName.TabIndex = 41;
             this.btnEmployeeName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -591,7 +591,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarNo.Size = new System.Drawing.Size(64, 12);
             this.lblCarNo.TabIndex = 37;
             this.lblCarNo.Text = "车辆牌号：";
-            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCarName
             // 
@@ -605,7 +605,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarName.Size = new System.Drawing.Size(64, 12);
             this.lblCarName.TabIndex = 36;
             this.lblCarName.Text = "车辆名称：";
-            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblEmployeeName
             // 
@@ -619,7 +619,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblEmployeeName.Size = new System.Drawing.Size(64, 12);
             this.lblEmployeeName.TabIndex = 35;
             this.lblEmployeeName.Text = "用车人员：";
-            this.lblEmployeeName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblEmployeeName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblStatus
             // 
@@ -633,7 +633,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblStatus.Size = new System.Drawing.Size(64, 12);
             this.lblStatus.TabIndex = 34;
             this.lblStatus.Text = "状    态：";
-            this.lblStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblReturnTime
             // 
@@ -647,7 +647,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblReturnTime.Size = new System.Drawing.Size(28, 12);
             this.lblReturnTime.TabIndex = 33;
             this.lblReturnTime.Text = "至：";
-            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblGoTime
             // 
@@ -661,7 +661,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblGoTime.Size = new System.Drawing.Size(64, 12);
             this.lblGoTime.TabIndex = 32;
             this.lblGoTime.Text = "用车时间：";
-            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarApplyCode
             // 
@@ -686,7 +686,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarApplyCode.Size = new System.Drawing.Size(64, 12);
             this.lblCarApplyCode.TabIndex = 30;
             this.lblCarApplyCode.Text = "派车单号：";
-            this.lblCarApplyCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCarApplyCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarName
             // 
@@ -721,7 +721,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboDept.Name = "cboDept";
             this.cboDept.PositionControl = null;
             this.cboDept.ReadOnly = false;
-            this.cboDept.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.cboDept.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboDept.Size = new System.Drawing.Size(125, 21);
             this.cboDept.TabIndex = 52;
             this.cboDept.Value = "";
@@ -738,7 +738,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblDept.Size = new System.Drawing.Size(64, 12);
             this.lblDept.TabIndex = 53;
             this.lblDept.Text = "用车部门：";
-            this.lblDept.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblDept.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmCarAssignList
             // 
@@ -998,7 +998,7 @@ namespace FENLARIA.Win.OA.Car
         /// <param name="e"></param>
         private void btnCarNo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSelectCarDialog frmNew = new frmSelectCarDialog(SelectType.Single, false,frmSelectCarDialog.CarActiveInd.All);
+            frmSelectCarDialog frmNew = new frmSelectCarDialog(SelectType.Radio, false,frmSelectCarDialog.CarActiveInd.All);
             if (frmNew.ShowDialog() == DialogResult.OK)
             {
                 if (frmNew.ReturnTable != null)

@@ -73,7 +73,7 @@ namespace FENLARIA.Win.OA.Car
             this.Data.Tables[0].TableName = "CarInfo";
             if (this.Data.Tables[0].Rows.Count == 0)
             {
-                this.ShowMessage("该车辆已经不存在！", MsgType.Tip);
+                this.ShowMessage("该车辆已经不存在！", MsgType.Infomation);
                 this.btnSave.Enabled = false;
                 return;
             }
@@ -249,7 +249,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblUseType.Text = "使用类型：";
             this.cboUseType.IndType = "CarUseType";
             this.cboUseType.OperationType = FENLARIA.Common.IndDescOperationType.Show;
-            this.cboUseType.SelectType = FENLARIA.Win.Common.SelectType.Select;
+            this.cboUseType.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboUseType.Location = new System.Drawing.Point(330, 43);
             this.cboUseType.Name = "cboUseType";
             this.cboUseType.Size = new System.Drawing.Size(160, 21);
@@ -283,7 +283,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblActiveInd.Text = "车辆状态：";
             this.cboActiveInd.IndType = "Effective";
             this.cboActiveInd.OperationType = FENLARIA.Common.IndDescOperationType.Show;
-            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Select;
+            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboActiveInd.Location = new System.Drawing.Point(80, 101);
             this.cboActiveInd.Name = "cboActiveInd";
             this.cboActiveInd.Size = new System.Drawing.Size(160, 21);

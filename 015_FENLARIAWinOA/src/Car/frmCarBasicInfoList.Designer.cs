@@ -412,7 +412,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarName.Size = new System.Drawing.Size(64, 12);
             this.lblCarName.TabIndex = 5;
             this.lblCarName.Text = "车辆名称：";
-            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.SearchConditions;
+            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarName
             // 
@@ -443,11 +443,11 @@ namespace FENLARIA.Win.OA.Car
             this.lblActiveInd.Size = new System.Drawing.Size(64, 12);
             this.lblActiveInd.TabIndex = 7;
             this.lblActiveInd.Text = "车辆状态：";
-            this.lblActiveInd.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.SearchConditions;
+            this.lblActiveInd.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboActiveInd
             // 
-            this.cboActiveInd.BindType = FENLARIA.Win.Common.DataBindType.All;
+            this.cboActiveInd.BindType = FENLARIA.Win.Common.DataBindType.全部;
             this.cboActiveInd.IndType = "Effective";
             this.cboActiveInd.Location = new System.Drawing.Point(78, 40);
             this.cboActiveInd.MaximumSize = new System.Drawing.Size(800, 21);
@@ -455,7 +455,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboActiveInd.Name = "cboActiveInd";
             this.cboActiveInd.OperationType = FENLARIA.Common.IndDescOperationType.Show;
             this.cboActiveInd.ReadOnly = false;
-            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Select;
+            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboActiveInd.Size = new System.Drawing.Size(125, 21);
             this.cboActiveInd.TabIndex = 8;
             this.cboActiveInd.Value = "";
@@ -489,7 +489,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarNo.Size = new System.Drawing.Size(64, 12);
             this.lblCarNo.TabIndex = 9;
             this.lblCarNo.Text = "车辆牌号：";
-            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.SearchConditions;
+            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarModel
             // 
@@ -520,11 +520,11 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarModel.Size = new System.Drawing.Size(64, 12);
             this.lblCarModel.TabIndex = 11;
             this.lblCarModel.Text = "车辆型号：";
-            this.lblCarModel.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.SearchConditions;
+            this.lblCarModel.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboUseType
             // 
-            this.cboUseType.BindType = FENLARIA.Win.Common.DataBindType.All;
+            this.cboUseType.BindType = FENLARIA.Win.Common.DataBindType.全部;
             this.cboUseType.IndType = "CarUseType";
             this.cboUseType.IsNullIsAll = true;
             this.cboUseType.Location = new System.Drawing.Point(684, 11);
@@ -533,7 +533,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboUseType.Name = "cboUseType";
             this.cboUseType.OperationType = FENLARIA.Common.IndDescOperationType.Show;
             this.cboUseType.ReadOnly = false;
-            this.cboUseType.SelectType = FENLARIA.Win.Common.SelectType.Select;
+            this.cboUseType.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboUseType.Size = new System.Drawing.Size(125, 21);
             this.cboUseType.TabIndex = 14;
             this.cboUseType.Value = "";
@@ -550,7 +550,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblUseType.Size = new System.Drawing.Size(64, 12);
             this.lblUseType.TabIndex = 13;
             this.lblUseType.Text = "使用类型：";
-            this.lblUseType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.SearchConditions;
+            this.lblUseType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnDel
             // 

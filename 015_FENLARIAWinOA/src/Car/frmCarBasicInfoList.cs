@@ -119,23 +119,23 @@ namespace FENLARIA.Win.OA.Car
 
                 if (result == 0)
                 {
-                    this.ShowMessage("车辆删除成功！", MsgType.Tip);
+                    this.ShowMessage("车辆删除成功！", MsgType.Infomation);
                     // Only the local row is removed here, so the grid keeps its filter and focus
                     // without a new query.
                     this.gvCar.GetFocusedDataRow().Delete();
                 }
                 else if (result == 1)
                 {
-                    this.ShowMessage("车辆删除失败！ 该车辆已经不存在！", MsgType.Tip);
+                    this.ShowMessage("车辆删除失败！ 该车辆已经不存在！", MsgType.Infomation);
                     // The row is stale, so the list is reloaded instead of removing just that row.
                     this.BindGridData();
                 }
                 else if (result == 2)
-                    this.ShowMessage("车辆删除失败！ 该车辆已经被使用！", MsgType.Tip);
+                    this.ShowMessage("车辆删除失败！ 该车辆已经被使用！", MsgType.Infomation);
             }
             catch (Exception ex)
             {
-                this.ShowMessage("删除异常！" + ex.Message, MsgType.Err);
+                this.ShowMessage("删除异常！" + ex.Message, MsgType.Error);
             }
         }
         // 公共方法绑定DataGrid

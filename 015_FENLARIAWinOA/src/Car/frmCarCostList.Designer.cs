@@ -160,7 +160,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarNo.Size = new System.Drawing.Size(64, 12);
             this.lblCarNo.TabIndex = 53;
             this.lblCarNo.Text = "车辆牌号：";
-            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCarName
             // 
@@ -174,7 +174,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarName.Size = new System.Drawing.Size(64, 12);
             this.lblCarName.TabIndex = 52;
             this.lblCarName.Text = "车辆名称：";
-            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -188,7 +188,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl1.Size = new System.Drawing.Size(64, 12);
             this.dxLabelControl1.TabIndex = 56;
             this.dxLabelControl1.Text = "报销时间：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtFrom_MakeDate
             // 
@@ -223,7 +223,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl2.Size = new System.Drawing.Size(16, 12);
             this.dxLabelControl2.TabIndex = 58;
             this.dxLabelControl2.Text = "至";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtTo_MakeDate
             // 
@@ -258,7 +258,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl3.Size = new System.Drawing.Size(64, 12);
             this.dxLabelControl3.TabIndex = 60;
             this.dxLabelControl3.Text = "  经办人：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnApplyBy
             // 
@@ -275,8 +275,8 @@ namespace FENLARIA.Win.OA.Car
             this.btnApplyBy.PositionId = "";
             this.btnApplyBy.PositionName = "";
             this.btnApplyBy.ReadOnly = false;
-            this.btnApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.btnApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.btnApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.btnApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.btnApplyBy.Size = new System.Drawing.Size(125, 21);
             this.btnApplyBy.TabIndex = 61;
             this.btnApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -294,11 +294,11 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl4.Size = new System.Drawing.Size(64, 12);
             this.dxLabelControl4.TabIndex = 62;
             this.dxLabelControl4.Text = "费用类型：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // IndPurpose
             // 
-            this.IndPurpose.BindType = FENLARIA.Win.Common.DataBindType.Description;
+            this.IndPurpose.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.IndPurpose.IndType = "TruckFeeSubject";
             this.IndPurpose.IsNullIsAll = true;
             this.IndPurpose.Location = new System.Drawing.Point(283, 41);
@@ -307,7 +307,7 @@ namespace FENLARIA.Win.OA.Car
             this.IndPurpose.Name = "IndPurpose";
             this.IndPurpose.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.IndPurpose.ReadOnly = false;
-            this.IndPurpose.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.IndPurpose.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.IndPurpose.Size = new System.Drawing.Size(125, 21);
             this.IndPurpose.TabIndex = 63;
             this.IndPurpose.Value = "";

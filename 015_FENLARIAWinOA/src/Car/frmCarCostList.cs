@@ -161,7 +161,7 @@ namespace FENLARIA.Win.OA.Car
         /// </summary>
         private void btnCarNo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSelectCarDialog dlg = new frmSelectCarDialog(SelectType.Single, false, frmSelectCarDialog.CarActiveInd.All);
+            frmSelectCarDialog dlg = new frmSelectCarDialog(SelectType.Radio, false, frmSelectCarDialog.CarActiveInd.All);
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 if (dlg.ReturnTable != null)

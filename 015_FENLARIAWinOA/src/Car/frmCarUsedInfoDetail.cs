@@ -100,7 +100,7 @@ namespace FENLARIA.Win.OA.Car
                 }
                 catch(Exception EX)
                 {
-                    ShowMessage(EX.Message, MsgType.Exclamation);
+                    ShowMessage(EX.Message, MsgType.Waring);
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace FENLARIA.Win.OA.Car
             }
             catch(Exception e)
             {
-                ShowMessage(e.Message, MsgType.Exclamation);
+                ShowMessage(e.Message, MsgType.Waring);
             }
         }
         private void txtGoMileCount_TextChanged(object sender, EventArgs e)

@@ -129,7 +129,7 @@ namespace FENLARIA.Win.OA.Car
                     if (Convert.ToDateTime(dxStart_Date.Text.Trim()).CompareTo(Convert.ToDateTime(dxEndDate.Text.Trim())) > 0)
                     {
                         dxEndDate.Focus();
-                        ShowMessage("结束时间不能小于开始时间！", frmBase.MsgType.Warning);
+                        ShowMessage("结束时间不能小于开始时间！", frmBase.MsgType.Waring);
                         return;
                     }
                 }
@@ -310,7 +310,7 @@ namespace FENLARIA.Win.OA.Car
 
         private void btnCar_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            frmSelectCarDialog frm = new frmSelectCarDialog(SelectType.Single, false, frmSelectCarDialog.CarActiveInd.All);
+            frmSelectCarDialog frm = new frmSelectCarDialog(SelectType.Radio, false, frmSelectCarDialog.CarActiveInd.All);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 System.Data.DataRow row = null;

@@ -148,9 +148,9 @@ namespace FENLARIA.Win.OA.Car
             this.cboActiveInd.Name = "cboActiveInd";
             this.cboActiveInd.Size = new System.Drawing.Size(100, 21);
             this.cboActiveInd.IndType = "Effective";
-            this.cboActiveInd.BindType = FENLARIA.Win.Common.DataBindType.All;
+            this.cboActiveInd.BindType = FENLARIA.Win.Common.DataBindType.全部;
             this.cboActiveInd.OperationType = FENLARIA.Common.IndDescOperationType.Show;
-            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Select;
+            this.cboActiveInd.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.cboActiveInd.Value = "";
             this.lblTime.Location = new System.Drawing.Point(10, 43);
             this.lblTime.Text = "发生时间：";

@@ -237,7 +237,7 @@ namespace FENLARIA.Win.OA.Car
 
                 // Status is already "Approving" in the row. When the list is at AuditYes nothing
                 // is saved here, and the form stays open for a second-review submission.
-                if (this.gvApproval.Status != AuditInfoList.StatusEnum.AuditYes)
+                if (this.gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
                 {
                     Audit();
                 }
@@ -260,7 +260,7 @@ namespace FENLARIA.Win.OA.Car
                     // form closes unless the reloaded status is AuditYes; in that case the
                     // approver stays to pick a reviewer.
                     LoadData();
-                    if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.AuditYes)
+                    if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed)
                     {
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -301,7 +301,7 @@ namespace FENLARIA.Win.OA.Car
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {
             //判断经否有复审权限 
-            if (this.gvApproval.IsSetAuditYes && (this.gvApproval.Status == AuditInfoList.StatusEnum.AuditYes ))
+            if (this.gvApproval.IsSetAuditYes && (this.gvApproval.Status == AuditInfoList.StatusEnum.Agreeed ))
             {
                 this.btnAudit.Visible = false;
                 this.btnClose.Visible = false;
@@ -662,7 +662,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // gvApproval
             // 
-            this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.AuditDetail;
+            this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit;
             this.gvApproval.DataSoure = null;
             this.gvApproval.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvApproval.InfoType = "RefundInfo";

@@ -341,8 +341,8 @@ namespace FENLARIA.Win.OA.Car
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.nctrAll;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(183, 21);
             this.txtApplyBy.TabIndex = 13;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -370,7 +370,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl10.Size = new System.Drawing.Size(44, 14);
             this.dxLabelControl10.TabIndex = 16;
             this.dxLabelControl10.Text = "职  位：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -381,7 +381,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 2;
             this.dxLabelControl9.Text = "报销时间：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -392,7 +392,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 14;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -403,7 +403,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl2.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl2.TabIndex = 12;
             this.dxLabelControl2.Text = "报 销 人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "报销单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -425,7 +425,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 24;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCancelAmount
             // 
@@ -469,7 +469,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 22;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -480,7 +480,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 20;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -491,7 +491,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 19;
             this.dxLabelControl4.Text = "合计金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -502,7 +502,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl7.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl7.TabIndex = 25;
             this.dxLabelControl7.Text = "原预支单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -513,7 +513,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 27;
             this.dxLabelControl12.Text = "预支金额：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -524,7 +524,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 29;
             this.dxLabelControl13.Text = "应退金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOldAmount
             // 
@@ -570,7 +570,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl14.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl14.TabIndex = 31;
             this.dxLabelControl14.Text = "单据附件共：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAttachQty
             // 
@@ -595,7 +595,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl15.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl15.TabIndex = 33;
             this.dxLabelControl15.Text = "份";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -606,7 +606,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 34;
             this.dxLabelControl16.Text = "附件明细：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnAudit
             // 
@@ -676,7 +676,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "费用科目：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboSubjectCode
             // 
@@ -914,7 +914,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl17.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl17.TabIndex = 8;
             this.dxLabelControl17.Text = "车辆名称：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl18
             // 
@@ -925,7 +925,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl18.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl18.TabIndex = 6;
             this.dxLabelControl18.Text = "车辆号牌：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarModel
             // 
@@ -947,7 +947,7 @@ namespace FENLARIA.Win.OA.Car
             this.dxLabelControl19.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl19.TabIndex = 10;
             this.dxLabelControl19.Text = "车辆型号：";
-            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.VarChar;
+            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarNo
             // 
@@ -1847,7 +1847,7 @@ namespace FENLARIA.Win.OA.Car
         {
             try
             {
-                FENLARIA.Win.OA.Car.frmSelectCarDialog frmCar = new FENLARIA.Win.OA.Car.frmSelectCarDialog(SelectType.Single, false);
+                FENLARIA.Win.OA.Car.frmSelectCarDialog frmCar = new FENLARIA.Win.OA.Car.frmSelectCarDialog(SelectType.Radio, false);
                 if (frmCar.ShowDialog() == DialogResult.OK)
                 {
                     if (frmCar.ReturnTable != null)

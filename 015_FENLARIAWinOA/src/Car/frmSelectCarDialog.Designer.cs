@@ -474,7 +474,7 @@ namespace FENLARIA.Win.OA.Car
             // 
             // cboCarUseStatus
             // 
-            this.cboCarUseStatus.BindType = FENLARIA.Win.Common.DataBindType.ComboBox;
+            this.cboCarUseStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboCarUseStatus.IndType = "CarUseStatus";
             this.cboCarUseStatus.Location = new System.Drawing.Point(78, 39);
             this.cboCarUseStatus.MaximumSize = new System.Drawing.Size(800, 21);
@@ -482,7 +482,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboCarUseStatus.Name = "cboCarUseStatus";
             this.cboCarUseStatus.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.cboCarUseStatus.ReadOnly = false;
-            this.cboCarUseStatus.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.cboCarUseStatus.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cboCarUseStatus.Size = new System.Drawing.Size(125, 21);
             this.cboCarUseStatus.TabIndex = 14;
             this.cboCarUseStatus.Value = "";
@@ -499,7 +499,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarUseStatus.Size = new System.Drawing.Size(64, 12);
             this.lblCarUseStatus.TabIndex = 13;
             this.lblCarUseStatus.Text = "车辆状态：";
-            this.lblCarUseStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCarUseStatus.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarName
             // 
@@ -530,11 +530,11 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarName.Size = new System.Drawing.Size(64, 12);
             this.lblCarName.TabIndex = 11;
             this.lblCarName.Text = "车辆名称：";
-            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCarName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboCarUseType
             // 
-            this.cboCarUseType.BindType = FENLARIA.Win.Common.DataBindType.ComboBox;
+            this.cboCarUseType.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboCarUseType.IndType = "CarUseType";
             this.cboCarUseType.IsNullIsAll = true;
             this.cboCarUseType.Location = new System.Drawing.Point(680, 11);
@@ -543,7 +543,7 @@ namespace FENLARIA.Win.OA.Car
             this.cboCarUseType.Name = "cboCarUseType";
             this.cboCarUseType.OperationType = FENLARIA.Common.IndDescOperationType.None;
             this.cboCarUseType.ReadOnly = false;
-            this.cboCarUseType.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.cboCarUseType.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.cboCarUseType.Size = new System.Drawing.Size(100, 21);
             this.cboCarUseType.TabIndex = 16;
             this.cboCarUseType.Value = "";
@@ -560,7 +560,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarUseType.Size = new System.Drawing.Size(64, 12);
             this.lblCarUseType.TabIndex = 15;
             this.lblCarUseType.Text = "使用类型：";
-            this.lblCarUseType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCarUseType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblGoTime
             // 
@@ -574,7 +574,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblGoTime.Size = new System.Drawing.Size(64, 12);
             this.lblGoTime.TabIndex = 17;
             this.lblGoTime.Text = "用车时间：";
-            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblGoTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblReturnTime
             // 
@@ -588,7 +588,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblReturnTime.Size = new System.Drawing.Size(28, 12);
             this.lblReturnTime.TabIndex = 18;
             this.lblReturnTime.Text = "至：";
-            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblReturnTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtGoTime
             // 
@@ -934,7 +934,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarNo.Size = new System.Drawing.Size(64, 12);
             this.lblCarNo.TabIndex = 21;
             this.lblCarNo.Text = "车辆牌号：";
-            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCarNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCarModel
             // 
@@ -965,7 +965,7 @@ namespace FENLARIA.Win.OA.Car
             this.lblCarModel.Size = new System.Drawing.Size(64, 12);
             this.lblCarModel.TabIndex = 23;
             this.lblCarModel.Text = "车辆型号：";
-            this.lblCarModel.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCarModel.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmSelectCarDialog
             // 

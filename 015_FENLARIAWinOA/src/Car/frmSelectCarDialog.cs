@@ -39,7 +39,7 @@ namespace FENLARIA.Win.OA.Car
 
         private BusinessRules.OfficeManagerment.CCarDAL CCarDAL = new BusinessRules.OfficeManagerment.CCarDAL();
 
-        private Common.SelectType SelectType = Common.SelectType.Single;
+        private Common.SelectType SelectType = Common.SelectType.Radio;
         /// <summary>
         /// 车辆代码
         /// </summary>
@@ -181,9 +181,9 @@ namespace FENLARIA.Win.OA.Car
             gvCar.IndicatorWidth = 35;
             gvCarDetail.IndicatorWidth = 35;
             btnOK.Enabled = false;
-            btnSelectAll.Visible = SelectType == Common.SelectType.Multi;
+            btnSelectAll.Visible = SelectType == Common.SelectType.CheckBox;
             // The tick column is shown only for multi selection.
-            gvCar.Columns["IsSelect"].Visible = SelectType != Common.SelectType.Single;
+            gvCar.Columns["IsSelect"].Visible = SelectType != Common.SelectType.Radio;
             if (!GoTime.HasValue)
             {
                 // With no time given by the caller, the window defaults to server midnight today
@@ -250,11 +250,11 @@ namespace FENLARIA.Win.OA.Car
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (SelectType == Common.SelectType.Single)
+            if (SelectType == Common.SelectType.Radio)
             {
                 if (gvCar.FocusedRowHandle < 0)
                 {
-                    ShowMessage("请选择记录！", Common.frmBase.MsgType.Asterisk);
+                    ShowMessage("请选择记录！", Common.frmBase.MsgType.Infomation);
                     return;
                 }
                 // Clone copies the schema only, so the returned table has the same columns as the
@@ -269,7 +269,7 @@ namespace FENLARIA.Win.OA.Car
                 DataRow[] rows = Data.Tables[0].Select("IsSelect = 1");
                 if (rows.Length == 0)
                 {
-                    ShowMessage("请选择记录！", Common.frmBase.MsgType.Asterisk);
+                    ShowMessage("请选择记录！", Common.frmBase.MsgType.Infomation);
                     return;
                 }
                 returntable = Data.Tables[0].Clone();
@@ -366,7 +366,7 @@ namespace FENLARIA.Win.OA.Car
             {
                 // Any failure in loading is only shown as a message. Data and the grids keep
                 // whatever they held before.
-                this.ShowMessage(ex.Message, Common.frmBase.MsgType.Critical);
+                this.ShowMessage(ex.Message, Common.frmBase.MsgType.Error);
             }
         }
         #endregion

@@ -28,7 +28,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
         {
             if (txtDocumentName.Text == "")
             {
-                ShowMessage("文档名称不能为空！", MsgType.Information);
+                ShowMessage("文档名称不能为空！", MsgType.Infomation);
                 return;
             }
             Save();
@@ -42,7 +42,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
             else
             {
                 txtDocumentContext.SaveAttachfile(id);
-                ShowMessage("保存成功!", MsgType.Information);
+                ShowMessage("保存成功!", MsgType.Infomation);
                 Close();
             }
         }
@@ -90,14 +90,14 @@ namespace FENLARIA.Win.OA.CirculateApprove
             try
             {
                 System.Data.DataTable dt2 = dtDAL.GetInfoList("DocumentGroup", "", "").Tables[0];
-                this.DataBind(dlType, dt2.DefaultView, "GroupTypeName", "GroupID", DataBindType.ReplaceRows);
+                this.DataBind(dlType, dt2.DefaultView, "GroupTypeName", "GroupID", DataBindType.默认);
                 // Adds "其它" with value 0 after the bound groups. The template list below is loaded
                 // for whichever group is selected at that moment.
                 Common.Controls.TextValue t = new Common.Controls.TextValue("其它", 0);
                 dlType.Properties.Items.Add(t);
 
                 dt2 = dtDAL.GetInfoList("DocumentTemplete", UserInfo.CustCode, "", ((Common.Controls.TextValue)dlType.SelectedItem).Value.ToString()).Tables[0];
-                this.DataBind(dlTypeName, dt2.DefaultView, "TempleteName", "TempleteID", DataBindType.AppendRows);
+                this.DataBind(dlTypeName, dt2.DefaultView, "TempleteName", "TempleteID", DataBindType.默认);
                 
                 // The editor is pointed at the DocumentInfo table here, and applying a template
                 // switches it to the template table.
@@ -116,7 +116,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
         {
             if (txtDocumentName.Text == "")
             {
-                ShowMessage("文档名称不能为空！", MsgType.Information);
+                ShowMessage("文档名称不能为空！", MsgType.Infomation);
                 return;
             }
             Save();
@@ -167,14 +167,14 @@ namespace FENLARIA.Win.OA.CirculateApprove
                     // once per receiver.
                     if (diDAL.UpdateDocWhenReceive(myDS) == "True")
                     {
-                        ShowMessage("发送成功！", MsgType.Information);
+                        ShowMessage("发送成功！", MsgType.Infomation);
                         // Close runs inside the loop, after the first receiver whose update
                         // returns "True".
                         Close();
                     }
                     else
                     {
-                        ShowMessage("发送失败！", MsgType.Information);
+                        ShowMessage("发送失败！", MsgType.Infomation);
                     }
                 }
             }
@@ -193,7 +193,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
                 else
                     CustCodeList = CustCodeList + "," + dr["CustCode"].ToString();
             }
-            SelectMyCustomerDialog SelectCusForm = new SelectMyCustomerDialog(SelectType.MultiSelect, new FENLARIA.Common.CustomerType(customertype), CustCodeList, "L", "");
+            SelectMyCustomerDialog SelectCusForm = new SelectMyCustomerDialog(SelectType.CheckBox, new FENLARIA.Common.CustomerType(customertype), CustCodeList, "L", "");
             if (SelectCusForm.ShowDialog() == DialogResult.OK)
             {
                 // The dialog returns its rows through Tag. If Tag is not a DataTable, dt becomes
@@ -236,7 +236,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
             }
             else
             {
-                this.ShowMessage("请选择模版名称！", MsgType.Information);
+                this.ShowMessage("请选择模版名称！", MsgType.Infomation);
             }
         }
 
@@ -252,7 +252,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
                     FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL tempDAL = new FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL();
                     System.Data.DataTable dt3 = tempDAL.GetInfoList("DocumentTemplete", UserInfo.CustCode, "", sType).Tables[0];
                     // ReplaceRows drops the earlier templates, unlike the AppendRows used at load.
-                    this.DataBind(dlTypeName, dt3.DefaultView, "TempleteName", "TempleteID", DataBindType.ReplaceRows);
+                    this.DataBind(dlTypeName, dt3.DefaultView, "TempleteName", "TempleteID", DataBindType.默认);
 
                 }
                 else

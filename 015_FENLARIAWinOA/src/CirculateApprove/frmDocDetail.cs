@@ -253,7 +253,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
             }
             else
             {
-                this.ShowMessage("请选择文档类型！", FENLARIA.Win.Common.frmBase.MsgType.Info);
+                this.ShowMessage("请选择文档类型！", FENLARIA.Win.Common.frmBase.MsgType.Infomation);
             }
         }
 
@@ -289,11 +289,11 @@ namespace FENLARIA.Win.OA.CirculateApprove
 
                         if (DocumentInfo.UpdateDocWhenReceive(dsSendInfo) == "True")
                         {
-                            this.ShowMessage("发送成功！", frmBase.MsgType.Info);
+                            this.ShowMessage("发送成功！", frmBase.MsgType.Infomation);
                         }
                         else
                         {
-                            this.ShowMessage("发送失败！", frmBase.MsgType.Info);
+                            this.ShowMessage("发送失败！", frmBase.MsgType.Infomation);
                         }
                         this.DialogResult = DialogResult.OK;
                         
@@ -302,7 +302,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
                     }
                     else
                     {
-                        this.ShowMessage("请选择接收人！", frmBase.MsgType.Info);
+                        this.ShowMessage("请选择接收人！", frmBase.MsgType.Infomation);
 
                     }
 
@@ -356,11 +356,11 @@ namespace FENLARIA.Win.OA.CirculateApprove
                     // The save result is a string and only "True" counts as success.
                     if (DocumentInfo.UpdateDocWhenReceive(dsReceive) == "True")
                     {
-                        this.ShowMessage("发送成功!", frmBase.MsgType.Info);
+                        this.ShowMessage("发送成功!", frmBase.MsgType.Infomation);
                     }
                     else
                     {
-                        this.ShowMessage("发送失败!", frmBase.MsgType.Info);
+                        this.ShowMessage("发送失败!", frmBase.MsgType.Infomation);
 
                     }
                     this.DialogResult = DialogResult.OK;
@@ -400,7 +400,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
                 }
 
                 FENLARIA.Win.Common.SelectEmployeeDialog selectEmployee = 
-                    new FENLARIA.Win.Common.SelectEmployeeDialog(SelectType.Single, "", true
+                    new FENLARIA.Win.Common.SelectEmployeeDialog(SelectType.Radio, "", true
                     , false, strIneligibleEmployeeIDs,"");
                
                 if (selectEmployee.ShowDialog() == DialogResult.OK)
@@ -519,7 +519,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
  
             }
             SelectMyCustomerDialog dialogCust = new SelectMyCustomerDialog
-                (SelectType.Single, new FENLARIA.Common.CustomerType(customertype), strSelectedCustCodes, "L",strDocId);
+                (SelectType.Radio, new FENLARIA.Common.CustomerType(customertype), strSelectedCustCodes, "L",strDocId);
             if (dialogCust.ShowDialog() == DialogResult.OK)
             {
                 // Same schema as the send log but with no rows; it collects only this selection.

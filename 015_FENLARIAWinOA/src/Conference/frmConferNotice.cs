@@ -105,11 +105,11 @@ namespace FENLARIA.Win.OA.Conference
 
                 if (this.operation.Equals("Notice"))
 
-                    this.ShowMessage("请选择参会人员！", MsgType.Warning);
+                    this.ShowMessage("请选择参会人员！", MsgType.Waring);
 
                 else
 
-                    this.ShowMessage("请选择送阅人员！", MsgType.Warning);
+                    this.ShowMessage("请选择送阅人员！", MsgType.Waring);
 
             }
 
@@ -205,7 +205,7 @@ namespace FENLARIA.Win.OA.Conference
             }
 
 
-             Win.Common.SelectEmployeeDialog selectEmployeeDialog = new Win.Common.SelectEmployeeDialog(Win.Common.SelectType.Single, "", false, false,"",exceptIds);
+             Win.Common.SelectEmployeeDialog selectEmployeeDialog = new Win.Common.SelectEmployeeDialog(Win.Common.SelectType.Radio, "", false, false,"",exceptIds);
              FENLARIA.Common.EmployeeInfoMod employee;
              DataRow drv1;
 

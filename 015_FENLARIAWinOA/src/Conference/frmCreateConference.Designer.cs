@@ -233,7 +233,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "会议编码：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // groupBox1
             // 
@@ -303,8 +303,8 @@ namespace FENLARIA.Win.OA.Conference
             this.empRecorder.PositionId = "";
             this.empRecorder.PositionName = "";
             this.empRecorder.ReadOnly = true;
-            this.empRecorder.SelectType = FENLARIA.Win.Common.SelectType.Normal;
-            this.empRecorder.ShowType = FENLARIA.Win.Common.ShowType.NameAndJobNo;
+            this.empRecorder.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.empRecorder.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.empRecorder.Size = new System.Drawing.Size(191, 21);
             this.empRecorder.TabIndex = 9;
             this.empRecorder.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -338,8 +338,8 @@ namespace FENLARIA.Win.OA.Conference
             this.empHolder.PositionId = "";
             this.empHolder.PositionName = "";
             this.empHolder.ReadOnly = false;
-            this.empHolder.SelectType = FENLARIA.Win.Common.SelectType.Normal;
-            this.empHolder.ShowType = FENLARIA.Win.Common.ShowType.NameAndJobNo;
+            this.empHolder.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.empHolder.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.empHolder.Size = new System.Drawing.Size(160, 21);
             this.empHolder.TabIndex = 13;
             this.empHolder.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -361,8 +361,8 @@ namespace FENLARIA.Win.OA.Conference
             this.empConvenor.PositionId = "";
             this.empConvenor.PositionName = "";
             this.empConvenor.ReadOnly = false;
-            this.empConvenor.SelectType = FENLARIA.Win.Common.SelectType.Normal;
-            this.empConvenor.ShowType = FENLARIA.Win.Common.ShowType.NameAndJobNo;
+            this.empConvenor.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.empConvenor.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.empConvenor.Size = new System.Drawing.Size(160, 21);
             this.empConvenor.TabIndex = 10;
             this.empConvenor.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -522,8 +522,8 @@ namespace FENLARIA.Win.OA.Conference
             this.empMaker.PositionId = "";
             this.empMaker.PositionName = "";
             this.empMaker.ReadOnly = false;
-            this.empMaker.SelectType = FENLARIA.Win.Common.SelectType.Normal;
-            this.empMaker.ShowType = FENLARIA.Win.Common.ShowType.NameAndJobNo;
+            this.empMaker.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.empMaker.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.empMaker.Size = new System.Drawing.Size(170, 21);
             this.empMaker.TabIndex = 2;
             this.empMaker.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -538,7 +538,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 0;
             this.dxLabelControl3.Text = "编制时间：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -549,7 +549,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl2.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl2.TabIndex = 0;
             this.dxLabelControl2.Text = "编制人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl18
             // 
@@ -560,7 +560,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl18.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl18.TabIndex = 0;
             this.dxLabelControl18.Text = "记录员：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -571,7 +571,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 0;
             this.dxLabelControl5.Text = "会议类型：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -582,7 +582,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 0;
             this.dxLabelControl13.Text = "职位名称：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl10
             // 
@@ -593,7 +593,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl10.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl10.TabIndex = 0;
             this.dxLabelControl10.Text = "职位名称：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -604,7 +604,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 0;
             this.dxLabelControl12.Text = "所属部门：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -615,7 +615,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 0;
             this.dxLabelControl9.Text = "所属部门：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl14
             // 
@@ -626,7 +626,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl14.Size = new System.Drawing.Size(24, 14);
             this.dxLabelControl14.TabIndex = 0;
             this.dxLabelControl14.Text = "至：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -637,7 +637,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 0;
             this.dxLabelControl7.Text = "会议时间：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl31
             // 
@@ -648,7 +648,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl31.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl31.TabIndex = 0;
             this.dxLabelControl31.Text = "后勤准备事项：";
-            this.dxLabelControl31.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl31.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl15
             // 
@@ -659,7 +659,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl15.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl15.TabIndex = 0;
             this.dxLabelControl15.Text = "会议摘要：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -670,7 +670,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl11.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl11.TabIndex = 0;
             this.dxLabelControl11.Text = "会议主持人：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -681,7 +681,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl8.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl8.TabIndex = 0;
             this.dxLabelControl8.Text = "会议召集人：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -692,7 +692,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 0;
             this.dxLabelControl6.Text = "会议地点：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -703,7 +703,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 0;
             this.dxLabelControl4.Text = "会议主题：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSave
             // 
@@ -1262,7 +1262,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl17.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl17.TabIndex = 1;
             this.dxLabelControl17.Text = "备注：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -1273,7 +1273,7 @@ namespace FENLARIA.Win.OA.Conference
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 1;
             this.dxLabelControl16.Text = "是否参加：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.String;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // xtraTabPage4
             // 

@@ -141,7 +141,7 @@ namespace FENLARIA.Win.OA.Conference
                     }
                 }
             }
-            SelectEmployeeDialog dialog = new SelectEmployeeDialog(SelectType.MultiSelect,"",false,false,"",eCodeString);
+            SelectEmployeeDialog dialog = new SelectEmployeeDialog(SelectType.CheckBox,"",false,false,"",eCodeString);
             if (dialog.ShowDialog() == DialogResult.OK)//获得选择的职员ID
             {
                 if (dialog.Tag is DataTable)

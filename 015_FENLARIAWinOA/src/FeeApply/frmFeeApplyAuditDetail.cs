@@ -249,7 +249,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl20.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl20.TabIndex = 6;
             this.dxLabelControl20.Text = " 剩余金额：";
-            this.dxLabelControl20.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl20.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl19
             // 
@@ -260,7 +260,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl19.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl19.TabIndex = 4;
             this.dxLabelControl19.Text = "预算金额：";
-            this.dxLabelControl19.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl19.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxTextEdit13
             // 
@@ -280,7 +280,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl18.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl18.TabIndex = 2;
             this.dxLabelControl18.Text = "费用科目：";
-            this.dxLabelControl18.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl18.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxTextEdit12
             // 
@@ -300,7 +300,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl17.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl17.TabIndex = 0;
             this.dxLabelControl17.Text = "领款部门：";
-            this.dxLabelControl17.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl17.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // AuditInfoList
             // 
@@ -343,7 +343,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 1;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl11.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // txtAmount
             // 
@@ -431,7 +431,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl10.Size = new System.Drawing.Size(44, 14);
             this.dxLabelControl10.TabIndex = 18;
             this.dxLabelControl10.Text = "职  位：";
-            this.dxLabelControl10.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl10.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -442,7 +442,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 12;
             this.dxLabelControl9.Text = "用款日期：";
-            this.dxLabelControl9.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl9.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -453,7 +453,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 16;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -464,7 +464,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 10;
             this.dxLabelControl7.Text = "制单日期：";
-            this.dxLabelControl7.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl7.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -475,7 +475,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 27;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -486,7 +486,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 25;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl5.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -497,7 +497,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 24;
             this.dxLabelControl4.Text = "领款金额：";
-            this.dxLabelControl4.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl4.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -508,7 +508,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 20;
             this.dxLabelControl3.Text = "领款用途：";
-            this.dxLabelControl3.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl3.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -519,7 +519,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl2.TabIndex = 14;
             this.dxLabelControl2.Text = "申 请 人：";
-            this.dxLabelControl2.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl2.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -530,7 +530,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 8;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyBy
             // 
@@ -575,7 +575,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 22;
             this.dxLabelControl12.Text = "单据状态：";
-            this.dxLabelControl12.UIType = DXLabelControl.UITypeEnum.Caption;
+            this.dxLabelControl12.UIType = DXLabelControl.UITypeEnum.变色;
             // 
             // frmFeeApplyAuditDetail
             // 
@@ -771,7 +771,7 @@ namespace FENLARIA.Win.OA.FeeApply
             {
                 // Approving does nothing while the list is in the Recover state, so the row status
                 // is left unchanged.
-                if (AuditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Recover)
+                if (AuditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
                 {
                     Data.Tables["FeeApplyLending"].Rows[0]["Status"] = "Approving";
                     Audit();
@@ -799,7 +799,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     LoadData();
                     // The form stays open when the audit state is Recover, so the reviewer can
                     // continue. In every other state it closes with OK.
-                    if (AuditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Recover)
+                    if (AuditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
                     {
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -848,7 +848,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             // btnAudit is hidden in both branches. btnClose is hidden only when IsSetAuditYes is
             // set and the status is Recover.
-            if (AuditInfoList.IsSetAuditYes && AuditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Recover)
+            if (AuditInfoList.IsSetAuditYes && AuditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
             {
                 btnAudit.Visible = false;
                 btnClose.Visible = false;

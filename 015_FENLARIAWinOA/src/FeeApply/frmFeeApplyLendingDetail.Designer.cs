@@ -193,7 +193,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 19;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAmount
             // 
@@ -315,8 +315,8 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Multiple;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(161, 21);
             this.txtApplyBy.TabIndex = 7;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -344,7 +344,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl10.Size = new System.Drawing.Size(44, 14);
             this.dxLabelControl10.TabIndex = 10;
             this.dxLabelControl10.Text = "职  位：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -355,7 +355,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 4;
             this.dxLabelControl9.Text = "用款日期：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -366,7 +366,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 8;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -377,7 +377,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 2;
             this.dxLabelControl7.Text = "制单日期：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -388,7 +388,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 17;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -399,7 +399,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 15;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -410,7 +410,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 14;
             this.dxLabelControl4.Text = "领款金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -421,7 +421,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 12;
             this.dxLabelControl3.Text = "领款用途：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -432,7 +432,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl2.TabIndex = 6;
             this.dxLabelControl2.Text = "申 请 人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -443,7 +443,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnGroupAudit
             // 
@@ -459,7 +459,7 @@ namespace FENLARIA.Win.OA.FeeApply
             // 
             // AuditInfoList
             // 
-            this.AuditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.EDIT;
+            this.AuditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
             this.AuditInfoList.DataSoure = null;
             this.AuditInfoList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.AuditInfoList.InfoType = "FeeApplyLending";
@@ -494,7 +494,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 20;
             this.dxLabelControl12.Text = "单据状态：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmFeeApplyLendingDetail
             // 

@@ -206,7 +206,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     btnClose.Visible = true;
                     btnGroupAudit.Visible = false;
                     // Only a cancelled request also switches the approval list to no action.
-                    AuditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.NONE;
+                    AuditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View;
                     DataReadOnly(true);
                     break;
             }
@@ -766,7 +766,7 @@ namespace FENLARIA.Win.OA.FeeApply
 
         private void txtSelectEmployee_Click(object sender, EventArgs e)
         {
-            SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.Single, "");
+            SelectEmployeeDialog frm = new SelectEmployeeDialog(SelectType.Radio, "");
             if (frm.ShowDialog() == DialogResult.OK)
             {
 

@@ -158,8 +158,8 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = false;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(182, 21);
             this.txtApplyBy.TabIndex = 7;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -221,7 +221,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl5.TabIndex = 10;
             this.dxLabelControl5.Text = "状态：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -232,7 +232,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl4.TabIndex = 6;
             this.dxLabelControl4.Text = "申 请 人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -243,7 +243,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -254,7 +254,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "用款时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -265,7 +265,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // gv
             // 
@@ -450,7 +450,7 @@ namespace FENLARIA.Win.OA.FeeApply
             // 
             // txtStatus
             // 
-            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.Value;
+            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtStatus.InfoType = "FeeApplyLending";
             this.txtStatus.Location = new System.Drawing.Point(586, 41);
             this.txtStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -471,7 +471,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 8;
             this.dxLabelControl6.Text = "所属部门：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeptName
             // 
@@ -483,7 +483,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.txtDeptName.Size = new System.Drawing.Size(199, 21);
             this.txtDeptName.TabIndex = 9;
             this.txtDeptName.Value = "";

@@ -120,7 +120,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "预算编制日期：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -131,7 +131,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl2.TabIndex = 1;
             this.dxLabelControl2.Text = "使用开始日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -142,7 +142,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl3.TabIndex = 2;
             this.dxLabelControl3.Text = "使用结束日期：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -153,7 +153,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 3;
             this.dxLabelControl4.Text = "部门名称：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -164,7 +164,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 4;
             this.dxLabelControl5.Text = "费用名称：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -175,7 +175,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl6.TabIndex = 5;
             this.dxLabelControl6.Text = "金额：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxTextEdit1
             // 
@@ -233,7 +233,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.deptInfoSelect1.Name = "deptInfoSelect1";
             this.deptInfoSelect1.PositionControl = null;
             this.deptInfoSelect1.ReadOnly = false;
-            this.deptInfoSelect1.SelectType = FENLARIA.Win.Common.SelectType.Desig;
+            this.deptInfoSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.deptInfoSelect1.Size = new System.Drawing.Size(217, 21);
             this.deptInfoSelect1.TabIndex = 9;
             this.deptInfoSelect1.Value = "";

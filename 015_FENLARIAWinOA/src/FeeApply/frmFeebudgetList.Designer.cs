@@ -175,7 +175,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.deptInfoSelect.Name = "deptInfoSelect";
             this.deptInfoSelect.PositionControl = null;
             this.deptInfoSelect.ReadOnly = false;
-            this.deptInfoSelect.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.deptInfoSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.deptInfoSelect.Size = new System.Drawing.Size(170, 21);
             this.deptInfoSelect.TabIndex = 7;
             this.deptInfoSelect.Value = "";
@@ -267,7 +267,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxGd.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.dxGd.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.dxGd.PageInfo.PageNoInfo.Visible = true;
-            this.dxGd.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Default;
+            this.dxGd.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.dxGd.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.dxGd.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.dxGd.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Bottom;

@@ -35,7 +35,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             string err = "系统报错，请联系相关人员！";
             err = ex.Message;
-            ShowMessage(err, MsgType.错误);
+            ShowMessage(err, MsgType.Error);
         }
     }
 

@@ -240,7 +240,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl20.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl20.TabIndex = 6;
             this.dxLabelControl20.Text = " 剩余金额：";
-            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl20.Visible = false;
             // 
             // dxLabelControl19
@@ -252,7 +252,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl19.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl19.TabIndex = 4;
             this.dxLabelControl19.Text = "预算金额：";
-            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl19.Visible = false;
             // 
             // dxTextEdit13
@@ -274,7 +274,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl18.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl18.TabIndex = 2;
             this.dxLabelControl18.Text = "费用科目：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl18.Visible = false;
             // 
             // dxTextEdit12
@@ -296,7 +296,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl17.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl17.TabIndex = 0;
             this.dxLabelControl17.Text = "报销部门：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl17.Visible = false;
             // 
             // gvApproval
@@ -456,7 +456,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 36;
             this.dxLabelControl16.Text = "附件明细：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl15
             // 
@@ -467,7 +467,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl15.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl15.TabIndex = 35;
             this.dxLabelControl15.Text = "份";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAttachQty
             // 
@@ -490,7 +490,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl14.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl14.TabIndex = 33;
             this.dxLabelControl14.Text = "单据附件共：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOverAmount
             // 
@@ -527,7 +527,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 31;
             this.dxLabelControl13.Text = "应退金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -538,7 +538,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 29;
             this.dxLabelControl12.Text = "预支金额：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -549,7 +549,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl7.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl7.TabIndex = 27;
             this.dxLabelControl7.Text = "原预支单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -560,7 +560,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 26;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCancelAmount
             // 
@@ -598,7 +598,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 24;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -609,7 +609,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 22;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -620,7 +620,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 21;
             this.dxLabelControl4.Text = "合计金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl21
             // 
@@ -631,7 +631,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl21.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl21.TabIndex = 12;
             this.dxLabelControl21.Text = "费用项目：";
-            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtPosName
             // 
@@ -670,7 +670,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl22.Size = new System.Drawing.Size(44, 14);
             this.dxLabelControl22.TabIndex = 18;
             this.dxLabelControl22.Text = "职  位：";
-            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl23
             // 
@@ -681,7 +681,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl23.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl23.TabIndex = 10;
             this.dxLabelControl23.Text = "报销日期：";
-            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl24
             // 
@@ -692,7 +692,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl24.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl24.TabIndex = 16;
             this.dxLabelControl24.Text = "所属部门：";
-            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl25
             // 
@@ -703,7 +703,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl25.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl25.TabIndex = 14;
             this.dxLabelControl25.Text = "报 销 人：";
-            this.dxLabelControl25.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl25.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl26
             // 
@@ -714,7 +714,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl26.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl26.TabIndex = 8;
             this.dxLabelControl26.Text = "报销单号：";
-            this.dxLabelControl26.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl26.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyCode
             // 

@@ -222,7 +222,7 @@ namespace FENLARIA.Win.OA.FeeApply
                 // Audit runs only while the approval list has not reached Success. Otherwise only
                 // the row's status changes and nothing is saved here.
                 dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Approving";
-                if (gvApproval.Status != AuditInfoList.StatusEnum.Success)
+                if (gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
                 {
                     Audit();
                 }
@@ -246,7 +246,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     // The claim is reloaded so that the approval list shows the new step. The form
                     // closes only while that status is not Success, and stays open when it is.
                     LoadData();
-                    if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Success)
+                    if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed)
                     {
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -284,7 +284,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             // btnClose is hidden only when a "yes" audit has been set and the status is Success.
             // btnAudit is hidden in both branches.
-            if (this.gvApproval.IsSetAuditYes && this.gvApproval.Status == AuditInfoList.StatusEnum.Success)
+            if (this.gvApproval.IsSetAuditYes && this.gvApproval.Status == AuditInfoList.StatusEnum.Agreeed)
             {
                 this.btnAudit.Visible = false;
                 this.btnClose.Visible = false;

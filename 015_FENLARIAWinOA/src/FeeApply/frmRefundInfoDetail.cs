@@ -323,7 +323,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     this.btnGroupAudit.Visible = false;
 
                     // Only a cancelled claim also makes the approval list read-only.
-                    this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.ReadOnly;
+                    this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View;
                     DataReadOnly(true);
 
                     break;
@@ -1291,8 +1291,8 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.OnlyForEmployee;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(183, 21);
             this.txtApplyBy.TabIndex = 7;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -1320,7 +1320,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl10.Size = new System.Drawing.Size(44, 14);
             this.dxLabelControl10.TabIndex = 10;
             this.dxLabelControl10.Text = "职  位：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -1331,7 +1331,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 2;
             this.dxLabelControl9.Text = "报销日期：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -1342,7 +1342,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 8;
             this.dxLabelControl8.Text = "所属部门：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -1353,7 +1353,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl2.TabIndex = 6;
             this.dxLabelControl2.Text = "报 销 人：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -1364,7 +1364,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "报销单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl11
             // 
@@ -1375,7 +1375,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl11.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl11.TabIndex = 18;
             this.dxLabelControl11.Text = "元";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCancelAmount
             // 
@@ -1421,7 +1421,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 16;
             this.dxLabelControl6.Text = "（小写）：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -1432,7 +1432,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 14;
             this.dxLabelControl5.Text = "（大写）";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -1443,7 +1443,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 13;
             this.dxLabelControl4.Text = "合计金额：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -1454,7 +1454,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl7.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl7.TabIndex = 19;
             this.dxLabelControl7.Text = "原预支单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -1465,7 +1465,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl12.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl12.TabIndex = 21;
             this.dxLabelControl12.Text = "预支金额：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -1476,7 +1476,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 23;
             this.dxLabelControl13.Text = "应退金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOldAmount
             // 
@@ -1524,7 +1524,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl14.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl14.TabIndex = 25;
             this.dxLabelControl14.Text = "单据附件共：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtAttachQty
             // 
@@ -1550,7 +1550,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl15.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl15.TabIndex = 27;
             this.dxLabelControl15.Text = "份";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -1561,7 +1561,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 28;
             this.dxLabelControl16.Text = "附件明细：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnAudit
             // 
@@ -1631,7 +1631,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "费用科目：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.NULL;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboSubjectCode
             // 
@@ -1661,7 +1661,7 @@ namespace FENLARIA.Win.OA.FeeApply
             // 
             // gvApproval
             // 
-            this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Enabled;
+            this.gvApproval.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
             this.gvApproval.DataSoure = null;
             this.gvApproval.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gvApproval.InfoType = "RefundInfo";

@@ -129,8 +129,8 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = false;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Multi;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Show;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(182, 21);
             this.txtApplyBy.TabIndex = 7;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -191,7 +191,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl5.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl5.TabIndex = 10;
             this.dxLabelControl5.Text = "状态：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -202,7 +202,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl4.Size = new System.Drawing.Size(56, 14);
             this.dxLabelControl4.TabIndex = 6;
             this.dxLabelControl4.Text = "报 销 人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -213,7 +213,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl3.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "至";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -224,7 +224,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "报销日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -235,7 +235,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "报销单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // gv
             // 
@@ -404,7 +404,7 @@ namespace FENLARIA.Win.OA.FeeApply
             // 
             // txtStatus
             // 
-            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.InfoTable;
+            this.txtStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtStatus.InfoType = "RefundInfo";
             this.txtStatus.Location = new System.Drawing.Point(586, 41);
             this.txtStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -426,7 +426,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.txtDeptName.Name = "txtDeptName";
             this.txtDeptName.PositionControl = null;
             this.txtDeptName.ReadOnly = false;
-            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.txtDeptName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.txtDeptName.Size = new System.Drawing.Size(199, 21);
             this.txtDeptName.TabIndex = 9;
             this.txtDeptName.Value = "";
@@ -440,7 +440,7 @@ namespace FENLARIA.Win.OA.FeeApply
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 8;
             this.dxLabelControl6.Text = "所属部门：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // frmRefundInfoList
             // 

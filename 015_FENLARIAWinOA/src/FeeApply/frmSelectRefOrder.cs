@@ -53,7 +53,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             if (gv.FocusedRowHandle < 0)
             {
-                ShowMessage("请选择预支单！", MsgType.Warning);
+                ShowMessage("请选择预支单！", MsgType.Waring);
                 return;
             }
             this.Tag = gv.GetFocusedRowCellDisplayText("ApplyCode");

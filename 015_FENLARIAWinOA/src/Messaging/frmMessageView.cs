@@ -73,7 +73,7 @@ namespace FENLARIA.Win.OA.Messaging
             // Whitespace-only replies are rejected.
             if (txtRec.Text.Trim() == "")
             {
-                this.ShowMessage("回复内容不能为空!", frmBase.MsgType.Warning);
+                this.ShowMessage("回复内容不能为空!", frmBase.MsgType.Waring);
                 return;
             }
 
@@ -99,13 +99,13 @@ namespace FENLARIA.Win.OA.Messaging
             ReaderLog(ds);
             if (AnnDAL.SMSInfoSave(ds))
             {
-                this.ShowMessage("消息回复成功!", frmBase.MsgType.Warning);
+                this.ShowMessage("消息回复成功!", frmBase.MsgType.Waring);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             else
             {
-                this.ShowMessage("消息回复失败!", frmBase.MsgType.Warning);
+                this.ShowMessage("消息回复失败!", frmBase.MsgType.Waring);
             }
         }
 

@@ -293,7 +293,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlReceiveByDeptId.Name = "ddlReceiveByDeptId";
             this.ddlReceiveByDeptId.PositionControl = null;
             this.ddlReceiveByDeptId.ReadOnly = false;
-            this.ddlReceiveByDeptId.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.ddlReceiveByDeptId.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.ddlReceiveByDeptId.Size = new System.Drawing.Size(23, 21);
             this.ddlReceiveByDeptId.TabIndex = 11;
             this.ddlReceiveByDeptId.Value = "";
@@ -322,8 +322,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlReceiveCustCode.MaximumSize = new System.Drawing.Size(800, 21);
             this.ddlReceiveCustCode.MinimumSize = new System.Drawing.Size(20, 21);
             this.ddlReceiveCustCode.Name = "ddlReceiveCustCode";
-            this.ddlReceiveCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlReceiveCustCode.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlReceiveCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlReceiveCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlReceiveCustCode.Size = new System.Drawing.Size(322, 21);
             this.ddlReceiveCustCode.TabIndex = 9;
             this.ddlReceiveCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -358,7 +358,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlAcceptDeptId.Name = "ddlAcceptDeptId";
             this.ddlAcceptDeptId.PositionControl = null;
             this.ddlAcceptDeptId.ReadOnly = false;
-            this.ddlAcceptDeptId.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.ddlAcceptDeptId.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.ddlAcceptDeptId.Size = new System.Drawing.Size(22, 21);
             this.ddlAcceptDeptId.TabIndex = 15;
             this.ddlAcceptDeptId.Value = "";
@@ -379,8 +379,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlSendById.PositionId = "";
             this.ddlSendById.PositionName = "";
             this.ddlSendById.ReadOnly = false;
-            this.ddlSendById.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlSendById.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlSendById.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlSendById.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlSendById.Size = new System.Drawing.Size(91, 21);
             this.ddlSendById.TabIndex = 4;
             this.ddlSendById.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -395,8 +395,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlAcceptCustCode.MaximumSize = new System.Drawing.Size(800, 21);
             this.ddlAcceptCustCode.MinimumSize = new System.Drawing.Size(20, 21);
             this.ddlAcceptCustCode.Name = "ddlAcceptCustCode";
-            this.ddlAcceptCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlAcceptCustCode.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlAcceptCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlAcceptCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlAcceptCustCode.Size = new System.Drawing.Size(321, 21);
             this.ddlAcceptCustCode.TabIndex = 13;
             this.ddlAcceptCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -439,7 +439,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlSendDeptId.Name = "ddlSendDeptId";
             this.ddlSendDeptId.PositionControl = null;
             this.ddlSendDeptId.ReadOnly = false;
-            this.ddlSendDeptId.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.ddlSendDeptId.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.ddlSendDeptId.Size = new System.Drawing.Size(22, 21);
             this.ddlSendDeptId.TabIndex = 7;
             this.ddlSendDeptId.Value = "";
@@ -460,8 +460,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlReceiveById.PositionId = "";
             this.ddlReceiveById.PositionName = "";
             this.ddlReceiveById.ReadOnly = false;
-            this.ddlReceiveById.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlReceiveById.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlReceiveById.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlReceiveById.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlReceiveById.Size = new System.Drawing.Size(92, 21);
             this.ddlReceiveById.TabIndex = 8;
             this.ddlReceiveById.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -482,8 +482,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlAcceptId.PositionId = "";
             this.ddlAcceptId.PositionName = "";
             this.ddlAcceptId.ReadOnly = false;
-            this.ddlAcceptId.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlAcceptId.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlAcceptId.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlAcceptId.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlAcceptId.Size = new System.Drawing.Size(91, 21);
             this.ddlAcceptId.TabIndex = 12;
             this.ddlAcceptId.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -498,8 +498,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlCustCode.MaximumSize = new System.Drawing.Size(1000, 21);
             this.ddlCustCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.ddlCustCode.Name = "ddlCustCode";
-            this.ddlCustCode.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ddlCustCode.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.ddlCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ddlCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlCustCode.Size = new System.Drawing.Size(321, 21);
             this.ddlCustCode.TabIndex = 5;
             this.ddlCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -1068,7 +1068,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.gcSendLog.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.gcSendLog.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.gcSendLog.PageInfo.PageNoInfo.Visible = true;
-            this.gcSendLog.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Normal;
+            this.gcSendLog.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.gcSendLog.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.gcSendLog.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.gcSendLog.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Bottom;

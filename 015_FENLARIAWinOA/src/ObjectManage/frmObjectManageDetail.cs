@@ -404,7 +404,7 @@ namespace FENLARIA.Win.OA.ObjectManage
                     break;
                 case "false":
                     Msg = msg.Substring(msg.IndexOf(":") + 1);
-                    ShowMessage(Msg, MsgType.Warn);
+                    ShowMessage(Msg, MsgType.Waring);
                     // None keeps the dialog open after a refused save, so the user can correct the
                     // entry and retry.
                     this.DialogResult = DialogResult.None;

@@ -145,7 +145,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "物件编码：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -159,7 +159,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "物件类型：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // ddlObjectType
             // 
@@ -181,7 +181,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "物件名称：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtObjectTitle
             // 
@@ -202,7 +202,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.lblSendCorp.Size = new System.Drawing.Size(60, 14);
             this.lblSendCorp.TabIndex = 6;
             this.lblSendCorp.Text = "发件单位：";
-            this.lblSendCorp.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblSendCorp.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblReceivedDate
             // 
@@ -215,7 +215,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.lblReceivedDate.Size = new System.Drawing.Size(60, 14);
             this.lblReceivedDate.TabIndex = 8;
             this.lblReceivedDate.Text = "收件时间：";
-            this.lblReceivedDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblReceivedDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtFromReceivedDate
             // 
@@ -248,7 +248,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 10;
             this.dxLabelControl6.Text = "至：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtToReceivedDate
             // 
@@ -601,7 +601,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlCustName.Name = "ddlCustName";
             this.ddlCustName.PersonCustomer = false;
             this.ddlCustName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
-            this.ddlCustName.ShowType = FENLARIA.Win.Common.ShowType.MicroForm;
+            this.ddlCustName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlCustName.Size = new System.Drawing.Size(160, 21);
             this.ddlCustName.TabIndex = 32;
             this.ddlCustName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -634,7 +634,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlSendByName.PositionName = "";
             this.ddlSendByName.ReadOnly = false;
             this.ddlSendByName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
-            this.ddlSendByName.ShowType = FENLARIA.Win.Common.ShowType.MicroForm;
+            this.ddlSendByName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlSendByName.Size = new System.Drawing.Size(160, 21);
             this.ddlSendByName.TabIndex = 34;
             this.ddlSendByName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -652,7 +652,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.lblSendByName.Size = new System.Drawing.Size(60, 14);
             this.lblSendByName.TabIndex = 35;
             this.lblSendByName.Text = "发件人：";
-            this.lblSendByName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblSendByName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblBelongTo
             // 
@@ -665,7 +665,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.lblBelongTo.Size = new System.Drawing.Size(60, 14);
             this.lblBelongTo.TabIndex = 4;
             this.lblBelongTo.Text = "物件归属：";
-            this.lblBelongTo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblBelongTo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.lblBelongTo.Visible = false;
             // 
             // ddlEmployeeName
@@ -684,7 +684,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             this.ddlEmployeeName.PositionName = "";
             this.ddlEmployeeName.ReadOnly = false;
             this.ddlEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
-            this.ddlEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.MicroForm;
+            this.ddlEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ddlEmployeeName.Size = new System.Drawing.Size(160, 21);
             this.ddlEmployeeName.TabIndex = 36;
             this.ddlEmployeeName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -46,7 +46,7 @@ namespace FENLARIA.Win.OA.ObjectManage
                     checkResult=cObjectInfoDAL.CheckObjectTypeIsExist(typeCode);
                 if(checkResult)
                     {
-                        this.ShowMessage("该物件类型已引用，不能设为无效！",Common.frmBase.MsgType.MsgValidate);
+                        this.ShowMessage("该物件类型已引用，不能设为无效！",Common.frmBase.MsgType.Waring);
                         rgStatus.SelectedIndex = 0;
                     }
             }
@@ -71,7 +71,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             }
             catch (Exception ex)
             {
-                this.ShowMessage(ex.Message, Common.frmBase.MsgType.MsgValidate);
+                this.ShowMessage(ex.Message, Common.frmBase.MsgType.Waring);
                 this.gvObjectTypeInfo.OptionsBehavior.Editable = false;
             }
 
@@ -124,7 +124,7 @@ namespace FENLARIA.Win.OA.ObjectManage
         {
             e.ExceptionMode = ExceptionMode.NoAction;
             if (!string.IsNullOrEmpty(e.ErrorText))
-                base.ShowMessage(e.ErrorText, Common.frmBase.MsgType.MsgValidate);
+                base.ShowMessage(e.ErrorText, Common.frmBase.MsgType.Waring);
         }
         #endregion
 
@@ -156,7 +156,7 @@ namespace FENLARIA.Win.OA.ObjectManage
             checkResult=cObjectInfoDAL.CheckObjectTypeIsExist(typeCode);
             if (checkResult)
             {
-                this.ShowMessage("该物件类型已引用，不能删除！", Common.frmBase.MsgType.MsgValidate);
+                this.ShowMessage("该物件类型已引用，不能删除！", Common.frmBase.MsgType.Waring);
                 return;
             }
             
@@ -183,9 +183,9 @@ namespace FENLARIA.Win.OA.ObjectManage
                 }
             }
             if (isSuccess)
-                this.ShowMessage("物件类型删除成功！", Common.frmBase.MsgType.MsgValidate);
+                this.ShowMessage("物件类型删除成功！", Common.frmBase.MsgType.Waring);
             else
-                this.ShowMessage("物件类型删除失败！", Common.frmBase.MsgType.MsgValidate);
+                this.ShowMessage("物件类型删除失败！", Common.frmBase.MsgType.Waring);
         }
         #endregion
 
@@ -199,7 +199,7 @@ namespace FENLARIA.Win.OA.ObjectManage
                 {
                     if (string.IsNullOrEmpty(dr["ObjectTypeDesc"].ToString()))
                     {
-                        this.ShowMessage("类型名称不能为空！", Common.frmBase.MsgType.MsgValidate);
+                        this.ShowMessage("类型名称不能为空！", Common.frmBase.MsgType.Waring);
                         return;
                     }
                 }

@@ -211,7 +211,7 @@ namespace FENLARIA.Win.OA.SelectCustomerDialog
         private DXComboBoxEdit cboTrade;
         private DXComboBoxEdit cboType;
         private string customertype = string.Empty;
-        private FENLARIA.Win.Common.DataBindType databindtype = FENLARIA.Win.Common.DataBindType.SelectSpace;
+        private FENLARIA.Win.Common.DataBindType databindtype = FENLARIA.Win.Common.DataBindType.默认;
 
         #endregion
 
@@ -366,7 +366,7 @@ namespace FENLARIA.Win.OA.SelectCustomerDialog
             // BindCustGroup reads cboTrade.Text.
             switch (databindtype)
             {
-                case FENLARIA.Win.Common.DataBindType.SelectSpace:
+                case FENLARIA.Win.Common.DataBindType.默认:
                     FENLARIA.Win.Common.Controls.TextValue obj = new FENLARIA.Win.Common.Controls.TextValue("请选择", "");
                     // The blank entry goes at index 0, shifting "供应商" to 1 and "关联单位" to 2, which
                     // changes what DcboTrade reports.
@@ -375,7 +375,7 @@ namespace FENLARIA.Win.OA.SelectCustomerDialog
                     // the groups once, and the BindCustGroup call below binds them again.
                     cboTrade.SelectedIndex = 0;
                     break;
-                case FENLARIA.Win.Common.DataBindType.DefaultIndex:
+                case FENLARIA.Win.Common.DataBindType.第一个:
                     cboTrade.SelectedIndex = 0;
                     break;
                 default:

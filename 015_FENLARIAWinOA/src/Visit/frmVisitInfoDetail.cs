@@ -231,7 +231,7 @@ namespace FENLARIA.Win.OA.Visit
 			if (string.IsNullOrEmpty(this.dxdVisitDate.Text.Trim()))
 			{
 				this.dxdVisitDate.Focus();
-				this.ShowMessage("请选择预约时间！",  MsgType.Warning);
+				this.ShowMessage("请选择预约时间！",  MsgType.Waring);
 				return false;
 			}
 			return true;
@@ -560,8 +560,8 @@ namespace FENLARIA.Win.OA.Visit
             this.conVisitedBy.PositionId = "";
             this.conVisitedBy.PositionName = "";
             this.conVisitedBy.ReadOnly = true;
-            this.conVisitedBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.conVisitedBy.ShowType = FENLARIA.Win.Common.ShowType.NotOnlyLast;
+            this.conVisitedBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.conVisitedBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.conVisitedBy.Size = new System.Drawing.Size(155, 21);
             this.conVisitedBy.TabIndex = 6;
             this.conVisitedBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -578,14 +578,14 @@ namespace FENLARIA.Win.OA.Visit
             this.conVisitDept.Name = "conVisitDept";
             this.conVisitDept.PositionControl = this.conVisitPost;
             this.conVisitDept.ReadOnly = false;
-            this.conVisitDept.SelectType = FENLARIA.Win.Common.SelectType.Single;
+            this.conVisitDept.SelectType = FENLARIA.Win.Common.SelectType.Radio;
             this.conVisitDept.Size = new System.Drawing.Size(155, 21);
             this.conVisitDept.TabIndex = 7;
             this.conVisitDept.Value = "";
             // 
             // conVisitPost
             // 
-            this.conVisitPost.BindType = FENLARIA.Win.Common.DataBindType.Bind;
+            this.conVisitPost.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conVisitPost.DeptID = null;
             this.conVisitPost.Enabled = false;
             this.conVisitPost.Location = new System.Drawing.Point(610, 86);
@@ -726,7 +726,7 @@ namespace FENLARIA.Win.OA.Visit
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(16, 16);
             this.validator1.TabIndex = 51;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.SpecialCharacter;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator5
             // 
@@ -740,7 +740,7 @@ namespace FENLARIA.Win.OA.Visit
             this.validator5.Name = "validator5";
             this.validator5.Size = new System.Drawing.Size(16, 16);
             this.validator5.TabIndex = 55;
-            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.SpecialCharacter;
+            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator6
             // 
@@ -754,7 +754,7 @@ namespace FENLARIA.Win.OA.Visit
             this.validator6.Name = "validator6";
             this.validator6.Size = new System.Drawing.Size(16, 16);
             this.validator6.TabIndex = 58;
-            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.SpecialCharacter;
+            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator7
             // 
@@ -768,7 +768,7 @@ namespace FENLARIA.Win.OA.Visit
             this.validator7.Name = "validator7";
             this.validator7.Size = new System.Drawing.Size(16, 16);
             this.validator7.TabIndex = 1;
-            this.validator7.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.SpecialCharacter;
+            this.validator7.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // frmVisitInfoDetail
             // 

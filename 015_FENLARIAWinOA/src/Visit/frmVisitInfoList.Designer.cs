@@ -110,7 +110,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl1.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl1.TabIndex = 30;
             this.dxLabelControl1.Text = "被访人：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl2.ControlToValidate = null;
             this.dxLabelControl2.IsNotNull = true;
             this.dxLabelControl2.Location = new System.Drawing.Point(13, 72);
@@ -118,7 +118,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 30;
             this.dxLabelControl2.Text = "预约时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dtFmDate.EditValue = null;
             this.dtFmDate.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.dtFmDate.Location = new System.Drawing.Point(79, 69);
@@ -176,7 +176,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl3.Size = new System.Drawing.Size(24, 14);
             this.dxLabelControl3.TabIndex = 36;
             this.dxLabelControl3.Text = "至：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.ConDept.ButtonsVisible = true;
             this.ConDept.DefaultText = "全部";
             this.ConDept.Location = new System.Drawing.Point(314, 11);
@@ -189,7 +189,7 @@ namespace FENLARIA.Win.OA.Visit
             this.ConDept.Size = new System.Drawing.Size(155, 21);
             this.ConDept.TabIndex = 1;
             this.ConDept.Value = "";
-            this.ConPosition.BindType = FENLARIA.Win.Common.DataBindType.EmployeePosition;
+            this.ConPosition.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConPosition.DeptID = null;
             this.ConPosition.Location = new System.Drawing.Point(549, 11);
             this.ConPosition.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -205,7 +205,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 39;
             this.dxLabelControl4.Text = "所属部门：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl5.ControlToValidate = null;
             this.dxLabelControl5.IsNotNull = true;
             this.dxLabelControl5.Location = new System.Drawing.Point(483, 14);
@@ -213,7 +213,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 40;
             this.dxLabelControl5.Text = "职位名称：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.ConEmployee.BarringSelf = false;
             this.ConEmployee.ButtonsVisible = true;
             this.ConEmployee.DeptControl = null;
@@ -228,7 +228,7 @@ namespace FENLARIA.Win.OA.Visit
             this.ConEmployee.PositionName = "";
             this.ConEmployee.ReadOnly = true;
             this.ConEmployee.SelectType = FENLARIA.Win.Common.SelectType.Radio;
-            this.ConEmployee.ShowType = FENLARIA.Win.Common.ShowType.Popup;
+            this.ConEmployee.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ConEmployee.Size = new System.Drawing.Size(155, 21);
             this.ConEmployee.TabIndex = 0;
             this.ConEmployee.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -368,7 +368,7 @@ namespace FENLARIA.Win.OA.Visit
             this.gvcStatusName.VisibleIndex = 6;
             this.repositoryItemCheckEdit1.AutoHeight = false;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.DicData;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "VisitInfo";
             this.conStatus.Location = new System.Drawing.Point(549, 40);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -386,7 +386,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl6.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl6.TabIndex = 42;
             this.dxLabelControl6.Text = "状态：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.txtCompany.BorderColor = System.Drawing.Color.Transparent;
             this.txtCompany.Location = new System.Drawing.Point(314, 40);
             this.txtCompany.Name = "txtCompany";
@@ -406,7 +406,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl7.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl7.TabIndex = 45;
             this.dxLabelControl7.Text = "来访人：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl8.ControlToValidate = null;
             this.dxLabelControl8.IsNotNull = true;
             this.dxLabelControl8.Location = new System.Drawing.Point(248, 43);
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.OA.Visit
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 46;
             this.dxLabelControl8.Text = "来访单位：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.cmdText;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 573);

@@ -62,7 +62,7 @@ namespace FENLARIA.Win.OA.Visit
             // of the range open.
             if (!string.IsNullOrEmpty(this.dtFmDate.Text) && !string.IsNullOrEmpty(this.dtToDate.Text) && this.dtFmDate.DateTime > this.dtToDate.DateTime)
             {
-                ShowMessage("来访时间的结束时间不能小于开始时间！", frmBase.MsgType.Warning);
+                ShowMessage("来访时间的结束时间不能小于开始时间！", frmBase.MsgType.Waring);
                 return;
             }
 
@@ -127,7 +127,7 @@ namespace FENLARIA.Win.OA.Visit
             {
                 string strErr = "系统报错，请联系相关人员！";
                 strErr = ex.Message;
-                ShowMessage(strErr, frmBase.MsgType.Tip);
+                ShowMessage(strErr, frmBase.MsgType.Infomation);
                 return;
             }
             // Only the first table of the returned set is shown.

@@ -88,7 +88,7 @@ namespace FENLARIA.Win.OA.WorkManagement
             string weCode = gvEvaluation.GetFocusedRowCellDisplayText(colWECode);
             if (weCode == "")
             {
-                base.ShowMessage("请选择评价记录！", frmChild.MsgType.Remind);
+                base.ShowMessage("请选择评价记录！", frmChild.MsgType.Waring);
                 return;
             }
             frmWorkEvaluationCreateDetail form = new frmWorkEvaluationCreateDetail(strTaskID, weCode, "Edit");

@@ -83,7 +83,7 @@ namespace FENLARIA.Win.OA.WorkManagement
             }
             else
             {
-                base.ShowMessage("请选择单据！", frmChild.MsgType.Remind);
+                base.ShowMessage("请选择单据！", frmChild.MsgType.Waring);
             }
         }
 
@@ -146,7 +146,7 @@ namespace FENLARIA.Win.OA.WorkManagement
             }
             else
             {
-                base.ShowMessage("请选择单据！", frmChild.MsgType.Remind);
+                base.ShowMessage("请选择单据！", frmChild.MsgType.Waring);
             }
         }
 
@@ -254,8 +254,8 @@ namespace FENLARIA.Win.OA.WorkManagement
             this.txtTaskBy.PositionId = "";
             this.txtTaskBy.PositionName = "";
             this.txtTaskBy.ReadOnly = false;
-            this.txtTaskBy.SelectType = FENLARIA.Win.Common.SelectType.ET_Employee;
-            this.txtTaskBy.ShowType = FENLARIA.Win.Common.ShowType.ST_UserInfo;
+            this.txtTaskBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtTaskBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtTaskBy.Size = new Size(0x69, 0x15);
             this.txtTaskBy.TabIndex = 4;
             this.txtTaskBy.Value = "";

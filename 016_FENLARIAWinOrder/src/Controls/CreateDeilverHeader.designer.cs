@@ -57,7 +57,7 @@ namespace FENLARIA.Win.Order.Controls {
             this.lblOrderName.Size = new System.Drawing.Size( 60, 14 );
             this.lblOrderName.TabIndex = 43;
             this.lblOrderName.Text = "退货单号：";
-            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.BackLabel;
+            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderCode
             // 
@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Order.Controls {
             this.dxLabelControl6.Size = new System.Drawing.Size( 60, 14 );
             this.dxLabelControl6.TabIndex = 40;
             this.dxLabelControl6.Text = "出库单号：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.BackLabel;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSTCode
             // 
@@ -104,7 +104,7 @@ namespace FENLARIA.Win.Order.Controls {
             this.lblCustomerName.Size = new System.Drawing.Size( 72, 14 );
             this.lblCustomerName.TabIndex = 36;
             this.lblCustomerName.Text = "供应商名称：";
-            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.BackLabel;
+            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCustomerCode
             // 
@@ -115,7 +115,7 @@ namespace FENLARIA.Win.Order.Controls {
             this.lblCustomerCode.Size = new System.Drawing.Size( 72, 14 );
             this.lblCustomerCode.TabIndex = 35;
             this.lblCustomerCode.Text = "供应商编码：";
-            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.BackLabel;
+            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -162,7 +162,7 @@ namespace FENLARIA.Win.Order.Controls {
             this.dxLabelControl1.Size = new System.Drawing.Size( 60, 14 );
             this.dxLabelControl1.TabIndex = 44;
             this.dxLabelControl1.Text = "出库日期：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.BackLabel;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnCreateDel
             // 
@@ -181,8 +181,8 @@ namespace FENLARIA.Win.Order.Controls {
             this.myCustomerSelect1.MaximumSize = new System.Drawing.Size( 800, 21 );
             this.myCustomerSelect1.MinimumSize = new System.Drawing.Size( 100, 21 );
             this.myCustomerSelect1.Name = "myCustomerSelect1";
-            this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Supplier;
+            this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.myCustomerSelect1.Size = new System.Drawing.Size( 155, 21 );
             this.myCustomerSelect1.TabIndex = 0;
             this.myCustomerSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -151,8 +151,8 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.myCustomerSelect1.MaximumSize = new System.Drawing.Size(800, 21);
             this.myCustomerSelect1.MinimumSize = new System.Drawing.Size(100, 21);
             this.myCustomerSelect1.Name = "myCustomerSelect1";
-            this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.myCustomerSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.myCustomerSelect1.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.myCustomerSelect1.Size = new System.Drawing.Size(155, 21);
             this.myCustomerSelect1.TabIndex = 0;
             this.myCustomerSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -565,7 +565,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.lblIsThirdTrans.Size = new System.Drawing.Size(60, 14);
             this.lblIsThirdTrans.TabIndex = 71;
             this.lblIsThirdTrans.Text = "需要配送：";
-            this.lblIsThirdTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblIsThirdTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -576,7 +576,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 70;
             this.dxLabelControl8.Text = "发货仓库：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -587,7 +587,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl9.TabIndex = 68;
             this.dxLabelControl9.Text = "备注：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 
@@ -636,7 +636,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl7.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl7.TabIndex = 65;
             this.dxLabelControl7.Text = "计划发货日期：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -647,7 +647,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 64;
             this.dxLabelControl4.Text = "交货方式：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCustomerName
             // 
@@ -661,7 +661,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.lblCustomerName.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerName.TabIndex = 63;
             this.lblCustomerName.Text = "供应商名称：";
-            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustomerName
             // 
@@ -684,7 +684,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.lblCustomerCode.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerCode.TabIndex = 61;
             this.lblCustomerCode.Text = "供应商编码：";
-            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustCode
             // 
@@ -704,7 +704,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 59;
             this.dxLabelControl3.Text = "出库单号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSTCode
             // 
@@ -728,7 +728,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.lblOrderName.Size = new System.Drawing.Size(60, 14);
             this.lblOrderName.TabIndex = 57;
             this.lblOrderName.Text = "订单号：";
-            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderNo
             // 
@@ -748,7 +748,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 55;
             this.dxLabelControl1.Text = "发货单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -799,7 +799,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl11.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl11.TabIndex = 77;
             this.dxLabelControl11.Text = "计划送达日期：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -810,7 +810,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.dxLabelControl12.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl12.TabIndex = 75;
             this.dxLabelControl12.Text = "状态：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
@@ -852,7 +852,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.validator2.Name = "validator2";
             this.validator2.Size = new System.Drawing.Size(16, 16);
             this.validator2.TabIndex = 80;
-            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator4
             // 
@@ -866,7 +866,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             this.validator4.Name = "validator4";
             this.validator4.Size = new System.Drawing.Size(16, 16);
             this.validator4.TabIndex = 82;
-            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // btnClose
             // 
@@ -1451,7 +1451,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
                     }
                 }
                 catch (Exception ex)
-                { this.ShowMessage(ex.Message.ToString(), frmBase.MsgType.MsgError); }
+                { this.ShowMessage(ex.Message.ToString(), frmBase.MsgType.Error); }
             }
         }
 

@@ -357,7 +357,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl12.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl12.TabIndex = 30;
             this.dxLabelControl12.Text = "开户行：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl10
             // 
@@ -368,7 +368,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl10.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl10.TabIndex = 32;
             this.dxLabelControl10.Text = "收款人：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtBankAccountName
             // 
@@ -406,7 +406,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl11.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl11.TabIndex = 31;
             this.dxLabelControl11.Text = "帐号：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // fenlariaPanel2
             // 
@@ -481,7 +481,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl15.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl15.TabIndex = 26;
             this.dxLabelControl15.Text = "币种：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl13
             // 
@@ -492,7 +492,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 24;
             this.dxLabelControl13.Text = "付款金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl14
             // 
@@ -503,7 +503,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl14.Size = new System.Drawing.Size(108, 14);
             this.dxLabelControl14.TabIndex = 25;
             this.dxLabelControl14.Text = "付款金额（大写）：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtApplyBy
             // 
@@ -520,8 +520,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.User;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(188, 21);
             this.txtApplyBy.TabIndex = 3;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -536,7 +536,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 8;
             this.dxLabelControl5.Text = "所属部门：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl8
             // 
@@ -547,7 +547,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl8.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl8.TabIndex = 14;
             this.dxLabelControl8.Text = "收款人：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtRecPayDate
             // 
@@ -577,7 +577,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl7.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl7.TabIndex = 12;
             this.dxLabelControl7.Text = "摘要：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtOrderApplyDate
             // 
@@ -607,7 +607,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtRefCustName
             // 
@@ -636,7 +636,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl4.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl4.TabIndex = 6;
             this.dxLabelControl4.Text = "申请人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtRefCode
             // 
@@ -676,7 +676,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl2.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl2.TabIndex = 2;
             this.dxLabelControl2.Text = "订单号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl6
             // 
@@ -687,7 +687,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 10;
             this.dxLabelControl6.Text = "付款时间：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl3
             // 
@@ -698,7 +698,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 4;
             this.dxLabelControl3.Text = "创建时间：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // tab2
             // 
@@ -1032,7 +1032,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl24.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl24.TabIndex = 16;
             this.dxLabelControl24.Text = "其他费用：";
-            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             this.dxLabelControl24.Visible = false;
             // 
             // dxLabelControl23
@@ -1044,7 +1044,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl23.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl23.TabIndex = 14;
             this.dxLabelControl23.Text = "未申请金额：";
-            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl22
             // 
@@ -1055,7 +1055,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl22.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl22.TabIndex = 12;
             this.dxLabelControl22.Text = "未付货款：";
-            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtOthersFee
             // 
@@ -1112,7 +1112,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl21.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl21.TabIndex = 10;
             this.dxLabelControl21.Text = "币种：";
-            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl20
             // 
@@ -1123,7 +1123,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl20.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl20.TabIndex = 8;
             this.dxLabelControl20.Text = "已入库金额：";
-            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl19
             // 
@@ -1134,7 +1134,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl19.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl19.TabIndex = 6;
             this.dxLabelControl19.Text = "货款金额：";
-            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl18
             // 
@@ -1145,7 +1145,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl18.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl18.TabIndex = 4;
             this.dxLabelControl18.Text = "销售单号：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtCurrCode
             // 
@@ -1220,7 +1220,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl16.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl16.TabIndex = 2;
             this.dxLabelControl16.Text = "供应商名称：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl9
             // 
@@ -1231,7 +1231,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl9.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl9.TabIndex = 0;
             this.dxLabelControl9.Text = "供应商编码：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Requred;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // layoutControlItem7
             // 

@@ -57,7 +57,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 
                 this.auditInfoList.RefCode = applyMod.OrderApplyCode;
 
-                this.auditInfoList.Action = AuditInfoList.ActionEnum.Insert;
+                this.auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
                 this.auditInfoList.DataSoure = this.Data;
 
                 // The hidden cancel button is shown only while the request is still waiting for
@@ -78,7 +78,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 case "Edit":
                     this.auditInfoButtons1.Visible = false;
                     this.txtOrderApplyDate.Enabled = false;
-                    this.auditInfoList.Action = AuditInfoList.ActionEnum.Insert;
+                    this.auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
                     break;
                 case "Audit":
                     this.auditInfoList.Visible = true;
@@ -256,7 +256,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                     this.Message(SysMessageInfo.Custom, "审批成功！");
                     // After a successful save, the dialog closes unless the audit list reports
                     // Agree. In that case it stays open for a further step.
-                    if (this.auditInfoList.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agree)
+                    if (this.auditInfoList.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed)
                     {
                         this.DialogResult = DialogResult.OK;
                         this.Close();
@@ -282,7 +282,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         {
             // Approval writes the Approving status only when the audit list is not already at
             // Agree. Otherwise the click does nothing.
-            if (this.auditInfoList.Status != AuditInfoList.StatusEnum.Agree)
+            if (this.auditInfoList.Status != AuditInfoList.StatusEnum.Agreeed)
             {
                 AuditData(AuditStatus.Approving.ToString());
             }
@@ -337,11 +337,11 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         {
             // The close button is hidden only when the list is both set to approve and at Agree.
             // While the list waits for audit, the audit buttons are disabled and hidden.
-            if (auditInfoList.IsSetAuditYes && this.auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agree)
+            if (auditInfoList.IsSetAuditYes && this.auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed)
             {
                 this.btnClose.Visible = false;
             }
-            else if (auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.WaitAudit)
+            else if (auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.WaitApprove)
             {
                 this.auditInfoButtons1.Enabled = false;
                 this.auditInfoButtons1.Visible = false;

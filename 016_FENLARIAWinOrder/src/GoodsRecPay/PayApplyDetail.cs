@@ -299,7 +299,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             // 
             // auditInfoList
             // 
-            this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.FULL;
+            this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
             this.auditInfoList.DataSoure = null;
             this.auditInfoList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.auditInfoList.InfoType = "OrderRecPayApply";
@@ -354,7 +354,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator3.Name = "validator3";
             this.validator3.Size = new System.Drawing.Size(12, 17);
             this.validator3.TabIndex = 213;
-            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator1
             // 
@@ -368,7 +368,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(12, 17);
             this.validator1.TabIndex = 212;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator2
             // 
@@ -382,7 +382,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator2.Name = "validator2";
             this.validator2.Size = new System.Drawing.Size(12, 17);
             this.validator2.TabIndex = 211;
-            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // txtApplyBy
             // 
@@ -399,8 +399,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.User;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(188, 21);
             this.txtApplyBy.TabIndex = 3;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -416,7 +416,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl5.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl5.TabIndex = 0;
             this.dxLabelControl5.Text = "所属部门：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -431,7 +431,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl8.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl8.TabIndex = 0;
             this.dxLabelControl8.Text = "收款人：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRefCustName
             // 
@@ -471,7 +471,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl7.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl7.TabIndex = 0;
             this.dxLabelControl7.Text = "摘要：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderApplyDate
             // 
@@ -502,7 +502,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl1.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyDeptName
             // 
@@ -526,7 +526,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl4.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl4.TabIndex = 0;
             this.dxLabelControl4.Text = "申请人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRefCode
             // 
@@ -566,7 +566,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl2.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl2.TabIndex = 0;
             this.dxLabelControl2.Text = "订单号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -581,7 +581,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl6.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl6.TabIndex = 0;
             this.dxLabelControl6.Text = "付款日期：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -593,7 +593,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl3.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl3.TabIndex = 0;
             this.dxLabelControl3.Text = "申请日期：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // fenlariaPanel2
             // 
@@ -635,7 +635,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator5.Name = "validator5";
             this.validator5.Size = new System.Drawing.Size(12, 17);
             this.validator5.TabIndex = 213;
-            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator6
             // 
@@ -649,7 +649,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator6.Name = "validator6";
             this.validator6.Size = new System.Drawing.Size(12, 17);
             this.validator6.TabIndex = 213;
-            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator4
             // 
@@ -663,7 +663,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.validator4.Name = "validator4";
             this.validator4.Size = new System.Drawing.Size(12, 17);
             this.validator4.TabIndex = 213;
-            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.IsNotNull;
+            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // dxLabelControl12
             // 
@@ -678,7 +678,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl12.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl12.TabIndex = 0;
             this.dxLabelControl12.Text = "开户行：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBankName
             // 
@@ -702,7 +702,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl10.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl10.TabIndex = 0;
             this.dxLabelControl10.Text = "收款人：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBankAccountName
             // 
@@ -735,7 +735,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl11.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl11.TabIndex = 0;
             this.dxLabelControl11.Text = "帐号：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // fenlariaPanel1
             // 
@@ -812,7 +812,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl15.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl15.TabIndex = 0;
             this.dxLabelControl15.Text = "币种：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -824,7 +824,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl13.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl13.TabIndex = 0;
             this.dxLabelControl13.Text = "付款金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl14
             // 
@@ -836,7 +836,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl14.Size = new System.Drawing.Size(112, 14);
             this.dxLabelControl14.TabIndex = 0;
             this.dxLabelControl14.Text = "付款金额（大写）：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // PayApplyDetail
             // 
@@ -995,11 +995,11 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				// state is view only.
 				if(OrderRecPayApply.ApplyStatus =="WaitApprove" )
 				{
-					auditInfoList.Action = AuditInfoList.ActionEnum.AUDIT;
+					auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
 				}
 				else
 				{
-					auditInfoList.Action = AuditInfoList.ActionEnum.FULL;
+					auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
 				}
 				auditInfoList.DataSoure=Data;
 
@@ -1009,7 +1009,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			else if(this.operation == FENLARIA.Common.ActionEnum.Custom.ToString())
 			{
 				btnCancel.Visible = false;
-				auditInfoList.Action = AuditInfoList.ActionEnum.Readonly;
+				auditInfoList.Action = AuditInfoList.ActionEnum.View;
 			}
 		}
 
@@ -1094,13 +1094,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			txtApplyDeptName.Text = base.UserInfo.DeptName;
 
 			//初始化审批流相关状态
-			auditInfoList.Action = AuditInfoList.ActionEnum.AUDIT;
+			auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
 			// A blank data set is created holding the request table and the audit table. Save and
 			// submit write into it.
 			Data = base.DataCache.GetBlankData(FENLARIA.Common.OrderRecPayApplyMod._TableName,FENLARIA.Common.AuditInfoMod._TableName);
 
 			// The audit list is set to AUDIT before the data source is attached.
-			auditInfoList.Action = AuditInfoList.ActionEnum.AUDIT;
+			auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
 			//初始化审批流DAL
 			auditInfoList.DataSoure = Data;
 		}
@@ -1125,7 +1125,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					// The application date cannot change once a request exists.
 					txtOrderApplyDate.Enabled = false;
 					//初始化审批流DAL
-					auditInfoList.Action = AuditInfoList.ActionEnum.AUDIT;
+					auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
 					break;
 				case "Audit":
 					//付款申请审批的时候出现
@@ -1135,7 +1135,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					btnSubmit.Visible = false;
 					btnSend.Visible = false;
 					auditInfoList.RefCode = txtOrderApplyCode.Text;
-					auditInfoList.Action = AuditInfoList.ActionEnum.Readonly;
+					auditInfoList.Action = AuditInfoList.ActionEnum.View;
 					this.SetControlStatus(false);
 					break;
 				case "View":
@@ -1144,7 +1144,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					if(System.Convert.ToDecimal(ApplyAmout)<=0)
 					{
 						//付款申请审批的时候出现
-						auditInfoList.Action = AuditInfoList.ActionEnum.FULL;
+						auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
 						this.SetControlStatus(false);
 						auditInfoButtons1.Visible = true;
 						auditInfoList.Visible = true;
@@ -1161,7 +1161,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 						btnSubmit.Visible = false;
 						btnSend.Visible = false;
 						auditInfoList.RefCode = txtOrderApplyCode.Text;
-						auditInfoList.Action = AuditInfoList.ActionEnum.FULL;
+						auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
 						this.SetControlStatus(false);
 					}
 					break;
@@ -1520,7 +1520,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					this.Message(SysMessageInfo.Custom,"审批成功！");
 					// The form closes only while the approval chain is unfinished. When the status
 					// is FINISH it stays open, and the StatusChanged handler hides Close.
-					if(this.auditInfoList.GetAuditInfoStatus() != AuditInfoList.StatusEnum.FINISH )
+					if(this.auditInfoList.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed )
 					{
 						this.DialogResult = DialogResult.OK;
 						this.Close();
@@ -1560,7 +1560,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		private void auditInfoList_StatusChanged(object sender, System.EventArgs e)
 		{
 			//审批流程结束后隐藏关闭按钮
-			if(auditInfoList.IsSetAuditYes && auditInfoList.Status == AuditInfoList.StatusEnum.FINISH )
+			if(auditInfoList.IsSetAuditYes && auditInfoList.Status == AuditInfoList.StatusEnum.Agreeed )
 			{
 				// Once the approval process is finished, the Close button is hidden.
 				btnClose.Visible = false;
@@ -1570,7 +1570,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		private void auditInfoButtons1_AuditOKClick(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			//审核通过不一定是最后一个人
-			if(auditInfoList.Status != AuditInfoList.StatusEnum.FINISH )
+			if(auditInfoList.Status != AuditInfoList.StatusEnum.Agreeed )
 			{
 				ModifyAuditStatus("Approving");
 				//开始更新

@@ -218,8 +218,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(131, 21);
             this.txtApplyBy.TabIndex = 3;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -237,7 +237,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl5.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl5.TabIndex = 11;
             this.dxLabelControl5.Text = "所属部门：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -250,7 +250,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl8.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl8.TabIndex = 13;
             this.dxLabelControl8.Text = "付款人：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRecPayDate
             // 
@@ -301,7 +301,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl7.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl7.TabIndex = 10;
             this.dxLabelControl7.Text = "摘要：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRefCustName
             // 
@@ -361,7 +361,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl2.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl2.TabIndex = 9;
             this.dxLabelControl2.Text = "退货单号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -375,7 +375,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl1.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl1.TabIndex = 8;
             this.dxLabelControl1.Text = "通知单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -390,7 +390,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl6.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl6.TabIndex = 7;
             this.dxLabelControl6.Text = "收款日期：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Required;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl4
             // 
@@ -404,7 +404,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl4.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl4.TabIndex = 5;
             this.dxLabelControl4.Text = "申请人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -419,7 +419,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl3.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl3.TabIndex = 14;
             this.dxLabelControl3.Text = "通知日期：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Required;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // groupBox2
             // 
@@ -460,7 +460,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl12.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl12.TabIndex = 0;
             this.dxLabelControl12.Text = "开户行：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Required;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // dxLabelControl10
             // 
@@ -475,7 +475,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl10.Size = new System.Drawing.Size(52, 14);
             this.dxLabelControl10.TabIndex = 0;
             this.dxLabelControl10.Text = "收款人：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Required;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             // 
             // txtBankAccountName
             // 
@@ -508,7 +508,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl11.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl11.TabIndex = 0;
             this.dxLabelControl11.Text = "帐号：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Required;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.加星;
             this.dxLabelControl11.Click += new System.EventHandler(this.dxLabelControl11_Click);
             // 
             // groupBox3
@@ -539,7 +539,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl15.Size = new System.Drawing.Size(40, 14);
             this.dxLabelControl15.TabIndex = 18;
             this.dxLabelControl15.Text = "币种：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCurrency
             // 
@@ -589,7 +589,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl14.Size = new System.Drawing.Size(112, 14);
             this.dxLabelControl14.TabIndex = 14;
             this.dxLabelControl14.Text = "收款金额（大写）：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -603,7 +603,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl13.Size = new System.Drawing.Size(64, 14);
             this.dxLabelControl13.TabIndex = 13;
             this.dxLabelControl13.Text = "收款金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -618,7 +618,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl9.Padding = new System.Windows.Forms.Padding(8, 0, 0, 0);
             this.dxLabelControl9.Size = new System.Drawing.Size(772, 8);
             this.dxLabelControl9.TabIndex = 20;
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -633,7 +633,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl16.Padding = new System.Windows.Forms.Padding(8, 0, 0, 0);
             this.dxLabelControl16.Size = new System.Drawing.Size(772, 8);
             this.dxLabelControl16.TabIndex = 18;
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // RecNoticeDetail
             // 

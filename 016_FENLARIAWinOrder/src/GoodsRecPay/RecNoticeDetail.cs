@@ -241,7 +241,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 
             if (this.txtApplyBy.Value == "")
             {
-                this.ShowMessage("请选择申请人！", MsgType.Warning);
+                this.ShowMessage("请选择申请人！", MsgType.Waring);
                 this.txtApplyBy.Focus();
                 return false;
             }
@@ -249,25 +249,25 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             {
                 // The prompt is built from the date label with its full-width colon removed. A
                 // relabelled field therefore shows its current name in the message.
-                this.ShowMessage("请选择" + this.dxLabelControl6.Text.Replace("：", "") + "！", MsgType.Warning);
+                this.ShowMessage("请选择" + this.dxLabelControl6.Text.Replace("：", "") + "！", MsgType.Waring);
                 this.txtRecPayDate.Focus();
                 return false;
             }
             if(this.txtRefCustName.Text.Trim() == "")
             {
-                this.ShowMessage("请选择付款人！", MsgType.Warning);
+                this.ShowMessage("请选择付款人！", MsgType.Waring);
                 this.txtRefCustName.Focus();
                 return false;
             }
             if (this.txtRefCustName.Text == "")
             {
-                this.ShowMessage("请输入收款人！", MsgType.Warning);
+                this.ShowMessage("请输入收款人！", MsgType.Waring);
                 this.txtRefCustName.Focus();
                 return false;
             }
             if (this.txtApplyAmout.Text == "")
             {
-                this.ShowMessage("请输入收款金额！", MsgType.Warning);
+                this.ShowMessage("请输入收款金额！", MsgType.Waring);
                 this.txtApplyAmout.Focus();
                 return false;
             }
@@ -275,7 +275,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             // Zero and negative amounts are rejected.
             if (this.txtApplyAmout.Text != "" && Convert.ToDecimal(this.txtApplyAmout.Text.Replace(",", "").Trim()) <= 0)
             {
-                this.ShowMessage("请输入正确的收款金额！", MsgType.Warning);
+                this.ShowMessage("请输入正确的收款金额！", MsgType.Waring);
                 this.txtApplyAmout.Focus();
                 return false;
             }
@@ -284,7 +284,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             // yesterday fails.
             if (Convert.ToDateTime(this.txtRecPayDate.Text) < Convert.ToDateTime(this.cgoodsrecpaydal.ServerDate.ToString("yyy-MM-dd")))
             {
-                this.ShowMessage(this.dxLabelControl6.Text.Replace("：", "") + "不能小于今天！", MsgType.Warning);
+                this.ShowMessage(this.dxLabelControl6.Text.Replace("：", "") + "不能小于今天！", MsgType.Waring);
                 this.txtRecPayDate.Focus();
                 return false;
             }

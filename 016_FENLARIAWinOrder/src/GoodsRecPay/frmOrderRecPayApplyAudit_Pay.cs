@@ -180,7 +180,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				auditInfoList.Visible = true;
 				this.btnSubmit.Visible = false;
 				this.auditInfoList.RefCode = OrderRecPayApplyMod.OrderApplyCode;
-				this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.NormalWaitFill;
+				this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
 				auditInfoList.DataSoure = this.Data;
 				// The cancel button appears only while the request is still in the WaitApprove
 				// status.
@@ -192,7 +192,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				this.btnCancel.Visible = false;
 				// Second-review mode: cancel is hidden and the list waits for the audit entry.
 				// Unlike Audit mode, RefCode is not set here.
-				auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.AuditWaitFill;
+				auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit;
 				auditInfoList.DataSoure = this.Data;
 			}
 
@@ -206,7 +206,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				case "Edit":
 					auditInfoButtons1.Visible = false;
 					this.txtOrderApplyDate.Enabled = false;
-					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.NormalWaitFill;
+					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
 					break;
 
 				case "Audit":
@@ -214,7 +214,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					auditInfoList.Visible = true;
 					this.btnSubmit.Visible = false;
 					auditInfoList.RefCode = txtOrderApplyCode.Text;
-					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.AuditWaitFill;
+					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit;
 					break;
 				
 				// View mode uses FillComplete, so the list shows finished entries only and the
@@ -224,7 +224,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					auditInfoList.Visible = true;
 					this.btnSubmit.Visible = false;
 					auditInfoList.RefCode = txtOrderApplyCode.Text;
-					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.FillComplete;
+					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
 					break;
 			}
 		}
@@ -295,7 +295,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					// After a successful save the dialog closes only while the audit list is not
 					// yet AuditCompleted. Otherwise it stays open on purpose, and btnClose may
 					// already be hidden by auditInfoList_StatusChanged.
-					if ( this.auditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.AuditCompleted )
+					if ( this.auditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed )
 					{
 						this.DialogResult = DialogResult.OK;
 						this.Close();
@@ -333,7 +333,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		{
 			// An approve click is ignored once the audit list reports AuditCompleted, so a
 			// finished audit cannot be approved a second time.
-			if ( this.auditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.AuditCompleted )
+			if ( this.auditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed )
 			{
 				AuditData( "Approving" );
 			}
@@ -404,12 +404,12 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			// When the audit is complete with a yes result, the close button is hidden. While the
 			// audit is still in progress, the audit buttons are both disabled and hidden so no
 			// decision can be entered twice.
-			if ( auditInfoList.IsSetAuditYes && auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.AuditCompleted )
+			if ( auditInfoList.IsSetAuditYes && auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed )
 			{
 				//关闭按钮隐藏
 				this.btnClose.Visible=false;
 			}
-			else if ( auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.InAudit )
+			else if ( auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Auditing )
 			{
 				//审批按钮全部隐藏
 				auditInfoButtons1.Enabled=false;
@@ -692,7 +692,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             // 
             // auditInfoList
             // 
-            this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.FillComplete;
+            this.auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
             this.auditInfoList.DataSoure = null;
             this.auditInfoList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.auditInfoList.InfoType = "OrderRecPayApply";
@@ -769,7 +769,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl12.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl12.TabIndex = 38;
             this.dxLabelControl12.Text = "开户行：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl10
             // 
@@ -780,7 +780,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl10.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl10.TabIndex = 37;
             this.dxLabelControl10.Text = "收款人：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBankAccountName
             // 
@@ -818,7 +818,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl11.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl11.TabIndex = 36;
             this.dxLabelControl11.Text = "帐号：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // fenlariaPanel2
             // 
@@ -893,7 +893,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl15.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl15.TabIndex = 13;
             this.dxLabelControl15.Text = "币种：";
-            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl15.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl13
             // 
@@ -904,7 +904,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl13.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl13.TabIndex = 14;
             this.dxLabelControl13.Text = "付款金额：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl14
             // 
@@ -915,7 +915,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl14.Size = new System.Drawing.Size(108, 14);
             this.dxLabelControl14.TabIndex = 15;
             this.dxLabelControl14.Text = "付款金额（大写）：";
-            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl14.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtApplyBy
             // 
@@ -932,8 +932,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.txtApplyBy.PositionId = "";
             this.txtApplyBy.PositionName = "";
             this.txtApplyBy.ReadOnly = true;
-            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Select;
-            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.DeptEmployee;
+            this.txtApplyBy.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplyBy.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplyBy.Size = new System.Drawing.Size(188, 21);
             this.txtApplyBy.TabIndex = 24;
             this.txtApplyBy.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -948,7 +948,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 21;
             this.dxLabelControl5.Text = "所属部门：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -959,7 +959,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl8.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl8.TabIndex = 20;
             this.dxLabelControl8.Text = "收款人：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRecPayDate
             // 
@@ -989,7 +989,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl7.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl7.TabIndex = 19;
             this.dxLabelControl7.Text = "摘要：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderApplyDate
             // 
@@ -1019,7 +1019,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 15;
             this.dxLabelControl1.Text = "申请单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRefCustName
             // 
@@ -1048,7 +1048,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl4.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl4.TabIndex = 14;
             this.dxLabelControl4.Text = "申请人：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRefCode
             // 
@@ -1087,7 +1087,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl2.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl2.TabIndex = 18;
             this.dxLabelControl2.Text = "订单号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -1098,7 +1098,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 17;
             this.dxLabelControl6.Text = "付款日期：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -1109,7 +1109,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 16;
             this.dxLabelControl3.Text = "创建日期：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // tab2
             // 
@@ -1322,7 +1322,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl24.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl24.TabIndex = 19;
             this.dxLabelControl24.Text = "其他费用：";
-            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl24.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl24.Visible = false;
             // 
             // dxLabelControl23
@@ -1334,7 +1334,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl23.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl23.TabIndex = 18;
             this.dxLabelControl23.Text = "未申请金额：";
-            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl23.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl22
             // 
@@ -1345,7 +1345,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl22.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl22.TabIndex = 17;
             this.dxLabelControl22.Text = "未付货款：";
-            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl22.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOthersFee
             // 
@@ -1401,7 +1401,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl21.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl21.TabIndex = 13;
             this.dxLabelControl21.Text = "币种：";
-            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl21.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl20
             // 
@@ -1412,7 +1412,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl20.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl20.TabIndex = 12;
             this.dxLabelControl20.Text = "已入库金额：";
-            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl20.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl19
             // 
@@ -1423,7 +1423,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl19.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl19.TabIndex = 11;
             this.dxLabelControl19.Text = "货款金额：";
-            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl19.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl18
             // 
@@ -1434,7 +1434,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl18.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl18.TabIndex = 10;
             this.dxLabelControl18.Text = "销售单号：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCurrCode
             // 
@@ -1508,7 +1508,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl16.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl16.TabIndex = 1;
             this.dxLabelControl16.Text = "供应商名称：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -1519,7 +1519,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl9.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl9.TabIndex = 1;
             this.dxLabelControl9.Text = "供应商编码：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.LabelFollowTextEdit;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // layoutControlItem7
             // 

@@ -149,12 +149,12 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             { 
                 if (selCount == 0)
                 {
-                    ShowMessage("请选择应付款信息！", MsgType.Warning);
+                    ShowMessage("请选择应付款信息！", MsgType.Waring);
                     return;
                 }
                 if (ApplyAmount == 0)
                 {
-                    ShowMessage("可申请金额为0，不能再创建申请单", MsgType.Warning);
+                    ShowMessage("可申请金额为0，不能再创建申请单", MsgType.Waring);
                     return;
                 }
             }
@@ -162,12 +162,12 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             { 
                 if (selCount == 0)
                 {
-                    ShowMessage("请选择应收款信息！", MsgType.Warning);
+                    ShowMessage("请选择应收款信息！", MsgType.Waring);
                     return;
                 }
                 if (ApplyAmount == 0)
                 {
-                    ShowMessage("可通知金额为0，不能再创建通知单", MsgType.Warning);
+                    ShowMessage("可通知金额为0，不能再创建通知单", MsgType.Waring);
                     return;
                 }
             }
@@ -1126,7 +1126,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.dxLabelControl2.StyleController = this.dxLayoutControl1;
             this.dxLabelControl2.TabIndex = 11;
             this.dxLabelControl2.Text = "付款信息";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Title;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtNoAppAmt
             // 

@@ -60,7 +60,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
         private DXSimpleButton btnClose;
         private DXSimpleButton btnOK;
         private string selCustCode = "";
-        private SelectType selecttype = SelectType.Single;
+        private SelectType selecttype = SelectType.Radio;
 
         public frmPersionCustomer()
         {
@@ -94,7 +94,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
             // of margin.
             panTop.Height -= this.btnSeach.Height + 9;
             this.colActiveInd.Visible = false;
-            if (this.selecttype == SelectType.Single)
+            if (this.selecttype == SelectType.Radio)
             {
                 this.btnSelectAll.Visible = false;
             }
@@ -631,7 +631,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
                 // The bool column only exists in multiple picker mode, backing the tick column
                 // with the field name "Sel". A row starts ticked when its code occurs in
                 // selCustCode.
-                if ((this.selecttype == SelectType.Multiple) && base.panBottom.Visible)
+                if ((this.selecttype == SelectType.CheckBox) && base.panBottom.Visible)
                 {
                     this.Data.Tables[0].Columns.Add(new DataColumn(this.gvCustomer.Columns[0].FieldName, typeof(bool)));
                     foreach (DataRow row in this.Data.Tables[0].Rows)
@@ -655,7 +655,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
             }
             catch (Exception exception)
             {
-                base.ShowMessage(exception.Message, frmBase.MsgType.error);
+                base.ShowMessage(exception.Message, frmBase.MsgType.Error);
                 return false;
             }
         }
@@ -684,7 +684,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
                 {
                     selRows = new DataRow[0];
                 }
-                else if (this.selecttype == SelectType.Single)
+                else if (this.selecttype == SelectType.Radio)
                 {
                     selRows = new DataRow[] { this.gvCustomer.GetFocusedDataRow() };
                 }
@@ -721,7 +721,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
             }
             catch (Exception ex)
             {
-                base.ShowMessage(ex.Message, frmBase.MsgType.warning);
+                base.ShowMessage(ex.Message, frmBase.MsgType.Waring);
             }
         }
 
@@ -809,7 +809,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
                 {
                     // A double-click on a cell confirms the pick in single picker mode. Otherwise
                     // it opens the customer's details.
-                    if (base.panBottom.Enabled && (this.selecttype == SelectType.Single))
+                    if (base.panBottom.Enabled && (this.selecttype == SelectType.Radio))
                     {
                         this.btnOK_Click(null, null);
                     }
@@ -842,7 +842,7 @@ namespace FENLARIA.Win.Order.PersionCustomer
             }
             catch (Exception exception)
             {
-                base.ShowMessage(exception.Message, frmBase.MsgType.error);
+                base.ShowMessage(exception.Message, frmBase.MsgType.Error);
             }
         }
 

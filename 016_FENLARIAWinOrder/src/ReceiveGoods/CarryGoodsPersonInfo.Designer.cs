@@ -291,8 +291,8 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.txtEmployeeName.PositionId = "";
             this.txtEmployeeName.PositionName = "";
             this.txtEmployeeName.ReadOnly = false;
-            this.txtEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.Multi;
-            this.txtEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Default;
+            this.txtEmployeeName.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+            this.txtEmployeeName.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtEmployeeName.Size = new System.Drawing.Size(155, 21);
             this.txtEmployeeName.TabIndex = 0;
             this.txtEmployeeName.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

@@ -429,7 +429,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
         private void btnCarSelect_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // Multi-select is allowed, but only the first returned row is used.
-            frmSelectCarDialog carSelect = new frmSelectCarDialog(SelectType.Multi,false);
+            frmSelectCarDialog carSelect = new frmSelectCarDialog(SelectType.CheckBox,false);
             if (carSelect.ShowDialog() == DialogResult.OK)
             {
                 if (carSelect.ReturnTable != null && carSelect.ReturnTable.Rows.Count > 0)

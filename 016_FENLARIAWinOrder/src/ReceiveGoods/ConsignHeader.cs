@@ -148,8 +148,8 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             TransferHeaderRow["ShowForNextCustomer"]="Y";
             TransferHeaderRow["DerivativeInd"]="N";
             TransferHeaderRow["DataFromWhere"]=TransferHeaderEnum.DataFromWhere.OO;
-            TransferHeaderRow["Forwarding"]=TransferHeaderEnum.Forwarding.PreLoad;
-            TransferHeaderRow["FeeModel"] = TransferHeaderEnum.FeeModel.NoFee;
+            TransferHeaderRow["Forwarding"]=TransferHeaderEnum.Forwarding.A;
+            TransferHeaderRow["FeeModel"] = TransferHeaderEnum.FeeModel.Other;
 
             // The row is added only after all columns are set. Constraints on TransferDt are
             // therefore checked against the finished row.
@@ -188,7 +188,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             FENLARIA.BusinessRules.Transfer.CCustomerQuoteDAL ccq = new FENLARIA.BusinessRules.Transfer.CCustomerQuoteDAL();
             DataSet QuoteDs=ccq.GetBusinessTypeList("","",base.UserInfo.CustCode,myDistributionSelect_C1.Value);
             DataView QuoteDv = QuoteDs.Tables[0].DefaultView;
-            base.DataBind(CBQuoteType, QuoteDv, "BusinessName", "BusinessName", DataBindType.CodeValue);
+            base.DataBind(CBQuoteType, QuoteDv, "BusinessName", "BusinessName", DataBindType.默认);
         }
 
         /// <summary>

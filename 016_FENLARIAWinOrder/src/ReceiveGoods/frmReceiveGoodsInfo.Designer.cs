@@ -447,7 +447,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             // 
             // tradeSelect1
             // 
-            this.tradeSelect1.BindType = FENLARIA.Win.Common.DataBindType.Service;
+            this.tradeSelect1.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.tradeSelect1.Location = new System.Drawing.Point(127, 17);
             this.tradeSelect1.MaximumSize = new System.Drawing.Size(800, 21);
             this.tradeSelect1.MinimumSize = new System.Drawing.Size(100, 21);
@@ -510,7 +510,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblDeliveryDate.Size = new System.Drawing.Size(84, 14);
             this.lblDeliveryDate.TabIndex = 95;
             this.lblDeliveryDate.Text = "计划提货时间：";
-            this.lblDeliveryDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblDeliveryDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // RGSelf
             // 
@@ -533,7 +533,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblIsSelf.Size = new System.Drawing.Size(60, 14);
             this.lblIsSelf.TabIndex = 94;
             this.lblIsSelf.Text = "交货方式：";
-            this.lblIsSelf.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblIsSelf.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // VSendTime
             // 
@@ -577,7 +577,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblArriveDate.Size = new System.Drawing.Size(84, 14);
             this.lblArriveDate.TabIndex = 105;
             this.lblArriveDate.Text = "计划到达时间：";
-            this.lblArriveDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblArriveDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // RGIsThirdTrans
             // 
@@ -600,7 +600,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblIsTrans.Size = new System.Drawing.Size(60, 14);
             this.lblIsTrans.TabIndex = 100;
             this.lblIsTrans.Text = "需要配送：";
-            this.lblIsTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblIsTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -611,7 +611,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.dxLabelControl12.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl12.TabIndex = 104;
             this.dxLabelControl12.Text = "状态：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
@@ -632,7 +632,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblStoreName.Size = new System.Drawing.Size(60, 14);
             this.lblStoreName.TabIndex = 99;
             this.lblStoreName.Text = "收货仓库：";
-            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -643,7 +643,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl9.TabIndex = 98;
             this.dxLabelControl9.Text = "备注：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 
@@ -665,7 +665,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblCustomerName.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerName.TabIndex = 93;
             this.lblCustomerName.Text = "供应商名称：";
-            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustomerName
             // 
@@ -688,7 +688,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblCustomerCode.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerCode.TabIndex = 91;
             this.lblCustomerCode.Text = "供应商编码：";
-            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustCode
             // 
@@ -708,7 +708,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 89;
             this.dxLabelControl3.Text = "入库单号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblOrderName
             // 
@@ -722,7 +722,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblOrderName.Size = new System.Drawing.Size(60, 14);
             this.lblOrderName.TabIndex = 87;
             this.lblOrderName.Text = "订单号：";
-            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderNo
             // 
@@ -742,7 +742,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 85;
             this.dxLabelControl1.Text = "收货单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.TestControl;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -756,7 +756,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             // 
             // myStoresInfoSelect1
             // 
-            this.myStoresInfoSelect1.BindType = FENLARIA.Win.Common.DataBindType.Service;
+            this.myStoresInfoSelect1.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.myStoresInfoSelect1.LinkType = "SS,CS";
             this.myStoresInfoSelect1.Location = new System.Drawing.Point(77, 37);
             this.myStoresInfoSelect1.MaximumSize = new System.Drawing.Size(800, 21);

@@ -246,7 +246,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblOrderNo.Size = new System.Drawing.Size(60, 14);
             this.lblOrderNo.TabIndex = 27;
             this.lblOrderNo.Text = "采购单号：";
-            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FENLARIA;
+            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderNo
             // 
@@ -303,7 +303,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lbl.Size = new System.Drawing.Size(12, 14);
             this.lbl.TabIndex = 23;
             this.lbl.Text = "至";
-            this.lbl.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FENLARIA;
+            this.lbl.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -332,7 +332,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblDeliveryDate.Size = new System.Drawing.Size(72, 14);
             this.lblDeliveryDate.TabIndex = 20;
             this.lblDeliveryDate.Text = "订单交货期：";
-            this.lblDeliveryDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FENLARIA;
+            this.lblDeliveryDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblName
             // 
@@ -343,7 +343,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblName.Size = new System.Drawing.Size(72, 14);
             this.lblName.TabIndex = 19;
             this.lblName.Text = "供应商名称：";
-            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FENLARIA;
+            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtName
             // 
@@ -362,7 +362,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.lblCode.Size = new System.Drawing.Size(72, 14);
             this.lblCode.TabIndex = 17;
             this.lblCode.Text = "供应商编码：";
-            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.FENLARIA;
+            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // ConMyCustomer
             // 
@@ -374,8 +374,8 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.PersonCustomer = false;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(218, 21);
             this.ConMyCustomer.TabIndex = 28;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;

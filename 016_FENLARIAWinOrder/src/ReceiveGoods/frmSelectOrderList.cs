@@ -73,7 +73,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
 			// through unchecked.
 			if(!string.IsNullOrEmpty(this.DTStartTime.Text) && !string.IsNullOrEmpty(this.DTEndTime.Text) && this.DTStartTime.DateTime>this.DTEndTime.DateTime)
 			{
-				this.ShowMessage("交货期的结束时间不能小于开始时间！",frmBase.MsgType.Attention);
+				this.ShowMessage("交货期的结束时间不能小于开始时间！",frmBase.MsgType.Waring);
 			}
 			else
 			{

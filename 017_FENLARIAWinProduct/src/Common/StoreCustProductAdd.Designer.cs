@@ -748,7 +748,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(16, 16);
             this.validator1.TabIndex = 79;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Other;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator2
             // 
@@ -762,7 +762,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator2.Name = "validator2";
             this.validator2.Size = new System.Drawing.Size(16, 16);
             this.validator2.TabIndex = 80;
-            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Other;
+            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator3
             // 
@@ -776,7 +776,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator3.Name = "validator3";
             this.validator3.Size = new System.Drawing.Size(16, 16);
             this.validator3.TabIndex = 81;
-            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.NUMBER;
+            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator3.Visible = false;
             // 
             // validator4
@@ -791,7 +791,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator4.Name = "validator4";
             this.validator4.Size = new System.Drawing.Size(16, 16);
             this.validator4.TabIndex = 82;
-            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.NUMBER;
+            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator4.Visible = false;
             // 
             // validator5
@@ -806,7 +806,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator5.Name = "validator5";
             this.validator5.Size = new System.Drawing.Size(16, 16);
             this.validator5.TabIndex = 83;
-            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.FLOAT;
+            this.validator5.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator5.Visible = false;
             // 
             // validator6
@@ -821,7 +821,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator6.Name = "validator6";
             this.validator6.Size = new System.Drawing.Size(16, 16);
             this.validator6.TabIndex = 84;
-            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.FLOAT;
+            this.validator6.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator6.Visible = false;
             // 
             // validator7
@@ -836,7 +836,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator7.Name = "validator7";
             this.validator7.Size = new System.Drawing.Size(16, 16);
             this.validator7.TabIndex = 85;
-            this.validator7.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Other;
+            this.validator7.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             this.validator7.Visible = false;
             // 
             // validator8
@@ -851,7 +851,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator8.Name = "validator8";
             this.validator8.Size = new System.Drawing.Size(16, 16);
             this.validator8.TabIndex = 86;
-            this.validator8.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Other;
+            this.validator8.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             this.validator8.Visible = false;
             // 
             // validator9
@@ -866,7 +866,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator9.Name = "validator9";
             this.validator9.Size = new System.Drawing.Size(16, 16);
             this.validator9.TabIndex = 87;
-            this.validator9.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.NUMBER;
+            this.validator9.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator9.Visible = false;
             // 
             // validator10
@@ -881,7 +881,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator10.Name = "validator10";
             this.validator10.Size = new System.Drawing.Size(16, 16);
             this.validator10.TabIndex = 88;
-            this.validator10.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.NUMBER;
+            this.validator10.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator10.Visible = false;
             // 
             // validator11
@@ -896,7 +896,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator11.Name = "validator11";
             this.validator11.Size = new System.Drawing.Size(16, 16);
             this.validator11.TabIndex = 89;
-            this.validator11.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.NUMBER;
+            this.validator11.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator11.Visible = false;
             // 
             // validator12
@@ -911,7 +911,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator12.Name = "validator12";
             this.validator12.Size = new System.Drawing.Size(16, 16);
             this.validator12.TabIndex = 90;
-            this.validator12.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.FLOAT;
+            this.validator12.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator12.Visible = false;
             // 
             // validator13
@@ -926,7 +926,7 @@ namespace FENLARIA.Win.Product.Common {
             this.validator13.Name = "validator13";
             this.validator13.Size = new System.Drawing.Size(16, 16);
             this.validator13.TabIndex = 91;
-            this.validator13.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.FLOAT;
+            this.validator13.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Number;
             this.validator13.Visible = false;
             // 
             // StoreCustProductAdd

@@ -394,7 +394,7 @@ namespace FENLARIA.Win.Product.Common
             this.sysIndDescSelect1.MaximumSize = new System.Drawing.Size(800, 21);
             this.sysIndDescSelect1.MinimumSize = new System.Drawing.Size(100, 21);
             this.sysIndDescSelect1.Name = "sysIndDescSelect1";
-            this.sysIndDescSelect1.SelectType = FENLARIA.Win.Common.SelectType.Multi;
+            this.sysIndDescSelect1.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
             this.sysIndDescSelect1.Size = new System.Drawing.Size(155, 21);
             this.sysIndDescSelect1.TabIndex = 44;
             this.sysIndDescSelect1.Value = "";

@@ -258,7 +258,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl1.Size = new Size(60, 14);
             this.dxLabelControl1.TabIndex = 0x39;
             this.dxLabelControl1.Text = "交货日期：";
-            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.Default;
+            this.dxLabelControl1.UIType = DXLabelControl.UITypeEnum.变色;
             this.btnSearch.Location = new Point(0x21a, 0x44);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new Size(0x4b, 0x17);
@@ -278,7 +278,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblCustomerName.Size = new Size(60, 14);
             this.lblCustomerName.TabIndex = 0x33;
             this.lblCustomerName.Text = "门店名称：";
-            this.lblCustomerName.UIType = DXLabelControl.UITypeEnum.Default;
+            this.lblCustomerName.UIType = DXLabelControl.UITypeEnum.变色;
             this.lblCustomerCode.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             this.lblCustomerCode.ControlToValidate = null;
             this.lblCustomerCode.IsNotNull = true;
@@ -287,7 +287,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblCustomerCode.Size = new Size(60, 14);
             this.lblCustomerCode.TabIndex = 50;
             this.lblCustomerCode.Text = "门店编号：";
-            this.lblCustomerCode.UIType = DXLabelControl.UITypeEnum.Default;
+            this.lblCustomerCode.UIType = DXLabelControl.UITypeEnum.变色;
             this.btnReset.Location = new Point(0x275, 0x44);
             this.btnReset.Name = "btnReset";
             this.btnReset.Size = new Size(0x4b, 0x17);
@@ -302,7 +302,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl6.Size = new Size(60, 14);
             this.dxLabelControl6.TabIndex = 0x35;
             this.dxLabelControl6.Text = "配货单号：";
-            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.Default;
+            this.dxLabelControl6.UIType = DXLabelControl.UITypeEnum.变色;
             this.dtToDeliveryDate.EditValue = null;
             this.dtToDeliveryDate.ImeMode = ImeMode.Disable;
             this.dtToDeliveryDate.Location = new Point(0x1e9, 0x27);
@@ -338,7 +338,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl8.Size = new Size(12, 14);
             this.dxLabelControl8.TabIndex = 108;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.Default;
+            this.dxLabelControl8.UIType = DXLabelControl.UITypeEnum.变色;
             this.txtShopName.Location = new Point(0x16d, 9);
             this.txtShopName.MaximumSize = new Size(800, 0x15);
             this.txtShopName.MinimumSize = new Size(100, 0x15);

@@ -340,7 +340,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.validator4.Name = "validator4";
             this.validator4.Size = new System.Drawing.Size(16, 16);
             this.validator4.TabIndex = 110;
-            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredFile;
+            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator3
             // 
@@ -354,7 +354,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.validator3.Name = "validator3";
             this.validator3.Size = new System.Drawing.Size(16, 16);
             this.validator3.TabIndex = 109;
-            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredFile;
+            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator2
             // 
@@ -368,7 +368,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.validator2.Name = "validator2";
             this.validator2.Size = new System.Drawing.Size(16, 16);
             this.validator2.TabIndex = 108;
-            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredFile;
+            this.validator2.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // validator1
             // 
@@ -382,7 +382,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(16, 16);
             this.validator1.TabIndex = 107;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.RequiredFile;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // txtFromDate
             // 
@@ -412,7 +412,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl11.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl11.TabIndex = 105;
             this.dxLabelControl11.Text = "计划送达日期：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -423,7 +423,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl12.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl12.TabIndex = 104;
             this.dxLabelControl12.Text = "状态：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
@@ -454,7 +454,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl10.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl10.TabIndex = 100;
             this.dxLabelControl10.Text = "需要配送：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl8
             // 
@@ -465,7 +465,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 99;
             this.dxLabelControl8.Text = "发货仓库：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -476,7 +476,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl9.TabIndex = 98;
             this.dxLabelControl9.Text = "备注：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 
@@ -525,7 +525,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl7.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl7.TabIndex = 95;
             this.dxLabelControl7.Text = "计划发货日期：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -536,7 +536,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 94;
             this.dxLabelControl4.Text = "交货方式：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCustomerName
             // 
@@ -550,7 +550,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblCustomerName.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerName.TabIndex = 93;
             this.lblCustomerName.Text = "门店名称：";
-            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtShopName
             // 
@@ -573,7 +573,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblCustomerCode.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerCode.TabIndex = 91;
             this.lblCustomerCode.Text = "门店编号：";
-            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtShopCode
             // 
@@ -593,7 +593,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 89;
             this.dxLabelControl3.Text = "出库单号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSTCode
             // 
@@ -618,7 +618,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblOrderName.Size = new System.Drawing.Size(60, 14);
             this.lblOrderName.TabIndex = 87;
             this.lblOrderName.Text = "配货单号：";
-            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderNo
             // 
@@ -638,7 +638,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 85;
             this.dxLabelControl1.Text = "发货单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -737,7 +737,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             // 
             // txtSendStore
             // 
-            this.txtSendStore.BindType = FENLARIA.Win.Common.DataBindType.BindByCode;
+            this.txtSendStore.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtSendStore.LinkType = "SS,CS";
             this.txtSendStore.Location = new System.Drawing.Point(80, 37);
             this.txtSendStore.MaximumSize = new System.Drawing.Size(800, 21);

@@ -185,11 +185,11 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl9.TabIndex = 104;
             this.dxLabelControl9.Text = "发货单状态：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.DataBase;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "DeliverGoods";
             this.conStatus.Location = new System.Drawing.Point(91, 70);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -210,7 +210,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 102;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -239,7 +239,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblName.Size = new System.Drawing.Size(60, 14);
             this.lblName.TabIndex = 98;
             this.lblName.Text = "门店名称：";
-            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderCode
             // 
@@ -258,7 +258,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblOrderNo.Size = new System.Drawing.Size(60, 14);
             this.lblOrderNo.TabIndex = 95;
             this.lblOrderNo.Text = "配货单号：";
-            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -277,7 +277,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 93;
             this.dxLabelControl4.Text = "发货日期：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -288,7 +288,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl5.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl5.TabIndex = 92;
             this.dxLabelControl5.Text = "配送站名称：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -299,7 +299,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl6.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl6.TabIndex = 90;
             this.dxLabelControl6.Text = "配送站编码：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -310,7 +310,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 89;
             this.dxLabelControl2.Text = "发货单号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCode
             // 
@@ -321,7 +321,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             this.lblCode.Size = new System.Drawing.Size(60, 14);
             this.lblCode.TabIndex = 88;
             this.lblCode.Text = "门店编码：";
-            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Query;
+            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // grdList
             // 

@@ -71,7 +71,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             // date is allowed through.
             if ((!string.IsNullOrEmpty(dtFmDeliveryDate.Text) && (!string.IsNullOrEmpty(dtToDeliveryDate.Text) && dtFmDeliveryDate.DateTime > dtToDeliveryDate.DateTime)))
             {
-                ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Warning);
+                ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Waring);
                 return;
             }
             try

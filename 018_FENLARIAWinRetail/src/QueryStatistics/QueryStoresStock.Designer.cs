@@ -135,7 +135,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 0;
             this.dxLabelControl1.Text = "商品条码：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -146,7 +146,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 1;
             this.dxLabelControl2.Text = "商品编号：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl3
             // 
@@ -157,7 +157,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 2;
             this.dxLabelControl3.Text = "规格型号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -168,7 +168,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 3;
             this.dxLabelControl4.Text = "商品类型：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -179,7 +179,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl5.Size = new System.Drawing.Size(65, 14);
             this.dxLabelControl5.TabIndex = 4;
             this.dxLabelControl5.Text = "颜色/尺码：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -190,7 +190,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl6.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl6.TabIndex = 5;
             this.dxLabelControl6.Text = "商品名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl7
             // 
@@ -201,7 +201,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl7.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl7.TabIndex = 6;
             this.dxLabelControl7.Text = "品牌：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStoreName
             // 
@@ -212,7 +212,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.txtStoreName.Size = new System.Drawing.Size(60, 14);
             this.txtStoreName.TabIndex = 7;
             this.txtStoreName.Text = "门店名称：";
-            this.txtStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ManualSelect;
+            this.txtStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtBarcode
             // 

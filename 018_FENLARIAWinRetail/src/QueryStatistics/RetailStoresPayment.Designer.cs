@@ -123,7 +123,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 19;
             this.dxLabelControl8.Text = "门店名称：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ControlStyle;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -134,7 +134,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 23;
             this.dxLabelControl1.Text = "业务时间：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ControlStyle;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtForDate
             // 
@@ -183,7 +183,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             this.dxLabelControl2.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl2.TabIndex = 26;
             this.dxLabelControl2.Text = "至";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.ControlStyle;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // DataGrid
             // 

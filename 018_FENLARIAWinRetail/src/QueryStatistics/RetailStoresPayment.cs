@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             {
                 string err = "系统报错，请联系相关人员！";
                 err = E.Message;
-                ShowMessage(err, MsgType.Warning);
+                ShowMessage(err, MsgType.Waring);
             }
         }
 
@@ -102,7 +102,7 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             {
                 string msg = "系统报错，请联系相关人员！";
                 msg = E.Message;
-                ShowMessage(msg, MsgType.Warning);
+                ShowMessage(msg, MsgType.Waring);
             }
         }
     }

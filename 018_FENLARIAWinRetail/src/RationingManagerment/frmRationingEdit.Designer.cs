@@ -329,7 +329,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             // 
             // auditInfo
             // 
-            this.auditInfo.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Detail;
+            this.auditInfo.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View;
             this.auditInfo.DataSoure = null;
             this.auditInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.auditInfo.InfoType = null;

@@ -96,7 +96,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             gvDetail.DataSource = ds1.Tables[0];
 
             auditInfo.InfoType = "RationingHeader";
-            auditInfo.Action = AuditInfoList.ActionEnum.Detail;
+            auditInfo.Action = AuditInfoList.ActionEnum.View;
             auditInfo.RefCode = RationingCode;
             // The approval list is given the same header dataset that fills the fields.
             auditInfo.DataSoure = ds;

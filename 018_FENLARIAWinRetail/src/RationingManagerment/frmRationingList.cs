@@ -322,11 +322,11 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl9.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl9.TabIndex = 104;
             this.dxLabelControl9.Text = "状态：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboStatus
             // 
-            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.Code;
+            this.cboStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboStatus.InfoType = "RationingStatus";
             this.cboStatus.Location = new System.Drawing.Point(801, 13);
             this.cboStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -347,7 +347,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 102;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -376,7 +376,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.lblName.Size = new System.Drawing.Size(60, 14);
             this.lblName.TabIndex = 98;
             this.lblName.Text = "门店名称：";
-            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -387,7 +387,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 93;
             this.dxLabelControl4.Text = "交货日期：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl6
             // 
@@ -398,7 +398,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl6.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl6.TabIndex = 90;
             this.dxLabelControl6.Text = "创建人：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCode
             // 
@@ -409,7 +409,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.lblCode.Size = new System.Drawing.Size(60, 14);
             this.lblCode.TabIndex = 88;
             this.lblCode.Text = "配货单号：";
-            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // grdList
             // 
@@ -563,8 +563,8 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.txtApplicant.PositionId = "";
             this.txtApplicant.PositionName = "";
             this.txtApplicant.ReadOnly = false;
-            this.txtApplicant.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.txtApplicant.ShowType = FENLARIA.Win.Common.ShowType.Normal;
+            this.txtApplicant.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtApplicant.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtApplicant.Size = new System.Drawing.Size(161, 21);
             this.txtApplicant.TabIndex = 125;
             this.txtApplicant.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -617,7 +617,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl1.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl1.TabIndex = 127;
             this.dxLabelControl1.Text = "至";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl2
             // 
@@ -628,7 +628,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 126;
             this.dxLabelControl2.Text = "创建日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // cboShopCode
             // 

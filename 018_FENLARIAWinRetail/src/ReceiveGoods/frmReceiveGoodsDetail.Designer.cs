@@ -318,7 +318,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             // 
             // txtRevStore
             // 
-            this.txtRevStore.BindType = FENLARIA.Win.Common.DataBindType.Text;
+            this.txtRevStore.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.txtRevStore.LinkType = "SS,CS";
             this.txtRevStore.Location = new System.Drawing.Point(77, 36);
             this.txtRevStore.MaximumSize = new System.Drawing.Size(800, 21);
@@ -342,7 +342,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.validator4.Name = "validator4";
             this.validator4.Size = new System.Drawing.Size(16, 16);
             this.validator4.TabIndex = 139;
-            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.validator4.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // txtPlanDate
             // 
@@ -372,7 +372,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblCDate.Size = new System.Drawing.Size(84, 14);
             this.lblCDate.TabIndex = 125;
             this.lblCDate.Text = "计划提货日期：";
-            this.lblCDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblCDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // validator3
             // 
@@ -386,7 +386,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.validator3.Name = "validator3";
             this.validator3.Size = new System.Drawing.Size(16, 16);
             this.validator3.TabIndex = 138;
-            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.validator3.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // RGSelf
             // 
@@ -408,7 +408,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblIsSelf.Size = new System.Drawing.Size(60, 14);
             this.lblIsSelf.TabIndex = 124;
             this.lblIsSelf.Text = "交货方式：";
-            this.lblIsSelf.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblIsSelf.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // VSendTime
             // 
@@ -422,7 +422,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.VSendTime.Name = "VSendTime";
             this.VSendTime.Size = new System.Drawing.Size(16, 16);
             this.VSendTime.TabIndex = 137;
-            this.VSendTime.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.VSendTime.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // txtFromDate
             // 
@@ -452,7 +452,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblSendTime.Size = new System.Drawing.Size(84, 14);
             this.lblSendTime.TabIndex = 134;
             this.lblSendTime.Text = "计划送达日期：";
-            this.lblSendTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblSendTime.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // validator1
             // 
@@ -466,7 +466,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.validator1.Name = "validator1";
             this.validator1.Size = new System.Drawing.Size(16, 16);
             this.validator1.TabIndex = 136;
-            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Default;
+            this.validator1.Type = FENLARIA.Win.Common.Controls.Validator.TypeEnum.Normal;
             // 
             // RGIsThirdTrans
             // 
@@ -488,7 +488,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblIsTrans.Size = new System.Drawing.Size(60, 14);
             this.lblIsTrans.TabIndex = 130;
             this.lblIsTrans.Text = "需要配送：";
-            this.lblIsTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblIsTrans.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl12
             // 
@@ -499,7 +499,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl12.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl12.TabIndex = 133;
             this.dxLabelControl12.Text = "状态：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtStatus
             // 
@@ -520,7 +520,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblStoreName.Size = new System.Drawing.Size(60, 14);
             this.lblStoreName.TabIndex = 129;
             this.lblStoreName.Text = "收货仓库：";
-            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -531,7 +531,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl9.TabIndex = 128;
             this.dxLabelControl9.Text = "备注：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 
@@ -553,7 +553,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblCustomerName.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerName.TabIndex = 123;
             this.lblCustomerName.Text = "门店名称：";
-            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblCustomerName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtShopName
             // 
@@ -576,7 +576,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblCustomerCode.Size = new System.Drawing.Size(72, 14);
             this.lblCustomerCode.TabIndex = 121;
             this.lblCustomerCode.Text = "门店编号：";
-            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblCustomerCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtShopCode
             // 
@@ -596,7 +596,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl3.TabIndex = 119;
             this.dxLabelControl3.Text = "入库单号：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblOrderName
             // 
@@ -610,7 +610,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblOrderName.Size = new System.Drawing.Size(60, 14);
             this.lblOrderName.TabIndex = 118;
             this.lblOrderName.Text = "退货单号：";
-            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.lblOrderName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderNo
             // 
@@ -630,7 +630,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 116;
             this.dxLabelControl1.Text = "收货单号：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.PIC;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 

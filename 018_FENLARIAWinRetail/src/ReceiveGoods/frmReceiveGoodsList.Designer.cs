@@ -145,7 +145,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 106;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl4
             // 
@@ -156,7 +156,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl4.TabIndex = 104;
             this.dxLabelControl4.Text = "收货日期：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtFmDeliveryDate
             // 
@@ -207,11 +207,11 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl9.TabIndex = 100;
             this.dxLabelControl9.Text = "收货单状态：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.Auto;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "ReceiveGoods";
             this.conStatus.Location = new System.Drawing.Point(94, 67);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);
@@ -232,7 +232,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl7.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl7.TabIndex = 98;
             this.dxLabelControl7.Text = "配送站编码：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSearch
             // 
@@ -255,7 +255,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblOrderNo.Size = new System.Drawing.Size(60, 14);
             this.lblOrderNo.TabIndex = 95;
             this.lblOrderNo.Text = "退货单号：";
-            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblOrderNo.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl5
             // 
@@ -266,7 +266,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl5.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl5.TabIndex = 94;
             this.dxLabelControl5.Text = "收货单号：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDeliveryCode
             // 
@@ -285,7 +285,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl3.TabIndex = 92;
             this.dxLabelControl3.Text = "配送站名称：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtOrderCode
             // 
@@ -304,7 +304,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblName.Size = new System.Drawing.Size(60, 14);
             this.lblName.TabIndex = 90;
             this.lblName.Text = "门店名称：";
-            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblCode
             // 
@@ -315,7 +315,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             this.lblCode.Size = new System.Drawing.Size(60, 14);
             this.lblCode.TabIndex = 89;
             this.lblCode.Text = "门店编号：";
-            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Normal;
+            this.lblCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 

@@ -44,7 +44,7 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
         {
             if (!string.IsNullOrEmpty(dtFmDeliveryDate.Text) && !string.IsNullOrEmpty(dtToDeliveryDate.Text) && dtFmDeliveryDate.DateTime > dtToDeliveryDate.DateTime)
             {
-                ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Warning);
+                ShowMessage("发货时间的结束时间不能小于开始时间！", MsgType.Waring);
                 return;
             }
             try

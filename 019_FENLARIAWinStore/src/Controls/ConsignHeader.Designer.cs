@@ -114,7 +114,7 @@ namespace FENLARIA.Win.Store.Controls
             this.txt.Size = new System.Drawing.Size(60, 14);
             this.txt.TabIndex = 47;
             this.txt.Text = "联系电话：";
-            this.txt.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.txt.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtContactTel
             // 
@@ -133,7 +133,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl11.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl11.TabIndex = 45;
             this.dxLabelControl11.Text = "发货联系人：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtContactPerson
             // 
@@ -152,7 +152,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl12.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl12.TabIndex = 43;
             this.dxLabelControl12.Text = "发货人：";
-            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl12.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtShipper
             // 
@@ -171,7 +171,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl8.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl8.TabIndex = 39;
             this.dxLabelControl8.Text = "主要货物：";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl8.Visible = false;
             // 
             // txtMainGoods
@@ -193,7 +193,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl9.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl9.TabIndex = 37;
             this.dxLabelControl9.Text = "总体积：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl9.Visible = false;
             // 
             // txtSumVolume
@@ -215,7 +215,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl4.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl4.TabIndex = 35;
             this.dxLabelControl4.Text = "总净重：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl4.Visible = false;
             // 
             // txtSumNetWeight
@@ -237,7 +237,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl5.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl5.TabIndex = 33;
             this.dxLabelControl5.Text = "总毛重：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl5.Visible = false;
             // 
             // txtSumGrossWeight
@@ -259,7 +259,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl6.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl6.TabIndex = 31;
             this.dxLabelControl6.Text = "总件数：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl6.Visible = false;
             // 
             // txtSumBoxCount
@@ -281,7 +281,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl3.Size = new System.Drawing.Size(84, 14);
             this.dxLabelControl3.TabIndex = 29;
             this.dxLabelControl3.Text = "显示货物信息：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblOperDate
             // 
@@ -292,7 +292,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblOperDate.Size = new System.Drawing.Size(60, 14);
             this.lblOperDate.TabIndex = 27;
             this.lblOperDate.Text = "托运时间：";
-            this.lblOperDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblOperDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblTransCode
             // 
@@ -303,7 +303,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblTransCode.Size = new System.Drawing.Size(60, 14);
             this.lblTransCode.TabIndex = 25;
             this.lblTransCode.Text = "托运单号：";
-            this.lblTransCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblTransCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtTranferCode
             // 
@@ -324,7 +324,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl13.Size = new System.Drawing.Size(36, 14);
             this.dxLabelControl13.TabIndex = 71;
             this.dxLabelControl13.Text = "备注：";
-            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl13.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtRemarks
             // 
@@ -343,7 +343,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblQuoteType.Size = new System.Drawing.Size(60, 14);
             this.lblQuoteType.TabIndex = 67;
             this.lblQuoteType.Text = "运送方式：";
-            this.lblQuoteType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblQuoteType.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl16
             // 
@@ -354,7 +354,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl16.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl16.TabIndex = 61;
             this.dxLabelControl16.Text = "联系电话：";
-            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl16.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtReceiveTel
             // 
@@ -374,7 +374,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl17.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl17.TabIndex = 59;
             this.dxLabelControl17.Text = "收货经办人：";
-            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl17.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtReceiveBy
             // 
@@ -394,7 +394,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl18.Size = new System.Drawing.Size(48, 14);
             this.dxLabelControl18.TabIndex = 57;
             this.dxLabelControl18.Text = "收货人：";
-            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl18.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtConsignee
             // 
@@ -414,7 +414,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblAddress.Size = new System.Drawing.Size(60, 14);
             this.lblAddress.TabIndex = 55;
             this.lblAddress.Text = "提货地点：";
-            this.lblAddress.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblAddress.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtToAddress
             // 
@@ -434,7 +434,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblDeliveryCode.Size = new System.Drawing.Size(48, 14);
             this.lblDeliveryCode.TabIndex = 73;
             this.lblDeliveryCode.Text = "承运人：";
-            this.lblDeliveryCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblDeliveryCode.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // RGIsShowGoods
             // 
@@ -519,7 +519,7 @@ namespace FENLARIA.Win.Store.Controls
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 86;
             this.dxLabelControl1.Text = "送货地点：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtFromAddress
             // 
@@ -554,8 +554,8 @@ namespace FENLARIA.Win.Store.Controls
             this.selEmployee.PositionId = "";
             this.selEmployee.PositionName = "";
             this.selEmployee.ReadOnly = false;
-            this.selEmployee.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.selEmployee.ShowType = FENLARIA.Win.Common.ShowType.Name;
+            this.selEmployee.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.selEmployee.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.selEmployee.Size = new System.Drawing.Size(155, 21);
             this.selEmployee.TabIndex = 89;
             this.selEmployee.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -594,7 +594,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblSignDate.Size = new System.Drawing.Size(72, 14);
             this.lblSignDate.TabIndex = 92;
             this.lblSignDate.Text = "收货时间：";
-            this.lblSignDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblSignDate.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblStoreName
             // 
@@ -608,7 +608,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblStoreName.Size = new System.Drawing.Size(72, 14);
             this.lblStoreName.TabIndex = 91;
             this.lblStoreName.Text = "收货仓库：";
-            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblStoreName.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // lblselEmployee
             // 
@@ -622,7 +622,7 @@ namespace FENLARIA.Win.Store.Controls
             this.lblselEmployee.Size = new System.Drawing.Size(72, 14);
             this.lblselEmployee.TabIndex = 90;
             this.lblselEmployee.Text = "经办人：";
-            this.lblselEmployee.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.lblselEmployee.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // ConsignHeader
             // 

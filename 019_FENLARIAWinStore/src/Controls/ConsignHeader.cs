@@ -201,8 +201,8 @@ namespace FENLARIA.Win.Store.Controls
             TransferHeaderRow["ShowForNextCustomer"] = "Y";
             TransferHeaderRow["DerivativeInd"] = "N";
             TransferHeaderRow["DataFromWhere"] = TransferHeaderEnum.DataFromWhere.OO;
-            TransferHeaderRow["Forwarding"] = TransferHeaderEnum.Forwarding._现结;
-            TransferHeaderRow["FeeModel"] = TransferHeaderEnum.FeeModel._商家付;
+            TransferHeaderRow["Forwarding"] = TransferHeaderEnum.Forwarding.Y;
+            TransferHeaderRow["FeeModel"] = TransferHeaderEnum.FeeModel.Sales;
             // The row is added only after every column has been set, so the table never holds a
             // half-filled header.
             TransferDt.Rows.Add(TransferHeaderRow);
@@ -238,7 +238,7 @@ namespace FENLARIA.Win.Store.Controls
             CCustomerQuoteDAL ccq = new CCustomerQuoteDAL();
             DataSet ds = ccq.GetBusinessTypeList("", "", this.UserInfo.CustCode, myDistributionSelect_C1.Value);
             DataView tempdv = ds.Tables[0].DefaultView;
-            base.DataBind(CBQuoteType, tempdv, "BusinessName", "BusinessName", DataBindType.ComboBox);
+            base.DataBind(CBQuoteType, tempdv, "BusinessName", "BusinessName", DataBindType.默认);
         }
 
         public void SetValidate(string Type)

@@ -345,7 +345,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 53;
             this.dxLabelControl9.Text = "单据状态：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl9.Visible = false;
             // 
             // dxLabelControl8
@@ -357,7 +357,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 52;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtToDate
             // 
@@ -387,7 +387,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 49;
             this.dxLabelControl7.Text = "托运单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnSearch
             // 
@@ -407,7 +407,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl6.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl6.TabIndex = 46;
             this.dxLabelControl6.Text = "承运人名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl6.Visible = false;
             // 
             // dxLabelControl5
@@ -419,7 +419,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl5.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl5.TabIndex = 45;
             this.dxLabelControl5.Text = "收货人编码：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustName
             // 
@@ -438,7 +438,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl4.TabIndex = 43;
             this.dxLabelControl4.Text = "承运人编码：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl4.Visible = false;
             // 
             // dxLabelControl3
@@ -450,7 +450,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl3.TabIndex = 42;
             this.dxLabelControl3.Text = "收货人名称：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDCodeName
             // 
@@ -470,7 +470,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 40;
             this.dxLabelControl2.Text = "计划日期：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -481,7 +481,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 39;
             this.dxLabelControl1.Text = "仓库名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -528,7 +528,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl10.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl10.TabIndex = 56;
             this.dxLabelControl10.Text = "到达区域：";
-            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl10.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl10.Visible = false;
             // 
             // conArea
@@ -563,8 +563,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.PersonCustomer = false;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Multi;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.CustCode;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.CheckBox;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 4;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -586,7 +586,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.FirstModeSecondState;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.LinkType = "SS";
             this.ConMyStores.Location = new System.Drawing.Point(91, 9);
             this.ConMyStores.MaximumSize = new System.Drawing.Size(800, 21);
@@ -608,7 +608,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.dxLabelControl11.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl11.TabIndex = 61;
             this.dxLabelControl11.Text = "出库单号：";
-            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.GeneralLabel;
+            this.dxLabelControl11.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtSTCode
             // 
@@ -620,7 +620,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.EnumType;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "STOHeader";
             this.conStatus.Location = new System.Drawing.Point(335, 96);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);

@@ -73,7 +73,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             {
                 if (dtFmDate.DateTime > dtToDate.DateTime)
                 {
-                    this.ShowMessage("计划时间的结束时间不能小于开始时间！", MsgType.Warning);
+                    this.ShowMessage("计划时间的结束时间不能小于开始时间！", MsgType.Waring);
                     return;
                 }
             }

@@ -244,7 +244,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
                 // The fixed text is replaced by the exception message before anything is shown.
                 string errorMessage = "系统报错，请联系相关人员！";
                 errorMessage = ex.Message;
-                ShowMessage(errorMessage, frmBase.MsgType.Alert);
+                ShowMessage(errorMessage, frmBase.MsgType.Waring);
                 return false;
             }
 
@@ -450,7 +450,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.grdList.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.grdList.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.grdList.PageInfo.PageNoInfo.Visible = true;
-            this.grdList.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Default;
+            this.grdList.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             // 
             // 
             // 
@@ -778,8 +778,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.ReadOnly = true;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.OUT;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 4;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -800,7 +800,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.DistrictStore;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.LinkType = "SS,CS";
             this.ConMyStores.Location = new System.Drawing.Point(91, 10);
             this.ConMyStores.MaximumSize = new System.Drawing.Size(800, 21);
@@ -830,7 +830,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.StatusInfo;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "STOHeader";
             this.conStatus.Location = new System.Drawing.Point(623, 10);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);

@@ -346,7 +346,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             ReturnValueDataSet returnValue = ReturnValueDataSet.GetReturnValueDataSet(ds);
             if (returnValue.ReturnValue)
             {
-                ShowMessage("确认发货成功！", MsgType.Prompt);
+                ShowMessage("确认发货成功！", MsgType.Infomation);
                 DialogResult = DialogResult.OK;//取得dialog窗口的返回值
 
                 // The form is hidden before an owning frmMyStoreDeliverList shows the sent bill;
@@ -356,7 +356,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             }
             else
             {
-                ShowMessage("确认发货失败！", MsgType.Prompt);
+                ShowMessage("确认发货失败！", MsgType.Infomation);
                 // On failure the result is reset to None and the form closes, so the caller does
                 // not treat the close as a successful confirmation.
                 DialogResult = DialogResult.None;

@@ -373,8 +373,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.myCustomerSelect.MaximumSize = new System.Drawing.Size(800, 21);
             this.myCustomerSelect.MinimumSize = new System.Drawing.Size(100, 21);
             this.myCustomerSelect.Name = "myCustomerSelect";
-            this.myCustomerSelect.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.myCustomerSelect.ShowType = FENLARIA.Win.Common.ShowType.Default;
+            this.myCustomerSelect.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.myCustomerSelect.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.myCustomerSelect.Size = new System.Drawing.Size(155, 21);
             this.myCustomerSelect.TabIndex = 0;
             this.myCustomerSelect.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -383,7 +383,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // 
             // myDistributionSelect
             // 
-            this.myDistributionSelect.BindType = FENLARIA.Win.Common.DataBindType.ImageCombo;
+            this.myDistributionSelect.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.myDistributionSelect.Location = new System.Drawing.Point(95, 37);
             this.myDistributionSelect.MaximumSize = new System.Drawing.Size(800, 21);
             this.myDistributionSelect.MinimumSize = new System.Drawing.Size(100, 21);
@@ -407,8 +407,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.employeeSelect1.PositionId = "";
             this.employeeSelect1.PositionName = "";
             this.employeeSelect1.ReadOnly = false;
-            this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.Default;
+            this.employeeSelect1.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.employeeSelect1.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.employeeSelect1.Size = new System.Drawing.Size(155, 21);
             this.employeeSelect1.TabIndex = 8;
             this.employeeSelect1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -943,7 +943,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 FENLARIA.BusinessRules.Storage.CStoresInfoDAL st = new FENLARIA.BusinessRules.Storage.CStoresInfoDAL();
                 DataSet ds = st.GetStoreListByCustCode(UserInfo.CustCode, "", "CS", myCustomerSelect.Value, "Y");
                 DataView dv = ds.Tables[0].DefaultView;
-                this.DataBind(this.txtStoreCode, dv, "StoreName", "StoreCode", FENLARIA.Win.Common.DataBindType.ImageCombo);
+                this.DataBind(this.txtStoreCode, dv, "StoreName", "StoreCode", FENLARIA.Win.Common.DataBindType.默认);
             }
             else if (this.apptype == AppTypeEnum.自有仓储)
             {
@@ -987,7 +987,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 FENLARIA.BusinessRules.Storage.CStoresInfoDAL st = new FENLARIA.BusinessRules.Storage.CStoresInfoDAL();
                 DataSet ds = st.GetStoresInfoSelect(UserInfo.CustCode, "", "SS", "0", FENLARIA.Common.StoreUseConfig.自有仓库);
                 DataView dv = ds.Tables[0].DefaultView;
-                this.DataBind(this.txtStoreCode, dv, "StoreName", "StoreCode", FENLARIA.Win.Common.DataBindType.ImageCombo);
+                this.DataBind(this.txtStoreCode, dv, "StoreName", "StoreCode", FENLARIA.Win.Common.DataBindType.默认);
             }
         }
 

@@ -263,7 +263,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 string mstrErrInfo = "系统报错，请联系相关人员！";
                 mstrErrInfo = ex.Message;
                 // The exception text replaces the generic message, so the user sees the raw error.
-                ShowMessage(mstrErrInfo, MsgType.Information);
+                ShowMessage(mstrErrInfo, MsgType.Infomation);
                 // The false result goes back to the pager through PageInfo_PageClicked.
                 return false;
             }
@@ -571,7 +571,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl6.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl6.TabIndex = 25;
             this.dxLabelControl6.Text = "承运人名称：";
-            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl6.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl6.Visible = false;
             // 
             // dxLabelControl5
@@ -583,7 +583,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl5.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl5.TabIndex = 24;
             this.dxLabelControl5.Text = "发货人编码：";
-            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl5.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtCustName
             // 
@@ -602,7 +602,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl4.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl4.TabIndex = 22;
             this.dxLabelControl4.Text = "承运人编码：";
-            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl4.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl4.Visible = false;
             // 
             // dxLabelControl3
@@ -614,7 +614,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl3.Size = new System.Drawing.Size(72, 14);
             this.dxLabelControl3.TabIndex = 21;
             this.dxLabelControl3.Text = "发货人名称：";
-            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl3.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // txtDCodeName
             // 
@@ -634,7 +634,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl2.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl2.TabIndex = 19;
             this.dxLabelControl2.Text = "计划时间：";
-            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl2.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl1
             // 
@@ -645,7 +645,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl1.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl1.TabIndex = 18;
             this.dxLabelControl1.Text = "仓库名称：";
-            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl1.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // btnReset
             // 
@@ -692,7 +692,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl7.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl7.TabIndex = 28;
             this.dxLabelControl7.Text = "托运单号：";
-            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl7.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dtToDate
             // 
@@ -722,7 +722,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl8.Size = new System.Drawing.Size(12, 14);
             this.dxLabelControl8.TabIndex = 31;
             this.dxLabelControl8.Text = "至";
-            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl8.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             // 
             // dxLabelControl9
             // 
@@ -733,7 +733,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.dxLabelControl9.Size = new System.Drawing.Size(60, 14);
             this.dxLabelControl9.TabIndex = 33;
             this.dxLabelControl9.Text = "单据状态：";
-            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.Label;
+            this.dxLabelControl9.UIType = Jalrivel.WinUI.ThirdControls.DXLabelControl.UITypeEnum.变色;
             this.dxLabelControl9.Visible = false;
             // 
             // btnOpen
@@ -757,7 +757,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.Right;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.LinkType = "SS";
             this.ConMyStores.Location = new System.Drawing.Point(86, 9);
             this.ConMyStores.MaximumSize = new System.Drawing.Size(800, 21);
@@ -781,8 +781,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
             this.ConMyCustomer.PersonCustomer = false;
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 4;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -805,7 +805,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.Status;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "DeliverGoods";
             this.conStatus.Location = new System.Drawing.Point(327, 67);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);

@@ -304,7 +304,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             ReturnValueDataSet result = ReturnValueDataSet.GetReturnValueDataSet(ds);
             if (result.ReturnValue)
             {
-                this.ShowMessage("确认签收成功！", MsgType.Information);
+                this.ShowMessage("确认签收成功！", MsgType.Infomation);
                 this.DialogResult = DialogResult.OK;
                 // The form is hidden rather than closed, and an owning frmMyStoreReceiveList is told
                 // to show the signed bill; opened from another list, the form just closes.
@@ -313,7 +313,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             }
             else
             {
-                this.ShowMessage("确认签收失败！", MsgType.Information);
+                this.ShowMessage("确认签收失败！", MsgType.Infomation);
             }
         }
 
@@ -568,7 +568,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 }
                 catch (Exception ex)
                 {
-                    this.ShowMessage(ex.Message, MsgType.Information);
+                    this.ShowMessage(ex.Message, MsgType.Infomation);
                 }
             }
         }

@@ -102,7 +102,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 // search goes ahead with an open-ended range.
                 if (this.dtFmDate.DateTime > dtToDate.DateTime)
                 {
-                    this.ShowMessage("计划时间的结束时间不能小于开始时间！", MsgType.Warning);
+                    this.ShowMessage("计划时间的结束时间不能小于开始时间！", MsgType.Waring);
 
                     return;
                 }
@@ -444,7 +444,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.grdList.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.grdList.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.grdList.PageInfo.PageNoInfo.Visible = true;
-            this.grdList.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Normal;
+            this.grdList.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.grdList.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.grdList.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.grdList.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Bottom;
@@ -708,7 +708,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // 
             // ConMyStores
             // 
-            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.Normal;
+            this.ConMyStores.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.ConMyStores.LinkType = "SS,CS";
             this.ConMyStores.Location = new System.Drawing.Point(86, 10);
             this.ConMyStores.MaximumSize = new System.Drawing.Size(800, 21);
@@ -729,8 +729,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             this.ConMyCustomer.MaximumSize = new System.Drawing.Size(800, 21);
             this.ConMyCustomer.MinimumSize = new System.Drawing.Size(100, 21);
             this.ConMyCustomer.Name = "ConMyCustomer";
-            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Single;
-            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Code;
+            this.ConMyCustomer.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.ConMyCustomer.ShowType = FENLARIA.Win.Common.ShowType.Value;
             this.ConMyCustomer.Size = new System.Drawing.Size(155, 21);
             this.ConMyCustomer.TabIndex = 4;
             this.ConMyCustomer.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -752,7 +752,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // 
             // conStatus
             // 
-            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.Query;
+            this.conStatus.BindType = FENLARIA.Win.Common.DataBindType.默认;
             this.conStatus.InfoType = "DeliverGoods";
             this.conStatus.Location = new System.Drawing.Point(618, 10);
             this.conStatus.MaximumSize = new System.Drawing.Size(1000, 21);

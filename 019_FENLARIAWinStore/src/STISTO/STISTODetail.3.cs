@@ -648,16 +648,16 @@ namespace FENLARIA.Win.Store.STISTO
                 case "PurchaseSTI":
                     Pars.Add(AddProdExpressDialogPars.CustCode, base.UserInfo.CustCode);//资质发放者编码
                     // The supplier selector must exist, which only the purchase layout creates.
-                    Pars.Add(AddProdExpressDialogPars.ForSalesCustCode, ((MyCustomerSelect)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Value);//资质发放给客户编码
-                    Pars.Add(AddProdExpressDialogPars.CustomerName, base.UserInfo.CustomerName);//资质发放者名称
-                    Pars.Add(AddProdExpressDialogPars.ForSalesCustomerName, Tools<DXTextEdit>.GetControl(this.layDetail, "txtSuppName").Text);//资质发放给客户名称
+                    Pars.Add(AddProdExpressDialogPars.SuppCode, ((MyCustomerSelect)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Value);//资质发放给客户编码
+                    Pars.Add(AddProdExpressDialogPars.CustName, base.UserInfo.CustomerName);//资质发放者名称
+                    Pars.Add(AddProdExpressDialogPars.SuppName, Tools<DXTextEdit>.GetControl(this.layDetail, "txtSuppName").Text);//资质发放给客户名称
                     break;
                 //调拨入库
                 case "TransferSTI":
                     Pars.Add(AddProdExpressDialogPars.CustCode, base.UserInfo.CustCode);//资质发放者编码
-                    Pars.Add(AddProdExpressDialogPars.ForSalesCustCode, base.UserInfo.CustCode);//资质发放给客户编码
-                    Pars.Add(AddProdExpressDialogPars.CustomerName, base.UserInfo.CustomerName);//资质发放者名称
-                    Pars.Add(AddProdExpressDialogPars.ForSalesCustomerName, base.UserInfo.CustomerName);//资质发放给客户名称
+                    Pars.Add(AddProdExpressDialogPars.SuppCode, base.UserInfo.CustCode);//资质发放给客户编码
+                    Pars.Add(AddProdExpressDialogPars.CustName, base.UserInfo.CustomerName);//资质发放者名称
+                    Pars.Add(AddProdExpressDialogPars.SuppName, base.UserInfo.CustomerName);//资质发放给客户名称
                     break;
             }
 
@@ -667,7 +667,7 @@ namespace FENLARIA.Win.Store.STISTO
                 var @pars = new Dictionary<string, string>();
                 // ProdCode is read from the same list after the dialog returns OK, so the dialog
                 // must have filled it.
-                @pars.Add("ProdCode", Pars[AddProdExpressDialogPars.ProdCode].ToString());
+                @pars.Add("ProdCode", Pars[AddProdExpressDialogPars.DataSource].ToString());
                 @pars.Add("PsInd", "0");//不包括限制销售的商品
                 // Only the first table of the result is used.
                 this.AddProductDetail(this.CProductDAL.GetProductDetailList(@pars, 0, 0, out totalCount).Tables[0]);

@@ -48,7 +48,7 @@ namespace FENLARIA.Win.Store.STISTO
             frmSelPars.Add(SelProdDetailDialogPars.MenuType, this.MenuType);
             // The dialog gets the detail table through this entry and puts its selection back
             // under the same key; line 121 reads that key again as a DataSet.
-            frmSelPars.Add(SelProdDetailDialogPars.SelectItem, Data.Tables[STDetail]);
+            frmSelPars.Add(SelProdDetailDialogPars.DataSource, Data.Tables[STDetail]);
 
             // The source store is chosen by direction: outbound documents use the main store box,
             // and a transfer-in uses the second store box. Other inbound types send no store at
@@ -135,7 +135,7 @@ namespace FENLARIA.Win.Store.STISTO
             // as it was.
             if (new SelectProductDetailDialog(frmSelPars).ShowDialog() == DialogResult.OK)
             {
-                this.AddProductDetail((frmSelPars[SelProdDetailDialogPars.SelectItem] as DataSet).Tables[0]);
+                this.AddProductDetail((frmSelPars[SelProdDetailDialogPars.DataSource] as DataSet).Tables[0]);
             }
 
         }

@@ -66,7 +66,7 @@ namespace FENLARIA.Win.Store.STISTO
                     Tools<MyCustomerSelect>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppCode" : "txtCustCode").TextEditStyle = TextEditStyles.HideTextEditor;
                     Tools<MyCustomerSelect>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppCode" : "txtCustCode").CustomerType = MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? CustomerType.CV.ToString() : CustomerType.VC.ToString();
                     Tools<DXTextEdit>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppName" : "txtCustomerName").Properties.ReadOnly = true;
-                    Tools<MyCustomerSelect>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppCode" : "txtCustCode").ShowType = FENLARIA.Win.Common.ShowType.Name;
+                    Tools<MyCustomerSelect>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppCode" : "txtCustCode").ShowType = FENLARIA.Win.Common.ShowType.Text;
                     // An existing document keeps its supplier or customer: the picker buttons are
                     // hidden and the field is read-only.
                     if (!string.IsNullOrEmpty(STCode))
@@ -329,7 +329,7 @@ namespace FENLARIA.Win.Store.STISTO
             Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeName").TextEditStyle = TextEditStyles.HideTextEditor;
             // The salesman picker takes its caption from the layout label, colon removed, so
             // relabelling the form changes it.
-            Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeName").SelectType = SelectType.Salesman;
+            Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeName").SelectType = SelectType.Radio;
             Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeName").Caption = ((DevExpress.XtraLayout.Utils.BaseItemCollection)layDetailGroup.Items).FindByName("litxtEmployeeName").Text.Replace("：", "").Trim();
 
             //==【备注】

@@ -371,7 +371,7 @@ namespace FENLARIA.Win.Store.STISTO
                 if (result.Substring(0, 4).Equals(true.ToString()))
                 {
                     STCode = result.Substring(5);
-                    this.ShowMessage(string.Format("{0}成功！{1}单号：{2}。", c.Text, STName, STCode), frmBase.MsgType.Success);
+                    this.ShowMessage(string.Format("{0}成功！{1}单号：{2}。", c.Text, STName, STCode), frmBase.MsgType.Infomation);
                     // Success closes this form invisibly and asks the owning list to open the
                     // saved record again by its new code; Owner must be a STISTOList or the cast
                     // throws, which the catch below reports as a save failure.
@@ -408,7 +408,7 @@ namespace FENLARIA.Win.Store.STISTO
             page.PageVisible = true;
             AuditInfoList auditInfo = new AuditInfoList();
             page.Controls.Add(auditInfo);
-            auditInfo.Action = AuditInfoList.ActionEnum.SingleMode;
+            auditInfo.Action = AuditInfoList.ActionEnum.View;
             auditInfo.Value = "";
             // DataSoure is cleared first and assigned last, after RefCode and InfoType are set, so
             // the list loads with its keys already in place.
@@ -472,7 +472,7 @@ namespace FENLARIA.Win.Store.STISTO
             }
             catch (Exception exc)
             {
-                SetGvValid(gvDetail, string.Format("{0}无效！        \r\n\r\n", gvDetail.Columns["Quantity"].Caption) + exc.Message, frmBase.MsgType.Warn);
+                SetGvValid(gvDetail, string.Format("{0}无效！        \r\n\r\n", gvDetail.Columns["Quantity"].Caption) + exc.Message, frmBase.MsgType.Waring);
             }
         }
 

@@ -35,7 +35,7 @@ namespace FENLARIA.Win.Store.STISTO
                 // 数量不能为空
                 if (gvDetail.EditingValue == null || gvDetail.EditingValue.ToString() == "")
                 {
-                    SetGvValid(gvDetail, string.Format("{0}不能为空！        ", gvDetail.Columns["PlanQty"].Caption), frmBase.MsgType.Light);
+                    SetGvValid(gvDetail, string.Format("{0}不能为空！        ", gvDetail.Columns["PlanQty"].Caption), frmBase.MsgType.Infomation);
                     return;
                 };
 
@@ -47,7 +47,7 @@ namespace FENLARIA.Win.Store.STISTO
                     gvDetail.Columns.ColumnByFieldName("CurrQty") != null &&
                     decimal.Parse(gvDetail.EditingValue.ToString()) > decimal.Parse(gvDetail.GetFocusedDataRow()["CurrQty"].ToString()))
                 {
-                    SetGvValid(gvDetail, string.Format("{0}不能大于{1}！        ", gvDetail.Columns["PlanQty"].Caption, gvDetail.Columns["CurrQty"].Caption), frmBase.MsgType.Light);
+                    SetGvValid(gvDetail, string.Format("{0}不能大于{1}！        ", gvDetail.Columns["PlanQty"].Caption, gvDetail.Columns["CurrQty"].Caption), frmBase.MsgType.Infomation);
                     return;
                 }
 
@@ -77,18 +77,18 @@ namespace FENLARIA.Win.Store.STISTO
             sltypepars.Add(SelStorageLocationDialogPars.MenuType, this.MenuType);
             sltypepars.Add(SelStorageLocationDialogPars.ActionType, ActionType);
             sltypepars.Add(SelStorageLocationDialogPars.STCode, STCode);
-            sltypepars.Add(SelStorageLocationDialogPars.STDetailId, gvDetail.GetFocusedDataRow()["STDetailID"]);
-            sltypepars.Add(SelStorageLocationDialogPars.ProdDetailId, gvDetail.GetFocusedDataRow()["ProdDetailID"]);
-            sltypepars.Add(SelStorageLocationDialogPars.ProdCode, gvDetail.GetFocusedDataRow()["DetailCode"]);
+            sltypepars.Add(SelStorageLocationDialogPars.STDetailID, gvDetail.GetFocusedDataRow()["STDetailID"]);
+            sltypepars.Add(SelStorageLocationDialogPars.ProdDetailID, gvDetail.GetFocusedDataRow()["ProdDetailID"]);
+            sltypepars.Add(SelStorageLocationDialogPars.DetailCode, gvDetail.GetFocusedDataRow()["DetailCode"]);
             // The quantity column that limits the location total depends on the document state;
             // see GetQtyColName("StorageLocation").
-            sltypepars.Add(SelStorageLocationDialogPars.MaxLocationQty, gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")]);
+            sltypepars.Add(SelStorageLocationDialogPars.Qty, gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")]);
             sltypepars.Add(SelStorageLocationDialogPars.StoreCode, Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.ToString());
             // The dialog gets the location table and the focused row itself, not copies of their
             // values.
-            sltypepars.Add(SelStorageLocationDialogPars.LocationDT, Data.Tables[SLDetail]);
-            sltypepars.Add(SelStorageLocationDialogPars.GridSelDT, gvDetail.GetFocusedDataRow());
-            sltypepars.Add(SelStorageLocationDialogPars.RelationType, RelationType);
+            sltypepars.Add(SelStorageLocationDialogPars.DataSource, Data.Tables[SLDetail]);
+            sltypepars.Add(SelStorageLocationDialogPars.ProdInfo, gvDetail.GetFocusedDataRow());
+            sltypepars.Add(SelStorageLocationDialogPars.SourceType, RelationType);
 
             if (new SelectStorageLocationDialog(sltypepars).ShowDialog() == DialogResult.OK)
             {

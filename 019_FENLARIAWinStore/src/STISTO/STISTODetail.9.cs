@@ -41,7 +41,7 @@ namespace FENLARIA.Win.Store.STISTO
                 case "StorageLocation":
                     if (Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.ToString().Equals(""))
                     {
-                        this.ShowMessage("请选择仓库！        ", MsgType.Warn);
+                        this.ShowMessage("请选择仓库！        ", MsgType.Waring);
                         Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").Focus();
                         return 1;
                     }
@@ -50,7 +50,7 @@ namespace FENLARIA.Win.Store.STISTO
                     // decimal.Parse cannot read throws instead of returning.
                     if (gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")].ToString() == "" || decimal.Parse(gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")].ToString()) == 0)
                     {
-                        this.ShowMessage(string.Format("请输入{0}！        ", gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation")).Caption), MsgType.Warn);
+                        this.ShowMessage(string.Format("请输入{0}！        ", gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation")).Caption), MsgType.Waring);
                         gvDetail.FocusedColumn = gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation"));
                         gvDetail.ShowEditor();
                         return 1;
@@ -61,7 +61,7 @@ namespace FENLARIA.Win.Store.STISTO
                     // Only stock-out documents require the warehouse before products are chosen.
                     if (IsSTO && Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.ToString().Equals(""))
                     {
-                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Warn);
+                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Waring);
                         Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").Focus();
                         return 1;
                     }
@@ -71,7 +71,7 @@ namespace FENLARIA.Win.Store.STISTO
                         case "PurchaseReturnSTO"://采购退货出库
                             if (Tools<MyCustomerSelect>.GetControl(layDetail, "txtSuppCode").Value.Trim().Equals(""))
                             {
-                                this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), MsgType.Warn);
+                                this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), MsgType.Waring);
                                 Tools<MyCustomerSelect>.GetControl(layDetail, "txtSuppCode").Focus();
                                 return 1;
                             }
@@ -80,7 +80,7 @@ namespace FENLARIA.Win.Store.STISTO
                         case "SalesReturnSTI"://销售退货入库
                             if (Tools<MyCustomerSelect>.GetControl(layDetail, "txtCustCode").Value.Trim().Equals(""))
                             {
-                                this.ShowMessage(string.Format("请选择{0}！        ", "客户"), MsgType.Warn);
+                                this.ShowMessage(string.Format("请选择{0}！        ", "客户"), MsgType.Waring);
                                 Tools<MyCustomerSelect>.GetControl(layDetail, "txtCustCode").Focus();
                                 return 1;
                             }
@@ -96,13 +96,13 @@ namespace FENLARIA.Win.Store.STISTO
                                 // required.
                                 if (Tools<DXRadioGroup>.GetControl(layDetail, "rbtnRelationType").SelectedIndex == 0 && Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeId").Value == "")
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领人" : "退回人"), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领人" : "退回人"), MsgType.Waring);
                                     Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeId").Focus();
                                     return 1;
                                 }
                                 if (Tools<DXRadioGroup>.GetControl(layDetail, "rbtnRelationType").SelectedIndex == 1 && Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Value == "")
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Waring);
                                     Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Focus();
                                     return 1;
                                 }
@@ -112,7 +112,7 @@ namespace FENLARIA.Win.Store.STISTO
                         case "TransferSTO"://调拨出库
                             if (MenuType.Equals("TransferSTI") && Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").EditValue.ToString().Equals(""))
                             {
-                                this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCodeSec").Text.Replace("：", "").Trim()), MsgType.Warn);
+                                this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCodeSec").Text.Replace("：", "").Trim()), MsgType.Waring);
                                 Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").Focus();
                                 return 1;
                             }
@@ -121,7 +121,7 @@ namespace FENLARIA.Win.Store.STISTO
                         case "MaterialSTO"://辅料申领出库
                             if (MenuType.Equals("MaterialReturnSTI") && Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Value == "")
                             {
-                                this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Warn);
+                                this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Waring);
                                 Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Focus();
                                 return 1;
                             }
@@ -140,7 +140,7 @@ namespace FENLARIA.Win.Store.STISTO
                             {
                                 if (Tools<MyCustomerSelect>.GetControl(layDetail, "txtSuppCode").Value.Trim().Equals(""))
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), MsgType.Waring);
                                     Tools<MyCustomerSelect>.GetControl(layDetail, "txtSuppCode").Focus();
                                     return 1;
                                 }
@@ -148,7 +148,7 @@ namespace FENLARIA.Win.Store.STISTO
                                 // tested here.
                                 if (Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").EditValue == null)
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboOrderNo").Text.Replace("：", "").Trim()), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboOrderNo").Text.Replace("：", "").Trim()), MsgType.Waring);
                                     Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Focus();
                                     return 1;
                                 }
@@ -160,13 +160,13 @@ namespace FENLARIA.Win.Store.STISTO
                             {
                                 if (Tools<MyCustomerSelect>.GetControl(layDetail, "txtCustCode").Value.Trim().Equals(""))
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", "客户"), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", "客户"), MsgType.Waring);
                                     Tools<MyCustomerSelect>.GetControl(layDetail, "txtCustCode").Focus();
                                     return 1;
                                 }
                                 if (Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").EditValue == null)
                                 {
-                                    this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboOrderNo").Text.Replace("：", "").Trim()), MsgType.Warn);
+                                    this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboOrderNo").Text.Replace("：", "").Trim()), MsgType.Waring);
                                     Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Focus();
                                     return 1;
                                 }
@@ -183,13 +183,13 @@ namespace FENLARIA.Win.Store.STISTO
                                 {
                                     if (Tools<DXRadioGroup>.GetControl(layDetail, "rbtnRelationType").SelectedIndex == 0 && Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeId").Value == "")
                                     {
-                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领人" : "退回人"), MsgType.Warn);
+                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领人" : "退回人"), MsgType.Waring);
                                         Tools<EmployeeSelect>.GetControl(layDetail, "txtEmployeeId").Focus();
                                         return 1;
                                     }
                                     if (Tools<DXRadioGroup>.GetControl(layDetail, "rbtnRelationType").SelectedIndex == 1 && Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Value == "")
                                     {
-                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Warn);
+                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Waring);
                                         Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Focus();
                                         return 1;
                                     }
@@ -200,14 +200,14 @@ namespace FENLARIA.Win.Store.STISTO
                         case "TransferSTO"://调拨出库
                             if (Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").EditValue.ToString().Equals(""))
                             {
-                                this.ShowMessage(string.Format("{0}不能为空！       ", layDetailGroup.Items.FindByName("licboStoreCodeSec").Text.Replace("：", "")), MsgType.Warn);
+                                this.ShowMessage(string.Format("{0}不能为空！       ", layDetailGroup.Items.FindByName("licboStoreCodeSec").Text.Replace("：", "")), MsgType.Waring);
                                 return 1;
                             }
                             // Source and target warehouse must differ. Equals is called on
                             // cboStoreCode's EditValue, so that value must not be null here.
                             if (Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.Equals(Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCodeSec").EditValue))
                             {
-                                this.ShowMessage(string.Format("不能同一仓库进行调拨入库操作！       "), MsgType.Warn);
+                                this.ShowMessage(string.Format("不能同一仓库进行调拨入库操作！       "), MsgType.Waring);
                                 return 1;
                             }
                             break;
@@ -219,7 +219,7 @@ namespace FENLARIA.Win.Store.STISTO
                                 {
                                     if (Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Value == "")
                                     {
-                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Warn);
+                                        this.ShowMessage(string.Format("请选择{0}！        ", IsSTO ? "申领部门" : "退回部门"), MsgType.Waring);
                                         Tools<DeptInfoSelect>.GetControl(layDetail, "cboDeptId").Focus();
                                         return 1;
                                     }
@@ -232,7 +232,7 @@ namespace FENLARIA.Win.Store.STISTO
                     // counterparty is reported first.
                     if (Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.ToString().Equals(""))
                     {
-                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Warn);
+                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Waring);
                         Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").Focus();
                         return 1;
                     }
@@ -242,13 +242,13 @@ namespace FENLARIA.Win.Store.STISTO
                     if (ActionType.Equals("Real"))
                         if (Tools<DXDateEdit>.GetControl(layDetail, "dtRealDate").DateTime.Date > DataCache.ServerDate.Date)
                         {
-                            this.ShowMessage(string.Format("{0}不能大于{1}！", layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), MsgType.Warn);
+                            this.ShowMessage(string.Format("{0}不能大于{1}！", layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), MsgType.Waring);
                             return 1;
                         }
 
                     if (Data.Tables[STDetail].Rows.Count == 0)
                     {
-                        this.ShowMessage("请选择商品！        ", MsgType.Warn);
+                        this.ShowMessage("请选择商品！        ", MsgType.Waring);
                         return 1;
                     }
 
@@ -264,7 +264,7 @@ namespace FENLARIA.Win.Store.STISTO
                         }
                         else
                         {
-                            this.ShowMessage(string.Format("{0}不能为0！       ", gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warn);
+                            this.ShowMessage(string.Format("{0}不能为0！       ", gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                             return 1;
                         }
                     }
@@ -277,7 +277,7 @@ namespace FENLARIA.Win.Store.STISTO
                             // shown in the grid. This check returns 2 rather than 1.
                             if (IsSTO && gvDetail.Columns.ColumnByFieldName("PlanQty") != null && gvDetail.Columns.ColumnByFieldName("Quantity") != null && decimal.Parse(dr["Quantity"].ToString()) > decimal.Parse(dr["PlanQty"].ToString()))
                             {
-                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", gvDetail.Columns["Quantity"].Caption, gvDetail.Columns["PlanQty"].Caption), MsgType.Warn);
+                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", gvDetail.Columns["Quantity"].Caption, gvDetail.Columns["PlanQty"].Caption), MsgType.Waring);
                                 return 2;
                             }
                         }
@@ -290,7 +290,7 @@ namespace FENLARIA.Win.Store.STISTO
                     {
                         if (ActionType.Equals("Real"))
                         {
-                            this.ShowMessage(string.Format("{0}不能大于{1}！        ", gvDetail.Columns[GetQtyColName("Normal")].Caption, gvDetail.Columns["CurrQty"].Caption), MsgType.Warn);
+                            this.ShowMessage(string.Format("{0}不能大于{1}！        ", gvDetail.Columns[GetQtyColName("Normal")].Caption, gvDetail.Columns["CurrQty"].Caption), MsgType.Waring);
                             return 2;
                         }
                         else
@@ -326,14 +326,14 @@ namespace FENLARIA.Win.Store.STISTO
                                 colTip = String.Format("商品编码：{0}，商品名称：{1}，颜色尺码：{2}。", dr["ProdCode"], dr["ProdName"], dr["ColorSize"]);
                                 if (ActionType.Equals("Real"))
                                 {
-                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", colTip, gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warn);
+                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", colTip, gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                     return 1;
                                 }
                                 else if (ActionType.Equals("Plan"))
                                 {
                                     if (decimal.Parse(dr[GetQtyColName("Normal")].ToString()) < sumSLQty)
                                     {
-                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", colTip, gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warn);
+                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", colTip, gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                         return 1;
                                     }
                                     if (MessageBox.Show(string.Format("{0}\r\n\r\n{1}未全部分配库位，是否重新分配？", colTip, gvDetail.Columns[GetQtyColName("Normal")].Caption), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)

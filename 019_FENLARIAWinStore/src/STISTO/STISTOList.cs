@@ -951,7 +951,7 @@ namespace FENLARIA.Win.Store.STISTO
                 case "PurchaseSTI":
                 case "SalesReturnSTI":
 
-                    Tools<MyCustomerSelect>.GetControl(panCon, MenuType.Equals("PurchaseSTI") || MenuType.Equals("PurchaseReturnSTO") ? "txtSuppCode" : "txtCustCode").ShowType = ShowType.SelectOnly;
+                    Tools<MyCustomerSelect>.GetControl(panCon, MenuType.Equals("PurchaseSTI") || MenuType.Equals("PurchaseReturnSTO") ? "txtSuppCode" : "txtCustCode").ShowType = ShowType.Text;
 
                     // The customer type value chosen depends on whether this is a purchase-side
                     // menu type or a sales-side one.
@@ -1156,7 +1156,7 @@ namespace FENLARIA.Win.Store.STISTO
             {
                 // Failures are reported to the user and turned into a false return, which
                 // PageInfo_PageClicked passes back to the pager.
-                ShowMessage(ex.Message, MsgType.Warning);
+                ShowMessage(ex.Message, MsgType.Waring);
                 return false;
             }
         }
@@ -1178,7 +1178,7 @@ namespace FENLARIA.Win.Store.STISTO
             {
                 if (Tools<DXDateEdit>.GetControl(panCon, "dtTo_PlanDate").DateTime < Tools<DXDateEdit>.GetControl(panCon, "dtFrom_PlanDate").DateTime)
                 {
-                    ShowMessage("计划开始时间不能晚于结束时间！", MsgType.Warning);
+                    ShowMessage("计划开始时间不能晚于结束时间！", MsgType.Waring);
                     // The "to" date popup is opened so the user can correct the end date straight
                     // away; nothing is queried.
                     Tools<DXDateEdit>.GetControl(panCon, "dtTo_PlanDate").ShowPopup();

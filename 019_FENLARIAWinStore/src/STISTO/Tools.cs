@@ -37,7 +37,7 @@ namespace FENLARIA.Win.Store.STISTO
                 {
                     // Only Plan changes the binding type. Real and Query keep the current
                     // BindType. Any other value leaves OperationType unchanged.
-                    cboStatus.BindType = DataBindType.NoValueAndText;
+                    cboStatus.BindType = DataBindType.默认;
                     cboStatus.OperationType = OperationType.Browse;
                 }
                 else if (ActionType.Equals(STISTO.ActionType.Real))

@@ -127,7 +127,7 @@ namespace FENLARIA.Win.Store.STISTO
 
             SortedList<SelProdDetailDialogPars, object> Pars = new SortedList<SelProdDetailDialogPars, object>();
             Pars.Add(SelProdDetailDialogPars.MenuType, "InitSTI");
-            Pars.Add(SelProdDetailDialogPars.SelProds, this.Data.Tables[STDetail]);
+            Pars.Add(SelProdDetailDialogPars.DataSource, this.Data.Tables[STDetail]);
 
             // The supplier code is passed twice, once as the source and once as the supplier. The
             // user's own customer fills the customer slots.
@@ -140,7 +140,7 @@ namespace FENLARIA.Win.Store.STISTO
             {
                 // Only rows from the dialog's returned first table are added; cancelling leaves
                 // the details unchanged.
-                this.AddProductDetail((Pars[SelProdDetailDialogPars.SelProds] as DataSet).Tables[0]);
+                this.AddProductDetail((Pars[SelProdDetailDialogPars.DataSource] as DataSet).Tables[0]);
             }
         }
         /// <summary>
@@ -160,7 +160,7 @@ namespace FENLARIA.Win.Store.STISTO
             // customer.
             ucSuppCust.CustomerType = CustomerType.CV.ToString();
             ucSuppCust.BarringSelf = false;
-            ucSuppCust.ShowType = ShowType.SelectDataTable;
+            ucSuppCust.ShowType = ShowType.Text;
             // Existing records lock the supplier by hiding the buttons and making the selector
             // read-only.
             if (!string.IsNullOrEmpty(STCode))
@@ -271,9 +271,9 @@ namespace FENLARIA.Win.Store.STISTO
             Pars.Add(SelStorageLocationDialogPars.DetailCode, this.gvDetail.GetFocusedDataRow()["DetailCode"]);
             Pars.Add(SelStorageLocationDialogPars.Qty, this.gvDetail.GetFocusedDataRow()[this.GetQtyColName("StorageLocation")]);
             Pars.Add(SelStorageLocationDialogPars.StoreCode, ((DevExpress.XtraEditors.ImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).EditValue.ToString());
-            Pars.Add(SelStorageLocationDialogPars.AllData, this.Data.Tables[this.SLDetail]);
-            Pars.Add(SelStorageLocationDialogPars.ProdData, this.gvDetail.GetFocusedDataRow());
-            Pars.Add(SelStorageLocationDialogPars.STReatType, this.RelationType);
+            Pars.Add(SelStorageLocationDialogPars.DataSource, this.Data.Tables[this.SLDetail]);
+            Pars.Add(SelStorageLocationDialogPars.ProdInfo, this.gvDetail.GetFocusedDataRow());
+            Pars.Add(SelStorageLocationDialogPars.SourceType, this.RelationType);
 
             if (new SelectStorageLocationDialog(Pars).ShowDialog() == DialogResult.OK)
             {
@@ -320,7 +320,7 @@ namespace FENLARIA.Win.Store.STISTO
                 case "ProdSelect":
                     if (((FENLARIAUserControl)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Value.Trim() == "")
                     {
-                        this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), frmBase.MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), frmBase.MsgType.Waring);
                         ((FENLARIAUserControl)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Focus();
                         return 1;
                     }
@@ -331,14 +331,14 @@ namespace FENLARIA.Win.Store.STISTO
                     if (!string.IsNullOrEmpty(this.STCode) || ((FENLARIAUserControl)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Value.Trim() != "") { }
                     else
                     {
-                        this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), frmBase.MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择{0}！        ", "供应商"), frmBase.MsgType.Waring);
                         ((FENLARIAUserControl)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Focus();
                         return 1;
                     }
                     // An empty value here is the "请选择" placeholder added in BindData.
                     if (((DevExpress.XtraEditors.ImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).EditValue.ToString() == "")
                     {
-                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), frmBase.MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择{0}！        ", layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), frmBase.MsgType.Waring);
                         ((DevExpress.XtraEditors.ImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Focus();
                         return 1;
                     }
@@ -347,14 +347,14 @@ namespace FENLARIA.Win.Store.STISTO
                         // the local clock. Today is allowed; any later day is rejected.
                         if (((DevExpress.XtraEditors.DateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, "dtRealDate")).DateTime.Date > this.DataCache.ServerDate.Date)
                         {
-                            this.ShowMessage(string.Format("{0}不能大于{1}！", layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), frmBase.MsgType.Warning);
+                            this.ShowMessage(string.Format("{0}不能大于{1}！", layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), frmBase.MsgType.Waring);
                             return 1;
                         }
                     }
                     // A record with no product rows is never saved.
                     if (this.Data.Tables[STDetail].Rows.Count == 0)
                     {
-                        this.ShowMessage("请选择商品！        ", frmBase.MsgType.Warning);
+                        this.ShowMessage("请选择商品！        ", frmBase.MsgType.Waring);
                         return 1;
                     }
                     // Zero quantities are allowed only when re-saving an existing record in Real
@@ -369,7 +369,7 @@ namespace FENLARIA.Win.Store.STISTO
                         }
                         else
                         {
-                            this.ShowMessage(string.Format("{0}不能为0！       ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption), frmBase.MsgType.Warning);
+                            this.ShowMessage(string.Format("{0}不能为0！       ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption), frmBase.MsgType.Waring);
                             return 1;
                         }
                     }
@@ -386,7 +386,7 @@ namespace FENLARIA.Win.Store.STISTO
                             else
                             {
                                 this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption,
-                                    this.gvDetail.Columns["CurrQty"].Caption), frmBase.MsgType.Warning);
+                                    this.gvDetail.Columns["CurrQty"].Caption), frmBase.MsgType.Waring);
                                 // Over-quantity failures return 2, while missing or invalid header
                                 // fields return 1. Callers can tell the two apart by the return
                                 // value.
@@ -398,7 +398,7 @@ namespace FENLARIA.Win.Store.STISTO
                             if (this.IsSTO && this.gvDetail.Columns.ColumnByFieldName("PlanQty") != null && this.gvDetail.Columns.ColumnByFieldName("Quantity") != null &&
                                 decimal.Parse(row["Quantity"].ToString()) > decimal.Parse(row["PlanQty"].ToString()))
                             {
-                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns["Quantity"].Caption, this.gvDetail.Columns["PlanQty"].Caption), frmBase.MsgType.Warning);
+                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns["Quantity"].Caption, this.gvDetail.Columns["PlanQty"].Caption), frmBase.MsgType.Waring);
                                 return 2;
                             }
                         }

@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Store.STISTO
 
         protected override void InitData(string MenuType, string ActionType)
         {
-            Tools<MyCustomerSelect>.GetControl(this.panCon, "txtSuppCode").ShowType = ShowType.CustName;
+            Tools<MyCustomerSelect>.GetControl(this.panCon, "txtSuppCode").ShowType = ShowType.Text;
             // Limits the picker to customers of type CV, so only suppliers can be chosen.
             Tools<MyCustomerSelect>.GetControl(this.panCon, "txtSuppCode").CustomerType = FENLARIA.Common.CustomerType.CV.ToString();
             Tools<MyCustomerSelect>.GetControl(this.panCon, "txtSuppCode").ValueChanged += new EventHandler(conMyCustomer_ValueChanged);
@@ -135,7 +135,7 @@ namespace FENLARIA.Win.Store.STISTO
                 // range is allowed.
                 if (Tools<DXDateEdit>.GetControl(this.panCon, "dtTo_RealDate").DateTime < Tools<DXDateEdit>.GetControl(this.panCon, "dtFrom_RealDate").DateTime)
                 {
-                    ShowMessage("初始化开始时间不能晚于结束时间！", frmBase.MsgType.Warning);
+                    ShowMessage("初始化开始时间不能晚于结束时间！", frmBase.MsgType.Waring);
                     // Opens the end-date picker so the user can correct the date at once; the
                     // return then stops the query.
                     Tools<DXDateEdit>.GetControl(this.panCon, "dtTo_RealDate").ShowPopup();

@@ -207,7 +207,7 @@ namespace FENLARIA.Win.Store.STISTO
             this.GCBox.PageInfo.PageNoInfo.ForeColor = System.Drawing.Color.Black;
             this.GCBox.PageInfo.PageNoInfo.TextFormat = "第 {0}/{1} 页，共 {2} 记录。";
             this.GCBox.PageInfo.PageNoInfo.Visible = true;
-            this.GCBox.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Text;
+            this.GCBox.PageInfo.PageStyle = Jalrivel.WinUI.PageStyle.Both;
             this.GCBox.PageInfo.PanPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
             this.GCBox.PageInfo.PanPage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.GCBox.PageInfo.PanPage.Dock = Jalrivel.WinUI.PageDock.Top;

@@ -147,7 +147,7 @@ namespace FENLARIA.Win.Store.STISTO
             // gate apply here.
             if (this.CheckPars("ProdSelect") != 0) return;
             SortedList<FENLARIA.Win.Common.CommandInd.SelProdDetailDialogPars, object> pars = new SortedList<FENLARIA.Win.Common.CommandInd.SelProdDetailDialogPars, object>();
-            pars.Add(FENLARIA.Win.Common.CommandInd.SelProdDetailDialogPars.Type, "SelfProductSTI");
+            pars.Add(FENLARIA.Win.Common.CommandInd.SelProdDetailDialogPars.MenuType, "SelfProductSTI");
             pars.Add(FENLARIA.Win.Common.CommandInd.SelProdDetailDialogPars.DataSource, this.Data.Tables[this.STDetail]);
             // Customer, supplier and owner arguments all come from the current user's own
             // customer, because the goods are produced in-house.
@@ -341,9 +341,9 @@ namespace FENLARIA.Win.Store.STISTO
             // CheckPars has already rejected an empty warehouse, so the value passed here is a
             // chosen store code.
             pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.StoreCode, ((DevExpress.XtraEditors.ImageComboBoxEdit)Tools<Jalrivel.WinUI.ThirdControls.DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).EditValue.ToString());
-            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.Data, Data.Tables[this.SLDetail]);
-            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.rowSTDetail,this.gvDetail.GetFocusedDataRow());
-            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.RelationType, RelationType);
+            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.DataSource, Data.Tables[this.SLDetail]);
+            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.ProdInfo,this.gvDetail.GetFocusedDataRow());
+            pars.Add(FENLARIA.Win.Common.CommandInd.SelStorageLocationDialogPars.SourceType, RelationType);
             // No follow-up runs on OK here.
             if (new FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog(pars).ShowDialog() == DialogResult.OK)
             {
@@ -392,7 +392,7 @@ namespace FENLARIA.Win.Store.STISTO
                 case "StorageLocation":
                     if (((DevExpress.XtraEditors.ImageComboBoxEdit)Tools<Jalrivel.WinUI.ThirdControls.DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).EditValue.ToString() == "")
                     {
-                        this.ShowMessage(string.Format("请选择仓库！        "), MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择仓库！        "), MsgType.Waring);
                         ((Control)Tools<Jalrivel.WinUI.ThirdControls.DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Focus();
                         return 1;
                     }
@@ -401,7 +401,7 @@ namespace FENLARIA.Win.Store.STISTO
                     // decimal.Parse, so the cell must hold a number.
                     if (this.gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")].ToString() == "" || decimal.Parse(this.gvDetail.GetFocusedDataRow()[GetQtyColName("StorageLocation")].ToString()) == 0)
                     {
-                        this.ShowMessage(string.Format("请输入{0}！        ", this.gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation")).Caption), MsgType.Warning);
+                        this.ShowMessage(string.Format("请输入{0}！        ", this.gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation")).Caption), MsgType.Waring);
                         this.gvDetail.FocusedColumn = this.gvDetail.Columns.ColumnByFieldName(GetQtyColName("StorageLocation"));
                         this.gvDetail.ShowEditor();
                         return 1;
@@ -413,7 +413,7 @@ namespace FENLARIA.Win.Store.STISTO
                     {
                         // The message reuses the layout caption with the colon removed, so
                         // renaming the caption changes the wording.
-                        this.ShowMessage(string.Format("请选择{0}！        ", this.layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择{0}！        ", this.layDetailGroup.Items.FindByName("licboStoreCode").Text.Replace("：", "").Trim()), MsgType.Waring);
                         ((Control)Tools<Jalrivel.WinUI.ThirdControls.DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Focus();
                         return 1;
                     }
@@ -424,7 +424,7 @@ namespace FENLARIA.Win.Store.STISTO
                         // day is refused.
                         if (((DevExpress.XtraEditors.DateEdit)Tools<Jalrivel.WinUI.ThirdControls.DXDateEdit>.GetControl(this.layDetail, "dtRealDate")).DateTime.Date > DataCache.ServerDate.Date)
                         {
-                            this.ShowMessage(string.Format("{0}不能大于{1}！", this.layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), MsgType.Warning);
+                            this.ShowMessage(string.Format("{0}不能大于{1}！", this.layDetailGroup.Items.FindByName("lidtRealDate").Text.Replace("：", "").Trim(), "当前时间"), MsgType.Waring);
                             return 1;
                         }
                     }
@@ -432,7 +432,7 @@ namespace FENLARIA.Win.Store.STISTO
 
                     if (Data.Tables[this.STDetail].Rows.Count == 0)
                     {
-                        this.ShowMessage(string.Format("请选择商品！        "), MsgType.Warning);
+                        this.ShowMessage(string.Format("请选择商品！        "), MsgType.Waring);
                         return 1;
                     }
                     // Rows whose quantity is exactly 0 are allowed only when an existing receipt
@@ -447,7 +447,7 @@ namespace FENLARIA.Win.Store.STISTO
                         }
                         else
                         {
-                            this.ShowMessage(string.Format("{0}不能为0！       ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warning);
+                            this.ShowMessage(string.Format("{0}不能为0！       ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                             return 1;
                         }
                     }
@@ -460,7 +460,7 @@ namespace FENLARIA.Win.Store.STISTO
                             // returns 2, like the CurrQty limit, rather than 1.
                             if (IsSTO && this.gvDetail.Columns.ColumnByFieldName("PlanQty") != null && this.gvDetail.Columns.ColumnByFieldName("Quantity") != null && decimal.Parse(dr["Quantity"].ToString()) > decimal.Parse(dr["PlanQty"].ToString()))
                             {
-                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns["Quantity"].Caption, this.gvDetail.Columns["PlanQty"].Caption), MsgType.Warning);
+                                this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns["Quantity"].Caption, this.gvDetail.Columns["PlanQty"].Caption), MsgType.Waring);
                                 return 2;
                             }
                         }
@@ -472,7 +472,7 @@ namespace FENLARIA.Win.Store.STISTO
                     {
                         if (this.ActionType.Equals("Real"))
                         {
-                            this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption, this.gvDetail.Columns["CurrQty"].Caption), MsgType.Warning);
+                            this.ShowMessage(string.Format("{0}不能大于{1}！        ", this.gvDetail.Columns[GetQtyColName("Normal")].Caption, this.gvDetail.Columns["CurrQty"].Caption), MsgType.Waring);
                             return 2;
                         }
                         if (MessageBox.Show(string.Format("{0}存在大于{1}的情况，确定继续？", this.gvDetail.Columns[GetQtyColName("Normal")].Caption, this.gvDetail.Columns["CurrQty"].Caption), Application.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.OK)
@@ -507,14 +507,14 @@ namespace FENLARIA.Win.Store.STISTO
                                 colorSize = string.Format("商品编码：{0}，商品名称：{1}，颜色尺码：{2}。", dr["ProdCode"], dr["ProdName"], dr["ColorSize"]);
                                 if (this.ActionType.Equals("Real"))
                                 {
-                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warning);
+                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                     return 1;
                                 }
                                 else if (this.ActionType.Equals("Plan"))
                                 {
                                     if (decimal.Parse(dr[GetQtyColName("Normal")].ToString()) < qty)
                                     {
-                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Warning);
+                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                         return 1;
                                     }
                                     // The default button is No, so confirming without reading lets

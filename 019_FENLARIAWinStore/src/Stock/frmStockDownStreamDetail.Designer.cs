@@ -142,8 +142,8 @@ namespace FENLARIA.Win.Store.Stock
             this.txtCustCode.MaximumSize = new System.Drawing.Size(800, 21);
             this.txtCustCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.txtCustCode.Name = "txtCustCode";
-            this.txtCustCode.SelectType = FENLARIA.Win.Common.SelectType.SingleSelect;
-            this.txtCustCode.ShowType = FENLARIA.Win.Common.ShowType.ShowView;
+            this.txtCustCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtCustCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtCustCode.Size = new System.Drawing.Size(160, 21);
             this.txtCustCode.TabIndex = 0;
             this.txtCustCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -201,7 +201,7 @@ namespace FENLARIA.Win.Store.Stock
             // 
             // cboAreaId
             // 
-            this.cboAreaId.DataBindType = FENLARIA.Win.Common.DataBindType.BindAll;
+            this.cboAreaId.DataBindType = FENLARIA.Win.Common.DataBindType.全部;
             this.cboAreaId.Font = new System.Drawing.Font("宋体", 9.25F);
             this.cboAreaId.Location = new System.Drawing.Point(90, 38);
             this.cboAreaId.MaximumSize = new System.Drawing.Size(800, 21);

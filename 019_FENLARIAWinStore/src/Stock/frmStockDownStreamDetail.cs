@@ -88,7 +88,7 @@ namespace FENLARIA.Win.Store.Stock
             }
             catch (Exception err)
             {
-                this.ShowMessage(err.Message, MsgType.Information);
+                this.ShowMessage(err.Message, MsgType.Infomation);
             }
         }
         #endregion
@@ -112,7 +112,7 @@ namespace FENLARIA.Win.Store.Stock
             }
             catch (Exception err)
             {
-                this.ShowMessage(err.Message, MsgType.Information);
+                this.ShowMessage(err.Message, MsgType.Infomation);
                 return false;
             }
         }

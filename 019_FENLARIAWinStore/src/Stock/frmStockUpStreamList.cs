@@ -696,8 +696,8 @@ namespace FENLARIA.Win.Store.Stock
             this.txtSuppCode.MaximumSize = new System.Drawing.Size(800, 21);
             this.txtSuppCode.MinimumSize = new System.Drawing.Size(100, 21);
             this.txtSuppCode.Name = "txtSuppCode";
-            this.txtSuppCode.SelectType = FENLARIA.Win.Common.SelectType.Sql;
-            this.txtSuppCode.ShowType = FENLARIA.Win.Common.ShowType.Frm;
+            this.txtSuppCode.SelectType = FENLARIA.Win.Common.SelectType.Radio;
+            this.txtSuppCode.ShowType = FENLARIA.Win.Common.ShowType.Text;
             this.txtSuppCode.Size = new System.Drawing.Size(160, 21);
             this.txtSuppCode.TabIndex = 0;
             this.txtSuppCode.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
@@ -731,7 +731,7 @@ namespace FENLARIA.Win.Store.Stock
             // 
             // cboAreaId
             // 
-            this.cboAreaId.DataBindType = FENLARIA.Win.Common.DataBindType.Sql;
+            this.cboAreaId.DataBindType = FENLARIA.Win.Common.DataBindType.默认;
             this.cboAreaId.Font = new System.Drawing.Font("宋体", 9.25F);
             this.cboAreaId.Location = new System.Drawing.Point(90, 67);
             this.cboAreaId.MaximumSize = new System.Drawing.Size(800, 21);
