@@ -21,13 +21,7 @@ namespace FENLARIA.Tests
 
         public BusinessRulesTests()
         {
-            CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
         }
 
         public void Dispose()
@@ -108,6 +102,18 @@ namespace FENLARIA.Tests
     /// <summary>Settings of the stand-in for tests: a fresh data folder and appSettings set at run time.</summary>
     internal static class StandIn
     {
+        /// <summary>The program's settings for a web-service client of the stand-in, and a fresh data folder.</summary>
+        public static string Connect()
+        {
+            CAppManager app = CAppManager.GetInstance();
+            app.InvokeType = "WebService";
+            app.ApplicationType = "App";
+            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
+            SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
+            SetAppSetting("CustWebUrl", "http://127.0.0.1/");
+            return NewDataDir();
+        }
+
         public static string NewDataDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));

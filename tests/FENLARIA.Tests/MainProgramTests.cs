@@ -40,12 +40,7 @@ namespace FENLARIA.Tests
         public MainProgramTests()
         {
             CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
             userDir = Path.Combine(Path.GetTempPath(), "userdata-" + Guid.NewGuid().ToString("N"));
             app.UserDataDir = userDir;
             // In test mode the main window shows its web desktop (minimized), so it is among the open forms

@@ -28,12 +28,7 @@ namespace FENLARIA.Tests
         public WinAccountTests()
         {
             CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
             CUsersDAL users = new CUsersDAL(WSType.Center);
             users.CSUserLogin("demo", "demo1234", "FL0001");
             app.UserInfo = users.GetUserInfo("demo", "FL0001");

@@ -130,15 +130,9 @@ namespace FENLARIA.Tests
         [Fact]
         public void SelectMyCustomerDialog_KeepsTicksAcrossPages_AndHandsBackEveryTickedCustomer()
         {
-            string dir = StandIn.NewDataDir();
+            string dir = StandIn.Connect();
             try
             {
-                CAppManager app = CAppManager.GetInstance();
-                app.InvokeType = "WebService";
-                app.ApplicationType = "App";
-                app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-                StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-                StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
                 CUsersDAL users = new CUsersDAL(WSType.Center);
                 users.CSUserLogin("demo", "demo1234", "FL0001");
                 users.GetUserInfo("demo", "FL0001");

@@ -28,13 +28,7 @@ namespace FENLARIA.Tests
 
         public WinCustomersTests()
         {
-            CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
         }
 
         public void Dispose()

@@ -27,13 +27,7 @@ namespace FENLARIA.Tests
 
         public WinOrderTests()
         {
-            CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
             CUsersDAL users = new CUsersDAL(WSType.Center);
             users.CSUserLogin("demo", "demo1234", "FL0001");
             DataCache.GetInstance().LoadSysData();
