@@ -50,6 +50,8 @@
 //       <Codes>ColA,ColB</Codes>      ... and these the call's new code (its first row's key); a later
 //                                     column gets it with "-" and the row's number (P0001, P0001-01)
 //                                     Fill and Codes set a column only where the row leaves it empty
+//       <Range>From,To:Qty</Range>    ... and a row with From empty gets the next Qty codes after the highest
+//                                     To of the table (P0200 and 50: P0201 to P0250)
 //       <Where>Col=text,...</Where>   reads answer only rows whose Col (where the table has it) is that text
 //       <Join>Col=T.C:TCol=RowCol,TCol='text';...</Join>   view columns of a read: Col of each answered row
 //                                     takes column C of the first row of table T whose TCol equals the
@@ -338,6 +340,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Sum = "";
             public string[] Fill = new string[0];
             public string[] Codes = new string[0];
+            public string Range = "";
             public string[] Links = new string[0];
             public string Into = "", Saved = "", Deleted = "", Group = "";
             public string Adjust = "";
@@ -361,6 +364,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Anonymous = Text(row, "Anonymous").ToUpper() == "Y",
                     Fill = Text(row, "Fill").Split(',').Select(k => k.Trim()).ToArray(),
                     Codes = Split(Text(row, "Codes")),
+                    Range = Text(row, "Range"),
                     Links = Split(Text(row, "Links")),
                     Into = Text(row, "Into"),
                     Saved = Text(row, "Saved"),
@@ -900,8 +904,26 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     for (int i = 0; i < Math.Min(route.Fill.Length, args.Length); i++) SetIfEmpty(r, route.Fill[i], args[i]);
                     for (int i = 0; i < route.Codes.Length; i++) SetIfEmpty(r, route.Codes[i], i == 0 ? code : code + "-" + (n + 1).ToString("00"));
+                    if (route.Range.Length > 0) NextRange(r, route.Range);
                 }
             }
+        }
+
+        /// <summary>A row's code range (Range From,To:Qty): the Qty codes after the highest To of its table.</summary>
+        private static void NextRange(DataRow r, string range)
+        {
+            string[] cols = range.Split(':')[0].Split(',');
+            string from = cols[0], to = cols[1], qty = range.Split(':')[1];
+            if (Convert.ToString(r[from], CultureInfo.InvariantCulture).Length > 0) return;
+            string last = r.Table.Rows.Cast<DataRow>().Where(o => o != r && o.RowState != DataRowState.Deleted)
+                .Select(o => Convert.ToString(o[to], CultureInfo.InvariantCulture)).Where(c => c.Length > 0)
+                .OrderBy(c => c.Length).ThenBy(c => c, StringComparer.Ordinal).LastOrDefault() ?? "P0000";
+            string prefix = last.TrimEnd("0123456789".ToCharArray());
+            int width = last.Length - prefix.Length;
+            long start = long.Parse(last.Substring(prefix.Length), CultureInfo.InvariantCulture) + 1;
+            long count = Convert.ToInt64(r[qty], CultureInfo.InvariantCulture);
+            r[from] = prefix + start.ToString(CultureInfo.InvariantCulture).PadLeft(width, '0');
+            r[to] = prefix + (start + count - 1).ToString(CultureInfo.InvariantCulture).PadLeft(width, '0');
         }
 
         private static void SetIfEmpty(DataRow r, string column, object value)

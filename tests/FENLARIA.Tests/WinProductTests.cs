@@ -26,13 +26,7 @@ namespace FENLARIA.Tests
 
         public WinProductTests()
         {
-            CAppManager app = CAppManager.GetInstance();
-            app.InvokeType = "WebService";
-            app.ApplicationType = "App";
-            app.CenterWSUrl = "http://127.0.0.1/Service.asmx";
-            StandIn.SetAppSetting("CustWSUrl", "http://127.0.0.1/Service.asmx");
-            StandIn.SetAppSetting("CustWebUrl", "http://127.0.0.1/");
-            dataDir = StandIn.NewDataDir();
+            dataDir = StandIn.Connect();
             CUsersDAL users = new CUsersDAL(WSType.Center);
             users.CSUserLogin("demo", "demo1234", "FL0001");
             users.GetUserInfo("demo", "FL0001");
@@ -325,9 +319,10 @@ namespace FENLARIA.Tests
                 Click(f, "btnApply");
 
                 Assert.Contains("保存成功", dialogs.Messages.Single());
-                DataRow added = Grid(f, "GC").Rows.Cast<DataRow>().Single(r => r["StartCode"] == DBNull.Value);
-                Assert.Equal("50", Convert.ToString(added["AppQty"]));
+                DataRow added = Grid(f, "GC").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["AppQty"]) == "50");
                 Assert.Equal("王明", added["ApplyEmp"]);
+                // the codes handed out follow the last request's P0200
+                Assert.Equal(new object[] { "P0201", "P0250" }, new[] { added["StartCode"], added["EndCode"] });
             }
         }
 
