@@ -913,17 +913,11 @@ namespace FENLARIA.BusinessRules.localhost
         private static void NextRange(DataRow r, string range)
         {
             string[] cols = range.Split(':')[0].Split(',');
-            string from = cols[0], to = cols[1], qty = range.Split(':')[1];
-            if (Convert.ToString(r[from], CultureInfo.InvariantCulture).Length > 0) return;
-            string last = r.Table.Rows.Cast<DataRow>().Where(o => o != r && o.RowState != DataRowState.Deleted)
-                .Select(o => Convert.ToString(o[to], CultureInfo.InvariantCulture)).Where(c => c.Length > 0)
-                .OrderBy(c => c.Length).ThenBy(c => c, StringComparer.Ordinal).LastOrDefault() ?? "P0000";
-            string prefix = last.TrimEnd("0123456789".ToCharArray());
-            int width = last.Length - prefix.Length;
-            long start = long.Parse(last.Substring(prefix.Length), CultureInfo.InvariantCulture) + 1;
-            long count = Convert.ToInt64(r[qty], CultureInfo.InvariantCulture);
-            r[from] = prefix + start.ToString(CultureInfo.InvariantCulture).PadLeft(width, '0');
-            r[to] = prefix + (start + count - 1).ToString(CultureInfo.InvariantCulture).PadLeft(width, '0');
+            if (Convert.ToString(r[cols[0]], CultureInfo.InvariantCulture).Length > 0) return;
+            Match start = Regex.Match(NewCode(r.Table, cols[1]), @"^(.*?)(\d+)$");
+            long last = long.Parse(start.Groups[2].Value) + Convert.ToInt64(r[range.Split(':')[1]], CultureInfo.InvariantCulture) - 1;
+            r[cols[0]] = start.Value;
+            r[cols[1]] = start.Groups[1].Value + last.ToString(new string('0', start.Groups[2].Value.Length), CultureInfo.InvariantCulture);
         }
 
         private static void SetIfEmpty(DataRow r, string column, object value)
