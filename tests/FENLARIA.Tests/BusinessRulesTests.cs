@@ -114,6 +114,17 @@ namespace FENLARIA.Tests
             return NewDataDir();
         }
 
+        /// <summary>Logs the seeded user in as the login screen does: user info, central cache and system data.</summary>
+        public static void LogIn()
+        {
+            CUsersDAL users = new CUsersDAL(WSType.Center);
+            users.CSUserLogin("demo", "demo1234", "FL0001");
+            users.GetUserInfo("demo", "FL0001");
+            DataCache cache = DataCache.GetInstance();
+            cache.SetCenterCache(users.LoadDataCenterCache());
+            cache.LoadSysData();
+        }
+
         public static string NewDataDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));

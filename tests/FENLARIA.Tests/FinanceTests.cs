@@ -31,10 +31,7 @@ namespace FENLARIA.Tests
         public FinanceTests()
         {
             dir = StandIn.Connect();
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            DataCache.GetInstance().LoadSysData();
-            users.GetUserInfo("demo", "FL0001");
+            StandIn.LogIn();
             // Message boxes (and dialogs a test does not answer itself) are closed as they come; their text is kept.
             closer = new Timer { Interval = 200 };
             closer.Tick += delegate

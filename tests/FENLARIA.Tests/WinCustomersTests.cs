@@ -41,10 +41,7 @@ namespace FENLARIA.Tests
 
         static void LogIn()
         {
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            DataCache.GetInstance().LoadSysData();
-            users.GetUserInfo("demo", "FL0001");
+            StandIn.LogIn();
         }
 
         // The grant screen with its messages recorded.
@@ -106,48 +103,8 @@ namespace FENLARIA.Tests
         // their handlers; returns the boxes' texts.
         static List<string> Answer(System.Action action, DialogResult[] answers, params (string form, Action<Form> handler)[] dialogs)
         {
-            List<string> boxes = new List<string>();
             Queue<DialogResult> next = new Queue<DialogResult>(answers);
-            Dictionary<string, Action<Form>> pending = dialogs.ToDictionary(d => d.form, d => d.handler);
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            Exception failure = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToArray())
-                {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        seen.Add(f);
-                        boxes.Add((string)text.GetValue(f));
-                        f.DialogResult = next.Count > 0 ? next.Dequeue() : DialogResult.OK;
-                    }
-                    else if (pending.TryGetValue(f.GetType().Name, out Action<Form> handler))
-                    {
-                        seen.Add(f);
-                        pending.Remove(f.GetType().Name);
-                        f.BeginInvoke((System.Action)(() =>
-                        {
-                            try { handler(f); }
-                            catch (Exception ex) { failure = ex; f.Close(); }
-                        }));
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-                DateTime end = DateTime.Now.AddMilliseconds(400);
-                while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            if (failure != null) throw new Exception("dialog handler failed", failure);
-            return boxes;
+            return Screens.Run(box => next.Count > 0 ? next.Dequeue() : DialogResult.OK, action, dialogs);
         }
 
         static Grant Open(string custType)

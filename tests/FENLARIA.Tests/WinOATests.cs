@@ -31,10 +31,7 @@ namespace FENLARIA.Tests
         public WinOATests()
         {
             dataDir = StandIn.Connect();
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            DataCache.GetInstance().LoadSysData();
-            users.GetUserInfo("demo", "FL0001");
+            StandIn.LogIn();
         }
 
         public void Dispose()
@@ -672,50 +669,12 @@ namespace FENLARIA.Tests
     {
         public static List<string> Run(Action action, params (string form, Action<Form> handler)[] handlers)
         {
-            List<string> boxes = new List<string>();
-            Dictionary<string, Action<Form>> pending = handlers.ToDictionary(h => h.form, h => h.handler);
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            Exception failure = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            return Screens.Run(box =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToArray())
-                {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null)
-                    {
-                        seen.Add(f);
-                        boxes.Add((string)text.GetValue(f));
-                        FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
-                        MessageBoxButtons kind = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
-                        f.DialogResult = kind == MessageBoxButtons.YesNo || kind == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
-                    }
-                    else if (pending.TryGetValue(f.GetType().Name, out Action<Form> handler))
-                    {
-                        seen.Add(f);
-                        pending.Remove(f.GetType().Name);
-                        f.BeginInvoke((System.Action)(() =>
-                        {
-                            try { handler(f); }
-                            catch (Exception ex) { failure = ex; f.Close(); }
-                        }));
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-                DateTime end = DateTime.Now.AddMilliseconds(400);
-                while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            if (failure != null) throw new Exception("dialog handler failed", failure);
-            return boxes;
+                FieldInfo buttons = box.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                MessageBoxButtons kind = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(box);
+                return kind == MessageBoxButtons.YesNo || kind == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+            }, action, handlers);
         }
     }
 }

@@ -28,10 +28,7 @@ namespace FENLARIA.Tests
         public WinOrderTests()
         {
             dataDir = StandIn.Connect();
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            DataCache.GetInstance().LoadSysData();
-            users.GetUserInfo("demo", "FL0001");
+            StandIn.LogIn();
         }
 
         public void Dispose()
@@ -363,6 +360,12 @@ namespace FENLARIA.Tests
         // ... a box answered with the given button (Yes for a question).
         public static List<string> Run(DialogResult answer, Action action, params (string form, Action<Form> handler)[] handlers)
         {
+            return Run(box => answer, action, handlers);
+        }
+
+        // ... each box answered with the button the function picks for it.
+        public static List<string> Run(Func<Form, DialogResult> answer, Action action, params (string form, Action<Form> handler)[] handlers)
+        {
             List<string> boxes = new List<string>();
             Dictionary<string, Action<Form>> pending = handlers.ToDictionary(h => h.form, h => h.handler);
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -377,7 +380,7 @@ namespace FENLARIA.Tests
                     {
                         seen.Add(f);
                         boxes.Add((string)text.GetValue(f));
-                        f.DialogResult = answer;
+                        f.DialogResult = answer(f);
                     }
                     else if (pending.TryGetValue(f.GetType().Name, out Action<Form> handler))
                     {

@@ -27,12 +27,7 @@ namespace FENLARIA.Tests
         public WinProductTests()
         {
             dataDir = StandIn.Connect();
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            users.GetUserInfo("demo", "FL0001");
-            DataCache cache = DataCache.GetInstance();
-            cache.SetCenterCache(users.LoadDataCenterCache());
-            cache.LoadSysData();
+            StandIn.LogIn();
         }
 
         public void Dispose()

@@ -28,10 +28,7 @@ namespace FENLARIA.Tests
         public WinRetailTests()
         {
             dataDir = StandIn.Connect();
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            DataCache.GetInstance().LoadSysData();
-            users.GetUserInfo("demo", "FL0001");
+            StandIn.LogIn();
         }
 
         public void Dispose()

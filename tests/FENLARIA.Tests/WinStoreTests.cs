@@ -27,12 +27,7 @@ namespace FENLARIA.Tests
             // which under the test runner is the runner's: point it at the folder holding the parts.
             ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance)
                 .GetValue(AppDomain.CurrentDomain)).ApplicationBase = Path.GetDirectoryName(typeof(WinStoreTests).Assembly.Location) + Path.DirectorySeparatorChar;
-            CUsersDAL users = new CUsersDAL(WSType.Center);
-            users.CSUserLogin("demo", "demo1234", "FL0001");
-            users.GetUserInfo("demo", "FL0001");
-            DataCache cache = DataCache.GetInstance();
-            cache.SetCenterCache(users.LoadDataCenterCache());
-            cache.LoadSysData();
+            StandIn.LogIn();
         }
 
         public void Dispose()
