@@ -91,7 +91,7 @@
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
-// (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// (rows merged by key, a key of several columns on all of them, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
 // a table sent without a name is the route's first table; in a write of several tables, as a header with its
 // details: rows added to the second and later tables that TableKeys names get new codes, the later tables'
@@ -861,7 +861,7 @@ namespace FENLARIA.BusinessRules.localhost
             if (incoming.Columns.Contains("IsSelect") && key != "IsSelect") incoming.Columns.Remove("IsSelect");
             DataTable store = data.Tables[incoming.TableName];
             if (store == null) data.Tables.Add(store = Template(incoming.TableName) ?? new DataTable(incoming.TableName));
-            if (!incoming.Columns.Contains(key)) incoming.Columns.Add(key, typeof(string));
+            foreach (string c in key.Split(',').Where(c => !incoming.Columns.Contains(c))) incoming.Columns.Add(c, typeof(string));
             string[] viewCols = ViewColumns(incoming.TableName);
             foreach (DataColumn c in incoming.Columns)
                 if (!store.Columns.Contains(c.ColumnName) && !viewCols.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
@@ -870,12 +870,12 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 if (r.RowState == DataRowState.Deleted || delete)
                 {
-                    string old = Convert.ToString(r.RowState == DataRowState.Deleted ? r[key, DataRowVersion.Original] : r[key]);
+                    string old = KeyText(r, key, r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default);
                     foreach (DataRow d in Rows(store.TableName, key, old)) d.Delete();
                     codes.Add(old);
                     continue;
                 }
-                string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
+                string code = KeyText(r, key);
                 DataRow target = code.Length == 0 ? null : Rows(store.TableName, key, code).FirstOrDefault();
                 if (target == null)
                 {
@@ -999,11 +999,17 @@ namespace FENLARIA.BusinessRules.localhost
             return n.ToString(CultureInfo.InvariantCulture);
         }
 
+        // A key of several columns ("OrderCode,SNo") is matched on each, its value their values joined by commas.
         private List<DataRow> Rows(string table, string column, string value)
         {
             DataTable dt = data.Tables[table];
-            if (dt == null || !dt.Columns.Contains(column)) return new List<DataRow>();
-            return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[column], CultureInfo.InvariantCulture) == value).ToList();
+            if (dt == null || !column.Split(',').All(dt.Columns.Contains)) return new List<DataRow>();
+            return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && KeyText(r, column) == value).ToList();
+        }
+
+        private static string KeyText(DataRow r, string key, DataRowVersion version = DataRowVersion.Default)
+        {
+            return string.Join(",", key.Split(',').Select(c => Convert.ToString(r[c, version], CultureInfo.InvariantCulture)));
         }
 
         /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>

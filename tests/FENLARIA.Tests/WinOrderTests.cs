@@ -185,6 +185,21 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ReceivingNote_SavedAsDraft_KeepsTheOrderToItsOwnLines()
+        {
+            using (frmSelectOrderList orders = new frmSelectOrderList("Purchase"))
+            {
+                orders.Show();
+                Field<DXGridView>(orders, "gvOrderList").SelectRow(0);
+                List<string> boxes = Screens.Run(() => Click(orders, "btnOpen"), ("frmReceiveGoodsInfo", d => Click(d, "btnSave")));
+
+                Assert.Contains(boxes, b => b.Contains("保存成功"));
+                DataTable lines = new FENLARIA.BusinessRules.Order.COrdersDAL().GetOrderInfo("PO016001", "PS").Tables["OrderDetail"];
+                Assert.Equal(new[] { "P0001-01", "P0001-02" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["DetailCode"]).ToArray());
+            }
+        }
+
+        [Fact]
         public void ReceivingNote_MaintainedWithAllOrderLines_SavesTheAddedLineToTheNote()
         {
             using (frmReceiveGoodsInfo note = new frmReceiveGoodsInfo("WH", "Purchase", "016DB01"))
