@@ -259,6 +259,7 @@ namespace FENLARIA.Tests
                 string[] codes = found.Cast<DataRowView>().Select(r => (string)r["UserCode"]).ToArray();
                 Assert.Contains("P1101", codes);
                 Assert.DoesNotContain("demo", codes);
+                Assert.DoesNotContain("zhangwei", codes);
                 Find<DXTextEdit>(f, "txtName").Text = "赵";
                 Click(f, "btnSearch");
                 found = (DataView)Find<DevExpress.XtraGrid.GridControl>(f, "gcSystemEmployee").DataSource;
