@@ -261,6 +261,25 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ShippingOrderList_SearchedByTheChosenCustomer_ListsItsShippingOrder()
+        {
+            using (Form list = (Form)Activator.CreateInstance(typeof(frmCreateDeliverInfo), new object[] { "Sell" }))
+            {
+                list.Show();
+                Control header = Field<Control>(list, "createDeilverHeader1");
+                DevExpress.XtraEditors.ButtonEdit customer = Field<Control>(header, "myCustomerSelect1").Controls.OfType<DevExpress.XtraEditors.ButtonEdit>().Single();
+                Screens.Run(() => customer.PerformClick(customer.Properties.Buttons[0]), ("SelectMyCustomerDialog", d =>
+                {
+                    ((DataTable)Field<DXGridControl>(d, "gc").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["CustCode"] == "C0001")["IsSelect"] = true;
+                    Click(d, "bntOK");
+                }));
+                Click(header, "btnSearch");
+
+                Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
+            }
+        }
+
+        [Fact]
         public void CarDialog_FromTheDriverPanel_FillsPlateAndModel()
         {
             using (frmDeliverGoodsInfo note = new frmDeliverGoodsInfo("Sell", "WH", "016DB02", "WH"))
