@@ -58,7 +58,8 @@
 //                                     row's RowCol (or the text)
 //       <Sum>T:A+B:G</Sum>            a read's table T (replacing one of that name) holds the sums of
 //                                     columns A and B of the first table answered, one row per value of
-//                                     its column G (after Join; several as T1:..;T2:..)
+//                                     its column G (G1,G2: of those columns together; after Join;
+//                                     several as T1:..;T2:..)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
 //       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
@@ -98,7 +99,8 @@
 // columns that held their old codes follow, and their column of the first table's key, when empty, gets the
 // first row's code); a text
 // argument of a write of the form UPDATE T SET C='v',... WHERE K='x' (or K in ('x',...)) is applied to T
-// after it, {0} standing for the first code written; the rest read. An unroutable call answers empty and
+// after it, {0} standing for the first code written; the rest read (a read sent a DataSet, a preview,
+// sees its rows added to the stored rows of their tables, and stores none). An unroutable call answers empty and
 // writes "stand-in: no route for D.M".
 // A read's argument that is a condition list (the screens' "[Col]=[Value]" items) keeps the rows whose Col
 // holds Value (from_Col / to_Col: at least / at most; a value " in ('a','b')": one of them); items naming
@@ -138,6 +140,7 @@ namespace FENLARIA.BusinessRules.localhost
         private readonly DataTable views;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
         private string caller = "";
+        private DataSet preview;
 
         /// <summary>The store of the data folder StandInDataDir names now (one per folder and process).</summary>
         public static TableStore Current()
@@ -447,6 +450,7 @@ namespace FENLARIA.BusinessRules.localhost
             }
             else if (verb == "Read")
             {
+                preview = hasInput ? input : null;
                 foreach (string t in tables)
                 {
                     DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
@@ -457,6 +461,7 @@ namespace FENLARIA.BusinessRules.localhost
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
+                preview = null;
             }
             else
             {
@@ -582,7 +587,7 @@ namespace FENLARIA.BusinessRules.localhost
             }
             DataRow view = View(table);
             if (view != null) return Select(view, table, keys, args, schemaOnly);
-            DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
+            DataTable src = Stored(table);
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
@@ -599,16 +604,16 @@ namespace FENLARIA.BusinessRules.localhost
             foreach (string[] part in spec.Split(';').Select(p => p.Trim().Split(':')).Where(p => p.Length == 3))
             {
                 string[] cols = part[1].Split('+').Select(c => c.Trim()).Where(first.Columns.Contains).ToArray();
-                string group = part[2].Trim();
+                string[] groups = Split(part[2]);
                 DataTable sum = result.Tables.Contains(part[0]) ? result.Tables[part[0]].Clone() : new DataTable(part[0]);
                 if (result.Tables.Contains(part[0])) result.Tables.Remove(part[0]);
-                if (!sum.Columns.Contains(group)) sum.Columns.Add(group, typeof(string));
+                foreach (string g in groups.Where(g => !sum.Columns.Contains(g))) sum.Columns.Add(g, typeof(string));
                 foreach (string c in cols)
                     if (!sum.Columns.Contains(c)) sum.Columns.Add(c, typeof(decimal));
-                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => first.Columns.Contains(group) ? Convert.ToString(r[group]) : ""))
+                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => string.Join("\n", groups.Select(c => first.Columns.Contains(c) ? Convert.ToString(r[c]) : ""))))
                 {
                     DataRow row = sum.NewRow();
-                    row[group] = g.Key;
+                    foreach (string c in groups) row[c] = first.Columns.Contains(c) ? g.First()[c] : "";
                     foreach (string c in cols)
                         row[c] = Convert.ChangeType(g.Sum(r => decimal.TryParse(Convert.ToString(r[c]), out decimal d) ? d : 0m), sum.Columns[c].DataType);
                     sum.Rows.Add(row);
@@ -634,6 +639,16 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (var a in sets) r[a.C] = a.V;
         }
 
+        /// <summary>A stored table as a read sees it: a read sent a DataSet (a preview) sees its rows of that table added, nothing stored.</summary>
+        private DataTable Stored(string table)
+        {
+            DataTable src = data.Tables[table] ?? Template(table) ?? new DataTable(table);
+            if (preview == null || !preview.Tables.Contains(table)) return src;
+            src = src.Copy();
+            src.Merge(preview.Tables[table], false, MissingSchemaAction.Ignore);
+            return src;
+        }
+
         private DataRow View(string name)
         {
             return views.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Name"), name, StringComparison.OrdinalIgnoreCase));
@@ -648,7 +663,7 @@ namespace FENLARIA.BusinessRules.localhost
         private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
         {
             string from = From(view);
-            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable src = Stored(from);
             DataTable dt = src.Clone();
             dt.TableName = name;
             if (!schemaOnly)
@@ -1131,7 +1146,7 @@ namespace FENLARIA.BusinessRules.localhost
             return n < args.Length && Convert.ToString(args[n], CultureInfo.InvariantCulture) == cond[1];
         }
 
-        /// <summary>A DataSet sent as a Base64 string of its binary serialization, or null.</summary>
+        /// <summary>A DataSet (or a DataTable, as a DataSet of it) sent as a Base64 string of its binary serialization, or null.</summary>
         private static DataSet AsDataSet(object arg)
         {
             string text = arg as string;
@@ -1139,7 +1154,13 @@ namespace FENLARIA.BusinessRules.localhost
             try
             {
                 using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(text)))
-                    return new BinaryFormatter().Deserialize(ms) as DataSet;
+                {
+                    object sent = new BinaryFormatter().Deserialize(ms);
+                    if (!(sent is DataTable table)) return sent as DataSet;
+                    DataSet ds = new DataSet();
+                    ds.Tables.Add(table);
+                    return ds;
+                }
             }
             catch (Exception) { return null; }
         }

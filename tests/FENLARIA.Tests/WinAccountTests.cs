@@ -101,13 +101,12 @@ namespace FENLARIA.Tests
             return new CBusinessDAL().GetServiceOrderList(null).Tables["ServiceOrder"];
         }
 
-        /// <summary>The test's own call: a paid order of both services over a paid period around today.</summary>
+        /// <summary>The test's own call: a paid order of both services over a period around today.</summary>
         private void PaidOrderAndPeriod(int men, int space)
         {
-            DataSet ds = new CBusinessDAL().GetServiceOrderList(null);
-            DataTable period = ds.Tables["Period"];
-            period.Rows.Add("FL0001", Today.AddMonths(-6), Today.AddMonths(6), "Payed", men, space);
-            DataTable orders = ds.Tables["ServiceOrder"];
+            DataTable orders = Orders().Clone();
+            DataSet ds = new DataSet();
+            ds.Tables.Add(orders);
             foreach (object[] line in new[] { new object[] { "Function", "F01", men }, new object[] { "Space", "S01", space } })
             {
                 DataRow r = orders.NewRow();
@@ -121,7 +120,6 @@ namespace FENLARIA.Tests
                 r["IsPayed"] = true;
                 orders.Rows.Add(r);
             }
-            ds.Tables.Remove("Price");
             new CBusinessDAL().SaveServiceOrder(ds);
         }
         #endregion
@@ -203,18 +201,25 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ServiceOrders_Preview_DrawsTheAnsweredPeriods_AndLocksTheEntryUntilCancelled()
+        public void ServiceOrders_Preview_DrawsThePeriodsOfTheEnteredOrder_AndLocksTheEntryUntilCancelled()
         {
             frmServiceOrderList f = Open(new frmServiceOrderList("Create"));
             DXGridView gv = Get<DXGridView>(f, "gvBuyInfo");
+            Call(f, "SetOrderQuantity", gv, "Quantity", (object)3);
             Assert.Empty(Answering(() => Click(f, "btnPreview")));
             Assert.Equal("取消预览", Get<Control>(f, "btnPreview").Text);
             Assert.False(gv.OptionsBehavior.Editable);
-            Assert.Equal("当前账户未购买服务", Get<Control>(f, "panAccountGrid").Controls.OfType<DXLabelControl>().Single().Text);
+            DXGridView timeline = Get<DXGridView>(f, "gvAccountInfo");
+            WaitFor(() => timeline.Columns.Count == 1);
+            Assert.Equal("__" + Today.ToString("yyyy-MM-dd"), timeline.Columns[0].FieldName);
+            Assert.Equal("3人月/1G", timeline.GetRowCellValue(0, timeline.Columns[0]));
+            Assert.Contains(Get<Control>(f, "panAccountGrid").Controls.OfType<DXLabelControl>(), l => l.Text == Today.AddYears(1).ToString("yyyy-MM-dd"));
 
             Click(f, "btnPreview");
             Assert.Equal("预览", Get<Control>(f, "btnPreview").Text);
             Assert.True(gv.OptionsBehavior.Editable);
+            Assert.Equal("当前账户未购买服务", Get<Control>(f, "panAccountGrid").Controls.OfType<DXLabelControl>().Single().Text);
+            Assert.Empty(Orders().Rows);
         }
 
         [Fact]
