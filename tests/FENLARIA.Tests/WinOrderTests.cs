@@ -122,7 +122,40 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount()
+        public void PaymentApplication_NewOne_IsGivenItsApproverAndSubmitted_AndTheApproverAgrees()
+        {
+            string code;
+            using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF01"))
+            {
+                project.Show();
+                Click(project, "butSelectAll");
+                List<string> boxes = Screens.Run(() => Click(project, "btnCreateApply"), ("PayApplyDetail", d =>
+                {
+                    Field<DXDateEdit>(d, "txtRecPayDate").EditValue = DateTime.Today.AddDays(3);
+                    Field<Control>(d, "txtBankName").Text = "宁波银行";
+                    Field<Control>(d, "txtBankAccount").Text = "6222000000000001";
+                    Control approver = Field<Control>(Field<Control>(d, "auditInfoList"), "btnApproveBy");
+                    Assert.True(approver.Visible);
+                    Screens.Run(() => ((DevExpress.XtraEditors.SimpleButton)approver).PerformClick(), ("SelectEmployeeDialog", e =>
+                    {
+                        ((FENLARIA.Win.Common.SelectEmployeeDialog)e).Data.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = true;
+                        Click(e, "bntOK");
+                    }));
+                    Click(d, "btnSubmit");
+                }));
+
+                Assert.Contains(boxes, b => b.Contains("提交成功"));
+                code = (string)((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["ApplyStatus"] == "WaitApprove" && (string)r["OrderApplyCode"] != "016AP01")["OrderApplyCode"];
+            }
+            using (frmOrderRecPayApplyAudit_Pay audit = new frmOrderRecPayApplyAudit_Pay(code, "WaitAudit"))
+            {
+                audit.Show();
+                Assert.Contains(Screens.Run(() => Click(Field<Control>(audit, "auditInfoButtons1"), "bntOK")), b => b.Contains("审批成功"));
+            }
+        }
+
+        [Fact]
+        public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount_AndOpenedAgainIsCancelled()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF02"))
             {
@@ -142,6 +175,10 @@ namespace FENLARIA.Tests
                 Assert.Equal("OrderRec", notice["ApplyType"]);
                 Assert.Equal("6222000000000020", notice["BankAccount"]);
                 Assert.Equal(5000m, notice["ApplyAmout"]);
+
+                boxes = Screens.Run(() => Click(project, "btnEditData"), ("RecNoticeDetail", d => Click(d, "btnCancel")));
+                Assert.Contains(boxes, b => b.Contains("取消成功"));
+                Assert.Equal("Cancelled", ((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single()["ApplyStatus"]);
             }
         }
 

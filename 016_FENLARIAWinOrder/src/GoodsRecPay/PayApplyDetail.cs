@@ -1094,13 +1094,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			txtApplyDeptName.Text = base.UserInfo.DeptName;
 
 			//初始化审批流相关状态
-			auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
+			auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
 			// A blank data set is created holding the request table and the audit table. Save and
 			// submit write into it.
 			Data = base.DataCache.GetBlankData(FENLARIA.Common.OrderRecPayApplyMod._TableName,FENLARIA.Common.AuditInfoMod._TableName);
 
-			// The audit list is set to AUDIT before the data source is attached.
-			auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
+			// The applicant chooses the approvers: the audit list is in Edit mode before the data source is attached.
+			auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
 			//初始化审批流DAL
 			auditInfoList.DataSoure = Data;
 		}

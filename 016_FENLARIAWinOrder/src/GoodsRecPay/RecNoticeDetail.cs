@@ -299,7 +299,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         {
             DataSet ds = new DataSet();
             FENLARIA.Common.OrderRecPayApplyMod orderrecpayapplymod = null;
-            // Only a new draft builds a fresh record from the form fields.
+            // A new draft builds a fresh record from the form fields; an opened notice is its own record.
             if (this.action == ActionEnum.NewDraft.ToString())
             {
                 orderrecpayapplymod = new OrderRecPayApplyMod(this.DataCache.GetBlankData(OrderRecPayApplyMod._TableName).Tables[0], -1);
@@ -326,11 +326,15 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 // The outstanding balance starts equal to the full notice amount.
                 orderrecpayapplymod.Balanceamount = orderrecpayapplymod.ApplyAmout;
             }
+            else
+                orderrecpayapplymod = new OrderRecPayApplyMod(this.Data);
             // Confirm differs from Save only in the status written, Confirmed instead of New.
             if (sign == ActionEnum.Confirm.ToString())
             {
                 orderrecpayapplymod.ApplyStatus = "Confirmed";
             }
+            else if (sign == ActionEnum.Cancel.ToString())
+                orderrecpayapplymod.ApplyStatus = "Cancelled";
             // The dialog's action string is sent along as the DataSet name.
             orderrecpayapplymod.DataSet.DataSetName = this.action;
             // SelectedCode is passed through unchanged, and the empty string fills the second
