@@ -376,6 +376,20 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void GatewayMac_FromItsMenuRow_HandsBackTheGatewayAddressTyped()
+        {
+            using (Form f = Screens.FromMenu("网关Mac地址"))
+            {
+                Assert.Equal("添加网关Mac地址", f.Text);
+                Assert.Equal("输入网关Mac地址：", Field<Control>(f, "rbtnInputMac").Text);
+                ((RadioButton)Field<Control>(f, "rbtnInputMac")).Checked = true;
+                Field<Control>(f, "txtMac").Text = "00-1a-2b-3c-4d-5f";
+                Click(f, "btnComfirm");
+                Assert.Equal("00-1A-2B-3C-4D-5F", f.Tag);
+            }
+        }
+
+        [Fact]
         public void SystemConfig_SavesTheTitle_ThatTheLoginReadsForTheMainWindow()
         {
             using (frmSystemConfig f = new frmSystemConfig())

@@ -154,6 +154,26 @@ namespace FENLARIA.Tests
             }
         }
 
+        [Theory]
+        [InlineData("待审批付款申请", "取消,选择审批人")]
+        [InlineData("修改付款申请", "提交审批")]
+        [InlineData("查看付款申请", "")]
+        [InlineData("修改付款复审", "提交审批")]
+        [InlineData("付款复审审批", "不同意,同意")]
+        [InlineData("查看付款复审", "")]
+        public void PaymentApplication_OpenedFromTheMenuRowOfEachMode_ShowsItWithThatModesButtons(string menu, string buttons)
+        {
+            using (Form f = Screens.FromMenu(menu))
+            {
+                Assert.Equal("016AP01", Text(f, "txtOrderApplyCode"));
+                Control list = Field<Control>(f, "auditInfoList");
+                Assert.True(list.Visible);
+                IEnumerable<Control> offered = new[] { Field<Control>(f, "btnCancel"), Field<Control>(f, "btnSubmit"), Field<Control>(list, "btnApproveBy") }
+                    .Concat(Field<Control>(f, "auditInfoButtons1").Controls.Cast<Control>());
+                Assert.Equal(buttons, string.Join(",", offered.Where(b => b.Visible).Select(b => b.Text)));
+            }
+        }
+
         [Fact]
         public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount_AndOpenedAgainIsCancelled()
         {
@@ -423,6 +443,18 @@ namespace FENLARIA.Tests
     // a form named in the handlers gets its handler (once), run from the message loop.
     static class Screens
     {
+        // A screen as the main window opens it from the served menu row of that caption: its PageName's
+        // "Namespace.Class,arg1,...", the first three dotted parts naming the assembly (FormMain.LoadMdiChildForm).
+        public static Form FromMenu(string caption)
+        {
+            string[] page = ((string)FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetSysData(FENLARIA.Common.SysDataCache.CustomerMenus)
+                .Select("MenuName = '" + caption + "'").Single()["PageName"]).Split(',');
+            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true), page.Skip(1).ToArray<object>());
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
         public static List<string> Run(Action action, params (string form, Action<Form> handler)[] handlers)
         {
             return Run(DialogResult.OK, action, handlers);

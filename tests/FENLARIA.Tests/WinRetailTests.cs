@@ -244,6 +244,22 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void RationingOrder_CancelListFromItsMenuRow_ListsTheOrdersNotYetRationed_AndOpensOne()
+        {
+            using (Form list = Screens.FromMenu("取消配货单"))
+            {
+                Click(list, "btnSearch");
+                Assert.Equal(new[] { "018RA01", "018RA03" }, Column(list, "grdList", "RationingCode"));
+                Focus(list, "gvList", "grdList", "RationingCode", "018RA03");
+                Run(() => Click(list, "btnOpen"), ("frmRationingEdit", order =>
+                {
+                    Assert.Equal("徐家汇门店", Text(order, "txtStoreName"));
+                    order.Close();
+                }));
+            }
+        }
+
+        [Fact]
         public void ShopStock_ListsEveryShopsStock_AndQueriesOneShopByColour()
         {
             using (Form stock = Open("QueryStatistics.QueryStoresStock,Shop"))
