@@ -120,6 +120,26 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void EmployeeInfoList_OpensAnEmployeeOfASubDepartment_ShowingItsPosition_AndKeepsItOnSave()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (frmEmployeeInfoList f = new frmEmployeeInfoList())
+            {
+                f.Show();
+                Find<DXTextEdit>(f, "txtEmployeeCode").Text = "E0002";
+                Click(f, "btnSearch");
+                dialogs.On<frmEmployeeInfoAdd>(d =>
+                {
+                    Assert.Equal("业务员", Find<PositionInfoSelect>(d, "cmbPosition").PositionComboBox.Text);
+                    Click(d, "btnSave");
+                });
+                Click(f, "btnOpen");
+                Assert.Contains("保存成功！", dialogs.Messages.Single());
+                Assert.Equal("业务员", Grid(f, "gcEmployeeInfoList").Rows.Cast<DataRow>().Single(r => (string)r["EmployeeCode"] == "E0002")["PositionName"]);
+            }
+        }
+
+        [Fact]
         public void EmployeeInfoAdd_AddsAnEmployee_InTheChosenDepartmentAndPosition_AndClearsForTheNext()
         {
             using (EmployeeAdd f = new EmployeeAdd("S", "Add", ""))
