@@ -316,7 +316,7 @@ namespace FENLARIA.Tests
                 ToolStripMenuItem retail = All(main.MainMenuStrip.Items).Single(i => i.Text == "零售管理");
                 Assert.Equal(new[] { "门店收货", "门店发货", "配货管理", "查询统计" }, retail.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
 
-                string[] screens = { "frmReceiveGoodsList", "frmReceiveGoodsList", "frmDeliverGoodsList", "frmDeliverGoodsList", "frmRationingList", "frmRationingList", "QueryStoresStock", "RetailStoresPayment" };
+                string[] screens = { "frmReceiveGoodsList", "frmReceiveGoodsList", "frmDeliverGoodsList", "frmDeliverGoodsList", "frmRationingList", "frmRationingList", "frmRationingList", "QueryStoresStock", "RetailStoresPayment" };
                 ToolStripMenuItem[] items = All(retail.DropDownItems).Where(i => i.DropDownItems.Count == 0).ToArray();
                 Assert.Equal(screens.Length, items.Length);
                 for (int n = 0; n < items.Length; n++)
