@@ -85,6 +85,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                     this.btnSubmit.Visible = false;
                     this.auditInfoList.RefCode = this.txtOrderApplyCode.Text;
                     this.auditInfoList.Action = AuditInfoList.ActionEnum.View;
+                    // The list gets the application's rows here as in the other modes; without them 同意 ended in a NullReferenceException.
+                    this.auditInfoList.DataSoure = this.Data;
                     break;
                 case "View":
                     this.auditInfoButtons1.Visible = false;
