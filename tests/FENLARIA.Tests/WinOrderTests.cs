@@ -122,7 +122,60 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount()
+        public void PaymentApplication_NewOne_IsGivenItsApproverAndSubmitted_AndTheApproverAgrees()
+        {
+            string code;
+            using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF01"))
+            {
+                project.Show();
+                Click(project, "butSelectAll");
+                List<string> boxes = Screens.Run(() => Click(project, "btnCreateApply"), ("PayApplyDetail", d =>
+                {
+                    Field<DXDateEdit>(d, "txtRecPayDate").EditValue = DateTime.Today.AddDays(3);
+                    Field<Control>(d, "txtBankName").Text = "宁波银行";
+                    Field<Control>(d, "txtBankAccount").Text = "6222000000000001";
+                    Control approver = Field<Control>(Field<Control>(d, "auditInfoList"), "btnApproveBy");
+                    Assert.True(approver.Visible);
+                    Screens.Run(() => ((DevExpress.XtraEditors.SimpleButton)approver).PerformClick(), ("SelectEmployeeDialog", e =>
+                    {
+                        ((FENLARIA.Win.Common.SelectEmployeeDialog)e).Data.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = true;
+                        Click(e, "bntOK");
+                    }));
+                    Click(d, "btnSubmit");
+                }));
+
+                Assert.Contains(boxes, b => b.Contains("提交成功"));
+                code = (string)((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["ApplyStatus"] == "WaitApprove" && (string)r["OrderApplyCode"] != "016AP01")["OrderApplyCode"];
+            }
+            using (frmOrderRecPayApplyAudit_Pay audit = new frmOrderRecPayApplyAudit_Pay(code, "WaitAudit"))
+            {
+                audit.Show();
+                Assert.Contains(Screens.Run(() => Click(Field<Control>(audit, "auditInfoButtons1"), "bntOK")), b => b.Contains("审批成功"));
+            }
+        }
+
+        [Theory]
+        [InlineData("待审批付款申请", "取消,选择审批人")]
+        [InlineData("修改付款申请", "提交审批")]
+        [InlineData("查看付款申请", "")]
+        [InlineData("修改付款复审", "提交审批")]
+        [InlineData("付款复审审批", "")]
+        [InlineData("查看付款复审", "")]
+        public void PaymentApplication_OpenedFromTheMenuRowOfEachMode_ShowsItWithThatModesButtons(string menu, string buttons)
+        {
+            using (Form f = Screens.FromMenu(menu))
+            {
+                Assert.Equal("016AP01", Text(f, "txtOrderApplyCode"));
+                Control list = Field<Control>(f, "auditInfoList");
+                Assert.True(list.Visible);
+                IEnumerable<Control> offered = new[] { Field<Control>(f, "btnCancel"), Field<Control>(f, "btnSubmit"), Field<Control>(list, "btnApproveBy") }
+                    .Concat(Field<Control>(f, "auditInfoButtons1").Controls.Cast<Control>());
+                Assert.Equal(buttons, string.Join(",", offered.Where(b => b.Visible).Select(b => b.Text)));
+            }
+        }
+
+        [Fact]
+        public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount_AndOpenedAgainIsCancelled()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF02"))
             {
@@ -142,6 +195,10 @@ namespace FENLARIA.Tests
                 Assert.Equal("OrderRec", notice["ApplyType"]);
                 Assert.Equal("6222000000000020", notice["BankAccount"]);
                 Assert.Equal(5000m, notice["ApplyAmout"]);
+
+                boxes = Screens.Run(() => Click(project, "btnEditData"), ("RecNoticeDetail", d => Click(d, "btnCancel")));
+                Assert.Contains(boxes, b => b.Contains("取消成功"));
+                Assert.Equal("Cancelled", ((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single()["ApplyStatus"]);
             }
         }
 
@@ -181,6 +238,21 @@ namespace FENLARIA.Tests
                     .Single(r => (string)r["DeliveryCode"] != "016DB01");
                 Assert.Equal("明达纺织厂", note["SendCustName"]);
                 Assert.Equal("ST01", note["StoreCode"]);
+            }
+        }
+
+        [Fact]
+        public void ReceivingNote_SavedAsDraft_KeepsTheOrderToItsOwnLines()
+        {
+            using (frmSelectOrderList orders = new frmSelectOrderList("Purchase"))
+            {
+                orders.Show();
+                Field<DXGridView>(orders, "gvOrderList").SelectRow(0);
+                List<string> boxes = Screens.Run(() => Click(orders, "btnOpen"), ("frmReceiveGoodsInfo", d => Click(d, "btnSave")));
+
+                Assert.Contains(boxes, b => b.Contains("保存成功"));
+                DataTable lines = new FENLARIA.BusinessRules.Order.COrdersDAL().GetOrderInfo("PO016001", "PS").Tables["OrderDetail"];
+                Assert.Equal(new[] { "P0001-01", "P0001-02" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["DetailCode"]).ToArray());
             }
         }
 
@@ -242,6 +314,25 @@ namespace FENLARIA.Tests
                     Screens.Run(() => Click(note, "btnSend"));
                 }
                 Assert.Equal("WaitOut", new CDeliveryBillDAL().GetDeliveryBillInfo(code, "S", "WH").Tables["DeliveryBill"].Rows[0]["Status"]);
+            }
+        }
+
+        [Fact]
+        public void ShippingOrderList_SearchedByTheChosenCustomer_ListsItsShippingOrder()
+        {
+            using (Form list = (Form)Activator.CreateInstance(typeof(frmCreateDeliverInfo), new object[] { "Sell" }))
+            {
+                list.Show();
+                Control header = Field<Control>(list, "createDeilverHeader1");
+                DevExpress.XtraEditors.ButtonEdit customer = Field<Control>(header, "myCustomerSelect1").Controls.OfType<DevExpress.XtraEditors.ButtonEdit>().Single();
+                Screens.Run(() => customer.PerformClick(customer.Properties.Buttons[0]), ("SelectMyCustomerDialog", d =>
+                {
+                    ((DataTable)Field<DXGridControl>(d, "gc").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["CustCode"] == "C0001")["IsSelect"] = true;
+                    Click(d, "bntOK");
+                }));
+                Click(header, "btnSearch");
+
+                Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
             }
         }
 
@@ -352,6 +443,18 @@ namespace FENLARIA.Tests
     // a form named in the handlers gets its handler (once), run from the message loop.
     static class Screens
     {
+        // A screen as the main window opens it from the served menu row of that caption: its PageName's
+        // "Namespace.Class,arg1,...", the first three dotted parts naming the assembly (FormMain.LoadMdiChildForm).
+        public static Form FromMenu(string caption)
+        {
+            string[] page = ((string)FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetSysData(FENLARIA.Common.SysDataCache.CustomerMenus)
+                .Select("MenuName = '" + caption + "'").Single()["PageName"]).Split(',');
+            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true), page.Skip(1).ToArray<object>());
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
         public static List<string> Run(Action action, params (string form, Action<Form> handler)[] handlers)
         {
             return Run(DialogResult.OK, action, handlers);

@@ -244,6 +244,22 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void RationingOrder_CancelListFromItsMenuRow_ListsTheOrdersNotYetRationed_AndOpensOne()
+        {
+            using (Form list = Screens.FromMenu("取消配货单"))
+            {
+                Click(list, "btnSearch");
+                Assert.Equal(new[] { "018RA01", "018RA03" }, Column(list, "grdList", "RationingCode"));
+                Focus(list, "gvList", "grdList", "RationingCode", "018RA03");
+                Run(() => Click(list, "btnOpen"), ("frmRationingEdit", order =>
+                {
+                    Assert.Equal("徐家汇门店", Text(order, "txtStoreName"));
+                    order.Close();
+                }));
+            }
+        }
+
+        [Fact]
         public void ShopStock_ListsEveryShopsStock_AndQueriesOneShopByColour()
         {
             using (Form stock = Open("QueryStatistics.QueryStoresStock,Shop"))
@@ -300,7 +316,7 @@ namespace FENLARIA.Tests
                 ToolStripMenuItem retail = All(main.MainMenuStrip.Items).Single(i => i.Text == "零售管理");
                 Assert.Equal(new[] { "门店收货", "门店发货", "配货管理", "查询统计" }, retail.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
 
-                string[] screens = { "frmReceiveGoodsList", "frmReceiveGoodsList", "frmDeliverGoodsList", "frmDeliverGoodsList", "frmRationingList", "frmRationingList", "QueryStoresStock", "RetailStoresPayment" };
+                string[] screens = { "frmReceiveGoodsList", "frmReceiveGoodsList", "frmDeliverGoodsList", "frmDeliverGoodsList", "frmRationingList", "frmRationingList", "frmRationingList", "QueryStoresStock", "RetailStoresPayment" };
                 ToolStripMenuItem[] items = All(retail.DropDownItems).Where(i => i.DropDownItems.Count == 0).ToArray();
                 Assert.Equal(screens.Length, items.Length);
                 for (int n = 0; n < items.Length; n++)
