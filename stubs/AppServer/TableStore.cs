@@ -16,14 +16,17 @@
 //                                     whose third argument is x (before the route without it)
 //       <Table>T1,T2?</Table>         tables answered (T2? only when rows match; T:Name answers T's rows as
 //                                     a table Name); * = the tables named by the call's arguments;
+//                                     *Col:NameCol = one per row of the DataSet sent: the table (or view)
+//                                     its Col names, answered as the table its NameCol names;
 //                                     ServerDate = one row with the server's time;
 //                                     RowCount = one row with the row count of the first table (paged lists)
 //       <Keys>ColA,,ColB|ColC</Keys>  columns matched with the call's arguments by position (empty = skip
 //                                     that argument, A|B = either column, an empty argument matches all,
 //                                     "x,y" or "'x','y'" matches either value); a write without a DataSet sets these
 //                                     columns on the row found by the first. A column may end in an
-//                                     operator: Col% contains, Col>= / Col<= at least / at most (numbers,
-//                                     else text; a date argument compares the date part), Col!= differs;
+//                                     operator: Col% contains, Col>= / Col<= at least / at most, Col> more
+//                                     (numbers, versions such as 1.2.3, else text; a date argument
+//                                     compares the date part), Col!= differs;
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
@@ -40,7 +43,9 @@
 //                                     Paged (binary ReturnValue with RowCount), Dto (the FENLARIA.Common Dto
 //                                     of that table, SOAP string, from the first row), #0 (that number), or a
 //                                     column name (its value in the first row; Col=x answers x when no row
-//                                     is found); for data calls, Schema = empty tables;
+//                                     is found); for data calls, Schema = empty tables, Found:Col = the
+//                                     tables after a #ReturnValue (true, Message = the first value of
+//                                     column Col in them) when the first has rows, else that row alone (false);
 //                                     for text calls, True = "True" after a write, a text with {0} = that
 //                                     text with the write's first code; List:Col = Col of all rows, joined
 //                                     by commas
@@ -83,7 +88,8 @@
 //     <Views>        one row per view, not stored: a table name answered from another table
 //       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
 //       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
-//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
+//       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions;
+//                                     B:DateTime=expr a column of that type)
 //       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
 //     </Views>       the route's keys match the rows before the totals; writes to a view of another
 //                    table are dropped
@@ -285,7 +291,9 @@ namespace FENLARIA.BusinessRules.localhost
         #region login
         /// <summary>
         /// Checks customer, its database settings, user and password. The purchase state is always
-        /// refused: expired service (ServiceOut) and no licensed users.
+        /// refused: expired service (ServiceOut) and no licensed users. An empty company code is a
+        /// personal user's login: a user of no customer, whose own rows stand under its user code;
+        /// anyone else is an unknown user there.
         /// </summary>
         public LoginResult Login(string userCode, string password, string custCode)
         {
@@ -294,11 +302,12 @@ namespace FENLARIA.BusinessRules.localhost
                 LoginResult result = new LoginResult { Answer = new DataSet() };
                 string action = null;
                 bool byCust = !string.IsNullOrEmpty(custCode);
-                if (byCust && Rows("Customer", "CustCode", custCode).Count == 0) action = "CustCodeError";
-                else if (byCust && Rows("CustDBConfig", "CustCode", custCode).Count == 0) action = "CustDBConfigError";
+                string owner = byCust ? custCode : userCode;
+                if (Rows("Customer", "CustCode", owner).Count == 0) action = byCust ? "CustCodeError" : "UserNameError";
+                else if (Rows("CustDBConfig", "CustCode", owner).Count == 0) action = "CustDBConfigError";
                 else
                 {
-                    DataRow user = Rows("Users", "UserCode", userCode).FirstOrDefault(r => !byCust || !r.Table.Columns.Contains("CustCode") || Convert.ToString(r["CustCode"]) == custCode);
+                    DataRow user = Rows("Users", "UserCode", userCode).FirstOrDefault(r => !r.Table.Columns.Contains("CustCode") || Convert.ToString(r["CustCode"]) == (custCode ?? ""));
                     if (user == null) action = "UserNameError";
                     else if (Convert.ToString(user["Password"]) != (password ?? "")) action = "PasswordError";
                 }
@@ -309,7 +318,7 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (string t in new[] { "Customer", "CustDBConfig" })
                     {
                         DataTable dt = data.Tables[t].Clone();
-                        foreach (DataRow r in Rows(t, "CustCode", custCode)) dt.ImportRow(r);
+                        foreach (DataRow r in Rows(t, "CustCode", owner)) dt.ImportRow(r);
                         result.Answer.Tables.Add(dt);
                     }
                 }
@@ -421,6 +430,11 @@ namespace FENLARIA.BusinessRules.localhost
             string verb = Verb(method, hasInput);
             List<string> tables = route == null ? new List<string>() : route.Tables.ToList();
             if (tables.Count == 1 && tables[0] == "*") tables = Flatten(args).Select(Convert.ToString).ToList();
+            else if (tables.Count == 1 && tables[0].StartsWith("*") && hasInput)
+            {
+                string[] by = tables[0].Substring(1).Split(':');
+                tables = input.Tables[0].Rows.Cast<DataRow>().Where(r => Text(r, by[0]).Length > 0).Select(r => Text(r, by[0]) + ":" + Text(r, by[1])).ToList();
+            }
             if (tables.Count == 0 && !(verb == "Write" && hasInput))
             {
                 Console.WriteLine("stand-in: no route for " + dal + "." + method);
@@ -526,7 +540,7 @@ namespace FENLARIA.BusinessRules.localhost
                     if (verb != "Read" && said.Length > 0) return string.Format(said, codes.FirstOrDefault());
                     return verb != "Read" ? (route != null && route.Returns == "True" ? "True" : route != null && route.Returns.Contains("{0}") ? string.Format(route.Returns, codes.FirstOrDefault()) : codes.FirstOrDefault() ?? "OK") : count > 0 ? Convert.ToString(first.Rows[0][0]) : "";
                 case CallKind.Keys: return codes.ToArray();
-                case CallKind.Data: return result;
+                case CallKind.Data: return route != null && route.Returns.StartsWith("Found:") ? Found(result, route.Returns.Substring(6)) : result;
             }
             if (verb != "Read") result.Tables.Remove(ReturnValueDataSet.TableName);
             switch (route == null ? "" : route.Returns)
@@ -560,6 +574,16 @@ namespace FENLARIA.BusinessRules.localhost
                     string[] col = route.Returns.Split('=');
                     return count > 0 && first.Columns.Contains(col[0]) ? Convert.ToString(first.Rows[0][col[0]]) : col.Length > 1 ? col[1] : null;
             }
+        }
+
+        /// <summary>A data answer that says whether it found rows: #ReturnValue first, then the tables (none when the first is empty).</summary>
+        private static DataSet Found(DataSet result, string column)
+        {
+            bool found = result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0;
+            DataTable with = result.Tables.Cast<DataTable>().FirstOrDefault(t => t.Columns.Contains(column) && t.Rows.Count > 0);
+            DataSet answer = new ReturnValueDataSet { ReturnValue = found, Message = found && with != null ? Convert.ToString(with.Rows[0][column]) : "" }.ToDataSet();
+            if (found) foreach (DataTable t in result.Tables) answer.Tables.Add(t.Copy());
+            return answer;
         }
 
         private static string Verb(string method, bool hasInput)
@@ -818,7 +842,7 @@ namespace FENLARIA.BusinessRules.localhost
         /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "!=" or "*" (a list).</summary>
         private static string[] KeyCols(string key, out string op)
         {
-            op = new[] { ">=", "<=", "!=", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
+            op = new[] { ">=", "<=", "!=", ">", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
             return key.Substring(0, key.Length - op.Length).Split('|');
         }
 
@@ -844,12 +868,14 @@ namespace FENLARIA.BusinessRules.localhost
                 case "!=": return text != value;
                 case ">=":
                 case "<=":
+                case ">":
                     if (text.Length == 0) return false;
-                    int c = decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal b)
+                    int c = (text + value).Count(ch => ch == '.') > 2 && Version.TryParse(text, out Version va) && Version.TryParse(value, out Version vb) ? va.CompareTo(vb)
+                        : decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal b)
                         ? a.CompareTo(b) : cell is DateTime && DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)
                         ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
                         : string.CompareOrdinal(text, value);
-                    return op == ">=" ? c >= 0 : c <= 0;
+                    return op == ">" ? c > 0 : op == ">=" ? c >= 0 : c <= 0;
                 default: return text == value;
             }
         }
@@ -1006,17 +1032,19 @@ namespace FENLARIA.BusinessRules.localhost
             return dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r[column], CultureInfo.InvariantCulture) == value).ToList();
         }
 
-        /// <summary>Adds (or replaces) the route's computed columns, as plain text columns.</summary>
+        /// <summary>Adds (or replaces) the route's computed columns, as plain columns (text, or the type a name:Type gives).</summary>
         private static void AddView(DataTable dt, string view)
         {
             foreach (string def in view.Split(';').Where(d => d.Contains("=")))
             {
-                string name = def.Substring(0, def.IndexOf('=')).Trim();
-                DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
+                string[] named = def.Substring(0, def.IndexOf('=')).Trim().Split(':');
+                string name = named[0];
+                Type type = named.Length > 1 ? Type.GetType("System." + named[1], true) : typeof(string);
+                DataColumn calc = dt.Columns.Add("#view", type, def.Substring(def.IndexOf('=') + 1).Trim());
                 object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
                 dt.Columns.Remove(calc);
                 if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
-                DataColumn plain = dt.Columns.Add(name, typeof(string));
+                DataColumn plain = dt.Columns.Add(name, type);
                 for (int i = 0; i < values.Length; i++) dt.Rows[i][plain] = values[i];
             }
         }

@@ -153,5 +153,106 @@ namespace FENLARIA.Tests
             Assert.Equal("PasswordError", users.CSUserLogin("demo", "demo1234", "FL0001"));
             Assert.Equal("ServiceOut", users.CSUserLogin("demo", "newpass99", "FL0001"));
         }
+
+        [Fact]
+        public void Desktop_PanelsShowTheLatestRowsOfTheirKind_AMessageSentShowsAfterARefresh_ADoubleClickOpensItsScreen()
+        {
+            FormMain main = LogIn();
+            ToolStripMenuItem top = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "我的办公");
+            ((ToolStripMenuItem)top.DropDownItems[0]).DropDownItems[0].PerformClick();
+            FrmDeskTop desk = Assert.Single(main.MdiChildren.OfType<FrmDeskTop>());
+
+            Assert.Equal("最新公告", Field<DevExpress.XtraLayout.SimpleLabelItem>(desk, "txtTopleftCorner").Text);
+            Assert.Equal("元旦放假安排", ((DataView)Field<DevExpress.XtraGrid.GridControl>(desk, "gdTopleftCorner").DataSource)[0]["V_标题名称"]);
+            Assert.Equal("会议通知", Field<DevExpress.XtraLayout.SimpleLabelItem>(desk, "txtBottomLeftCorner").Text);
+            Control corner = Field<Control>(desk, "gdBottomLeftCorner");
+            DataView conferences = (DataView)((DevExpress.XtraGrid.GridControl)corner).DataSource;
+            Assert.Contains(conferences.Cast<DataRowView>(), r => (string)r["V_会议主题"] == "年终销售总结会" && (string)r["V_状态"] == "已确认");
+
+            using (FENLARIA.Win.OA.Messaging.frmMessageView view = new FENLARIA.Win.OA.Messaging.frmMessageView("015SM1", "Receive"))
+            {
+                view.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(view, "dxSimpleButton1").PerformClick();
+                Field<Control>(view, "txtRec").Text = "桌面上看得到这条回复";
+                OA.Run(() => Field<DevExpress.XtraEditors.SimpleButton>(view, "btnSendNotice").PerformClick());
+            }
+            desk.RefreshData();
+            DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(desk, "TabBottom");
+            Assert.Equal(new[] { "最新文档", "最新单据", "最新消息" }, tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(p => p.Text));
+            tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(p => p.Text == "最新消息");
+            DataView messages = (DataView)Field<DevExpress.XtraGrid.GridControl>(desk, "gdGridBottom").DataSource;
+            Assert.Equal("桌面上看得到这条回复", messages[0]["V_信息内容"]);
+
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(desk, "gridView1").FocusedRowHandle = 0;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(corner, new object[] { EventArgs.Empty });
+            Form opened = Assert.Single(main.MdiChildren, f => f.GetType().Name == "frmCreateConference");
+            Assert.EndsWith("会议通知", opened.Text);
+        }
+
+        [Fact]
+        public void PersonalLogin_ASeededPersonalUserReachesTheMainWindow_AUserOfACompanyIsRefused()
+        {
+            FormMain main = new FormMain();
+            Login login = new Login(main);
+            login.fenlariaRadioButton2.Checked = true;
+            System.Action enter = () => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(login.txtPwd, new object[] { new KeyPressEventArgs('\r') });
+
+            Field<Control>(login, "txtUserCode").Text = "demo";
+            login.txtPwd.Text = "demo1234";
+            enter();
+            Assert.Equal("用户名无效，请重新输入！", login.Shown.Last());
+            Assert.Null(login.Tag);
+
+            Field<Control>(login, "txtUserCode").Text = "P1101";
+            login.txtPwd.Text = "liqiang1";
+            enter();
+            Assert.Equal("购买服务到期，系统功能为只读，请与管理员联系！", login.Shown.Last());
+            Assert.Same(main, login.Tag);
+            Assert.True(main.Visible);
+            Assert.Equal("李强", CAppManager.GetInstance().UserInfo.UserDesc);
+            Assert.True(CAppManager.GetInstance().UserInfo.IsReadOnly);
+        }
+
+        [Fact]
+        public void VersionCheck_AnswersTheNewestReadyNewerVersionWithItsUpdateDescription_AndNoneToAClientAtThatVersion()
+        {
+            // The versions stored in the server's data, as README's updater section stores them.
+            DataSet stored = new DataSet("ServerData");
+            DataTable versions = stored.Tables.Add("VersionControlInfo");
+            foreach (string c in new[] { "AppName", "CurrVerNo", "ReadyInd", "IsMustUpdate", "MainName", "UpdateName" }) versions.Columns.Add(c);
+            versions.Columns.Add("ReleaseDate", typeof(DateTime));
+            versions.Rows.Add("Win", "1.0.0.9", "Y", "N", "FENLARIA.Win.exe", "FENLARIAUpdate.exe", new DateTime(2026, 1, 1));
+            versions.Rows.Add("Win", "1.2.0.0", "Y", "A", "FENLARIA.Win.exe", "FENLARIAUpdate.exe", new DateTime(2026, 6, 1));
+            versions.Rows.Add("Win", "1.3.0.0", "N", "A", "FENLARIA.Win.exe", "FENLARIAUpdate.exe", new DateTime(2026, 9, 1));
+            stored.Tables.Add("UpdaterUrlInfo").Columns.AddRange(new[] { new DataColumn("UpdaterUrl"), new DataColumn("Supplier") });
+            stored.Tables["UpdaterUrlInfo"].Rows.Add("http://127.0.0.1:8090/", "示范软件|FENLARIA|021-5550100|http://127.0.0.1:8090/");
+            DataTable files = stored.Tables.Add("VersionFile");
+            foreach (string c in new[] { "AppName", "CurrVerNo", "FileName", "Length", "Version", "Title", "Dir" }) files.Columns.Add(c);
+            files.Rows.Add("Win", "1.2.0.0", "FENLARIA.Win.exe.rar", "2048", "1.2.0.0", "主程序", @"\FENLARIA.Win.exe");
+            stored.WriteXml(Path.Combine(dataDir, "ServerData.xml"), XmlWriteMode.WriteSchema);
+
+            // As UpdateTool asks before login (no file list) and then with the client's files.
+            FENLARIA.BusinessRules.Security.CVersionControlInfoDAL business = new FENLARIA.BusinessRules.Security.CVersionControlInfoDAL();
+            ReturnValueDataSet rds = ReturnValueDataSet.GetReturnValueDataSet(business.CompareVersion(null, "Win", "1.1.0.0", "N"));
+            Assert.True(rds.ReturnValue);
+            VersionControlInfoMod mod = new VersionControlInfoMod(rds.DataSet);
+            Assert.Equal("1.2.0.0", mod.CurrVerNo);
+            Assert.Equal("A", mod.IsMustUpdate);
+            rds = ReturnValueDataSet.GetReturnValueDataSet(business.CompareVersion(UpdateTool.GetFileList(userDir), "Win", "1.1.0.0", "N"));
+            Assert.Equal("http://127.0.0.1:8090/", rds.DataSet.Tables[2].Rows[0]["UpdaterUrl"]);
+            Directory.CreateDirectory(userDir);
+            rds.DataSet.WriteXml(Path.Combine(userDir, "Update.xml"), XmlWriteMode.IgnoreSchema);
+
+            // What the updater reads of it.
+            DataSet update = new DataSet();
+            update.ReadXml(Path.Combine(userDir, "Update.xml"));
+            Assert.Equal(4, update.Tables["#ReturnValue"].Rows[0]["Message"].ToString().Split('|').Length);
+            Assert.Equal("1.2.0.0", update.Tables["VersionControlInfo"].Rows[0]["CurrVerNo"]);
+            Assert.Equal(@"\FENLARIA.Win.exe", Assert.Single(update.Tables["File"].Rows.Cast<DataRow>())["Dir"]);
+
+            Assert.False(ReturnValueDataSet.GetReturnValueDataSet(business.CompareVersion(null, "Win", "1.2.0.0", "N")).ReturnValue);
+            Assert.False(ReturnValueDataSet.GetReturnValueDataSet(business.CompareVersion(null, "Win", "1.10.0.0", "N")).ReturnValue);
+        }
     }
 }

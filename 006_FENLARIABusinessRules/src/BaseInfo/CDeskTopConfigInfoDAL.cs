@@ -47,14 +47,14 @@ namespace FENLARIA.BusinessRules.BaseInfo
         }
 
         /// <summary>
-        /// Only the Customer service type gets a result; for any other string this returns null, so
-        /// callers must check for null.
+        /// Only the WSSystem service type (the desktop's) gets a result; for any other string this
+        /// returns null, so callers must check for null.
         /// </summary>
         public DataSet GetExecSQLString(string EmployeeID, string CustCode, DataSet SQLDS, string WSType)
         {
-            // The comparison uses the exact enum name and is case-sensitive, so "customer" does
+            // The comparison uses the exact enum name and is case-sensitive, so "wssystem" does
             // not match.
-            if (WSType == BusinessRules.WSType.Customer.ToString())
+            if (WSType == BusinessRules.WSType.WSSystem.ToString())
             {
                 return BS.TranferData("DeskTopConfigInfoDAL", "GetExecSQLString", SQLDS, EmployeeID, CustCode);
             }
