@@ -237,7 +237,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        internal void ColumnsChanged() { if (Shown) BuildColumns(); }
+        // A change of the columns (Clear, Add) shows the columns the view holds; only binding fills a view that has none, as DevExpress does.
+        bool columnsChanging;
+        internal void ColumnsChanged()
+        {
+            if (!Shown) return;
+            columnsChanging = true;
+            try { BuildColumns(); } finally { columnsChanging = false; }
+        }
 
         internal override void Attach()
         {
@@ -292,7 +299,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridView g = Grid;
             if (!Shown) return;
             DataTable table = GridControl.Table;
-            if (Columns.Count == 0 && table != null && table.Columns.Count > 0)
+            if (!columnsChanging && Columns.Count == 0 && table != null && table.Columns.Count > 0)
             {
                 updating++;
                 foreach (DataColumn dc in table.Columns) Columns.AddField(dc.ColumnName).Visible = true;
