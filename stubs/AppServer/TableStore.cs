@@ -27,7 +27,9 @@
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
-//                                     matches exactly (an empty argument matches only empty cells)
+//                                     matches exactly (an empty argument matches only empty cells);
+//                                     text is equal as SQL compares it, trailing blanks aside; a
+//                                     column the route's Join adds is matched on the joined value
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
@@ -449,7 +451,7 @@ namespace FENLARIA.BusinessRules.localhost
             {
                 foreach (string t in tables)
                 {
-                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where, route.Join);
                     if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
@@ -571,7 +573,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "", string join = "")
         {
             if (table == "ServerDate")
             {
@@ -586,9 +588,15 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                    if (r.RowState != DataRowState.Deleted && (join.Length > 0 || Matches(r, keys, args))
                         && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
                         dt.ImportRow(r);
+            // Keys may name the columns the route's Join adds: the rows are then matched once joined.
+            if (join.Length > 0)
+            {
+                Join(dt, join);
+                foreach (DataRow r in dt.Rows.Cast<DataRow>().Where(r => !Matches(r, keys, args)).ToList()) dt.Rows.Remove(r);
+            }
             return dt;
         }
 
@@ -850,7 +858,8 @@ namespace FENLARIA.BusinessRules.localhost
                         ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
                         : string.CompareOrdinal(text, value);
                     return op == ">=" ? c >= 0 : c <= 0;
-                default: return text == value;
+                // Equal as the server's SQL compares text: trailing blanks aside (a key argument is trimmed).
+                default: return text.TrimEnd() == value.TrimEnd();
             }
         }
 

@@ -642,5 +642,23 @@ namespace FENLARIA.Tests
             DataTable detail = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)head["AvCode"], true), "AccVoucherDetail");
             Assert.Equal(new[] { "1001", "6602" }, detail.Rows.Cast<DataRow>().Select(r => (string)r["SubjectSetCode"]).OrderBy(c => c).ToArray());
         }
+
+        [Fact]
+        public void VoucherQuery_ListsTheBookedVoucherOfThePeriod()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList("Summary")))
+                Assert.Equal("014AV0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["AvCode"]);
+        }
+
+        [Fact]
+        public void RefundList_SearchedByTheClaimantsName_ListsHisClaim()
+        {
+            using (Form f = Shown(new frmFeeRefundList()))
+            {
+                Get<Control>(f, "employeeSelect").Text = "王明";
+                Click(f, "BtnSearch_Click");
+                Assert.Equal("014RF0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["RefundCode"]);
+            }
+        }
     }
 }
