@@ -93,7 +93,8 @@
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
-// (rows merged by key, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// (rows merged by key, an empty key gets a new code, and the write's code is the first new one, else its first
+// row's; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
 // a table sent without a name is the route's first table; in a write of several tables, as a header with its
 // details: rows added to the second and later tables that TableKeys names get new codes, the later tables'
@@ -875,6 +876,7 @@ namespace FENLARIA.BusinessRules.localhost
             foreach (DataColumn c in incoming.Columns)
                 if (!store.Columns.Contains(c.ColumnName) && !viewCols.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
             List<string> codes = new List<string>();
+            int made = 0;
             foreach (DataRow r in incoming.Rows)
             {
                 if (r.RowState == DataRowState.Deleted || delete)
@@ -886,6 +888,8 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 string code = Convert.ToString(r[key], CultureInfo.InvariantCulture);
                 DataRow target = code.Length == 0 ? null : Rows(store.TableName, key, code).FirstOrDefault();
+                // The codes the write gave its new rows come first: the saved row's code is the answer.
+                int at = code.Length == 0 ? made++ : codes.Count;
                 if (target == null)
                 {
                     if (code.Length == 0) r[key] = code = NewCode(store, key);
@@ -893,7 +897,7 @@ namespace FENLARIA.BusinessRules.localhost
                     store.Rows.Add(target);
                 }
                 foreach (DataColumn c in incoming.Columns) if (store.Columns.Contains(c.ColumnName)) target[c.ColumnName] = r[c];
-                codes.Add(code);
+                codes.Insert(at, code);
             }
             return codes;
         }

@@ -218,6 +218,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void FeeBack_RefundAgainstTheAdvancePickedInTheDialog_ClosesTheAdvanceAndTheListShowsTheRefund()
         {
+            string shown;
             using (FeeBack f = Shown(new FeeBack()))
             {
                 FENLARIA.Win.Common.Controls.EmployeeSelect employee = Get<FENLARIA.Win.Common.Controls.EmployeeSelect>(f, "employeeSelect");
@@ -235,11 +236,13 @@ namespace FENLARIA.Tests
 
                 Click(f, "btnAdff_Click");
                 Assert.Contains("退款成功！", f.Said);
+                shown = Get<Control>(f, "txtApplyCode").Text;
             }
             DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0002"), "FeeApplyLending").Rows[0];
             Assert.Equal("AuditOff", advance["Status"]);
             DataRow refund = Assert.Single(Rows(new CDailyFeeManagementDAL().GetFeeBackList("", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows.Cast<DataRow>());
             Assert.Equal("014FA0002", refund["RefOrder"]);
+            Assert.Equal(refund["ApplyCode"], shown);
             Assert.Equal("王明", refund["EmployeeName"]);
             Assert.Equal(SysStatusInfo.AccountInd.Pending, refund["AccountInd"]);
         }
