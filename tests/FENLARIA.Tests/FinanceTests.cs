@@ -663,5 +663,31 @@ namespace FENLARIA.Tests
                 Assert.Equal("014RF0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["RefundCode"]);
             }
         }
+
+        [Fact]
+        public void SubsidiaryLedger_SubjectPickedInTheDialogFillsTheBox_AndTheQueryShowsItsLedger()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.ReportManagement.frmSubsidiaryLedger()))
+            {
+                Exception failed = null;
+                WhenOpens<FENLARIA.Win.Finance.Common.frmSelectSubject>(d =>
+                {
+                    try
+                    {
+                        TreeView tree = Get<TreeView>(d, "TreeData");
+                        tree.SelectedNode = tree.Nodes.Find("1001", true).Single();
+                        Click(d, "btnaffirm_Click");
+                    }
+                    catch (Exception ex) { failed = ex; d.Close(); }
+                });
+                Call(f, "txtSubName_Properties_ButtonClick", null, null);
+                Assert.Null(failed);
+                Assert.Equal("库存现金", Get<Control>(f, "txtSubName").Text);
+                // The query as BindViewData makes it (its report file is read from the program's folder, not the test runner's).
+                DataTable ledger = new CFinancialReportDAL().GetSubsidiaryLedgerData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtYearfrom").Text,
+                    Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, false, false, Get<string>(f, "IsLastNode"), "N").Tables["AccFlowBook"];
+                Assert.Equal("1001", Assert.Single(ledger.Rows.Cast<DataRow>())["SubjectNO"]);
+            }
+        }
     }
 }

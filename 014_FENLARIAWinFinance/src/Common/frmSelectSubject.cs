@@ -363,11 +363,10 @@ namespace FENLARIA.Win.Finance.Common
             {
                 string[] names = onepath.Split(' ');
                 // FullPath joins each node's text with the tree's PathSeparator, which stays at
-                // the default backslash here. Each text is split on spaces and the third piece is
-                // taken, so every SubjectCodeName must contain at least two spaces. For example,
-                // with texts "1001 x Cash" and "100101 x Bank" the result is "Cash-Bank". A text
-                // with fewer than two spaces throws IndexOutOfRangeException.
-                str += "-" + names[2];
+                // the default backslash here. Each text (SubjectCodeName, "code name") is split
+                // on spaces and the second piece, the name, is taken. For example, with texts
+                // "1001 Cash" and "100101 Bank" the result is "Cash-Bank".
+                str += "-" + names[1];
             }
             // Drops the leading "-" that the loop adds before every segment. The path always has
             // at least one segment, so str is never empty here.

@@ -576,9 +576,8 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 // 1 and the leaf flag at index 2; a tag with fewer parts throws
                 // IndexOutOfRangeException here.
                 this.SubjectNO = e.Node.Tag.ToString().Split(new char[] { '|' })[1].ToString();
-                // Node text must hold at least three space-separated words; the third becomes the
-                // title.
-                this.TileName = e.Node.Text.Split(new char[] { ' ' })[2].ToString();
+                // Node text is the SubjectCodeName, "code name"; the name becomes the title.
+                this.TileName = e.Node.Text.Split(new char[] { ' ' })[1].ToString();
                 this.IsLastNode = e.Node.Tag.ToString().Split(new char[] { '|' })[2].ToString();
                 this.BindViewData();
             }
