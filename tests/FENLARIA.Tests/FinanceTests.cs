@@ -689,5 +689,23 @@ namespace FENLARIA.Tests
                 Assert.Equal("1001", Assert.Single(ledger.Rows.Cast<DataRow>())["SubjectNO"]);
             }
         }
+
+        class Period : FENLARIA.Win.Finance.AccountingSubject.frmAccountPeriod
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FirstAccountPeriod_AfterTheEarliestVoucher_IsRefusedNamingItsMonth()
+        {
+            using (Period f = Shown(new Period()))
+            {
+                Get<Control>(f, "txtYearfrom").Text = "2027";
+                Get<Control>(f, "txtMonthfrom").Text = "1";
+                Click(f, "btnConfirm_Click");
+                Assert.Equal("第一个会计期间不正确，2026年12月存在凭证！", Assert.Single(f.Said));
+            }
+        }
     }
 }
