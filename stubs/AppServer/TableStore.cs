@@ -27,7 +27,9 @@
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
-//                                     matches exactly (an empty argument matches only empty cells);
+//                                     matches exactly (an empty argument matches only empty cells)
+//                                     and, in a write without a DataSet, joins the first in finding
+//                                     the row (none found: a new row);
 //                                     text is equal as SQL compares it, trailing blanks aside; a
 //                                     column the route's Join adds is matched on the joined value
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
@@ -951,7 +953,9 @@ namespace FENLARIA.BusinessRules.localhost
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);
-            List<DataRow> found = Rows(table, cols[0], code);
+            // Keys marked = join the first in finding the row; a row none fits is a new one.
+            List<DataRow> found = Rows(table, cols[0], code).Where(r => Enumerable.Range(1, Math.Min(cols.Length, args.Length) - 1)
+                .All(i => !keys[i].EndsWith("=") || Regex.IsMatch(keys[i], "[<>!]=$") || Test(r[cols[i]], ArgText(args[i], "="), "="))).ToList();
             if (delete)
             {
                 string[] rest = new[] { "" }.Concat(keys.Skip(1)).ToArray();

@@ -479,7 +479,7 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Settlement_SettlesTheFirstOpenPeriod_AndTheSettlementListShowsIt()
+        public void Settlement_SettlesTheFirstOpenPeriod_TheListShowsItBesideTheEarlierOne_AndAVoucherOfItIsRefused()
         {
             using (Settle f = Shown(new Settle()))
             {
@@ -487,9 +487,18 @@ namespace FENLARIA.Tests
                 Click(f, "btnSettlement_Click");
                 Assert.Equal("结账成功！", f.Said.Last());
             }
-            DataRow settled = Assert.Single(new CFinSettlementAccount().GetSettleAccountList("Month", "2026", "2026", "1", "12").Tables[0].Rows.Cast<DataRow>());
-            Assert.Equal("01", settled["Month"]);
-            Assert.Equal("王明", settled["MakerEmployeeName"]);
+            using (Form list = Shown(new FENLARIA.Win.Finance.FinalAccounts.frmSettlementAccounts()))
+            {
+                DataView settled = (DataView)Get<DXGridControl>(list, "gcList").DataSource;
+                Assert.Equal(new[] { "2026-01 王明", "2026-11 王明" }, settled.Cast<DataRowView>().Select(r => r["Year"] + "-" + r["Month"] + " " + r["MakerEmployeeName"]).OrderBy(x => x).ToArray());
+            }
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                FillVoucher(f.Voucher, "6602", "1001", 100m);
+                Get<Control>(f.Voucher, "txtMonth").Text = "1";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("该会计期间已结账，不能保存凭证！", f.Said.Last());
+            }
         }
 
         [Fact]
