@@ -33,11 +33,13 @@
 //                                     text is equal as SQL compares it, trailing blanks aside; a
 //                                     column the route's Join adds is matched on the joined value
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
-//                                     expressions over its columns, e.g. a name for a code)
+//                                     expressions over its columns, the Join's and Columns' too)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of the
-//                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
-//                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
+//                                     store's Table (or view) whose K1 equals the row's Src and K2 equals 'x'
+//                                     (K1^=Src: K1 begins with it; later ones may use earlier ones);
+//                                     Name=Sum(Table.Col)(..) the sum of Col over all such rows;
+//                                     Name:Boolean=False adds a column of that value
 //       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
 //                                     number format: the next serial number), Text:abc (the text abc, for
 //                                     checks the store cannot make), Exists, True, ReturnValue (SOAP string),
@@ -85,8 +87,11 @@
 //                    has no *Mod, and its view columns (answered by a route's Join, never stored)
 //                    (not stored in the data folder)
 //     <Views>        one row per view, not stored: a table name answered from another table
-//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
-//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads;
+//                                     T may be another view)
+//       <Join>..</Join>               columns T's rows take from other tables (as a route's Join)
+//       <Where>expr</Where>           DataTable filter on T's rows ({#n} = the call's argument n);
+//                                     <Sort>col DESC</Sort> their order
 //       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions)
 //       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
 //     </Views>       the route's keys match the rows before the totals; writes to a view of another
@@ -458,9 +463,9 @@ namespace FENLARIA.BusinessRules.localhost
                     if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
-                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
+                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
             }
             else
@@ -659,11 +664,14 @@ namespace FENLARIA.BusinessRules.localhost
         private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
         {
             string from = From(view);
-            DataTable src = data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            DataTable src = View(from) is DataRow inner && From(inner) != from ? Select(inner, from, new string[0], args, false)
+                : data.Tables[from] ?? Template(from) ?? new DataTable(from);
+            if (Text(view, "Join").Length > 0) Join(src = src.Copy(), Text(view, "Join"));
+            string where = Regex.Replace(Text(view, "Where"), @"\{#(\d+)\}", a => int.Parse(a.Groups[1].Value) < args.Length ? ArgText(args[int.Parse(a.Groups[1].Value)], "").Replace("'", "''") : "");
             DataTable dt = src.Clone();
             dt.TableName = name;
             if (!schemaOnly)
-                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                foreach (DataRow r in src.Select(where, Text(view, "Sort")))
                     if (Matches(r, keys, args)) dt.ImportRow(r);
             AddView(dt, Text(view, "Columns"));
             if (Text(view, "Totals").Length == 0) return dt;
@@ -1119,17 +1127,24 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
                     continue;
                 }
-                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(Sum\()?(\w+)\.(\w+)\)?\((.*)\)$");
                 if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
-                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
-                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
-                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
-                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                string name = m.Groups[1].Value, table = m.Groups[3].Value, col = m.Groups[4].Value;
+                bool sum = m.Groups[2].Success;
+                string[][] conds = m.Groups[5].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                DataTable source = View(table) is DataRow view ? Select(view, table, new string[0], new object[0], false) : data.Tables[table];
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || source == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, sum ? typeof(decimal) : source.Columns.Contains(col) ? source.Columns[col].DataType : typeof(string));
                 foreach (DataRow r in dt.Rows)
                 {
-                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
-                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
-                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                    DataRow[] found = source.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                    {
+                        string have = l.Table.Columns.Contains(c[0].TrimEnd('^')) ? Convert.ToString(l[c[0].TrimEnd('^')], CultureInfo.InvariantCulture) : null;
+                        string want = c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture);
+                        return have != null && (c[0].EndsWith("^") ? have.StartsWith(want) : have == want);
+                    })).ToArray();
+                    if (sum) r[name] = source.Columns.Contains(col) ? found.Sum(l => decimal.TryParse(Convert.ToString(l[col], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m) : 0m;
+                    else if (found.Length > 0 && source.Columns.Contains(col)) r[name] = found[0][col];
                 }
             }
         }

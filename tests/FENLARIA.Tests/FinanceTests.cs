@@ -716,5 +716,35 @@ namespace FENLARIA.Tests
                 Assert.Equal("第一个会计期间不正确，2026年12月存在凭证！", Assert.Single(f.Said));
             }
         }
+
+        [Fact]
+        public void SubjectDetail_ShowsTheBalanceOfTheBookedVouchers_AndASubSubjectAddedIsListed()
+        {
+            using (SubjectList f = Shown(new SubjectList()))
+            {
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
+                Func<string, DevExpress.XtraTreeList.Nodes.TreeListNode> node = code => tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => (string)n.GetValue("SubjectSetCode") == code);
+                string[] shown = null;
+                tree.FocusedNode = node("1122");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    shown = new[] { Get<Control>(d, "txtBalanceAmt").Text, Convert.ToString(Get<DXImageComboBoxEdit>(d, "txtBalanceOper").EditValue) };
+                    d.Close();
+                });
+                Click(f, "btnEdit_Click");
+                Assert.Equal(new[] { "800", "-1" }, shown);
+
+                tree.FocusedNode = node("1002");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    Get<Control>(d, "txtSubjectName").Text = "建设银行";
+                    Click(d, "btnSave_Click");
+                });
+                Click(f, "btnAdd_Click");
+                tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
+                Assert.Contains("建设银行", node("1002").Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => (string)n.GetValue("SubjectName")));
+            }
+        }
     }
 }
+
