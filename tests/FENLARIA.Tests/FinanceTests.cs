@@ -713,7 +713,7 @@ namespace FENLARIA.Tests
                 Get<Control>(f, "txtYearfrom").Text = "2027";
                 Get<Control>(f, "txtMonthfrom").Text = "1";
                 Click(f, "btnConfirm_Click");
-                Assert.Equal("第一个会计期间不正确，2026年12月存在凭证！", Assert.Single(f.Said));
+                Assert.Equal("第一个会计期间不正确，2026年10月存在凭证！", Assert.Single(f.Said));
             }
         }
 
@@ -745,6 +745,29 @@ namespace FENLARIA.Tests
                 Assert.Contains("建设银行", node("1002").Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => (string)n.GetValue("SubjectName")));
             }
         }
+
+        class Backup : FENLARIA.Win.Finance.FinalAccounts.frmAccDataBackupCopy
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void CashJournalBackup_ListsThePeriodsBookedCashLines_WithTheOpeningBalanceAndTheYearsSumsFromTheVouchers()
+        {
+            using (Backup f = Shown(new Backup()))
+            {
+                Get<DXComboBoxEdit>(f, "txtYearfrom").EditValue = "2026";
+                Get<DXComboBoxEdit>(f, "txtMonthfrom").EditValue = "12";
+                Call(f, "BindViewData", "Cash");
+                Assert.DoesNotContain("查询数据异常！", f.Said);
+                DataRow line = Assert.Single(f.Data.Tables["AccFlowBook"].Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "1001", "2026-12-01", "记-001", 800m }, new[] { line["SubjectNO"], line["BookedDate"], line["VoucherNo"], line["DebitAmt"] });
+            }
+            // The opening balance and the year's sums the query reads (and hands to the report) before it binds the journal.
+            DataSet report = new CFinancialReportDAL().GetSubjectDailyReport("1001", "2026-12-01", "2026-12-01", "2026", "12");
+            Assert.Equal(10000m, report.Tables["Initial"].Rows[0][0]);
+            Assert.Equal(new object[] { 10800m, 0m }, new[] { report.Tables["SumofYear"].Rows[0]["SumDebit"], report.Tables["SumofYear"].Rows[0]["SumCredit"] });
+        }
     }
 }
-
