@@ -769,5 +769,32 @@ namespace FENLARIA.Tests
             Assert.Equal(10000m, report.Tables["Initial"].Rows[0][0]);
             Assert.Equal(new object[] { 10800m, 0m }, new[] { report.Tables["SumofYear"].Rows[0]["SumDebit"], report.Tables["SumofYear"].Rows[0]["SumCredit"] });
         }
+
+        [Fact]
+        public void ProfitStatementTypedByHand_RecalculatesTheItemWhoseFormulaUsesTheTypedOne()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.ReportManagement.frmFinReport("Edit")))
+            {
+                Get<DXImageComboBoxEdit>(f, "dxImageComboBoxEdit1").EditValue = "ProfitStatement";
+                DataRow operating = null;
+                Exception failed = null;
+                WhenOpens<FENLARIA.Win.Finance.ReportManagement.frmReportUpdate>(d =>
+                {
+                    try
+                    {
+                        DXGridView view = Get<DXGridView>(d, "gridView1");
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["Items"] == "营业收入");
+                        view.FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(d, "gridColumn2");
+                        view.SetRowCellValue(view.FocusedRowHandle, view.FocusedColumn, 12000m);
+                        operating = Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Single(r => (string)r["Items"] == "营业利润");
+                    }
+                    catch (Exception ex) { failed = ex; }
+                    d.Close();
+                });
+                Click(f, "btnUpdate_Click");
+                Assert.Null(failed);
+                Assert.Equal(8800m, Convert.ToDecimal(operating["OpeningBalance"]));
+            }
+        }
     }
 }
