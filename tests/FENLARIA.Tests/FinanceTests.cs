@@ -113,6 +113,16 @@ namespace FENLARIA.Tests
 
         private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
 
+        /// <summary>The screen the user's menu row of that caption opens, made as FormMain.LoadMdiChildForm makes it from its PageName.</summary>
+        private static Form FromMenu(string caption)
+        {
+            UserInfo info = CAppManager.GetInstance().UserInfo;
+            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(info.CustCode, info.UserId, info.DeptId, info.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
+            DataRow menu = new CMenusDAL().GetTopMenuTreeList(info.UserCode, info.UserId, info.AppCode, rights).Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["MenuName"] == caption);
+            string[] page = ((string)menu["PageName"]).Split(',');
+            return Shown((Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.Finance", true), page.Skip(1).ToArray<object>()));
+        }
+
         /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
         private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
         {
@@ -794,6 +804,42 @@ namespace FENLARIA.Tests
                 Click(f, "btnUpdate_Click");
                 Assert.Null(failed);
                 Assert.Equal(8800m, Convert.ToDecimal(operating["OpeningBalance"]));
+            }
+        }
+
+        [Theory]
+        [InlineData("销退退入成本结转", "SRI20261206", "出库单号：", "C0001", "销售退货入库")]
+        [InlineData("采退退出成本结转", "GRI20261207", "入库单号：", "王明", "部门用品退回入库")]
+        [InlineData("调拨出成本结转", "GDO20261208", "出库单号：", "王明", "部门用品申领出库")]
+        [InlineData("领料出成本结转", "MR20261201", "入库单号：", "王明", "领料退回入库")]
+        [InlineData("盘亏出成本结转", "CK20261201", "盘点单号：", "主仓库", "盘点出库")]
+        [InlineData("盘盈入成本结转", "CK20261202", "盘点单号：", "主仓库", "盘点入库")]
+        [InlineData("加工领料单消库存成本结转", "PSR20261211", "出库单号：", "王明", "领料出库")]
+        [InlineData("跟单领料单消库存成本结转", "RIS20261212", "入库单号：", "王明", "销售退货直接入库")]
+        [InlineData("采购成本结转", "PIN20261213", "入库单号：", "王明", "成品入库")]
+        public void CarryOverOfEachOrderType_OpensFromItsMenuWithItsDocument_AndConfirmingItReadiesTheVoucher(string caption, string shownCode, string codeLabel, string party, string businessType)
+        {
+            string code;
+            using (Form f = FromMenu(caption))
+            {
+                code = Get<string>(f, "strCarryOverCode");
+                Assert.Equal(new[] { shownCode, codeLabel, party, businessType }, new[] { "txtCode", "dxLabelControl1", "dxTextEdit2", "dxTextEdit3" }.Select(c => Get<Control>(f, c).Text).ToArray());
+                Click(f, "btnConfirmOrder_Click");
+                Assert.True(Get<DXSimpleButton>(f, "btnCreate").Visible);
+                DataRow line = Assert.Single(Get<DataSet>(Get<VoucherEntryControl>(f, "voucherEntryControl1"), "thisData").Tables["AccVoucherDetail"].Rows.Cast<DataRow>());
+                Assert.Equal(Convert.ToDecimal(Get<Control>(f, "txtAmount").Text), Convert.ToDecimal(line["OldCurrAmt"]));
+            }
+            Assert.Equal("Confirmed", new CCarryOverStocksDAL().GetCarryOverStocksInfoByCode(code, "", "", "").Tables["CarryOverStocks"].Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void FinancialReportView_OpensFromItsMenuWithoutManualEditOrRegenerate()
+        {
+            using (Form f = FromMenu("财务报表查看"))
+            {
+                Assert.False(Get<DXSimpleButton>(f, "btnUpdate").Visible);
+                Assert.False(Get<DXSimpleButton>(f, "btnReGen").Visible);
+                Assert.True(Get<DXSimpleButton>(f, "btnSearch").Visible);
             }
         }
     }
