@@ -84,7 +84,10 @@
 //                                     matched (and written) as x,y
 //     </Routes>
 //     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
-//                    has no *Mod, and its view columns (answered by a route's Join, never stored)
+//                    has no *Mod, and its view columns (answered by a route's Join, never stored);
+//                    <Follow>A,B</Follow>: the server makes its keys, so a row a write adds gets a new one
+//                    even when sent with a (temporary) one, and its columns A, B follow (a code, or the
+//                    segments of a path a\b, that was a temporary key of the write)
 //                    (not stored in the data folder)
 //     <Views>        one row per view, not stored: a table name answered from another table
 //       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads;
@@ -277,11 +280,11 @@ namespace FENLARIA.BusinessRules.localhost
             return Mods.TryGetValue(table, out Type t) ? t.GetField("_PrimaryKey")?.GetValue(null) as string : null;
         }
 
-        /// <summary>The view columns the seed's TableKeys names for a table: answered by Joins, never stored.</summary>
-        private string[] ViewColumns(string table)
+        /// <summary>The columns the seed's TableKeys lists for a table: its Views (answered by Joins, never stored) or the columns that Follow its new keys.</summary>
+        private string[] ViewColumns(string table, string list = "Views")
         {
             DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
-            return row == null ? new string[0] : Split(Text(row, "Views"));
+            return row == null ? new string[0] : Split(Text(row, list));
         }
 
         /// <summary>The key column of a table: its *Mod's, else the one the seed's TableKeys names, or null.</summary>
@@ -500,7 +503,7 @@ namespace FENLARIA.BusinessRules.localhost
                             foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
                                 if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
                             if (headCode != null && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
-                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
+                            if ((headKey != null && key != headKey || ViewColumns(t.TableName, "Follow").Length > 0) && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
                         }
                         Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
                         foreach (DataRow r in added) r[key] = "";
@@ -508,6 +511,9 @@ namespace FENLARIA.BusinessRules.localhost
                         if (route != null && verb == "Write") SetColumns(t.TableName, key, got, route.Set);
                         if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
                         foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
+                        foreach (DataRow r in added.SelectMany(a => Rows(t.TableName, key, Convert.ToString(a[key]))))
+                            foreach (string c in ViewColumns(t.TableName, "Follow").Where(r.Table.Columns.Contains))
+                                r[c] = string.Join("\\", Convert.ToString(r[c]).Split('\\').Select(p => renamed[key].TryGetValue(p, out string now) ? now : p));
                         if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
                         if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
                         codes.AddRange(got);

@@ -751,8 +751,18 @@ namespace FENLARIA.Tests
                     Click(d, "btnSave_Click");
                 });
                 Click(f, "btnAdd_Click");
-                tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
-                Assert.Contains("建设银行", node("1002").Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => (string)n.GetValue("SubjectName")));
+                tree.FocusedNode = node("1221");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    Get<Control>(d, "txtSubjectName").Text = "备用金";
+                    Click(d, "btnAdd_Click");
+                    Click(d, "btnSave_Click");
+                });
+                Click(f, "btnAdd_Click");
+                // Each sub-subject keeps its own server code, and its path follows it.
+                Assert.Equal(new[] { "1002:100201:工商银行", "1002:100202:建设银行", "1221:100203:备用金" }, new[] { "1002", "1221" }.SelectMany(p =>
+                    node(p).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => p + ":" + n.GetValue("SubjectSetCode") + ":" + n.GetValue("SubjectName"))).ToArray());
+                Assert.Equal("1221\\100203", new CSubjectSetDAL().GetAccSubjectBySubjectSetCode("100203").Tables[0].Rows[0]["NodesPath"]);
             }
         }
 
