@@ -1147,7 +1147,7 @@ namespace FENLARIA.BusinessRules.localhost
                     {
                         string have = l.Table.Columns.Contains(c[0].TrimEnd('^')) ? Convert.ToString(l[c[0].TrimEnd('^')], CultureInfo.InvariantCulture) : null;
                         string want = c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture);
-                        return have != null && (c[0].EndsWith("^") ? have.StartsWith(want) : have == want);
+                        return have != null && (c[0].EndsWith("^") ? have.StartsWith(want, StringComparison.Ordinal) : have == want);
                     })).ToArray();
                     if (sum) r[name] = source.Columns.Contains(col) ? found.Sum(l => decimal.TryParse(Convert.ToString(l[col], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m) : 0m;
                     else if (found.Length > 0 && source.Columns.Contains(col)) r[name] = found[0][col];
