@@ -31,12 +31,18 @@
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
 //                                     matches exactly (an empty argument matches only empty cells)
+//                                     and, in a write without a DataSet, joins the first in finding
+//                                     the row (none found: a new row);
+//                                     text is equal as SQL compares it, trailing blanks aside; a
+//                                     column the route's Join adds is matched on the joined value
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
-//                                     expressions over its columns, e.g. a name for a code)
+//                                     expressions over its columns, the Join's and Columns' too)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of the
-//                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
-//                                     ones may use earlier ones); Name:Boolean=False adds a column of that value
+//                                     store's Table (or view) whose K1 equals the row's Src and K2 equals 'x'
+//                                     (K1^=Src: K1 begins with it; later ones may use earlier ones);
+//                                     Name=Sum(Table.Col)(..) the sum of Col over all such rows;
+//                                     Name:Boolean=False adds a column of that value
 //       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
 //                                     number format: the next serial number), Text:abc (the text abc, for
 //                                     checks the store cannot make), Exists, True, ReturnValue (SOAP string),
@@ -84,11 +90,17 @@
 //                                     matched (and written) as x,y
 //     </Routes>
 //     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
-//                    has no *Mod, and its view columns (answered by a route's Join, never stored)
+//                    has no *Mod, and its view columns (answered by a route's Join, never stored);
+//                    <Follow>A,B</Follow>: the server makes its keys, so a row a write adds gets a new one
+//                    even when sent with a (temporary) one, and its columns A, B follow (a code, or the
+//                    segments of a path a\b, that was a temporary key of the write)
 //                    (not stored in the data folder)
 //     <Views>        one row per view, not stored: a table name answered from another table
-//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads)
-//       <Where>expr</Where>           DataTable filter on T's rows; <Sort>col DESC</Sort> their order
+//       <Name>V</Name> <From>T</From>  (From defaults to Name: the view then shadows T for reads;
+//                                     T may be another view)
+//       <Join>..</Join>               columns T's rows take from other tables (as a route's Join)
+//       <Where>expr</Where>           DataTable filter on T's rows ({#n} = the call's argument n);
+//                                     <Sort>col DESC</Sort> their order
 //       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions;
 //                                     B:DateTime=expr a column of that type)
 //       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
@@ -98,7 +110,8 @@
 // Without a route a DAL falls back to the *Mod whose _TableName is its name without "DAL" (key: the
 // Mod's _PrimaryKey, matched only when one argument is passed). Method names starting with Del or Clear
 // delete (rows matching every key); Update/Save/Add/Up/Insert/Set/Modify or a DataSet passed in write
-// (rows merged by key, a key of several columns on all of them, an empty key gets a new code; a serialized Dto argument counts as a DataSet of
+// (rows merged by key, a key of several columns on all of them, an empty key gets a new code, and the write's
+// code is the first new one, else its first row's; a serialized Dto argument counts as a DataSet of
 // its table, keyed by its PrimaryKey; so does a DataSet sent as a Base64 string of its binary serialization;
 // a table sent without a name is the route's first table; in a write of several tables, as a header with its
 // details: rows added to the second and later tables that TableKeys names get new codes, the later tables'
@@ -276,11 +289,11 @@ namespace FENLARIA.BusinessRules.localhost
             return Mods.TryGetValue(table, out Type t) ? t.GetField("_PrimaryKey")?.GetValue(null) as string : null;
         }
 
-        /// <summary>The view columns the seed's TableKeys names for a table: answered by Joins, never stored.</summary>
-        private string[] ViewColumns(string table)
+        /// <summary>The columns the seed's TableKeys lists for a table: its Views (answered by Joins, never stored) or the columns that Follow its new keys.</summary>
+        private string[] ViewColumns(string table, string list = "Views")
         {
             DataRow row = tableKeys.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Text(r, "Table"), table, StringComparison.OrdinalIgnoreCase));
-            return row == null ? new string[0] : Split(Text(row, "Views"));
+            return row == null ? new string[0] : Split(Text(row, list));
         }
 
         /// <summary>The key column of a table: its *Mod's, else the one the seed's TableKeys names, or null.</summary>
@@ -467,13 +480,13 @@ namespace FENLARIA.BusinessRules.localhost
                 preview = hasInput ? input : null;
                 foreach (string t in tables)
                 {
-                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where);
+                    DataTable dt = t == "RowCount" ? RowCount(result) : Select(t.TrimEnd('?').Split(':')[0], keys, args, route.Returns == "Schema", route.Where, route.Join);
                     if (t.Contains(":")) dt.TableName = t.TrimEnd('?').Split(':')[1];
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
-                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
+                if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
                 preview = null;
             }
@@ -509,7 +522,7 @@ namespace FENLARIA.BusinessRules.localhost
                             foreach (KeyValuePair<string, Dictionary<string, string>> map in renamed)
                                 if (map.Key != key && t.Columns.Contains(map.Key) && map.Value.TryGetValue(Convert.ToString(r[map.Key]), out string now)) r[map.Key] = now;
                             if (headCode != null && t.Columns.Contains(headKey) && Convert.ToString(r[headKey]).Length == 0) r[headKey] = headCode;
-                            if (headKey != null && key != headKey && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
+                            if ((headKey != null && key != headKey || ViewColumns(t.TableName, "Follow").Length > 0) && r.RowState == DataRowState.Added && t.Columns.Contains(key) && ModKey(t.TableName) == null && TableKey(t.TableName) != null) added.Add(r);
                         }
                         Dictionary<DataRow, string> old = added.ToDictionary(r => r, r => Convert.ToString(r[key]));
                         foreach (DataRow r in added) r[key] = "";
@@ -517,6 +530,9 @@ namespace FENLARIA.BusinessRules.localhost
                         if (route != null && verb == "Write") SetColumns(t.TableName, key, got, route.Set);
                         if (!renamed.ContainsKey(key)) renamed[key] = new Dictionary<string, string>();
                         foreach (DataRow r in added) if (old[r].Length > 0) renamed[key][old[r]] = Convert.ToString(r[key]);
+                        foreach (DataRow r in added.SelectMany(a => Rows(t.TableName, key, Convert.ToString(a[key]))))
+                            foreach (string c in ViewColumns(t.TableName, "Follow").Where(r.Table.Columns.Contains))
+                                r[c] = string.Join("\\", Convert.ToString(r[c]).Split('\\').Select(p => renamed[key].TryGetValue(p, out string now) ? now : p));
                         if (headKey == null) { headKey = key; headCode = got.FirstOrDefault(); }
                         if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
                         codes.AddRange(got);
@@ -600,7 +616,7 @@ namespace FENLARIA.BusinessRules.localhost
             return "Read";
         }
 
-        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "")
+        private DataTable Select(string table, string[] keys, object[] args, bool schemaOnly, string where = "", string join = "")
         {
             if (table == "ServerDate")
             {
@@ -615,9 +631,15 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
+                    if (r.RowState != DataRowState.Deleted && (join.Length > 0 || Matches(r, keys, args))
                         && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
                         dt.ImportRow(r);
+            // Keys may name the columns the route's Join adds: the rows are then matched once joined.
+            if (join.Length > 0)
+            {
+                Join(dt, join);
+                foreach (DataRow r in dt.Rows.Cast<DataRow>().Where(r => !Matches(r, keys, args)).ToList()) dt.Rows.Remove(r);
+            }
             return dt;
         }
 
@@ -687,11 +709,13 @@ namespace FENLARIA.BusinessRules.localhost
         private DataTable Select(DataRow view, string name, string[] keys, object[] args, bool schemaOnly)
         {
             string from = From(view);
-            DataTable src = Stored(from);
+            DataTable src = View(from) is DataRow inner && From(inner) != from ? Select(inner, from, new string[0], args, false) : Stored(from);
+            if (Text(view, "Join").Length > 0) Join(src = src.Copy(), Text(view, "Join"));
+            string where = Regex.Replace(Text(view, "Where"), @"\{#(\d+)\}", a => int.Parse(a.Groups[1].Value) < args.Length ? ArgText(args[int.Parse(a.Groups[1].Value)], "").Replace("'", "''") : "");
             DataTable dt = src.Clone();
             dt.TableName = name;
             if (!schemaOnly)
-                foreach (DataRow r in src.Select(Text(view, "Where"), Text(view, "Sort")))
+                foreach (DataRow r in src.Select(where, Text(view, "Sort")))
                     if (Matches(r, keys, args)) dt.ImportRow(r);
             AddView(dt, Text(view, "Columns"));
             if (Text(view, "Totals").Length == 0) return dt;
@@ -891,7 +915,8 @@ namespace FENLARIA.BusinessRules.localhost
                         ? ((DateTime)cell).CompareTo(value.Trim().Length <= 10 && op == "<=" ? d.Date.AddDays(1).AddTicks(-1) : d)
                         : string.CompareOrdinal(text, value);
                     return op == ">" ? c > 0 : op == ">=" ? c >= 0 : c <= 0;
-                default: return text == value;
+                // Equal as the server's SQL compares text: trailing blanks aside (a key argument is trimmed).
+                default: return text.TrimEnd() == value.TrimEnd();
             }
         }
 
@@ -907,6 +932,7 @@ namespace FENLARIA.BusinessRules.localhost
             foreach (DataColumn c in incoming.Columns)
                 if (!store.Columns.Contains(c.ColumnName) && !viewCols.Contains(c.ColumnName)) store.Columns.Add(c.ColumnName, c.DataType);
             List<string> codes = new List<string>();
+            int made = 0;
             foreach (DataRow r in incoming.Rows)
             {
                 if (r.RowState == DataRowState.Deleted || delete)
@@ -918,6 +944,8 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 string code = KeyText(r, key);
                 DataRow target = code.Length == 0 ? null : Rows(store.TableName, key, code).FirstOrDefault();
+                // The codes the write gave its new rows come first: the saved row's code is the answer.
+                int at = code.Length == 0 ? made++ : codes.Count;
                 if (target == null)
                 {
                     if (code.Length == 0) r[key] = code = NewCode(store, key);
@@ -925,7 +953,7 @@ namespace FENLARIA.BusinessRules.localhost
                     store.Rows.Add(target);
                 }
                 foreach (DataColumn c in incoming.Columns) if (store.Columns.Contains(c.ColumnName)) target[c.ColumnName] = r[c];
-                codes.Add(code);
+                codes.Insert(at, code);
             }
             return codes;
         }
@@ -979,7 +1007,9 @@ namespace FENLARIA.BusinessRules.localhost
             if (cols.Length == 0 || args.Length == 0) return new List<string>();
             foreach (string c in cols.Where(c => c.Length > 0 && !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
             string code = Convert.ToString(args[0], CultureInfo.InvariantCulture);
-            List<DataRow> found = Rows(table, cols[0], code);
+            // Keys marked = join the first in finding the row; a row none fits is a new one.
+            List<DataRow> found = Rows(table, cols[0], code).Where(r => Enumerable.Range(1, Math.Min(cols.Length, args.Length) - 1)
+                .All(i => !keys[i].EndsWith("=") || Regex.IsMatch(keys[i], "[<>!]=$") || Test(r[cols[i]], ArgText(args[i], "="), "="))).ToList();
             if (delete)
             {
                 string[] rest = new[] { "" }.Concat(keys.Skip(1)).ToArray();
@@ -1151,17 +1181,24 @@ namespace FENLARIA.BusinessRules.localhost
                     foreach (DataRow r in dt.Rows) r[constant.Groups[1].Value] = FromText(constant.Groups[3].Value, type);
                     continue;
                 }
-                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(\w+)\.(\w+)\((.*)\)$");
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(spec, @"^(\w+)=(Sum\()?(\w+)\.(\w+)\)?\((.*)\)$");
                 if (!m.Success) throw new InvalidOperationException("stand-in: bad view column " + spec);
-                string name = m.Groups[1].Value, table = m.Groups[2].Value, col = m.Groups[3].Value;
-                string[][] conds = m.Groups[4].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
-                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || data.Tables[table] == null) continue;
-                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, data.Tables[table].Columns.Contains(col) ? data.Tables[table].Columns[col].DataType : typeof(string));
+                string name = m.Groups[1].Value, table = m.Groups[3].Value, col = m.Groups[4].Value;
+                bool sum = m.Groups[2].Success;
+                string[][] conds = m.Groups[5].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
+                DataTable source = View(table) is DataRow view ? Select(view, table, new string[0], new object[0], false) : data.Tables[table];
+                if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || source == null) continue;
+                if (!dt.Columns.Contains(name)) dt.Columns.Add(name, sum ? typeof(decimal) : source.Columns.Contains(col) ? source.Columns[col].DataType : typeof(string));
                 foreach (DataRow r in dt.Rows)
                 {
-                    DataRow found = data.Tables[table].Rows.Cast<DataRow>().FirstOrDefault(l => l.RowState != DataRowState.Deleted && conds.All(c =>
-                        l.Table.Columns.Contains(c[0]) && Convert.ToString(l[c[0]], CultureInfo.InvariantCulture) == (c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture))));
-                    if (found != null && found.Table.Columns.Contains(col)) r[name] = found[col];
+                    DataRow[] found = source.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && conds.All(c =>
+                    {
+                        string have = l.Table.Columns.Contains(c[0].TrimEnd('^')) ? Convert.ToString(l[c[0].TrimEnd('^')], CultureInfo.InvariantCulture) : null;
+                        string want = c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture);
+                        return have != null && (c[0].EndsWith("^") ? have.StartsWith(want, StringComparison.Ordinal) : have == want);
+                    })).ToArray();
+                    if (sum) r[name] = source.Columns.Contains(col) ? found.Sum(l => decimal.TryParse(Convert.ToString(l[col], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m) : 0m;
+                    else if (found.Length > 0 && source.Columns.Contains(col)) r[name] = found[0][col];
                 }
             }
         }

@@ -113,6 +113,16 @@ namespace FENLARIA.Tests
 
         private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
 
+        /// <summary>The screen the user's menu row of that caption opens, made as FormMain.LoadMdiChildForm makes it from its PageName.</summary>
+        private static Form FromMenu(string caption)
+        {
+            UserInfo info = CAppManager.GetInstance().UserInfo;
+            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(info.CustCode, info.UserId, info.DeptId, info.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
+            DataRow menu = new CMenusDAL().GetTopMenuTreeList(info.UserCode, info.UserId, info.AppCode, rights).Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["MenuName"] == caption);
+            string[] page = ((string)menu["PageName"]).Split(',');
+            return Shown((Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.Finance", true), page.Skip(1).ToArray<object>()));
+        }
+
         /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
         private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
         {
@@ -218,6 +228,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void FeeBack_RefundAgainstTheAdvancePickedInTheDialog_ClosesTheAdvanceAndTheListShowsTheRefund()
         {
+            string shown;
             using (FeeBack f = Shown(new FeeBack()))
             {
                 FENLARIA.Win.Common.Controls.EmployeeSelect employee = Get<FENLARIA.Win.Common.Controls.EmployeeSelect>(f, "employeeSelect");
@@ -235,11 +246,13 @@ namespace FENLARIA.Tests
 
                 Click(f, "btnAdff_Click");
                 Assert.Contains("退款成功！", f.Said);
+                shown = Get<Control>(f, "txtApplyCode").Text;
             }
             DataRow advance = Rows(new CDailyFeeManagementDAL().GetFeeApplyLendingbyApplyCode("014FA0002"), "FeeApplyLending").Rows[0];
             Assert.Equal("AuditOff", advance["Status"]);
             DataRow refund = Assert.Single(Rows(new CDailyFeeManagementDAL().GetFeeBackList("", "", "", "", "", "", 1, 20), "FeeApplyLending").Rows.Cast<DataRow>());
             Assert.Equal("014FA0002", refund["RefOrder"]);
+            Assert.Equal(refund["ApplyCode"], shown);
             Assert.Equal("王明", refund["EmployeeName"]);
             Assert.Equal(SysStatusInfo.AccountInd.Pending, refund["AccountInd"]);
         }
@@ -476,7 +489,7 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Settlement_SettlesTheFirstOpenPeriod_AndTheSettlementListShowsIt()
+        public void Settlement_SettlesTheFirstOpenPeriod_TheListShowsItBesideTheEarlierOne_AndAVoucherOfItIsRefused()
         {
             using (Settle f = Shown(new Settle()))
             {
@@ -484,9 +497,18 @@ namespace FENLARIA.Tests
                 Click(f, "btnSettlement_Click");
                 Assert.Equal("结账成功！", f.Said.Last());
             }
-            DataRow settled = Assert.Single(new CFinSettlementAccount().GetSettleAccountList("Month", "2026", "2026", "1", "12").Tables[0].Rows.Cast<DataRow>());
-            Assert.Equal("01", settled["Month"]);
-            Assert.Equal("王明", settled["MakerEmployeeName"]);
+            using (Form list = Shown(new FENLARIA.Win.Finance.FinalAccounts.frmSettlementAccounts()))
+            {
+                DataView settled = (DataView)Get<DXGridControl>(list, "gcList").DataSource;
+                Assert.Equal(new[] { "2026-01 王明", "2026-11 王明" }, settled.Cast<DataRowView>().Select(r => r["Year"] + "-" + r["Month"] + " " + r["MakerEmployeeName"]).OrderBy(x => x).ToArray());
+            }
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                FillVoucher(f.Voucher, "6602", "1001", 100m);
+                Get<Control>(f.Voucher, "txtMonth").Text = "1";
+                Assert.False(f.Voucher.CheckData("Audit"));
+                Assert.Equal("该会计期间已结账，不能保存凭证！", f.Said.Last());
+            }
         }
 
         [Fact]
@@ -641,6 +663,194 @@ namespace FENLARIA.Tests
             Assert.Equal("014FA0001", head["SourcePKCode"]);
             DataTable detail = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)head["AvCode"], true), "AccVoucherDetail");
             Assert.Equal(new[] { "1001", "6602" }, detail.Rows.Cast<DataRow>().Select(r => (string)r["SubjectSetCode"]).OrderBy(c => c).ToArray());
+        }
+
+        [Fact]
+        public void VoucherQuery_ListsTheBookedVoucherOfThePeriod()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList("Summary")))
+                Assert.Equal("014AV0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["AvCode"]);
+        }
+
+        [Fact]
+        public void RefundList_SearchedByTheClaimantsName_ListsHisClaim()
+        {
+            using (Form f = Shown(new frmFeeRefundList()))
+            {
+                Get<Control>(f, "employeeSelect").Text = "王明";
+                Click(f, "BtnSearch_Click");
+                Assert.Equal("014RF0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["RefundCode"]);
+            }
+        }
+
+        [Fact]
+        public void SubsidiaryLedger_SubjectPickedInTheDialogFillsTheBox_AndTheQueryShowsItsLedger()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.ReportManagement.frmSubsidiaryLedger()))
+            {
+                Exception failed = null;
+                WhenOpens<FENLARIA.Win.Finance.Common.frmSelectSubject>(d =>
+                {
+                    try
+                    {
+                        TreeView tree = Get<TreeView>(d, "TreeData");
+                        tree.SelectedNode = tree.Nodes.Find("1001", true).Single();
+                        Click(d, "btnaffirm_Click");
+                    }
+                    catch (Exception ex) { failed = ex; d.Close(); }
+                });
+                Call(f, "txtSubName_Properties_ButtonClick", null, null);
+                Assert.Null(failed);
+                Assert.Equal("库存现金", Get<Control>(f, "txtSubName").Text);
+                // The query as BindViewData makes it (its report file is read from the program's folder, not the test runner's).
+                DataTable ledger = new CFinancialReportDAL().GetSubsidiaryLedgerData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtYearfrom").Text,
+                    Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, false, false, Get<string>(f, "IsLastNode"), "N").Tables["AccFlowBook"];
+                Assert.Equal("1001", Assert.Single(ledger.Rows.Cast<DataRow>())["SubjectNO"]);
+            }
+        }
+
+        class Period : FENLARIA.Win.Finance.AccountingSubject.frmAccountPeriod
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void FirstAccountPeriod_AfterTheEarliestVoucher_IsRefusedNamingItsMonth()
+        {
+            using (Period f = Shown(new Period()))
+            {
+                Get<Control>(f, "txtYearfrom").Text = "2027";
+                Get<Control>(f, "txtMonthfrom").Text = "1";
+                Click(f, "btnConfirm_Click");
+                Assert.Equal("第一个会计期间不正确，2026年10月存在凭证！", Assert.Single(f.Said));
+            }
+        }
+
+        [Fact]
+        public void SubjectDetail_ShowsTheBalanceOfTheBookedVouchers_AndASubSubjectAddedIsListed()
+        {
+            using (SubjectList f = Shown(new SubjectList()))
+            {
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "DataTreeList");
+                Func<string, DevExpress.XtraTreeList.Nodes.TreeListNode> node = code => tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => (string)n.GetValue("SubjectSetCode") == code);
+                string[] shown = null;
+                tree.FocusedNode = node("1122");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    shown = new[] { Get<Control>(d, "txtBalanceAmt").Text, Convert.ToString(Get<DXImageComboBoxEdit>(d, "txtBalanceOper").EditValue) };
+                    d.Close();
+                });
+                Click(f, "btnEdit_Click");
+                Assert.Equal(new[] { "800", "-1" }, shown);
+
+                tree.FocusedNode = node("1002");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    Get<Control>(d, "txtSubjectName").Text = "建设银行";
+                    Click(d, "btnSave_Click");
+                });
+                Click(f, "btnAdd_Click");
+                tree.FocusedNode = node("1221");
+                WhenOpens<FENLARIA.Win.Finance.AccountingSubject.frmSubjectDetail>(d =>
+                {
+                    Get<Control>(d, "txtSubjectName").Text = "备用金";
+                    Click(d, "btnAdd_Click");
+                    Click(d, "btnSave_Click");
+                });
+                Click(f, "btnAdd_Click");
+                // Each sub-subject keeps its own server code, and its path follows it.
+                Assert.Equal(new[] { "1002:100201:工商银行", "1002:100202:建设银行", "1221:100203:备用金" }, new[] { "1002", "1221" }.SelectMany(p =>
+                    node(p).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => p + ":" + n.GetValue("SubjectSetCode") + ":" + n.GetValue("SubjectName"))).ToArray());
+                Assert.Equal("1221\\100203", new CSubjectSetDAL().GetAccSubjectBySubjectSetCode("100203").Tables[0].Rows[0]["NodesPath"]);
+            }
+        }
+
+        class Backup : FENLARIA.Win.Finance.FinalAccounts.frmAccDataBackupCopy
+        {
+            public readonly List<string> Said = new List<string>();
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void CashJournalBackup_ListsThePeriodsBookedCashLines_WithTheOpeningBalanceAndTheYearsSumsFromTheVouchers()
+        {
+            using (Backup f = Shown(new Backup()))
+            {
+                Get<DXComboBoxEdit>(f, "txtYearfrom").EditValue = "2026";
+                Get<DXComboBoxEdit>(f, "txtMonthfrom").EditValue = "12";
+                Call(f, "BindViewData", "Cash");
+                Assert.DoesNotContain("查询数据异常！", f.Said);
+                DataRow line = Assert.Single(f.Data.Tables["AccFlowBook"].Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "1001", "2026-12-01", "记-001", 800m }, new[] { line["SubjectNO"], line["BookedDate"], line["VoucherNo"], line["DebitAmt"] });
+            }
+            // The opening balance and the year's sums the query reads (and hands to the report) before it binds the journal.
+            DataSet report = new CFinancialReportDAL().GetSubjectDailyReport("1001", "2026-12-01", "2026-12-01", "2026", "12");
+            Assert.Equal(10000m, report.Tables["Initial"].Rows[0][0]);
+            Assert.Equal(new object[] { 10800m, 0m }, new[] { report.Tables["SumofYear"].Rows[0]["SumDebit"], report.Tables["SumofYear"].Rows[0]["SumCredit"] });
+        }
+
+        [Fact]
+        public void ProfitStatementTypedByHand_RecalculatesTheItemWhoseFormulaUsesTheTypedOne()
+        {
+            using (Form f = Shown(new FENLARIA.Win.Finance.ReportManagement.frmFinReport("Edit")))
+            {
+                Get<DXImageComboBoxEdit>(f, "dxImageComboBoxEdit1").EditValue = "ProfitStatement";
+                DataRow operating = null;
+                Exception failed = null;
+                WhenOpens<FENLARIA.Win.Finance.ReportManagement.frmReportUpdate>(d =>
+                {
+                    try
+                    {
+                        DXGridView view = Get<DXGridView>(d, "gridView1");
+                        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["Items"] == "营业收入");
+                        view.FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(d, "gridColumn2");
+                        view.SetRowCellValue(view.FocusedRowHandle, view.FocusedColumn, 12000m);
+                        operating = Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Single(r => (string)r["Items"] == "营业利润");
+                    }
+                    catch (Exception ex) { failed = ex; }
+                    d.Close();
+                });
+                Click(f, "btnUpdate_Click");
+                Assert.Null(failed);
+                Assert.Equal(8800m, Convert.ToDecimal(operating["OpeningBalance"]));
+            }
+        }
+
+        [Theory]
+        [InlineData("销退退入成本结转", "SRI20261206", "出库单号：", "C0001", "销售退货入库")]
+        [InlineData("采退退出成本结转", "GRI20261207", "入库单号：", "王明", "部门用品退回入库")]
+        [InlineData("调拨出成本结转", "GDO20261208", "出库单号：", "王明", "部门用品申领出库")]
+        [InlineData("领料出成本结转", "MR20261201", "入库单号：", "王明", "领料退回入库")]
+        [InlineData("盘亏出成本结转", "CK20261201", "盘点单号：", "主仓库", "盘点出库")]
+        [InlineData("盘盈入成本结转", "CK20261202", "盘点单号：", "主仓库", "盘点入库")]
+        [InlineData("加工领料单消库存成本结转", "PSR20261211", "出库单号：", "王明", "领料出库")]
+        [InlineData("跟单领料单消库存成本结转", "RIS20261212", "入库单号：", "王明", "销售退货直接入库")]
+        [InlineData("采购成本结转", "PIN20261213", "入库单号：", "王明", "成品入库")]
+        public void CarryOverOfEachOrderType_OpensFromItsMenuWithItsDocument_AndConfirmingItReadiesTheVoucher(string caption, string shownCode, string codeLabel, string party, string businessType)
+        {
+            string code;
+            using (Form f = FromMenu(caption))
+            {
+                code = Get<string>(f, "strCarryOverCode");
+                Assert.Equal(new[] { shownCode, codeLabel, party, businessType }, new[] { "txtCode", "dxLabelControl1", "dxTextEdit2", "dxTextEdit3" }.Select(c => Get<Control>(f, c).Text).ToArray());
+                Click(f, "btnConfirmOrder_Click");
+                Assert.True(Get<DXSimpleButton>(f, "btnCreate").Visible);
+                DataRow line = Assert.Single(Get<DataSet>(Get<VoucherEntryControl>(f, "voucherEntryControl1"), "thisData").Tables["AccVoucherDetail"].Rows.Cast<DataRow>());
+                Assert.Equal(Convert.ToDecimal(Get<Control>(f, "txtAmount").Text), Convert.ToDecimal(line["OldCurrAmt"]));
+            }
+            Assert.Equal("Confirmed", new CCarryOverStocksDAL().GetCarryOverStocksInfoByCode(code, "", "", "").Tables["CarryOverStocks"].Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void FinancialReportView_OpensFromItsMenuWithoutManualEditOrRegenerate()
+        {
+            using (Form f = FromMenu("财务报表查看"))
+            {
+                Assert.False(Get<DXSimpleButton>(f, "btnUpdate").Visible);
+                Assert.False(Get<DXSimpleButton>(f, "btnReGen").Visible);
+                Assert.True(Get<DXSimpleButton>(f, "btnSearch").Visible);
+            }
         }
     }
 }
