@@ -74,6 +74,35 @@ namespace FENLARIA.Tests
             return OA.Run(action, handlers);
         }
 
+        /// <summary>A screen of 办公管理 as FormMain.LoadMdiChildForm makes it from the menu row of that name the user's rights serve.</summary>
+        static Form Menu(string name)
+        {
+            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
+            CMenusDAL menus = new CMenusDAL();
+            string rights = string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"]));
+            DataRow row = menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => (string)r["MenuName"] == name && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win.OA."));
+            string[] page = ((string)row["PageName"]).Split(',');
+            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.OA", true), page.Skip(1).ToArray<object>());
+            f.Show();
+            return f;
+        }
+
+        /// <summary>An employee box filled as the user fills it: its button's picker, the named employee chosen.</summary>
+        static void Pick(object form, string box, string name)
+        {
+            DXButtonEdit text = F<DXButtonEdit>(F<Control>(form, box), "txtEmployee");
+            Run(() => text.PerformClick(text.Properties.Buttons[0]), ("SelectEmployeeDialog", d =>
+            {
+                DataTable people = ((FENLARIA.Win.Common.SelectEmployeeDialog)d).Data.Tables[0];
+                int i = people.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["EmployeeName"] == name);
+                people.Rows[i]["IsSelect"] = true;
+                F<DXGridView>(d, "gv").FocusedRowHandle = i;
+                F<DXGridView>(d, "gv").SelectRow(i);
+                Click(d, "bntOK");
+            }));
+        }
+
         static DataRow CarApply(string code)
         {
             return new CCarDAL().GetCarApplyAuditDetail(code).Tables[0].Rows[0];
@@ -510,6 +539,27 @@ namespace FENLARIA.Tests
                 Assert.Contains(boxes, b => b.Contains("保存成功"));
             }
             Assert.Contains(new CObjectInfoDAL().GetObjectTypeInfoList().Tables[0].Rows.Cast<DataRow>(), r => (string)r["ObjectTypeDesc"] == "合同原件");
+        }
+
+        [Fact]
+        public void Object_SentInside_AndOneSignedIn_AreListedWithTheirOwnNamesAndNewCodes()
+        {
+            List<string> codes = new List<string>();
+            foreach (var (menu, title, button) in new[] { ("内部发件", "Sample-box-to-store", "btnSend"), ("内部收件", "Signed-in-contract", "btnSign") })
+                using (Form list = Menu(menu))
+                {
+                    List<string> boxes = Run(() => Click(list, "btnAdd"), ("frmObjectManageDetail", d =>
+                    {
+                        Set(d, "txtObjectTitle", title);
+                        F<DXImageComboBoxEdit>(d, "ddlObjectType").SelectedIndex = 2;
+                        Pick(d, button == "btnSend" ? "ddlReceiveById" : "ddlSendById", "张伟");
+                        Click(d, button);
+                        d.Close();
+                    }));
+                    Assert.Contains(boxes, b => b.Contains(button == "btnSend" ? "发送成功" : "签收成功"));
+                    codes.Add(Convert.ToString(Rows(list, "GCObjectManage").Rows.Cast<DataRow>().Single(r => (string)r["ObjectTitle"] == title)["ObjectCode"]));
+                }
+            Assert.Equal(new[] { "WJ0004", "WJ0005" }, codes);
         }
 
         [Fact]
