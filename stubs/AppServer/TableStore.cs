@@ -68,7 +68,8 @@
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
 //       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
-//                                     ({now} = the time, {user} = the caller's user code); a call without
+//                                     ({now} = the time, {user} = the caller's user code), or, for a T it
+//                                     did not send, of T's rows whose key its rows name; a call without
 //                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
 //                                     from 0), and answers the rows changed
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
@@ -502,6 +503,10 @@ namespace FENLARIA.BusinessRules.localhost
                         if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
                         codes.AddRange(got);
                     }
+                    if (verb == "Write" && route != null)
+                        foreach (string other in route.Set.Split(';').Select(d => d.Split('.')[0].Trim()).Distinct().Where(o => !input.Tables.Contains(o) && data.Tables[o] != null && TableKey(o) != null))
+                            SetColumns(other, TableKey(other), input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(TableKey(other))).SelectMany(t => t.Rows.Cast<DataRow>())
+                                .Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[TableKey(other)], CultureInfo.InvariantCulture)).Distinct().ToList(), route.Set);
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;

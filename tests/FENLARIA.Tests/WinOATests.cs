@@ -483,11 +483,10 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Document_SentToACompany_IsStoredWithItsSending_AndAReceivedOneOpensItsFileInTheEditor()
+        public void Document_SentToACompany_IsStoredAsSentWithItsSending_AndAReceivedOneOpensItsFileInTheEditor()
         {
-            using (frmAddDoc add = new frmAddDoc())
+            using (Form add = Menu("新建文档"))
             {
-                add.Show();
                 Set(add, "txtDocumentName", "元旦放假通知");
                 Run(() => Click(add, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
                 {
@@ -502,6 +501,7 @@ namespace FENLARIA.Tests
             DataSet sent = new DocumentInfoDAL().GetDocumentAllInfoByDocumentID(id, "", "Send");
             Assert.Equal("C0001", sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single()["AccCustCode"]);
             Assert.Equal("WaitAccept", sent.Tables["DocumentSendInfo"].Rows[0]["SendStatus"]);
+            Assert.Equal("Sent", sent.Tables["DocumentInfo"].Rows[0]["Status"]);
 
             string folder = FileDataDAL.GetInstance().GetFileDictionary("CirculateApprove", "2026-12-10");
             File.WriteAllText(folder + "015DOC1.doc", "面料供货合同");
