@@ -27,7 +27,9 @@
 //                                     Col* (or A|B*) marks a list argument (array or "a,b"): such a write
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
-//                                     matches exactly (an empty argument matches only empty cells)
+//                                     matches exactly (an empty argument matches only empty cells);
+//                                     keys (and Where) on a column that Columns or Join adds match
+//                                     the rows once it is filled
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
@@ -58,7 +60,9 @@
 //                                     row's RowCol (or the text)
 //       <Sum>T:A+B:G</Sum>            a read's table T (replacing one of that name) holds the sums of
 //                                     columns A and B of the first table answered, one row per value of
-//                                     its column G (after Join; several as T1:..;T2:..)
+//                                     its column G (after Join; several as T1:..;T2:..); an item
+//                                     Name=expression sums that DataColumn expression, e.g.
+//                                     X=IIF(Kind='x',Amount,0)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
 //       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
@@ -457,6 +461,10 @@ namespace FENLARIA.BusinessRules.localhost
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
+                // Keys and Where on a column that View, Join or Columns adds match once it is filled.
+                foreach (DataTable t in result.Tables)
+                    foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Matches(r, keys, args, false) || !Where(r, route.Where)).ToList()) t.Rows.Remove(r);
+                if (result.Tables.Contains("RowCount") && result.Tables.Count > 1) result.Tables["RowCount"].Rows[0][0] = result.Tables[0].Rows.Count;
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
             }
             else
@@ -591,10 +599,15 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args)
-                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                    if (r.RowState != DataRowState.Deleted && Matches(r, keys, args) && Where(r, where))
                         dt.ImportRow(r);
             return dt;
+        }
+
+        /// <summary>Whether a row passes a route's Where (Col=text,...; a column the row lacks is skipped).</summary>
+        private static bool Where(DataRow r, string where)
+        {
+            return Split(where).Select(w => w.Split('=')).All(w => !r.Table.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim());
         }
 
         /// <summary>Adds the sum tables a route's Sum names (see the top of this file).</summary>
@@ -603,19 +616,26 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable first = result.Tables[0];
             foreach (string[] part in spec.Split(';').Select(p => p.Trim().Split(':')).Where(p => p.Length == 3))
             {
-                string[] cols = part[1].Split('+').Select(c => c.Trim()).Where(first.Columns.Contains).ToArray();
+                // Each summed item is a column of the first table, or Name=expression over its rows.
+                Dictionary<string, decimal[]> values = new Dictionary<string, decimal[]>();
+                foreach (string[] item in part[1].Split('+').Select(c => c.Trim().Split(new[] { '=' }, 2)).Where(c => c.Length == 2 || first.Columns.Contains(c[0])))
+                {
+                    DataColumn col = item.Length == 2 ? first.Columns.Add("#sum", typeof(decimal), item[1]) : first.Columns[item[0]];
+                    values[item[0]] = first.Rows.Cast<DataRow>().Select(r => decimal.TryParse(Convert.ToString(r[col]), out decimal d) ? d : 0m).ToArray();
+                    if (item.Length == 2) first.Columns.Remove(col);
+                }
                 string group = part[2].Trim();
                 DataTable sum = result.Tables.Contains(part[0]) ? result.Tables[part[0]].Clone() : new DataTable(part[0]);
                 if (result.Tables.Contains(part[0])) result.Tables.Remove(part[0]);
                 if (!sum.Columns.Contains(group)) sum.Columns.Add(group, typeof(string));
-                foreach (string c in cols)
+                foreach (string c in values.Keys)
                     if (!sum.Columns.Contains(c)) sum.Columns.Add(c, typeof(decimal));
-                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => first.Columns.Contains(group) ? Convert.ToString(r[group]) : ""))
+                foreach (var g in Enumerable.Range(0, first.Rows.Count).GroupBy(i => first.Columns.Contains(group) ? Convert.ToString(first.Rows[i][group]) : ""))
                 {
                     DataRow row = sum.NewRow();
                     row[group] = g.Key;
-                    foreach (string c in cols)
-                        row[c] = Convert.ChangeType(g.Sum(r => decimal.TryParse(Convert.ToString(r[c]), out decimal d) ? d : 0m), sum.Columns[c].DataType);
+                    foreach (string c in values.Keys)
+                        row[c] = Convert.ChangeType(g.Sum(i => values[c][i]), sum.Columns[c].DataType);
                     sum.Rows.Add(row);
                 }
                 result.Tables.Add(sum);
@@ -700,7 +720,7 @@ namespace FENLARIA.BusinessRules.localhost
             return count;
         }
 
-        private static bool Matches(DataRow r, string[] keys, object[] args)
+        private static bool Matches(DataRow r, string[] keys, object[] args, bool conditions = true)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
@@ -711,7 +731,7 @@ namespace FENLARIA.BusinessRules.localhost
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
-            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+            return !conditions || args.OfType<string[]>().All(list => MatchesConditions(r, list));
         }
         /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
         private static bool MatchesConditions(DataRow r, string[] list)

@@ -307,7 +307,7 @@ namespace FENLARIA.Tests
                     }));
                 DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
                 detail.Rows.Add(detail.NewRow());
-                detail.Rows[0]["Purpose"] = "01";
+                detail.Rows[0]["Purpose"] = "加油费";
                 detail.Rows[0]["FareAmount"] = 260m;
                 F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
                 Set(refund, "txtAttachQty", "1");
@@ -329,6 +329,31 @@ namespace FENLARIA.Tests
             }
             DataSet approved = new CFeeApplyDAL().GetRefundInfoByCode("015R01");
             Assert.Equal("Agreeed", approved.Tables["AuditInfo"].Rows.Cast<DataRow>().Single(r => (string)r["ApproveBy"] == "1")["Status"]);
+        }
+
+        [Fact]
+        public void CarCosts_ListEachFeeOfTheCarRefunds_AndTheirTotalsPerFeeColumn()
+        {
+            using (Form costs = Menu("车辆费用"))
+            {
+                Assert.Equal(new[] { "加油费 300", "停车费 50" }, Rows(costs, "GC").Rows.Cast<DataRow>().Select(r => r["Purpose"] + " " + Convert.ToDecimal(r["FareAmount"])).ToArray());
+                DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "人民币", 300m, 50m, 0m, 350m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "WXFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CarCosts_SearchedByPlate_ListOnlyThatCarsFees()
+        {
+            using (Form costs = Menu("车辆费用"))
+            {
+                F<Control>(costs, "btnCarNo").Text = "沪B20002";
+                Click(costs, "btnSearch");
+                Assert.Empty(Rows(costs, "GC").Rows);
+                F<Control>(costs, "btnCarNo").Text = "沪A10001";
+                Click(costs, "btnSearch");
+                Assert.Equal(2, Rows(costs, "GC").Rows.Count);
+            }
         }
 
         [Fact]
