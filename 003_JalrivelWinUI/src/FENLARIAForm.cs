@@ -23,6 +23,16 @@ namespace Jalrivel.WinUI
         /// </summary>
         public List<Control> ValidateControls = new List<Control>();
 
+        /// <summary>
+        /// Mono's Form.OnLayout lays out no child of an AutoSize form whose size stays the same, so
+        /// its docked panels would keep their first bounds; they are laid out here as .NET does.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (AutoSize) LayoutEngine.Layout(this, levent);
+        }
+
 		public FENLARIAForm()
 		{
 			

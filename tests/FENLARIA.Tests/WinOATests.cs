@@ -680,13 +680,16 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Message_Read_IsMarkedRead_AndAReplyGoesBackToTheSender()
+        public void Message_Read_IsMarkedRead_AndAReplyWrittenInTheBoxItShowsGoesBackToTheSender()
         {
-            using (frmMessageView view = new frmMessageView("015SM1", "Receive"))
+            using (Form view = Menu("查看消息"))
             {
-                view.Show();
                 Assert.Equal("华东百货的对账单已寄到，请查收。", F<Control>(view, "txtBookRemarks").Text);
                 Click(view, "dxSimpleButton1");
+                Control panel = F<Control>(view, "panBottom");
+                Assert.True(panel.Visible && view.ClientRectangle.Contains(panel.Bounds));
+                foreach (string shown in new[] { "txtRec", "btnSendNotice" })
+                    Assert.True(F<Control>(view, shown).Visible && panel.ClientRectangle.Contains(F<Control>(view, shown).Bounds), shown + " is not shown");
                 Set(view, "txtRec", "已收到，谢谢。");
                 List<string> boxes = Run(() => Click(view, "btnSendNotice"));
                 Assert.Contains(boxes, b => b.Contains("消息回复成功"));
