@@ -173,6 +173,34 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CarApply_SubmittedToTwoApprovers_OneWithoutADepartment_StoresAndShowsBoth()
+        {
+            using (Form applies = Menu("用车申请"))
+            {
+                List<string> boxes = Run(() => Click(applies, "btnAdd"), ("frmCarApplyAuditDetail", d =>
+                {
+                    Set(d, "txtRoute", "公司-虹桥机场");
+                    Set(d, "txtApplyReason", "接机");
+                    Run(() => Click(F<Control>(d, "auditInfo"), "btnApproveBy"), ("SelectEmployeeDialog", e =>
+                    {
+                        foreach (DataRow r in ((FENLARIA.Win.Common.SelectEmployeeDialog)e).Data.Tables[0].Rows)
+                            r["IsSelect"] = new[] { "王明", "赵敏" }.Contains((string)r["EmployeeName"]);
+                        Click(e, "bntOK");
+                    }));
+                    Click(d, "btnSubmit");
+                }));
+                Assert.Contains(boxes, b => b.Contains("提交成功"));
+                DataTable listed = Rows(applies, "GC");
+                F<DXGridView>(applies, "gvCarApplyAudit").FocusedRowHandle = listed.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["ApplyReason"] == "接机");
+                Run(() => Click(applies, "btnOpen"), ("frmCarApplyAuditDetail", d =>
+                {
+                    Assert.Equal(new[] { "王明 销售部", "赵敏 " }, Rows(F<Control>(d, "auditInfo"), "gc").Rows.Cast<DataRow>().Select(r => r["ApproveName"] + " " + r["DeptName"]).ToArray());
+                    d.Close();
+                }));
+            }
+        }
+
+        [Fact]
         public void CarApply_IsRefused_WhenItReturnsWithinTenMinutes_OrHasNoRouteOrNoApprover()
         {
             using (frmCarApplyAuditDetail apply = new frmCarApplyAuditDetail("Apply", "New", ""))

@@ -812,9 +812,9 @@ namespace FENLARIA.Win.Common.Controls
 							mod.ApproveBy = emod.EmployeeId;
 							mod.ApproveName = emod.EmployeeName;
 							mod.DeptCode = emod.DeptId;
-							mod.DeptName = (emod.GetValue("DeptName")).ToString();
+							mod.DeptName = Convert.ToString(emod.GetValue("DeptName"));
 							mod.PosCode = emod.PositionId;
-							mod.PosName = (emod.GetValue("PositionName")).ToString();
+							mod.PosName = Convert.ToString(emod.GetValue("PositionName"));
 							mod.Status = "New";
 							mod.CustCode = UserInfo.CustCode;
 							mod.InfoType = infotype;
