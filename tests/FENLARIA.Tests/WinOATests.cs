@@ -272,6 +272,20 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CarUse_OpenedNew_IsABlankEditableRecord_ThatSaves()
+        {
+            using (Form use = Menu("新增用车记录"))
+            {
+                foreach (string box in new[] { "txtCarApplyCode", "txtCarName", "txtGoMileCount" })
+                    Assert.Equal("", F<Control>(use, box).Text);
+                Assert.False(F<DXTextEdit>(use, "txtCarName").Properties.ReadOnly);
+                List<string> boxes = Run(() => Click(use, "btnSaveNew"));
+                Assert.Contains(boxes, b => b.Contains("保存成功"));
+                Assert.Equal(DialogResult.OK, use.DialogResult);
+            }
+        }
+
+        [Fact]
         public void CarRecords_ListOneKindPerTab_WithTheirTotal_AndAStartAfterTheEndIsRefused()
         {
             using (frmCarsInfoDetailSearch search = new frmCarsInfoDetailSearch())
@@ -568,6 +582,29 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Document_SavedButNotSent_OpenedToSend_IsSentToTheChosenCompanyWithTheTickedFlag()
+        {
+            using (Form send = Menu("发送文档"))
+            {
+                Assert.Equal("春节值班安排", F<Control>(send, "dxTextEdit1").Text);
+                Run(() => Click(send, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
+                {
+                    int i = ((FENLARIA.Win.OA.SelectMyCustomerDialog)d).Data.Tables[0].Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CustCode"] == "C0001");
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").FocusedRowHandle = i;
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").SelectRow(i);
+                    Click(d, "bntOK");
+                }));
+                F<CheckBox>(send, "chkRead").Checked = true;
+                List<string> boxes = Run(() => Click(send, "btnSend"));
+                Assert.Contains(boxes, b => b.Contains("发送成功"));
+            }
+            DataSet sent = new DocumentInfoDAL().GetDocumentAllInfoByDocumentID("015DOC2", "", "SEND");
+            DataRow sending = sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "C0001", "NYN", "WaitAccept" }, new[] { "AccCustCode", "SendInd", "SendStatus" }.Select(c => sending[c]).ToArray());
+            Assert.Equal("Sent", sent.Tables["DocumentInfo"].Rows[0]["Status"]);
+        }
+
+        [Fact]
         public void Object_ReceivedFromOutside_IsSigned_AndATypeAddedIsSaved()
         {
             using (frmObjectManageList received = new frmObjectManageList("OutReceive"))
@@ -725,10 +762,22 @@ namespace FENLARIA.Tests
             AnnouncementInfoDAL dal = new AnnouncementInfoDAL();
             Assert.Equal("Y", dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["ReadInd"]);
             Assert.Equal(1, dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["Readcount"]);
-            // The reply is the next message (the stand-in numbers it after 015SM1).
-            DataRow reply = dal.GetSMSInfoByID("015SM2").Tables[0].Rows[0];
+            // The reply is the next message (the stand-in numbers it after the seeded 015SM2).
+            DataRow reply = dal.GetSMSInfoByID("015SM3").Tables[0].Rows[0];
             Assert.Equal("已收到，谢谢。", reply["SMSContent"]);
-            Assert.Equal("李华", dal.GetSMSReadByID("015SM2", "2").Tables[0].Rows[0]["EmpName"]);
+            Assert.Equal("李华", dal.GetSMSReadByID("015SM3", "2").Tables[0].Rows[0]["EmpName"]);
+        }
+
+        [Fact]
+        public void Message_OpenedFromTheOneTheUserSent_OffersNoReply_AndLeavesItUnreadByItsReceiver()
+        {
+            using (Form view = Menu("查看短消息"))
+            {
+                Assert.Equal("春季样品已寄给华东百货，请跟进。", F<Control>(view, "txtBookRemarks").Text);
+                Assert.Equal("王明", F<Control>(view, "txtEmp").Text);
+                Assert.False(F<Control>(view, "dxSimpleButton1").Visible);
+            }
+            Assert.Equal("N", new AnnouncementInfoDAL().GetSMSReadByID("015SM2", "2").Tables[0].Rows[0]["ReadInd"]);
         }
 
         [Fact]
