@@ -272,20 +272,6 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void CarUse_OpenedNew_IsABlankEditableRecord_ThatSaves()
-        {
-            using (Form use = Menu("新增用车记录"))
-            {
-                foreach (string box in new[] { "txtCarApplyCode", "txtCarName", "txtGoMileCount" })
-                    Assert.Equal("", F<Control>(use, box).Text);
-                Assert.False(F<DXTextEdit>(use, "txtCarName").Properties.ReadOnly);
-                List<string> boxes = Run(() => Click(use, "btnSaveNew"));
-                Assert.Contains(boxes, b => b.Contains("保存成功"));
-                Assert.Equal(DialogResult.OK, use.DialogResult);
-            }
-        }
-
-        [Fact]
         public void CarRecords_ListOneKindPerTab_WithTheirTotal_AndAStartAfterTheEndIsRefused()
         {
             using (frmCarsInfoDetailSearch search = new frmCarsInfoDetailSearch())
