@@ -28,8 +28,8 @@
 //                                     replaces the rows whose other key columns equal their arguments with
 //                                     one row per item, the item in each column of that slot; Col=
 //                                     matches exactly (an empty argument matches only empty cells);
-//                                     keys (and Where) on a column that Columns or Join adds match
-//                                     the rows once it is filled
+//                                     keys (and Where) on a column that View, Join or Columns adds
+//                                     match the rows once it is filled
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, e.g. a name for a code)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
