@@ -33,8 +33,9 @@
 //                                     matches exactly (an empty argument matches only empty cells)
 //                                     and, in a write without a DataSet, joins the first in finding
 //                                     the row (none found: a new row);
-//                                     text is equal as SQL compares it, trailing blanks aside; a
-//                                     column the route's Join adds is matched on the joined value
+//                                     text is equal as SQL compares it, trailing blanks aside; keys
+//                                     (and Where) on a column that View, Join or Columns adds match
+//                                     the rows once it is filled
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
 //                                     expressions over its columns, the Join's and Columns' too)
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
@@ -70,7 +71,8 @@
 //       <Sum>T:A+B:G</Sum>            a read's table T (replacing one of that name) holds the sums of
 //                                     columns A and B of the first table answered, one row per value of
 //                                     its column G (G1,G2: of those columns together; after Join;
-//                                     several as T1:..;T2:..)
+//                                     several as T1:..;T2:..); an item Name=expression sums that
+//                                     DataColumn expression, e.g. X=IIF(Kind='x',Amount,0)
 //       <Links>RefCode</Links>        a write of several tables: their rows with these columns empty
 //                                     take the new key of the route's first table
 //       <Into>T</Into>                a write's tables go in as rows of T: each row of its last table
@@ -80,7 +82,8 @@
 //       <Saved>..{0}..</Saved>        text answered by a text write that saved rows ({0} = first key);
 //       <Deleted>..{0}..</Deleted>    ... that deleted rows (default: the key itself)
 //       <Set>T.Col=text;...</Set>     a write with a DataSet sets these columns of the rows it stored in T
-//                                     ({now} = the time, {user} = the caller's user code); a call without
+//                                     ({now} = the time, {user} = the caller's user code), or, for a T it
+//                                     did not send, of T's rows whose key its rows name; a call without
 //                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
 //                                     from 0), and answers the rows changed
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
@@ -487,6 +490,10 @@ namespace FENLARIA.BusinessRules.localhost
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
                 foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                // Keys and Where on a column that View, Join or Columns adds match once it is filled.
+                foreach (DataTable t in result.Tables)
+                    foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Matches(r, keys, args, false) || !Where(r, route.Where)).ToList()) t.Rows.Remove(r);
+                if (result.Tables.Contains("RowCount") && result.Tables.Count > 1) result.Tables["RowCount"].Rows[0][0] = result.Tables[0].Rows.Count;
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
                 preview = null;
             }
@@ -537,6 +544,10 @@ namespace FENLARIA.BusinessRules.localhost
                         if (t.TableName == tables.FirstOrDefault()) linked = got.FirstOrDefault();
                         codes.AddRange(got);
                     }
+                    if (verb == "Write" && route != null)
+                        foreach (string other in route.Set.Split(';').Select(d => d.Split('.')[0].Trim()).Distinct().Where(o => !input.Tables.Contains(o) && data.Tables[o] != null && TableKey(o) != null))
+                            SetColumns(other, TableKey(other), input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(TableKey(other))).SelectMany(t => t.Rows.Cast<DataRow>())
+                                .Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[TableKey(other)], CultureInfo.InvariantCulture)).Distinct().ToList(), route.Set);
                     if (verb == "Write" && route != null && tables.Count > 0 && input.Tables.Contains(tables[0])) Fill(route, input.Tables[tables[0]], keys, args);
                     if (route != null && route.Adjust.Length > 0) Adjust(input, route.Adjust);
                     result = input;
@@ -631,8 +642,7 @@ namespace FENLARIA.BusinessRules.localhost
             DataTable dt = src.Clone();
             if (!schemaOnly)
                 foreach (DataRow r in src.Rows)
-                    if (r.RowState != DataRowState.Deleted && (join.Length > 0 || Matches(r, keys, args))
-                        && Split(where).Select(w => w.Split('=')).All(w => !src.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim()))
+                    if (r.RowState != DataRowState.Deleted && (join.Length > 0 || Matches(r, keys, args)) && Where(r, where))
                         dt.ImportRow(r);
             // Keys may name the columns the route's Join adds: the rows are then matched once joined.
             if (join.Length > 0)
@@ -643,25 +653,38 @@ namespace FENLARIA.BusinessRules.localhost
             return dt;
         }
 
+        /// <summary>Whether a row passes a route's Where (Col=text,...; a column the row lacks is skipped).</summary>
+        private static bool Where(DataRow r, string where)
+        {
+            return Split(where).Select(w => w.Split('=')).All(w => !r.Table.Columns.Contains(w[0].Trim()) || Convert.ToString(r[w[0].Trim()]) == w[1].Trim());
+        }
+
         /// <summary>Adds the sum tables a route's Sum names (see the top of this file).</summary>
         private static void Sum(DataSet result, string spec)
         {
             DataTable first = result.Tables[0];
             foreach (string[] part in spec.Split(';').Select(p => p.Trim().Split(':')).Where(p => p.Length == 3))
             {
-                string[] cols = part[1].Split('+').Select(c => c.Trim()).Where(first.Columns.Contains).ToArray();
+                // Each summed item is a column of the first table, or Name=expression over its rows.
+                Dictionary<string, decimal[]> values = new Dictionary<string, decimal[]>();
+                foreach (string[] item in part[1].Split('+').Select(c => c.Trim().Split(new[] { '=' }, 2)).Where(c => c.Length == 2 || first.Columns.Contains(c[0])))
+                {
+                    DataColumn col = item.Length == 2 ? first.Columns.Add("#sum", typeof(decimal), item[1]) : first.Columns[item[0]];
+                    values[item[0]] = first.Rows.Cast<DataRow>().Select(r => decimal.TryParse(Convert.ToString(r[col]), out decimal d) ? d : 0m).ToArray();
+                    if (item.Length == 2) first.Columns.Remove(col);
+                }
                 string[] groups = Split(part[2]);
                 DataTable sum = result.Tables.Contains(part[0]) ? result.Tables[part[0]].Clone() : new DataTable(part[0]);
                 if (result.Tables.Contains(part[0])) result.Tables.Remove(part[0]);
                 foreach (string g in groups.Where(g => !sum.Columns.Contains(g))) sum.Columns.Add(g, typeof(string));
-                foreach (string c in cols)
+                foreach (string c in values.Keys)
                     if (!sum.Columns.Contains(c)) sum.Columns.Add(c, typeof(decimal));
-                foreach (var g in first.Rows.Cast<DataRow>().GroupBy(r => string.Join("\n", groups.Select(c => first.Columns.Contains(c) ? Convert.ToString(r[c]) : ""))))
+                foreach (var g in Enumerable.Range(0, first.Rows.Count).GroupBy(i => string.Join("\n", groups.Select(c => first.Columns.Contains(c) ? Convert.ToString(first.Rows[i][c]) : ""))))
                 {
                     DataRow row = sum.NewRow();
-                    foreach (string c in groups) row[c] = first.Columns.Contains(c) ? g.First()[c] : "";
-                    foreach (string c in cols)
-                        row[c] = Convert.ChangeType(g.Sum(r => decimal.TryParse(Convert.ToString(r[c]), out decimal d) ? d : 0m), sum.Columns[c].DataType);
+                    foreach (string c in groups) row[c] = first.Columns.Contains(c) ? first.Rows[g.First()][c] : "";
+                    foreach (string c in values.Keys)
+                        row[c] = Convert.ChangeType(g.Sum(i => values[c][i]), sum.Columns[c].DataType);
                     sum.Rows.Add(row);
                 }
                 result.Tables.Add(sum);
@@ -758,7 +781,7 @@ namespace FENLARIA.BusinessRules.localhost
             return count;
         }
 
-        private static bool Matches(DataRow r, string[] keys, object[] args)
+        private static bool Matches(DataRow r, string[] keys, object[] args, bool conditions = true)
         {
             for (int i = 0; i < Math.Min(keys.Length, args.Length); i++)
             {
@@ -769,7 +792,7 @@ namespace FENLARIA.BusinessRules.localhost
                 string[] values = op == "!=" ? new[] { arg } : arg.Split(',').Select(v => v.Trim().Trim('\'')).ToArray();
                 if (!cols.Any(c => values.Any(v => Test(r[c], v, op)))) return false;
             }
-            return args.OfType<string[]>().All(list => MatchesConditions(r, list));
+            return !conditions || args.OfType<string[]>().All(list => MatchesConditions(r, list));
         }
         /// <summary>A condition list of a screen's search panel: "[Col]=[Value]", "[from_Col]=[..]", "[to_Col]=[..]", "[X_Col]=[ in ('a','b')]".</summary>
         private static bool MatchesConditions(DataRow r, string[] list)

@@ -74,6 +74,35 @@ namespace FENLARIA.Tests
             return OA.Run(action, handlers);
         }
 
+        /// <summary>A screen of 办公管理 as FormMain.LoadMdiChildForm makes it from the menu row of that name the user's rights serve.</summary>
+        static Form Menu(string name)
+        {
+            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
+            CMenusDAL menus = new CMenusDAL();
+            string rights = string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"]));
+            DataRow row = menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => (string)r["MenuName"] == name && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win.OA."));
+            string[] page = ((string)row["PageName"]).Split(',');
+            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.OA", true), page.Skip(1).ToArray<object>());
+            f.Show();
+            return f;
+        }
+
+        /// <summary>An employee box filled as the user fills it: its button's picker, the named employee chosen.</summary>
+        static void Pick(object form, string box, string name)
+        {
+            DXButtonEdit text = F<DXButtonEdit>(F<Control>(form, box), "txtEmployee");
+            Run(() => text.PerformClick(text.Properties.Buttons[0]), ("SelectEmployeeDialog", d =>
+            {
+                DataTable people = ((FENLARIA.Win.Common.SelectEmployeeDialog)d).Data.Tables[0];
+                int i = people.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["EmployeeName"] == name);
+                people.Rows[i]["IsSelect"] = true;
+                F<DXGridView>(d, "gv").FocusedRowHandle = i;
+                F<DXGridView>(d, "gv").SelectRow(i);
+                Click(d, "bntOK");
+            }));
+        }
+
         static DataRow CarApply(string code)
         {
             return new CCarDAL().GetCarApplyAuditDetail(code).Tables[0].Rows[0];
@@ -140,6 +169,34 @@ namespace FENLARIA.Tests
             {
                 assign.Show();
                 Assert.Equal("审批同意", Rows(assign, "GC").Rows.Cast<DataRow>().Single(r => (string)r["CarApplyCode"] == code)["StatusDesc"]);
+            }
+        }
+
+        [Fact]
+        public void CarApply_SubmittedToTwoApprovers_OneWithoutADepartment_StoresAndShowsBoth()
+        {
+            using (Form applies = Menu("用车申请"))
+            {
+                List<string> boxes = Run(() => Click(applies, "btnAdd"), ("frmCarApplyAuditDetail", d =>
+                {
+                    Set(d, "txtRoute", "公司-虹桥机场");
+                    Set(d, "txtApplyReason", "接机");
+                    Run(() => Click(F<Control>(d, "auditInfo"), "btnApproveBy"), ("SelectEmployeeDialog", e =>
+                    {
+                        foreach (DataRow r in ((FENLARIA.Win.Common.SelectEmployeeDialog)e).Data.Tables[0].Rows)
+                            r["IsSelect"] = new[] { "王明", "赵敏" }.Contains((string)r["EmployeeName"]);
+                        Click(e, "bntOK");
+                    }));
+                    Click(d, "btnSubmit");
+                }));
+                Assert.Contains(boxes, b => b.Contains("提交成功"));
+                DataTable listed = Rows(applies, "GC");
+                F<DXGridView>(applies, "gvCarApplyAudit").FocusedRowHandle = listed.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["ApplyReason"] == "接机");
+                Run(() => Click(applies, "btnOpen"), ("frmCarApplyAuditDetail", d =>
+                {
+                    Assert.Equal(new[] { "王明 销售部", "赵敏 " }, Rows(F<Control>(d, "auditInfo"), "gc").Rows.Cast<DataRow>().Select(r => r["ApproveName"] + " " + r["DeptName"]).ToArray());
+                    d.Close();
+                }));
             }
         }
 
@@ -278,7 +335,7 @@ namespace FENLARIA.Tests
                     }));
                 DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
                 detail.Rows.Add(detail.NewRow());
-                detail.Rows[0]["Purpose"] = "01";
+                detail.Rows[0]["Purpose"] = "加油费";
                 detail.Rows[0]["FareAmount"] = 260m;
                 F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
                 Set(refund, "txtAttachQty", "1");
@@ -300,6 +357,31 @@ namespace FENLARIA.Tests
             }
             DataSet approved = new CFeeApplyDAL().GetRefundInfoByCode("015R01");
             Assert.Equal("Agreeed", approved.Tables["AuditInfo"].Rows.Cast<DataRow>().Single(r => (string)r["ApproveBy"] == "1")["Status"]);
+        }
+
+        [Fact]
+        public void CarCosts_ListEachFeeOfTheCarRefunds_AndTheirTotalsPerFeeColumn()
+        {
+            using (Form costs = Menu("车辆费用"))
+            {
+                Assert.Equal(new[] { "加油费 300", "停车费 50" }, Rows(costs, "GC").Rows.Cast<DataRow>().Select(r => r["Purpose"] + " " + Convert.ToDecimal(r["FareAmount"])).ToArray());
+                DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "人民币", 300m, 50m, 0m, 350m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "WXFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CarCosts_SearchedByPlate_ListOnlyThatCarsFees()
+        {
+            using (Form costs = Menu("车辆费用"))
+            {
+                F<Control>(costs, "btnCarNo").Text = "沪B20002";
+                Click(costs, "btnSearch");
+                Assert.Empty(Rows(costs, "GC").Rows);
+                F<Control>(costs, "btnCarNo").Text = "沪A10001";
+                Click(costs, "btnSearch");
+                Assert.Equal(2, Rows(costs, "GC").Rows.Count);
+            }
         }
 
         [Fact]
@@ -454,11 +536,10 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Document_SentToACompany_IsStoredWithItsSending_AndAReceivedOneOpensItsFileInTheEditor()
+        public void Document_SentToACompany_IsStoredAsSentWithItsSending_AndAReceivedOneOpensItsFileInTheEditor()
         {
-            using (frmAddDoc add = new frmAddDoc())
+            using (Form add = Menu("新建文档"))
             {
-                add.Show();
                 Set(add, "txtDocumentName", "元旦放假通知");
                 Run(() => Click(add, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
                 {
@@ -473,6 +554,7 @@ namespace FENLARIA.Tests
             DataSet sent = new DocumentInfoDAL().GetDocumentAllInfoByDocumentID(id, "", "Send");
             Assert.Equal("C0001", sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single()["AccCustCode"]);
             Assert.Equal("WaitAccept", sent.Tables["DocumentSendInfo"].Rows[0]["SendStatus"]);
+            Assert.Equal("Sent", sent.Tables["DocumentInfo"].Rows[0]["Status"]);
 
             string folder = FileDataDAL.GetInstance().GetFileDictionary("CirculateApprove", "2026-12-10");
             File.WriteAllText(folder + "015DOC1.doc", "面料供货合同");
@@ -483,6 +565,29 @@ namespace FENLARIA.Tests
                 Assert.EndsWith("015DOC1.doc", editor.FileName.Replace('\\', '/'));
                 Assert.Equal("明达纺织厂", Rows(received, "gcSend").Rows[0]["SendCustomerName"]);
             }
+        }
+
+        [Fact]
+        public void Document_SavedButNotSent_OpenedToSend_IsSentToTheChosenCompanyWithTheTickedFlag()
+        {
+            using (Form send = Menu("发送文档"))
+            {
+                Assert.Equal("春节值班安排", F<Control>(send, "dxTextEdit1").Text);
+                Run(() => Click(send, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
+                {
+                    int i = ((FENLARIA.Win.OA.SelectMyCustomerDialog)d).Data.Tables[0].Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CustCode"] == "C0001");
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").FocusedRowHandle = i;
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").SelectRow(i);
+                    Click(d, "bntOK");
+                }));
+                F<CheckBox>(send, "chkRead").Checked = true;
+                List<string> boxes = Run(() => Click(send, "btnSend"));
+                Assert.Contains(boxes, b => b.Contains("发送成功"));
+            }
+            DataSet sent = new DocumentInfoDAL().GetDocumentAllInfoByDocumentID("015DOC2", "", "SEND");
+            DataRow sending = sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "C0001", "NYN", "WaitAccept" }, new[] { "AccCustCode", "SendInd", "SendStatus" }.Select(c => sending[c]).ToArray());
+            Assert.Equal("Sent", sent.Tables["DocumentInfo"].Rows[0]["Status"]);
         }
 
         [Fact]
@@ -510,6 +615,27 @@ namespace FENLARIA.Tests
                 Assert.Contains(boxes, b => b.Contains("保存成功"));
             }
             Assert.Contains(new CObjectInfoDAL().GetObjectTypeInfoList().Tables[0].Rows.Cast<DataRow>(), r => (string)r["ObjectTypeDesc"] == "合同原件");
+        }
+
+        [Fact]
+        public void Object_SentInside_AndOneSignedIn_AreListedWithTheirOwnNamesAndNewCodes()
+        {
+            List<string> codes = new List<string>();
+            foreach (var (menu, title, button) in new[] { ("内部发件", "Sample-box-to-store", "btnSend"), ("内部收件", "Signed-in-contract", "btnSign") })
+                using (Form list = Menu(menu))
+                {
+                    List<string> boxes = Run(() => Click(list, "btnAdd"), ("frmObjectManageDetail", d =>
+                    {
+                        Set(d, "txtObjectTitle", title);
+                        F<DXImageComboBoxEdit>(d, "ddlObjectType").SelectedIndex = 2;
+                        Pick(d, button == "btnSend" ? "ddlReceiveById" : "ddlSendById", "张伟");
+                        Click(d, button);
+                        d.Close();
+                    }));
+                    Assert.Contains(boxes, b => b.Contains(button == "btnSend" ? "发送成功" : "签收成功"));
+                    codes.Add(Convert.ToString(Rows(list, "GCObjectManage").Rows.Cast<DataRow>().Single(r => (string)r["ObjectTitle"] == title)["ObjectCode"]));
+                }
+            Assert.Equal(new[] { "WJ0004", "WJ0005" }, codes);
         }
 
         [Fact]
@@ -605,13 +731,16 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Message_Read_IsMarkedRead_AndAReplyGoesBackToTheSender()
+        public void Message_Read_IsMarkedRead_AndAReplyWrittenInTheBoxItShowsGoesBackToTheSender()
         {
-            using (frmMessageView view = new frmMessageView("015SM1", "Receive"))
+            using (Form view = Menu("查看消息"))
             {
-                view.Show();
                 Assert.Equal("华东百货的对账单已寄到，请查收。", F<Control>(view, "txtBookRemarks").Text);
                 Click(view, "dxSimpleButton1");
+                Control panel = F<Control>(view, "panBottom");
+                Assert.True(panel.Visible && view.ClientRectangle.Contains(panel.Bounds));
+                foreach (string shown in new[] { "txtRec", "btnSendNotice" })
+                    Assert.True(F<Control>(view, shown).Visible && panel.ClientRectangle.Contains(F<Control>(view, shown).Bounds), shown + " is not shown");
                 Set(view, "txtRec", "已收到，谢谢。");
                 List<string> boxes = Run(() => Click(view, "btnSendNotice"));
                 Assert.Contains(boxes, b => b.Contains("消息回复成功"));
@@ -619,10 +748,22 @@ namespace FENLARIA.Tests
             AnnouncementInfoDAL dal = new AnnouncementInfoDAL();
             Assert.Equal("Y", dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["ReadInd"]);
             Assert.Equal(1, dal.GetSMSReadByID("015SM1", "1").Tables[0].Rows[0]["Readcount"]);
-            // The reply is the next message (the stand-in numbers it after 015SM1).
-            DataRow reply = dal.GetSMSInfoByID("015SM2").Tables[0].Rows[0];
+            // The reply is the next message (the stand-in numbers it after the seeded 015SM2).
+            DataRow reply = dal.GetSMSInfoByID("015SM3").Tables[0].Rows[0];
             Assert.Equal("已收到，谢谢。", reply["SMSContent"]);
-            Assert.Equal("李华", dal.GetSMSReadByID("015SM2", "2").Tables[0].Rows[0]["EmpName"]);
+            Assert.Equal("李华", dal.GetSMSReadByID("015SM3", "2").Tables[0].Rows[0]["EmpName"]);
+        }
+
+        [Fact]
+        public void Message_OpenedFromTheOneTheUserSent_OffersNoReply_AndLeavesItUnreadByItsReceiver()
+        {
+            using (Form view = Menu("查看短消息"))
+            {
+                Assert.Equal("春季样品已寄给华东百货，请跟进。", F<Control>(view, "txtBookRemarks").Text);
+                Assert.Equal("王明", F<Control>(view, "txtEmp").Text);
+                Assert.False(F<Control>(view, "dxSimpleButton1").Visible);
+            }
+            Assert.Equal("N", new AnnouncementInfoDAL().GetSMSReadByID("015SM2", "2").Tables[0].Rows[0]["ReadInd"]);
         }
 
         [Fact]
