@@ -129,6 +129,41 @@ namespace FENLARIA.Tests
             order.ClosePopup();
         }
 
+        // The screen of the part's menu row with this caption, made as the main window makes it from the row's
+        // PageName ("Namespace.Class,arg1,..."), among the rows the user's rights let through.
+        static Form Menu(string caption)
+        {
+            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
+            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["Rights"])) + ",";
+            DataRow row = new CMenusDAL().GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Select("MenuName = '" + caption + "'").Single();
+            string[] page = ((string)row["PageName"]).Split(',');
+            Type type = Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true);
+            return Open((Form)Activator.CreateInstance(type, page.Skip(1).ToArray<object>()));
+        }
+
+        // Presses the button of a picker control (MyCustomerSelect, EmployeeSelect...).
+        static void Pick(Control picker)
+        {
+            DXButtonEdit box = Find<DXButtonEdit>(picker, "txt");
+            box.PerformClick(box.Properties.Buttons[0]);
+        }
+
+        [Fact]
+        public void InitialStock_SupplierPicker_ListsTheSuppliersAndTheUsersOwnCompany()
+        {
+            using (User user = new User())
+            using (Form list = Menu("期初入库"))
+            {
+                string[] listed = null;
+                user.In<frmInitInStoreDetail>(d => Pick(Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode")));
+                user.In<FENLARIA.Win.Common.SelectMyCustomerDialog>(d => listed = Grid(d, "gc").Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray());
+                Click(list, "butNew");
+                Assert.Contains("S0001", listed);
+                Assert.Contains("FL0001", listed);
+                Assert.DoesNotContain("C0001", listed);
+            }
+        }
+
         [Fact]
         public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLinesAndListed()
         {
