@@ -251,7 +251,7 @@ namespace FENLARIA.Tests
                 dialogs.On<frmSelectProductList_Self>(d =>
                 {
                     DataTable rows = Grid(d, "gv");
-                    Assert.Equal(new[] { "P0001-01", "P0001-02" }, rows.Rows.Cast<DataRow>().Select(r => r["DetailCode"]));
+                    Assert.Equal(new[] { "P0001-01", "P0001-02", "P1901-01", "P1901-02" }, rows.Rows.Cast<DataRow>().Select(r => r["DetailCode"]));
                     rows.Rows[0]["IsSelect"] = true;
                     Click(d, "btnConfirm");
                 });

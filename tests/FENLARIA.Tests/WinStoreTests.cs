@@ -385,12 +385,13 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void SelfMadeGoods_EnteredWithThePicker_AreAddedToTheStock()
+        public void SelfMadeGoods_PickerListsTheProductsTheCompanyMakes_AndTheEnteredOnesAreAddedToTheStock()
         {
-            decimal before = Stock("P0001-02");
+            decimal before = Stock("P1901-02");
             using (User user = new User())
-            using (frmSelfProductInStoreList list = Open(new frmSelfProductInStoreList("SelfProductSTI", "Real")))
+            using (Form list = Menu("自产入库"))
             {
+                string[] listed = null;
                 user.In<frmSelfProductInStoreDetail>(d =>
                 {
                     Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
@@ -399,11 +400,16 @@ namespace FENLARIA.Tests
                     Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
                     Click(d, "butReal");
                 });
-                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-02"));
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d =>
+                {
+                    listed = Grid(d, "GC").Rows.Cast<DataRow>().Select(r => (string)r["DetailCode"]).ToArray();
+                    PickProducts(d, "P1901-02");
+                });
                 Click(list, "butNew");
+                Assert.Equal(new[] { "P1901-01", "P1901-02" }, listed);
                 Assert.Contains(user.Messages, m => m.StartsWith("确定入库成功！"));
             }
-            Assert.Equal(before + 7, Stock("P0001-02"));
+            Assert.Equal(before + 7, Stock("P1901-02"));
         }
 
         [Fact]
