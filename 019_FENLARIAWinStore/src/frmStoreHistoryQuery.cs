@@ -115,6 +115,7 @@ namespace FENLARIA.Win.Store
                     {
                         FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods frm = 
                                 new FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods("R", "Sign",shipmentno, deliverycode, strTransCode);
+                        frm.OperationType = "Query";
                         DialogResult drNext = frm.ShowDialog();//调用窗体
                         if (drNext == DialogResult.OK)
                         {
@@ -127,6 +128,7 @@ namespace FENLARIA.Win.Store
                     {
                         FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods frm = 
                             new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", shipmentno, deliverycode, strTransCode);
+                        frm.OperationType = "Query";
                         DialogResult drNext = frm.ShowDialog();//调用窗体
                         if (drNext == DialogResult.OK)
                         {

@@ -76,6 +76,9 @@
 //                                     -T.Col subtracts; several separated by ;
 //       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
 //                                     matched (and written) as x,y
+//       <Refuse>T.Col=x,y;...</Refuse>  a write with a DataSet is refused (ReturnValue false, nothing
+//                                     stored) when a stored row of T that one of its rows of T updates
+//                                     holds Col = x or y (a bill already signed)
 //     </Routes>
 //     <TableKeys><Table>T</Table><Key>Col</Key><Views>V1,V2</Views></TableKeys>   key column of a table that
 //                    has no *Mod, and its view columns (answered by a route's Join, never stored)
@@ -347,6 +350,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Set = "";
             public string Values = "";
             public string Columns = "";
+            public string Refuse = "";
         }
 
         private Route FindRoute(string dal, string method, object[] args)
@@ -376,6 +380,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Where = Text(row, "Where"),
                     Values = Text(row, "Values"),
                     Columns = Text(row, "Columns"),
+                    Refuse = Text(row, "Refuse"),
                     Sum = Text(row, "Sum")
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -463,6 +468,9 @@ namespace FENLARIA.BusinessRules.localhost
                 if (hasInput)
                 {
                     if (input.Tables.Contains(ReturnValueDataSet.TableName)) input.Tables.Remove(ReturnValueDataSet.TableName);
+                    string refused = route == null ? null : Refused(input, route.Refuse);
+                    if (refused != null)
+                        return kind == CallKind.Data ? new ReturnValueDataSet { ReturnValue = false, Message = refused }.ToDataSet() : kind == CallKind.Bool ? (object)false : Empty(kind);
                     if (route != null && route.Into.Length > 0 && input.Tables.Count > 0) input = Into(input, route.Into);
                     if (route != null && route.Group.Length > 0)
                         foreach (DataTable t in input.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(route.Group)))
@@ -779,6 +787,22 @@ namespace FENLARIA.BusinessRules.localhost
                     r[col] = value == null || value is string v && v.Length == 0 && store.Columns[col].DataType != typeof(string) ? DBNull.Value : value;
                 }
             }
+        }
+
+        /// <summary>The first of a route's Refuse conditions that a stored row updated by the write's rows holds, as text; else null.</summary>
+        private string Refused(DataSet input, string refuse)
+        {
+            foreach (Match m in refuse.Split(';').Select(d => Regex.Match(d.Trim(), @"^(\w+)\.(\w+)=(.+)$")).Where(m => m.Success))
+            {
+                DataTable rows = input.Tables[m.Groups[1].Value];
+                string key = TableKey(m.Groups[1].Value);
+                if (rows == null || key == null || !rows.Columns.Contains(key)) continue;
+                foreach (DataRow r in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    foreach (DataRow stored in Rows(rows.TableName, key, Convert.ToString(r[key], CultureInfo.InvariantCulture)))
+                        if (stored.Table.Columns.Contains(m.Groups[2].Value) && Split(m.Groups[3].Value).Contains(Convert.ToString(stored[m.Groups[2].Value], CultureInfo.InvariantCulture)))
+                            return rows.TableName + " " + r[key] + ": " + m.Groups[2].Value + " = " + stored[m.Groups[2].Value];
+            }
+            return null;
         }
 
         /// <summary>A route's Adjust: adds (or with a leading -, subtracts) a column of the written rows to a stored table's column.</summary>

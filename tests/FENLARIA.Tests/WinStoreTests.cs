@@ -325,6 +325,33 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void SignedBill_OpensFromTheReceiveHistoryAsAView_AndASecondSignIsRefused()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (Form pending = Menu("仓储收货确认"))
+            using (Form history = Menu("收货记录"))
+            {
+                // a second window on the bill, opened before the first one signs it
+                var stale = new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", "190003", "019DB01", "TC019001");
+                string shown = null;
+                bool? confirm = null;
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => { });
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => { shown = d.Text; confirm = Find<Control>(d, "btnConfirm").Visible; });
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                Click(pending, "btnOpen");
+                Click(history, "btnSearch");
+                Click(history, "btnOpen");
+                Assert.Equal("签收查询", shown);
+                Assert.False(confirm);
+                stale.ShowDialog();
+                Assert.Equal(new[] { "确认签收成功！", "确认签收失败！" }, user.Messages);
+            }
+            Assert.Equal(before + 40, Stock("P0001-02"));
+        }
+
+        [Fact]
         public void GoodsSent_FromMyDeliverList_AreConfirmedAndListedInTheDeliverHistory()
         {
             using (User user = new User())
