@@ -29,7 +29,8 @@
 //                                     one row per item, the item in each column of that slot; Col=
 //                                     matches exactly (an empty argument matches only empty cells)
 //       <View>Name=expression;...</View>  columns computed on the first table answered (DataColumn
-//                                     expressions over its columns, e.g. a name for a code)
+//                                     expressions over its columns, e.g. a name for a code); Name=
+//                                     with no expression leaves the column out of the answer
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of the
 //                                     store's Table whose K1 equals the row's Src and K2 equals 'x' (later
@@ -1036,6 +1037,11 @@ namespace FENLARIA.BusinessRules.localhost
             foreach (string def in view.Split(';').Where(d => d.Contains("=")))
             {
                 string name = def.Substring(0, def.IndexOf('=')).Trim();
+                if (def.Substring(def.IndexOf('=') + 1).Trim().Length == 0)
+                {
+                    if (dt.Columns.Contains(name)) dt.Columns.Remove(name);
+                    continue;
+                }
                 DataColumn calc = dt.Columns.Add("#view", typeof(string), def.Substring(def.IndexOf('=') + 1).Trim());
                 object[] values = dt.Rows.Cast<DataRow>().Select(r => r[calc]).ToArray();
                 dt.Columns.Remove(calc);

@@ -454,6 +454,148 @@ namespace FENLARIA.Tests
             Assert.Equal(before + 7, Stock("P1901-02"));
         }
 
+        static Dictionary<string, decimal> Stocks()
+        {
+            return new FENLARIA.BusinessRules.Product.CProductDAL().GetProductDetailList(new Dictionary<string, string>(), 0, 0, out int count).Tables[0]
+                .Rows.Cast<DataRow>().ToDictionary(r => (string)r["DetailCode"], r => Convert.ToDecimal(r["CurrQty"]));
+        }
+
+        // A document of a type as its menu rows reach it: arranged from 「type安排」 (header: the new document's header;
+        // products: ticked in the product picker and planned 2, 3...), confirmed from 「type确认」 (自产入库: its own row)
+        // and opened from 「type查询」. Checks each list lists it and the stock moved by its lines; answers the lines the
+        // query shows ("DetailCode:Quantity").
+        static string[] Document<T>(string type, Action<T> header, params string[] products) where T : STISTODetail
+        {
+            bool sto = typeof(T) == typeof(frmSTOHeaderDetail);
+            string st = sto ? "出库" : "入库", code = null, status = null;
+            string[] lines = null;
+            Dictionary<string, decimal> before = Stocks();
+            Action<T> shown = d =>
+            {
+                status = Find<DXTextEdit>(d, "txtStatus_Name").Text;
+                lines = Grid(d, "GC").Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + Convert.ToDecimal(r["Quantity"])).ToArray();
+            };
+            using (User user = new User())
+            {
+                user.In<T>(d =>
+                {
+                    header(d);
+                    if (products.Length > 0) Click(d, "butProdSelect");
+                    for (int i = 0; products.Length > 0 && i < Grid(d, "GC").Rows.Count; i++) Grid(d, "GC").Rows[i]["PlanQty"] = i + 2;
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = DateTime.Today;
+                    Click(d, "butPlan");
+                });
+                user.In<T>(d => code = Find<DXTextEdit>(d, "txtSTCode").Text);
+                user.In<T>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                user.In<T>(shown);
+                user.In<T>(shown);
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, products));
+                foreach (string menu in new[] { type + "安排", type == "自产入库" ? type : type + "确认", type + "查询" })
+                    using (STISTOList list = (STISTOList)Menu(menu))
+                    {
+                        if (code == null) Click(list, "butNew");
+                        else
+                        {
+                            Assert.Contains(code, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
+                            OpenRow(list, code);
+                        }
+                    }
+                Assert.Equal(new[] { string.Format("安排成功！{0}单号：{1}。", st, code), "您确定" + st + "吗？", string.Format("确定{0}成功！{0}单号：{1}。", st, code) }, user.Messages);
+            }
+            Assert.Equal(sto ? "已出库" : "已入库", status);
+            Dictionary<string, decimal> after = Stocks();
+            foreach (string[] line in lines.Select(l => l.Split(':')))
+                Assert.Equal(before[line[0]] + (sto ? -1 : 1) * decimal.Parse(line[1]), after[line[0]]);
+            return lines;
+        }
+
+        static void Store(Control d, string name, string code)
+        {
+            Find<DXImageComboBoxEdit>(d, name).EditValue = code;
+        }
+
+        [Fact]
+        public void SalesReturnIn_FromItsReturnOrder_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:3", "P0001-02:2" }, Document<frmSTIHeaderDetail>("销售退货入库", d => PickOrder(d, "SR190601")));
+        }
+
+        [Fact]
+        public void GoodsReturnIn_OfAnEmployee_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P0001-02:3" }, Document<frmSTIHeaderDetail>("普通退料入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.EmployeeSelect>(d, "txtEmployeeId").Value = "3";
+            }, "P0001-01", "P0001-02"));
+        }
+
+        [Fact]
+        public void TransferIn_FromAnotherStore_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTIHeaderDetail>("调拨入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Store(d, "cboStoreCodeSec", "ST02");
+            }, "P0001-02", "P1901-01"));
+        }
+
+        [Fact]
+        public void MaterialReturnIn_OfADepartment_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P1901-02:3" }, Document<frmSTIHeaderDetail>("退料入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(d, "cboDeptId").Value = "2";
+            }, "P0001-01", "P1901-02"));
+        }
+
+        [Fact]
+        public void PurchaseReturnOut_FromItsReturnOrder_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:4", "P0001-02:5" }, Document<frmSTOHeaderDetail>("采购退货出库", d => PickOrder(d, "PR190602")));
+        }
+
+        [Fact]
+        public void GoodsOut_ForAnEmployee_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P0001-02:3" }, Document<frmSTOHeaderDetail>("普通领料出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.EmployeeSelect>(d, "txtEmployeeId").Value = "3";
+            }, "P0001-01", "P0001-02"));
+        }
+
+        [Fact]
+        public void TransferOut_ToAnotherStore_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTOHeaderDetail>("调拨出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Store(d, "cboStoreCodeSec", "ST02");
+            }, "P0001-02", "P1901-01"));
+        }
+
+        [Fact]
+        public void MaterialOut_ForADepartment_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P1901-02:3" }, Document<frmSTOHeaderDetail>("领料出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(d, "cboDeptId").Value = "2";
+            }, "P0001-01", "P1901-02"));
+        }
+
+        [Fact]
+        public void SelfMadeGoods_AreArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P1901-01:2", "P1901-02:3" }, Document<frmSelfProductInStoreDetail>("自产入库", d => Store(d, "cboStoreCode", "ST01"), "P1901-01", "P1901-02"));
+        }
+
         [Fact]
         public void MaterialUse_ByDepartment_ListsWhatTheChosenDepartmentDrew()
         {

@@ -1437,8 +1437,7 @@ namespace FENLARIA.Win.Store.STISTO
                         v_value = "TransferDirecInStore";
                         break;
                     case "MaterialReturnSTI":
-                        // MaterialReturnSTI is given the same value as GoodsReturnSTI.
-                        v_value = "DGoodsReturnDirectInStore";
+                        v_value = "MaterialReturnDirectInStore";
                         break;
                     case "InitSTI":
                         v_value = "InitPurchaseDirectInStore";
