@@ -401,13 +401,13 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock()
+        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock_AndItsQueryListOpensItAsAView()
         {
             decimal before = Stock("P0001-01");
+            string saved = null;
             using (User user = new User())
-            using (frmInitInStoreList list = Open(new frmInitInStoreList("InitSTI", "Real")))
+            using (Form list = Menu("期初入库"))
             {
-                string saved = null;
                 user.In<frmInitInStoreDetail>(d =>
                 {
                     Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
@@ -424,6 +424,15 @@ namespace FENLARIA.Tests
                 Assert.Contains(saved, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
             }
             Assert.Equal(before + 12, Stock("P0001-01"));
+            using (User user = new User())
+            using (STISTOList query = (STISTOList)Menu("期初入库查询"))
+            {
+                DataTable shown = null;
+                user.In<frmInitInStoreDetail>(d => shown = Grid(d, "GC").Copy());
+                Assert.Empty(query.Controls.Find("butNew", true));
+                OpenRow(query, saved);
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(shown.Rows.Cast<DataRow>())["Quantity"]));
+            }
         }
 
         [Fact]
