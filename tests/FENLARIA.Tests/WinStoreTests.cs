@@ -149,15 +149,25 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void InitialStock_SupplierPicker_ListsTheSuppliersAndTheUsersOwnCompany()
+        public void InitialStock_SupplierPicker_ListsTheSuppliersAndTheUsersOwnCompany_AndFillsThePickedOne()
         {
             using (User user = new User())
             using (Form list = Menu("期初入库"))
             {
                 string[] listed = null;
-                user.In<frmInitInStoreDetail>(d => Pick(Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode")));
-                user.In<FENLARIA.Win.Common.SelectMyCustomerDialog>(d => listed = Grid(d, "gc").Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray());
+                string name = null;
+                user.In<frmInitInStoreDetail>(d =>
+                {
+                    Pick(Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode"));
+                    name = Find<DXTextEdit>(d, "txtSuppName").Text;
+                });
+                user.In<FENLARIA.Win.Common.SelectMyCustomerDialog>(d =>
+                {
+                    listed = Grid(d, "gc").Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray();
+                    Click(d, "bntOK");
+                });
                 Click(list, "butNew");
+                Assert.Equal("明达纺织厂", name);
                 Assert.Contains("S0001", listed);
                 Assert.Contains("FL0001", listed);
                 Assert.DoesNotContain("C0001", listed);

@@ -129,8 +129,9 @@ namespace FENLARIA.Win.Store.STISTO
 
             ClearProdDetail("SuppCust");
 
-            // 单号过滤条件刷新
+            // 单号过滤条件刷新 (期初入库 hooks this too, and its layout has no order box)
             DXGridLookUpEdit cboOrderNo = Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo");
+            if (cboOrderNo == null) return;
             // The order list is filtered to the chosen partner's code, and the old order is
             // cleared because it may belong to another partner.
             cboOrderNo.EditValue = null;
