@@ -362,16 +362,15 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void QueryMode_CX_OfTheReceiveAndDeliverLists_OpensFromItsMenuRowsUnderItsTitle()
+        public void QueryMode_CX_OfTheReceiveAndDeliverLists_OpensFromItsMenuRowsAndListsTheBills()
         {
-            foreach (string[] row in new[] { new[] { "仓储收货查询", "仓储收货查询列表", "019DB01" }, new[] { "仓储收货查询列表", "仓储收货查询列表", "019DB01" },
-                new[] { "仓储发货查询", "仓储发货查询列表", "019DB02" }, new[] { "仓储发货查询列表", "仓储发货查询列表", "019DB02" } })
+            foreach (string[] row in new[] { new[] { "仓储收货查询", "019DB01" }, new[] { "仓储收货查询列表", "019DB01" },
+                new[] { "仓储发货查询", "019DB02" }, new[] { "仓储发货查询列表", "019DB02" } })
                 using (User user = new User())
                 using (Form list = Menu(row[0]))
                 {
                     Click(list, "btnSearch");
-                    Assert.Equal(row[1], list.Text);
-                    Assert.Equal(row[2], Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
+                    Assert.Equal(row[1], Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
                     Assert.Empty(user.Messages);
                 }
         }

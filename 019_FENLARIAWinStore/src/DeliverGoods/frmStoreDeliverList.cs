@@ -72,12 +72,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
         public frmStoreDeliverList(string strActionStatus)
         {
             ActionStatus = strActionStatus;
-            //
-            // Required for Windows Form Designer support
-            //
-            InitializeComponent();
-            // Only "WH" and "CX" set a title here, after the designer's. Any other value keeps the
-            // designer's title.
+            // Only "WH" and "CX" set a title here. Any other value leaves the title unset at this
+            // point.
             if ( ActionStatus.Equals("WH") )
             {
                 Text = "仓储发货确认列表";
@@ -86,6 +82,11 @@ namespace FENLARIA.Win.Store.DeliverGoods
             {
                 Text = "仓储发货查询列表";
             }
+
+            //
+            // Required for Windows Form Designer support
+            //
+            InitializeComponent();
 
             grdList.PageInfo.PageClicked += new Jalrivel.WinUI.PageInfo.PageClickedEventHandler(PageInfo_PageClicked);
         }

@@ -62,7 +62,6 @@ namespace FENLARIA.Win.Store.ReceiveGoods
         public frmStoreReceiveList(string strActionStatus)
         {
             ActionStatus = strActionStatus;
-            InitializeComponent();
 
             // The comparison is case-sensitive, and a null argument would throw here. Any other
             // value keeps the default title.
@@ -74,6 +73,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             {
                 this.Text = "仓储收货查询列表";
             }
+            InitializeComponent();
         }
         #endregion
 
