@@ -531,9 +531,11 @@ namespace FENLARIA.Tests
             return lines;
         }
 
+        // Picks a store among the items a store box lists.
         static void Store(Control d, string name, string code)
         {
-            Find<DXImageComboBoxEdit>(d, name).EditValue = code;
+            DXImageComboBoxEdit box = Find<DXImageComboBoxEdit>(d, name);
+            box.EditValue = box.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Single(i => Equals(i.Value, code)).Value;
         }
 
         [Fact]
@@ -558,7 +560,7 @@ namespace FENLARIA.Tests
             Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTIHeaderDetail>("调拨入库", d =>
             {
                 Store(d, "cboStoreCode", "ST01");
-                Store(d, "cboStoreCodeSec", "ST02");
+                Store(d, "cboStoreCodeSec", "ST03");
             }, "P0001-02", "P1901-01"));
         }
 
@@ -594,7 +596,7 @@ namespace FENLARIA.Tests
             Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTOHeaderDetail>("调拨出库", d =>
             {
                 Store(d, "cboStoreCode", "ST01");
-                Store(d, "cboStoreCodeSec", "ST02");
+                Store(d, "cboStoreCodeSec", "ST03");
             }, "P0001-02", "P1901-01"));
         }
 
