@@ -129,6 +129,51 @@ namespace FENLARIA.Tests
             order.ClosePopup();
         }
 
+        // The screen of the part's menu row with this caption, made as the main window makes it from the row's
+        // PageName ("Namespace.Class,arg1,..."), among the rows the user's rights let through.
+        static Form Menu(string caption)
+        {
+            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
+            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["Rights"])) + ",";
+            DataRow row = new CMenusDAL().GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Select("MenuName = '" + caption + "'").Single();
+            string[] page = ((string)row["PageName"]).Split(',');
+            Type type = Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true);
+            return Open((Form)Activator.CreateInstance(type, page.Skip(1).ToArray<object>()));
+        }
+
+        // Presses the button of a picker control (MyCustomerSelect, EmployeeSelect...).
+        static void Pick(Control picker)
+        {
+            DXButtonEdit box = Find<DXButtonEdit>(picker, "txt");
+            box.PerformClick(box.Properties.Buttons[0]);
+        }
+
+        [Fact]
+        public void InitialStock_SupplierPicker_ListsTheSuppliersAndTheUsersOwnCompany_AndFillsThePickedOne()
+        {
+            using (User user = new User())
+            using (Form list = Menu("期初入库"))
+            {
+                string[] listed = null;
+                string name = null;
+                user.In<frmInitInStoreDetail>(d =>
+                {
+                    Pick(Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode"));
+                    name = Find<DXTextEdit>(d, "txtSuppName").Text;
+                });
+                user.In<FENLARIA.Win.Common.SelectMyCustomerDialog>(d =>
+                {
+                    listed = Grid(d, "gc").Rows.Cast<DataRow>().Select(r => (string)r["CustCode"]).ToArray();
+                    Click(d, "bntOK");
+                });
+                Click(list, "butNew");
+                Assert.Equal("明达纺织厂", name);
+                Assert.Contains("S0001", listed);
+                Assert.Contains("FL0001", listed);
+                Assert.DoesNotContain("C0001", listed);
+            }
+        }
+
         [Fact]
         public void PurchaseIn_PlannedFromAnOrder_IsSavedWithTheOrdersLinesAndListed()
         {
@@ -290,6 +335,47 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void SignedBill_OpensFromTheReceiveHistoryAsAView_AndASecondSignIsRefused()
+        {
+            decimal before = Stock("P0001-02");
+            using (User user = new User())
+            using (Form pending = Menu("仓储收货确认"))
+            using (Form history = Menu("收货记录"))
+            {
+                // a second window on the bill, opened before the first one signs it
+                var stale = new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", "190003", "019DB01", "TC019001");
+                string shown = null;
+                bool? confirm = null;
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => { });
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => { shown = d.Text; confirm = Find<Control>(d, "btnConfirm").Visible; });
+                user.In<FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods>(d => Click(d, "btnConfirm"));
+                Click(pending, "btnOpen");
+                Click(history, "btnSearch");
+                Click(history, "btnOpen");
+                Assert.Equal("签收查询", shown);
+                Assert.False(confirm);
+                stale.ShowDialog();
+                Assert.Equal(new[] { "确认签收成功！", "确认签收失败！" }, user.Messages);
+            }
+            Assert.Equal(before + 40, Stock("P0001-02"));
+        }
+
+        [Fact]
+        public void QueryMode_CX_OfTheReceiveAndDeliverLists_OpensFromItsMenuRowsAndListsTheBills()
+        {
+            foreach (string[] row in new[] { new[] { "仓储收货查询", "019DB01" }, new[] { "仓储收货查询列表", "019DB01" },
+                new[] { "仓储发货查询", "019DB02" }, new[] { "仓储发货查询列表", "019DB02" } })
+                using (User user = new User())
+                using (Form list = Menu(row[0]))
+                {
+                    Click(list, "btnSearch");
+                    Assert.Equal(row[1], Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
+                    Assert.Empty(user.Messages);
+                }
+        }
+
+        [Fact]
         public void GoodsSent_FromMyDeliverList_AreConfirmedAndListedInTheDeliverHistory()
         {
             using (User user = new User())
@@ -324,13 +410,13 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock()
+        public void InitialStock_EnteredWithThePicker_IsAddedToTheStock_AndItsQueryListOpensItAsAView()
         {
             decimal before = Stock("P0001-01");
+            string saved = null;
             using (User user = new User())
-            using (frmInitInStoreList list = Open(new frmInitInStoreList("InitSTI", "Real")))
+            using (Form list = Menu("期初入库"))
             {
-                string saved = null;
                 user.In<frmInitInStoreDetail>(d =>
                 {
                     Find<FENLARIA.Win.Common.Controls.MyCustomerSelect>(d, "txtSuppCode").Value = "S0001";
@@ -347,15 +433,25 @@ namespace FENLARIA.Tests
                 Assert.Contains(saved, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
             }
             Assert.Equal(before + 12, Stock("P0001-01"));
+            using (User user = new User())
+            using (STISTOList query = (STISTOList)Menu("期初入库查询"))
+            {
+                DataTable shown = null;
+                user.In<frmInitInStoreDetail>(d => shown = Grid(d, "GC").Copy());
+                Assert.Empty(query.Controls.Find("butNew", true));
+                OpenRow(query, saved);
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(shown.Rows.Cast<DataRow>())["Quantity"]));
+            }
         }
 
         [Fact]
-        public void SelfMadeGoods_EnteredWithThePicker_AreAddedToTheStock()
+        public void SelfMadeGoods_PickerListsTheProductsTheCompanyMakes_AndTheEnteredOnesAreAddedToTheStock()
         {
-            decimal before = Stock("P0001-02");
+            decimal before = Stock("P1901-02");
             using (User user = new User())
-            using (frmSelfProductInStoreList list = Open(new frmSelfProductInStoreList("SelfProductSTI", "Real")))
+            using (Form list = Menu("自产入库"))
             {
+                string[] listed = null;
                 user.In<frmSelfProductInStoreDetail>(d =>
                 {
                     Find<DXImageComboBoxEdit>(d, "cboStoreCode").EditValue = "ST01";
@@ -364,11 +460,160 @@ namespace FENLARIA.Tests
                     Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
                     Click(d, "butReal");
                 });
-                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-02"));
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d =>
+                {
+                    listed = Grid(d, "GC").Rows.Cast<DataRow>().Select(r => (string)r["DetailCode"]).ToArray();
+                    PickProducts(d, "P1901-02");
+                });
                 Click(list, "butNew");
+                Assert.Equal(new[] { "P1901-01", "P1901-02" }, listed);
                 Assert.Contains(user.Messages, m => m.StartsWith("确定入库成功！"));
             }
-            Assert.Equal(before + 7, Stock("P0001-02"));
+            Assert.Equal(before + 7, Stock("P1901-02"));
+        }
+
+        static Dictionary<string, decimal> Stocks()
+        {
+            return new FENLARIA.BusinessRules.Product.CProductDAL().GetProductDetailList(new Dictionary<string, string>(), 0, 0, out int count).Tables[0]
+                .Rows.Cast<DataRow>().ToDictionary(r => (string)r["DetailCode"], r => Convert.ToDecimal(r["CurrQty"]));
+        }
+
+        // A document of a type as its menu rows reach it: arranged from 「type安排」 (header: the new document's header;
+        // products: ticked in the product picker and planned 2, 3...), confirmed from 「type确认」 (自产入库: its own row)
+        // and opened from 「type查询」. Checks each list lists it and the stock moved by its lines; answers the lines the
+        // query shows ("DetailCode:Quantity").
+        static string[] Document<T>(string type, Action<T> header, params string[] products) where T : STISTODetail
+        {
+            bool sto = typeof(T) == typeof(frmSTOHeaderDetail);
+            string st = sto ? "出库" : "入库", code = null, status = null;
+            string[] lines = null;
+            Dictionary<string, decimal> before = Stocks();
+            Action<T> shown = d =>
+            {
+                status = Find<DXTextEdit>(d, "txtStatus_Name").Text;
+                lines = Grid(d, "GC").Rows.Cast<DataRow>().Select(r => r["DetailCode"] + ":" + Convert.ToDecimal(r["Quantity"])).ToArray();
+            };
+            using (User user = new User())
+            {
+                user.In<T>(d =>
+                {
+                    header(d);
+                    if (products.Length > 0) Click(d, "butProdSelect");
+                    for (int i = 0; products.Length > 0 && i < Grid(d, "GC").Rows.Count; i++) Grid(d, "GC").Rows[i]["PlanQty"] = i + 2;
+                    Find<DXDateEdit>(d, "dtPlanDate").EditValue = DateTime.Today;
+                    Click(d, "butPlan");
+                });
+                user.In<T>(d => code = Find<DXTextEdit>(d, "txtSTCode").Text);
+                user.In<T>(d =>
+                {
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                user.In<T>(shown);
+                user.In<T>(shown);
+                user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, products));
+                foreach (string menu in new[] { type + "安排", type == "自产入库" ? type : type + "确认", type + "查询" })
+                    using (STISTOList list = (STISTOList)Menu(menu))
+                    {
+                        if (code == null) Click(list, "butNew");
+                        else
+                        {
+                            Assert.Contains(code, Grid(list, "GC").Rows.Cast<DataRow>().Select(r => (string)r["STCode"]));
+                            OpenRow(list, code);
+                        }
+                    }
+                Assert.Equal(new[] { string.Format("安排成功！{0}单号：{1}。", st, code), "您确定" + st + "吗？", string.Format("确定{0}成功！{0}单号：{1}。", st, code) }, user.Messages);
+            }
+            Assert.Equal(sto ? "已出库" : "已入库", status);
+            Dictionary<string, decimal> after = Stocks();
+            foreach (string[] line in lines.Select(l => l.Split(':')))
+                Assert.Equal(before[line[0]] + (sto ? -1 : 1) * decimal.Parse(line[1]), after[line[0]]);
+            return lines;
+        }
+
+        // Picks a store among the items a store box lists.
+        static void Store(Control d, string name, string code)
+        {
+            DXImageComboBoxEdit box = Find<DXImageComboBoxEdit>(d, name);
+            box.EditValue = box.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Single(i => Equals(i.Value, code)).Value;
+        }
+
+        [Fact]
+        public void SalesReturnIn_FromItsReturnOrder_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:3", "P0001-02:2" }, Document<frmSTIHeaderDetail>("销售退货入库", d => PickOrder(d, "SR190601")));
+        }
+
+        [Fact]
+        public void GoodsReturnIn_OfAnEmployee_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P0001-02:3" }, Document<frmSTIHeaderDetail>("普通退料入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.EmployeeSelect>(d, "txtEmployeeId").Value = "3";
+            }, "P0001-01", "P0001-02"));
+        }
+
+        [Fact]
+        public void TransferIn_FromAnotherStore_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTIHeaderDetail>("调拨入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Store(d, "cboStoreCodeSec", "ST03");
+            }, "P0001-02", "P1901-01"));
+        }
+
+        [Fact]
+        public void MaterialReturnIn_OfADepartment_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P1901-02:3" }, Document<frmSTIHeaderDetail>("退料入库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(d, "cboDeptId").Value = "2";
+            }, "P0001-01", "P1901-02"));
+        }
+
+        [Fact]
+        public void PurchaseReturnOut_FromItsReturnOrder_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:4", "P0001-02:5" }, Document<frmSTOHeaderDetail>("采购退货出库", d => PickOrder(d, "PR190602")));
+        }
+
+        [Fact]
+        public void GoodsOut_ForAnEmployee_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P0001-02:3" }, Document<frmSTOHeaderDetail>("普通领料出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.EmployeeSelect>(d, "txtEmployeeId").Value = "3";
+            }, "P0001-01", "P0001-02"));
+        }
+
+        [Fact]
+        public void TransferOut_ToAnotherStore_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-02:2", "P1901-01:3" }, Document<frmSTOHeaderDetail>("调拨出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Store(d, "cboStoreCodeSec", "ST03");
+            }, "P0001-02", "P1901-01"));
+        }
+
+        [Fact]
+        public void MaterialOut_ForADepartment_IsArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P0001-01:2", "P1901-02:3" }, Document<frmSTOHeaderDetail>("领料出库", d =>
+            {
+                Store(d, "cboStoreCode", "ST01");
+                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(d, "cboDeptId").Value = "2";
+            }, "P0001-01", "P1901-02"));
+        }
+
+        [Fact]
+        public void SelfMadeGoods_AreArrangedConfirmedAndQueried()
+        {
+            Assert.Equal(new[] { "P1901-01:2", "P1901-02:3" }, Document<frmSelfProductInStoreDetail>("自产入库", d => Store(d, "cboStoreCode", "ST01"), "P1901-01", "P1901-02"));
         }
 
         [Fact]
