@@ -113,16 +113,6 @@ namespace FENLARIA.Tests
 
         private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
 
-        /// <summary>The screen the user's menu row of that caption opens, made as FormMain.LoadMdiChildForm makes it from its PageName.</summary>
-        private static Form FromMenu(string caption)
-        {
-            UserInfo info = CAppManager.GetInstance().UserInfo;
-            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(info.CustCode, info.UserId, info.DeptId, info.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
-            DataRow menu = new CMenusDAL().GetTopMenuTreeList(info.UserCode, info.UserId, info.AppCode, rights).Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["MenuName"] == caption);
-            string[] page = ((string)menu["PageName"]).Split(',');
-            return Shown((Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.Finance", true), page.Skip(1).ToArray<object>()));
-        }
-
         /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
         private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
         {
@@ -830,7 +820,7 @@ namespace FENLARIA.Tests
         public void CarryOverOfEachOrderType_OpensFromItsMenuWithItsDocument_AndConfirmingItReadiesTheVoucher(string caption, string shownCode, string codeLabel, string party, string businessType)
         {
             string code;
-            using (Form f = FromMenu(caption))
+            using (Form f = Screens.FromMenu(caption))
             {
                 code = Get<string>(f, "strCarryOverCode");
                 Assert.Equal(new[] { shownCode, codeLabel, party, businessType }, new[] { "txtCode", "dxLabelControl1", "dxTextEdit2", "dxTextEdit3" }.Select(c => Get<Control>(f, c).Text).ToArray());
@@ -845,7 +835,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void FinancialReportView_OpensFromItsMenuWithoutManualEditOrRegenerate()
         {
-            using (Form f = FromMenu("财务报表查看"))
+            using (Form f = Screens.FromMenu("财务报表查看"))
             {
                 Assert.False(Get<DXSimpleButton>(f, "btnUpdate").Visible);
                 Assert.False(Get<DXSimpleButton>(f, "btnReGen").Visible);

@@ -74,20 +74,6 @@ namespace FENLARIA.Tests
             return OA.Run(action, handlers);
         }
 
-        /// <summary>A screen of 办公管理 as FormMain.LoadMdiChildForm makes it from the menu row of that name the user's rights serve.</summary>
-        static Form Menu(string name)
-        {
-            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
-            CMenusDAL menus = new CMenusDAL();
-            string rights = string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"]));
-            DataRow row = menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
-                .Single(r => (string)r["MenuName"] == name && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win.OA."));
-            string[] page = ((string)row["PageName"]).Split(',');
-            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + ",FENLARIA.Win.OA", true), page.Skip(1).ToArray<object>());
-            f.Show();
-            return f;
-        }
-
         /// <summary>An employee box filled as the user fills it: its button's picker, the named employee chosen.</summary>
         static void Pick(object form, string box, string name)
         {
@@ -175,7 +161,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void CarApply_SubmittedToTwoApprovers_OneWithoutADepartment_StoresAndShowsBoth()
         {
-            using (Form applies = Menu("用车申请"))
+            using (Form applies = Screens.FromMenu("用车申请", "OA."))
             {
                 List<string> boxes = Run(() => Click(applies, "btnAdd"), ("frmCarApplyAuditDetail", d =>
                 {
@@ -362,7 +348,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void CarCosts_ListEachFeeOfTheCarRefunds_AndTheirTotalsPerFeeColumn()
         {
-            using (Form costs = Menu("车辆费用"))
+            using (Form costs = Screens.FromMenu("车辆费用", "OA."))
             {
                 Assert.Equal(new[] { "加油费 300", "停车费 50" }, Rows(costs, "GC").Rows.Cast<DataRow>().Select(r => r["Purpose"] + " " + Convert.ToDecimal(r["FareAmount"])).ToArray());
                 DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
@@ -373,7 +359,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void CarCosts_SearchedByPlate_ListOnlyThatCarsFees()
         {
-            using (Form costs = Menu("车辆费用"))
+            using (Form costs = Screens.FromMenu("车辆费用", "OA."))
             {
                 F<Control>(costs, "btnCarNo").Text = "沪B20002";
                 Click(costs, "btnSearch");
@@ -538,7 +524,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Document_SentToACompany_IsStoredAsSentWithItsSending_AndAReceivedOneOpensItsFileInTheEditor()
         {
-            using (Form add = Menu("新建文档"))
+            using (Form add = Screens.FromMenu("新建文档", "OA."))
             {
                 Set(add, "txtDocumentName", "元旦放假通知");
                 Run(() => Click(add, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
@@ -570,7 +556,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Document_SavedButNotSent_OpenedToSend_IsSentToTheChosenCompanyWithTheTickedFlag()
         {
-            using (Form send = Menu("发送文档"))
+            using (Form send = Screens.FromMenu("发送文档", "OA."))
             {
                 Assert.Equal("春节值班安排", F<Control>(send, "dxTextEdit1").Text);
                 Run(() => Click(send, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
@@ -622,7 +608,7 @@ namespace FENLARIA.Tests
         {
             List<string> codes = new List<string>();
             foreach (var (menu, title, button) in new[] { ("内部发件", "Sample-box-to-store", "btnSend"), ("内部收件", "Signed-in-contract", "btnSign") })
-                using (Form list = Menu(menu))
+                using (Form list = Screens.FromMenu(menu, "OA."))
                 {
                     List<string> boxes = Run(() => Click(list, "btnAdd"), ("frmObjectManageDetail", d =>
                     {
@@ -733,7 +719,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Message_Read_IsMarkedRead_AndAReplyWrittenInTheBoxItShowsGoesBackToTheSender()
         {
-            using (Form view = Menu("查看消息"))
+            using (Form view = Screens.FromMenu("查看消息", "OA."))
             {
                 Assert.Equal("华东百货的对账单已寄到，请查收。", F<Control>(view, "txtBookRemarks").Text);
                 Click(view, "dxSimpleButton1");
@@ -757,7 +743,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Message_OpenedFromTheOneTheUserSent_OffersNoReply_AndLeavesItUnreadByItsReceiver()
         {
-            using (Form view = Menu("查看短消息"))
+            using (Form view = Screens.FromMenu("查看短消息", "OA."))
             {
                 Assert.Equal("春季样品已寄给华东百货，请跟进。", F<Control>(view, "txtBookRemarks").Text);
                 Assert.Equal("王明", F<Control>(view, "txtEmp").Text);

@@ -443,12 +443,16 @@ namespace FENLARIA.Tests
     // a form named in the handlers gets its handler (once), run from the message loop.
     static class Screens
     {
-        // A screen as the main window opens it from the served menu row of that caption: its PageName's
-        // "Namespace.Class,arg1,...", the first three dotted parts naming the assembly (FormMain.LoadMdiChildForm).
-        public static Form FromMenu(string caption)
+        // A screen as the main window opens it from the menu row of that caption among those the user's rights serve
+        // (of one part where captions repeat): its PageName's "Namespace.Class,arg1,...", the first three dotted
+        // parts naming the assembly (FormMain.LoadMdiChildForm).
+        public static Form FromMenu(string caption, string part = "")
         {
-            string[] page = ((string)FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetSysData(FENLARIA.Common.SysDataCache.CustomerMenus)
-                .Select("MenuName = '" + caption + "'").Single()["PageName"]).Split(',');
+            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
+            CMenusDAL menus = new CMenusDAL();
+            string rights = "," + string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
+            string[] page = ((string)menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => (string)r["MenuName"] == caption && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win." + part))["PageName"]).Split(',');
             Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true), page.Skip(1).ToArray<object>());
             f.Show();
             Application.DoEvents();

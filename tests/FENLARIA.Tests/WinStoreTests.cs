@@ -129,18 +129,6 @@ namespace FENLARIA.Tests
             order.ClosePopup();
         }
 
-        // The screen of the part's menu row with this caption, made as the main window makes it from the row's
-        // PageName ("Namespace.Class,arg1,..."), among the rows the user's rights let through.
-        static Form Menu(string caption)
-        {
-            FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
-            string rights = "," + string.Join(",", new CMenusDAL().GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["Rights"])) + ",";
-            DataRow row = new CMenusDAL().GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Select("MenuName = '" + caption + "'").Single();
-            string[] page = ((string)row["PageName"]).Split(',');
-            Type type = Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true);
-            return Open((Form)Activator.CreateInstance(type, page.Skip(1).ToArray<object>()));
-        }
-
         // Presses the button of a picker control (MyCustomerSelect, EmployeeSelect...).
         static void Pick(Control picker)
         {
@@ -152,7 +140,7 @@ namespace FENLARIA.Tests
         public void InitialStock_SupplierPicker_ListsTheSuppliersAndTheUsersOwnCompany_AndFillsThePickedOne()
         {
             using (User user = new User())
-            using (Form list = Menu("期初入库"))
+            using (Form list = Screens.FromMenu("期初入库"))
             {
                 string[] listed = null;
                 string name = null;
@@ -339,8 +327,8 @@ namespace FENLARIA.Tests
         {
             decimal before = Stock("P0001-02");
             using (User user = new User())
-            using (Form pending = Menu("仓储收货确认"))
-            using (Form history = Menu("收货记录"))
+            using (Form pending = Screens.FromMenu("仓储收货确认"))
+            using (Form history = Screens.FromMenu("收货记录"))
             {
                 // a second window on the bill, opened before the first one signs it
                 var stale = new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", "190003", "019DB01", "TC019001");
@@ -367,7 +355,7 @@ namespace FENLARIA.Tests
             foreach (string[] row in new[] { new[] { "仓储收货查询", "019DB01" }, new[] { "仓储收货查询列表", "019DB01" },
                 new[] { "仓储发货查询", "019DB02" }, new[] { "仓储发货查询列表", "019DB02" } })
                 using (User user = new User())
-                using (Form list = Menu(row[0]))
+                using (Form list = Screens.FromMenu(row[0]))
                 {
                     Click(list, "btnSearch");
                     Assert.Equal(row[1], Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
@@ -415,7 +403,7 @@ namespace FENLARIA.Tests
             decimal before = Stock("P0001-01");
             string saved = null;
             using (User user = new User())
-            using (Form list = Menu("期初入库"))
+            using (Form list = Screens.FromMenu("期初入库"))
             {
                 user.In<frmInitInStoreDetail>(d =>
                 {
@@ -434,7 +422,7 @@ namespace FENLARIA.Tests
             }
             Assert.Equal(before + 12, Stock("P0001-01"));
             using (User user = new User())
-            using (STISTOList query = (STISTOList)Menu("期初入库查询"))
+            using (STISTOList query = (STISTOList)Screens.FromMenu("期初入库查询"))
             {
                 DataTable shown = null;
                 user.In<frmInitInStoreDetail>(d => shown = Grid(d, "GC").Copy());
@@ -449,7 +437,7 @@ namespace FENLARIA.Tests
         {
             decimal before = Stock("P1901-02");
             using (User user = new User())
-            using (Form list = Menu("自产入库"))
+            using (Form list = Screens.FromMenu("自产入库"))
             {
                 string[] listed = null;
                 user.In<frmSelfProductInStoreDetail>(d =>
@@ -513,7 +501,7 @@ namespace FENLARIA.Tests
                 user.In<T>(shown);
                 user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, products));
                 foreach (string menu in new[] { type + "安排", type == "自产入库" ? type : type + "确认", type + "查询" })
-                    using (STISTOList list = (STISTOList)Menu(menu))
+                    using (STISTOList list = (STISTOList)Screens.FromMenu(menu))
                     {
                         if (code == null) Click(list, "butNew");
                         else
