@@ -200,7 +200,8 @@ namespace DevExpress.XtraGrid
         {
             base.OnLayout(e);
             Rectangle r = mainView == null ? ClientRectangle : mainView.ViewRect;
-            if (navigator != null && navigator.Visible)
+            // The navigator's own Visible reads false while the form is not shown yet: the grid's setting decides.
+            if (navigator != null && useNavigator)
             {
                 navigator.SetBounds(r.X, r.Bottom - 24, r.Width, 24);
                 r.Height -= 24;
