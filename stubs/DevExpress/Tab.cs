@@ -109,16 +109,22 @@ namespace DevExpress.XtraTab
                 XtraTabPage keep = current;
                 List<XtraTabPage> shown = new List<XtraTabPage>();
                 foreach (XtraTabPage p in TabPages) if (p.PageVisible) shown.Add(p);
-                bool same = shown.Count == base.TabPages.Count;
-                for (int i = 0; same && i < shown.Count; i++) same = base.TabPages[i] == shown[i];
-                if (!same)
+                // Pages are put in and taken out one at a time, so the control never stands empty, and a page taken out
+                // while it holds the focus first gives the focus to the control: Mono's TabControl reads its selected
+                // page when the focus moves.
+                SuspendLayout();
+                for (int i = 0; i < shown.Count; i++)
+                    if (!base.TabPages.Contains(shown[i])) base.TabPages.Insert(i == 0 ? 0 : base.TabPages.IndexOf(shown[i - 1]) + 1, shown[i]);
+                XtraTabPage target = keep != null && shown.Contains(keep) ? keep : SelectedTab is XtraTabPage sel && shown.Contains(sel) ? sel : shown.Count > 0 ? shown[0] : null;
+                if (target != null) SelectedTab = target;
+                for (int i = base.TabPages.Count - 1; i >= 0; i--)
                 {
-                    SuspendLayout();
-                    base.TabPages.Clear();
-                    foreach (XtraTabPage p in shown) base.TabPages.Add(p);
-                    ResumeLayout();
+                    TabPage p = base.TabPages[i];
+                    if (shown.Contains(p as XtraTabPage)) continue;
+                    if (p.ContainsFocus) Focus();
+                    base.TabPages.Remove(p);
                 }
-                if (keep != null && shown.Contains(keep)) SelectedTab = keep;
+                ResumeLayout();
                 current = SelectedTab as XtraTabPage;
             }
             finally { syncing = false; }
