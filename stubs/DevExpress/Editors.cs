@@ -753,7 +753,12 @@ namespace DevExpress.XtraEditors
             DateTimePicker p = new DateTimePicker { Format = DateTimePickerFormat.Custom };
             // A date picked while the box was empty shows from then on (the blank format is only for no date).
             p.ValueChanged += (s, e) => { if (syncing == 0) { InnerChanged(); ShowPicked(); } };
-            p.CloseUp += (s, e) => { if (syncing == 0 && editValue == null) { InnerChanged(); ShowPicked(); } };
+            EventHandler picked = (s, e) => { if (syncing == 0 && editValue == null) { InnerChanged(); ShowPicked(); } };
+            p.CloseUp += picked;
+            // Mono's picker raises no CloseUp, and a day picked that it already holds (today, in an empty box) changes
+            // no value: its drop-down calendar tells of the day picked.
+            if (typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(p) is MonthCalendar calendar)
+                calendar.DateSelected += (s, e) => picked(s, e);
             p.KeyDown += (s, e) =>
             {
                 if ((e.KeyCode == Keys.Delete || (e.Control && e.KeyCode == Keys.D0)) && !Properties.ReadOnly && Properties.AllowNullInput != DefaultBoolean.False) { EditValue = null; e.Handled = true; }
