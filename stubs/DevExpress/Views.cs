@@ -192,6 +192,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMRUFilterList { get; set; } = true;
     }
 
+    // A text cell emptied by the user holds no value, as Windows Forms parses a cell's null text; Mono would refuse
+    // an empty text for a number column.
+    class TextCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (formattedValue is string s && s.Length == 0 && ValueType != typeof(string)) return DBNull.Value;
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
     // A view with columns over the grid's DataGridView.
     public class ColumnView : BaseView
     {
@@ -249,7 +260,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellBeginEdit += OnCellBeginEdit;
             g.CellValidating += OnCellValidating;
             g.CellValueChanged += OnCellValueChanged;
-            g.CurrentCellDirtyStateChanged += OnDirtyChanged;
+            g.CellContentClick += OnCellContentClick;
+            g.EditingControlShowing += OnEditingControlShowing;
             g.RowValidating += OnRowValidating;
             g.RowValidated += OnRowValidated;
             g.DataError += OnDataError;
@@ -273,7 +285,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.CellBeginEdit -= OnCellBeginEdit;
                 g.CellValidating -= OnCellValidating;
                 g.CellValueChanged -= OnCellValueChanged;
-                g.CurrentCellDirtyStateChanged -= OnDirtyChanged;
+                g.CellContentClick -= OnCellContentClick;
+                g.EditingControlShowing -= OnEditingControlShowing;
                 g.RowValidating -= OnRowValidating;
                 g.RowValidated -= OnRowValidated;
                 g.DataError -= OnDataError;
@@ -316,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         if (check != null) { cb.TrueValue = check.ValueChecked; cb.FalseValue = check.ValueUnchecked; }
                         dc = cb;
                     }
-                    else dc = new DataGridViewTextBoxColumn();
+                    else dc = new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                     dc.Name = c.Name ?? c.FieldName;
                     dc.DataPropertyName = table == null || table.Columns.Contains(c.FieldName) ? c.FieldName : "";
                     dc.HeaderText = c.Caption;
@@ -590,6 +603,9 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRow = row;
             FocusRow(row, false);
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(row));
+            // The new row, once its defaults are set, is posted to the list as the grid posts a row: the table holds it.
+            // The list announces the posted row as added a second time, which the DataGridView would show as one more row: it reads the list anew.
+            if (GetRow(row) is DataRowView drv && drv.IsNew) { quiet++; try { drv.EndEdit(); cm.Refresh(); FocusRow(row, false); } finally { quiet--; } }
             if (prev != row) RaiseFocusedRowChanged(prev, row);
         }
 
@@ -774,18 +790,45 @@ namespace DevExpress.XtraGrid.Views.Base
             else Grid.CancelEdit();
         }
 
-        void OnDirtyChanged(object s, EventArgs e)
+        // A click toggles a check cell without marking it dirty: the tick is posted at once, as the grid's check editor posts it.
+        void OnCellContentClick(object s, DataGridViewCellEventArgs e)
         {
-            if (quiet > 0 || !Grid.IsCurrentCellDirty || CellValueChanging == null) return;
-            DataGridViewCell c = Grid.CurrentCell;
-            CellValueChanging(this, new CellValueChangedEventArgs(c.RowIndex, c.OwningColumn.Tag as GridColumn, c.EditedFormattedValue));
-            if (c is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (quiet > 0 || e.RowIndex < 0 || !(Grid.CurrentCell is DataGridViewCheckBoxCell c) || !c.IsInEditMode) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(c.RowIndex, c.OwningColumn.Tag as GridColumn, c.EditedFormattedValue));
+            Grid.EndEdit();
+        }
+
+        void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.TextChanged -= OnEditingTextChanged;
+            e.Control.TextChanged += OnEditingTextChanged;
+            editingText = null;
+        }
+
+        // Each change of a cell's text raises the changing events of the column's editor and of the view, as the grid's
+        // in-place editor does; a change a handler cancels puts the text back.
+        string editingText;
+        void OnEditingTextChanged(object s, EventArgs e)
+        {
+            Control box = (Control)s;
+            DataGridViewCell cell = Grid.CurrentCell;
+            string old = editingText ?? Convert.ToString(cell?.FormattedValue);
+            if (quiet > 0 || box != Grid.EditingControl || cell == null || box.Text == old) return;
+            GridColumn c = cell.OwningColumn.Tag as GridColumn;
+            ChangingEventArgs a = new ChangingEventArgs(old, box.Text);
+            c?.ColumnEdit?.RaiseEditValueChanging(box, a);
+            if (a.Cancel) { editingText = old; box.Text = old; return; }
+            editingText = box.Text;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(cell.RowIndex, c, box.Text));
         }
 
         void OnCellValueChanged(object s, DataGridViewCellEventArgs e)
         {
             if (quiet > 0 || e.RowIndex < 0) return;
             GridColumn c = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            // A value the grid posts is in the row at once, as the grid posts it to its data source (the DataGridView
+            // would keep it in the row's pending edit until the row is left).
+            if (GetRow(e.RowIndex) is DataRowView drv && drv.IsEdit && !drv.IsNew) drv.EndEdit();
             GridControl.Footer.Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
         }
