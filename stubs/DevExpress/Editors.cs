@@ -786,7 +786,8 @@ namespace DevExpress.XtraEditors
             else Picker.CustomFormat = " ";
         }
 
-        void ShowPicked() { if (editValue is DateTime && Picker.CustomFormat != Properties.Pattern) Picker.CustomFormat = Properties.Pattern; }
+        // Mono's picker repaints on a new value only, not on a new format: the day it already held shows once it is painted again.
+        void ShowPicked() { if (editValue is DateTime && Picker.CustomFormat != Properties.Pattern) { Picker.CustomFormat = Properties.Pattern; Picker.Invalidate(); } }
 
         internal override object ReadValue() { return Picker.Value; }
         internal override string DisplayText { get { return editValue is DateTime ? Properties.GetDisplayText(editValue) : ""; } }
