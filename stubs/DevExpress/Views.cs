@@ -207,7 +207,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         int focusedRow = GridControl.InvalidRowHandle;
-        GridColumn focusedColumn;
+        GridColumn focusedColumn, userColumn;
         int quiet;
         BaseEdit editor;
         int editorRow = GridControl.InvalidRowHandle;
@@ -542,8 +542,10 @@ namespace DevExpress.XtraGrid.Views.Base
             int row = cell == null ? GridControl.InvalidRowHandle : cell.RowIndex;
             if (cell != null && Grid.Rows[row].IsNewRow) row = GridControl.NewItemRowHandle;
             GridColumn col = cell?.OwningColumn?.Tag as GridColumn;
-            GridColumn prevCol = FocusedColumn;
+            // The column left: the one the code focused, else the one the user was in (the grid's current cell has moved already).
+            GridColumn prevCol = focusedColumn ?? userColumn;
             focusedColumn = null;
+            userColumn = col;
             // Mono validates only a changed row on leaving it, so a move off a row that BeforeLeaveRow was not asked
             // about asks it here, and one it refuses puts the focus back.
             int asked = leftRow;

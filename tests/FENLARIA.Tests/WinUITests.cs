@@ -350,8 +350,8 @@ namespace FENLARIA.Tests
                     for (int i = 0; i < 2; i++)
                     {
                         Navigator(d, "dxGd", NavigatorButtonType.Append).PerformClick();
-                        Type(lines, i, "摘要", "收到货款");
                         Type(lines, i, "科目", entries[i][0]);
+                        Type(lines, i, "摘要", "收到货款");
                         Type(lines, i, "原币金额", "500");
                         Click(lines, i, entries[i][1]);
                     }
