@@ -450,6 +450,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else return;
             Grid.InvalidateRow(rowHandle);
             GridControl.Footer.Invalidate();
+            postedRow = rowHandle;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Col(fieldName), value));
         }
 
@@ -563,7 +564,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return;
                 }
             }
-            if (row != focusedRow) { int prev = focusedRow; focusedRow = row; CloseEditor(); RaiseFocusedRowChanged(prev, row); }
+            if (row != focusedRow) { int prev = focusedRow; focusedRow = row; CloseEditor(); RowLeft(prev); RaiseFocusedRowChanged(prev, row); }
             if (col != prevCol && col != null) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevCol, col));
         }
 
@@ -598,6 +599,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CurrencyManager cm = Manager;
             if (cm == null) return;
             CloseEditor();
+            RowLeft(focusedRow);
             int prev = focusedRow;
             quiet++;
             try { cm.AddNew(); } finally { quiet--; }
@@ -634,7 +636,18 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.EndEdit();
             CurrencyManager cm = Manager;
             if (cm != null && cm.Position >= 0) cm.EndCurrentEdit();
+            RowLeft(focusedRow);
             return true;
+        }
+
+        // A row a value was posted to is updated once the focus leaves it (or UpdateCurrentRow posts it), as the grid
+        // posts its row; Mono's DataGridView raises no row validation events.
+        int postedRow = GridControl.InvalidRowHandle;
+        void RowLeft(int row)
+        {
+            if (row != postedRow || !IsValidRowHandle(row)) return;
+            postedRow = GridControl.InvalidRowHandle;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetRow(row)));
         }
 
         public void CancelUpdateCurrentRow()
@@ -831,6 +844,7 @@ namespace DevExpress.XtraGrid.Views.Base
             // A value the grid posts is in the row at once, as the grid posts it to its data source (the DataGridView
             // would keep it in the row's pending edit until the row is left).
             if (GetRow(e.RowIndex) is DataRowView drv && drv.IsEdit && !drv.IsNew) drv.EndEdit();
+            postedRow = e.RowIndex;
             GridControl.Footer.Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
         }
