@@ -200,7 +200,15 @@ namespace FENLARIA.Tests
             return f;
         }
 
-        static Control Find(Control form, string name) { return form.Controls.Find(name, true).First(); }
+        // A control by its name, else (a button made in code without one) by its text.
+        static Control Find(Control form, string name) { return form.Controls.Find(name, true).FirstOrDefault() ?? ByText(form, name); }
+
+        static Control ByText(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+                if ((c.Text == text ? c : ByText(c, text)) is Control found) return found;
+            return null;
+        }
 
         static DataTable Rows(Control form, string grid)
         {
@@ -364,6 +372,32 @@ namespace FENLARIA.Tests
             Assert.Equal(new[] { "1001:500:0", "1122:0:500" }, detail.Rows.Cast<DataRow>().Select(r => r["SubjectSetCode"] + ":" + r["DebitAmt"] + ":" + r["CreditAmt"]).OrderBy(x => x).ToArray());
             using (Form review = Open("FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList,Audit"))
                 Assert.Contains(Rows(review, "dxGd").Rows.Cast<DataRow>(), r => Equals(r["AvCode"], head["AvCode"]));
+        }
+
+        [Fact]
+        public void OtherReceivable_LinesOfPriceAndQuantity_AreTotalledAsEachLineIsLeft_AndConfirmed()
+        {
+            using (Form f = Open("FENLARIA.Win.Finance.ReceivePay.frmOtherRevPayDetail"))
+            {
+                ((FENLARIA.Win.Finance.Controls.MyCustomerSelect)Find(f, "ConMyCustomer")).CustCode = "C0001";
+                Find(f, "txtCustName").Text = "华东百货有限公司";
+                ButtonEdit project = (ButtonEdit)Find(f, "txtRelated");
+                Screens.Run(() => project.PerformClick(project.Properties.Buttons[0]), In("frmSubjectInfoDialog", d => Press(d, "确定(&O)")));
+                ((ImageComboBoxEdit)Find(f, "cmbBusinessType")).EditValue = "Receive";
+                DataGridView lines = Cells(f, "gcList");
+                string[][] entries = { new[] { "100", "3" }, new[] { "50", "2" } };
+                for (int i = 0; i < 2; i++)
+                {
+                    Navigator(f, "gcList", NavigatorButtonType.Append).PerformClick();
+                    ((ComboBox)Editor(lines, i, "项目费用名称")).SelectedIndex = i;
+                    Type(lines, i, "单价", entries[i][0]);
+                    Type(lines, i, "数量", entries[i][1]);
+                    Click(lines, i, "金额");
+                }
+                Click(lines, 0, "单价");
+                Assert.Equal("400.00", Find(f, "txtAmount").Text);
+                Assert.Contains("确认成功！", Screens.Run(() => Press(f, "btnConfirmOrder")));
+            }
         }
 
         [Fact]
