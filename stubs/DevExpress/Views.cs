@@ -547,8 +547,8 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn prevCol = focusedColumn ?? userColumn;
             focusedColumn = null;
             userColumn = col;
-            // Mono validates only a changed row on leaving it, so a move off a row that BeforeLeaveRow was not asked
-            // about asks it here, and one it refuses puts the focus back.
+            // Mono's DataGridView raises no row validation, so a move off a row that BeforeLeaveRow was not asked about
+            // asks it here, and one it refuses puts the focus back.
             int asked = leftRow;
             leftRow = GridControl.InvalidRowHandle;
             if (row != focusedRow && IsValidRowHandle(focusedRow) && asked != focusedRow && BeforeLeaveRow != null)
@@ -607,8 +607,8 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRow = row;
             FocusRow(row, false);
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(row));
-            // The new row, once its defaults are set, is posted to the list as the grid posts a row: the table holds it.
-            // The list announces the posted row as added a second time, which the DataGridView would show as one more row: it reads the list anew.
+            // The new row, once its defaults are set, is posted to the list as the grid posts a row: the table holds it. The
+            // list announces the posted row as added a second time (the DataGridView would show one more row): it is read anew.
             if (GetRow(row) is DataRowView drv && drv.IsNew) { quiet++; try { drv.EndEdit(); cm.Refresh(); FocusRow(row, false); } finally { quiet--; } }
             if (prev != row) RaiseFocusedRowChanged(prev, row);
         }
