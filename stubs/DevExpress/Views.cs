@@ -192,11 +192,22 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMRUFilterList { get; set; } = true;
     }
 
+    // A text cell emptied by the user holds no value, as Windows Forms parses a cell's null text; Mono would refuse
+    // an empty text for a number column.
+    class TextCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (formattedValue is string s && s.Length == 0 && ValueType != typeof(string)) return DBNull.Value;
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
     // A view with columns over the grid's DataGridView.
     public class ColumnView : BaseView
     {
         int focusedRow = GridControl.InvalidRowHandle;
-        GridColumn focusedColumn;
+        GridColumn focusedColumn, userColumn;
         int quiet;
         BaseEdit editor;
         int editorRow = GridControl.InvalidRowHandle;
@@ -256,7 +267,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellBeginEdit += OnCellBeginEdit;
             g.CellValidating += OnCellValidating;
             g.CellValueChanged += OnCellValueChanged;
-            g.CurrentCellDirtyStateChanged += OnDirtyChanged;
+            g.CellContentClick += OnCellContentClick;
+            g.EditingControlShowing += OnEditingControlShowing;
             g.RowValidating += OnRowValidating;
             g.RowValidated += OnRowValidated;
             g.DataError += OnDataError;
@@ -280,7 +292,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.CellBeginEdit -= OnCellBeginEdit;
                 g.CellValidating -= OnCellValidating;
                 g.CellValueChanged -= OnCellValueChanged;
-                g.CurrentCellDirtyStateChanged -= OnDirtyChanged;
+                g.CellContentClick -= OnCellContentClick;
+                g.EditingControlShowing -= OnEditingControlShowing;
                 g.RowValidating -= OnRowValidating;
                 g.RowValidated -= OnRowValidated;
                 g.DataError -= OnDataError;
@@ -323,7 +336,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         if (check != null) { cb.TrueValue = check.ValueChecked; cb.FalseValue = check.ValueUnchecked; }
                         dc = cb;
                     }
-                    else dc = new DataGridViewTextBoxColumn();
+                    else dc = new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                     dc.Name = c.Name ?? c.FieldName;
                     dc.DataPropertyName = table == null || table.Columns.Contains(c.FieldName) ? c.FieldName : "";
                     dc.HeaderText = c.Caption;
@@ -444,6 +457,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else return;
             Grid.InvalidateRow(rowHandle);
             GridControl.Footer.Invalidate();
+            postedRow = rowHandle;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Col(fieldName), value));
         }
 
@@ -536,10 +550,12 @@ namespace DevExpress.XtraGrid.Views.Base
             int row = cell == null ? GridControl.InvalidRowHandle : cell.RowIndex;
             if (cell != null && Grid.Rows[row].IsNewRow) row = GridControl.NewItemRowHandle;
             GridColumn col = cell?.OwningColumn?.Tag as GridColumn;
-            GridColumn prevCol = FocusedColumn;
+            // The column left: the one the code focused, else the one the user was in (the grid's current cell has moved already).
+            GridColumn prevCol = focusedColumn ?? userColumn;
             focusedColumn = null;
-            // Mono validates only a changed row on leaving it, so a move off a row that BeforeLeaveRow was not asked
-            // about asks it here, and one it refuses puts the focus back.
+            userColumn = col;
+            // Mono's DataGridView raises no row validation, so a move off a row that BeforeLeaveRow was not asked about
+            // asks it here, and one it refuses puts the focus back.
             int asked = leftRow;
             leftRow = GridControl.InvalidRowHandle;
             if (row != focusedRow && IsValidRowHandle(focusedRow) && asked != focusedRow && BeforeLeaveRow != null)
@@ -555,7 +571,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     return;
                 }
             }
-            if (row != focusedRow) { int prev = focusedRow; focusedRow = row; CloseEditor(); RaiseFocusedRowChanged(prev, row); }
+            if (row != focusedRow) { int prev = focusedRow; focusedRow = row; CloseEditor(); RowLeft(prev); RaiseFocusedRowChanged(prev, row); }
             if (col != prevCol && col != null) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prevCol, col));
         }
 
@@ -590,6 +606,7 @@ namespace DevExpress.XtraGrid.Views.Base
             CurrencyManager cm = Manager;
             if (cm == null) return;
             CloseEditor();
+            RowLeft(focusedRow);
             int prev = focusedRow;
             quiet++;
             try { cm.AddNew(); } finally { quiet--; }
@@ -597,6 +614,9 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRow = row;
             FocusRow(row, false);
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(row));
+            // The new row, once its defaults are set, is posted to the list as the grid posts a row: the table holds it. The
+            // list announces the posted row as added a second time (the DataGridView would show one more row): it is read anew.
+            if (GetRow(row) is DataRowView drv && drv.IsNew) { quiet++; try { drv.EndEdit(); cm.Refresh(); FocusRow(row, false); } finally { quiet--; } }
             if (prev != row) RaiseFocusedRowChanged(prev, row);
         }
 
@@ -623,7 +643,18 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.EndEdit();
             CurrencyManager cm = Manager;
             if (cm != null && cm.Position >= 0) cm.EndCurrentEdit();
+            RowLeft(focusedRow);
             return true;
+        }
+
+        // A row a value was posted to is updated once the focus leaves it (or UpdateCurrentRow posts it), as the grid
+        // posts its row; Mono's DataGridView raises no row validation events.
+        int postedRow = GridControl.InvalidRowHandle;
+        void RowLeft(int row)
+        {
+            if (row != postedRow || !IsValidRowHandle(row)) return;
+            postedRow = GridControl.InvalidRowHandle;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetRow(row)));
         }
 
         public void CancelUpdateCurrentRow()
@@ -781,18 +812,46 @@ namespace DevExpress.XtraGrid.Views.Base
             else Grid.CancelEdit();
         }
 
-        void OnDirtyChanged(object s, EventArgs e)
+        // A click toggles a check cell without marking it dirty: the tick is posted at once, as the grid's check editor posts it.
+        void OnCellContentClick(object s, DataGridViewCellEventArgs e)
         {
-            if (quiet > 0 || !Grid.IsCurrentCellDirty || CellValueChanging == null) return;
-            DataGridViewCell c = Grid.CurrentCell;
-            CellValueChanging(this, new CellValueChangedEventArgs(c.RowIndex, c.OwningColumn.Tag as GridColumn, c.EditedFormattedValue));
-            if (c is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (quiet > 0 || e.RowIndex < 0 || !(Grid.CurrentCell is DataGridViewCheckBoxCell c) || !c.IsInEditMode) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(c.RowIndex, c.OwningColumn.Tag as GridColumn, c.EditedFormattedValue));
+            Grid.EndEdit();
+        }
+
+        void OnEditingControlShowing(object s, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.TextChanged -= OnEditingTextChanged;
+            e.Control.TextChanged += OnEditingTextChanged;
+            editingText = null;
+        }
+
+        // Each change of a cell's text raises the changing events of the column's editor and of the view, as the grid's
+        // in-place editor does; a change a handler cancels puts the text back.
+        string editingText;
+        void OnEditingTextChanged(object s, EventArgs e)
+        {
+            Control box = (Control)s;
+            DataGridViewCell cell = Grid.CurrentCell;
+            string old = editingText ?? Convert.ToString(cell?.FormattedValue);
+            if (quiet > 0 || box != Grid.EditingControl || cell == null || box.Text == old) return;
+            GridColumn c = cell.OwningColumn.Tag as GridColumn;
+            ChangingEventArgs a = new ChangingEventArgs(old, box.Text);
+            c?.ColumnEdit?.RaiseEditValueChanging(box, a);
+            if (a.Cancel) { editingText = old; box.Text = old; return; }
+            editingText = box.Text;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(cell.RowIndex, c, box.Text));
         }
 
         void OnCellValueChanged(object s, DataGridViewCellEventArgs e)
         {
             if (quiet > 0 || e.RowIndex < 0) return;
             GridColumn c = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            // A value the grid posts is in the row at once, as the grid posts it to its data source (the DataGridView
+            // would keep it in the row's pending edit until the row is left).
+            if (GetRow(e.RowIndex) is DataRowView drv && drv.IsEdit && !drv.IsNew) drv.EndEdit();
+            postedRow = e.RowIndex;
             GridControl.Footer.Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
         }
