@@ -461,7 +461,7 @@ namespace FENLARIA.Tests
                     ((ImageComboBoxEdit)Find(d, "cboStoreCode")).EditValue = "ST01";
                     Screens.Run(() => Press(d, "butProdSelect"), In("SelectProductDetailDialog", p =>
                     {
-                        Rows(p, "GC").Select("DetailCode = 'P0001-02'")[0]["Checked"] = true;
+                        Rows(p, "GC").Select("DetailCode = 'P1901-01'")[0]["Checked"] = true;
                         Press(p, "btnOK");
                     }));
                     Type(Cells(d, "GC"), 0, "入库数量", "7");
