@@ -319,16 +319,18 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void StorageLocations_QuantitiesTypedAreTotalledAsTheyAreEntered_AndTheLocationsSave()
+        public void StorageLocations_QuantitiesTypedAreTotalledAsTheyAreEntered_AndSavedWithTheGoodsIn()
         {
             List<string> totals = new List<string>();
             DialogResult saved = DialogResult.None;
+            List<string> boxes = new List<string>();
             using (Form list = Open("FENLARIA.Win.Store.STISTO.frmSTIHeaderList,PurchaseSTI,Real"))
             {
                 var documents = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(list, "GC")).MainView;
                 for (int i = 0; i < documents.RowCount; i++) if ((string)documents.GetDataRow(i)["STCode"] == "190001") documents.FocusedRowHandle = i;
-                List<string> boxes = Screens.Run(() => Press(list, "butOpen"), In("frmSTIHeaderDetail", d =>
-                    Screens.Run(() => Click(Cells(d, "GC"), 0, "存货库位"), In("SelectStorageLocationDialog", s =>
+                boxes.AddRange(Screens.Run(() => Press(list, "butOpen"), In("frmSTIHeaderDetail", d =>
+                {
+                    boxes.AddRange(Screens.Run(() => Click(Cells(d, "GC"), 0, "存货库位"), In("SelectStorageLocationDialog", s =>
                     {
                         foreach (string qty in new[] { "20", "10" })
                         {
@@ -337,12 +339,16 @@ namespace FENLARIA.Tests
                         }
                         Press(s, "btnSave");
                         saved = s.DialogResult;
-                        totals.Add(string.Join(",", Rows(s, "GC").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Qty"]))));
-                    }))));
-                Assert.Empty(boxes);
+                    })));
+                    boxes.AddRange(Screens.Run(() => Press(d, "butReal"), In("frmSTIHeaderDetail", shown => { })));
+                })));
             }
-            Assert.Equal(new[] { "20/10", "30/0", "20,10" }, totals);
+            Assert.Equal(new[] { "20/10", "30/0" }, totals);
             Assert.Equal(DialogResult.OK, saved);
+            Assert.Contains("确定入库成功！入库单号：190001。", boxes);
+            DataTable stored = new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("PurchaseSTI", "190001").Tables["STIDetailStorageLocationInfo"];
+            Assert.Equal(new[] { "190001:190001:A-01-01:20:20", "190001:190001:A-01-02:10:10" },
+                stored.Rows.Cast<DataRow>().Select(r => r["STCode"] + ":" + r["STDetailID"] + ":" + r["SLCode"] + ":" + Convert.ToDecimal(r["Qty"]) + ":" + Convert.ToDecimal(r["PlanQty"])).OrderBy(x => x).ToArray());
         }
 
         [Fact]
