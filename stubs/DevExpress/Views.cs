@@ -277,6 +277,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnWidthChanged += OnColumnWidthChanged;
             g.DataBindingComplete += OnBindingComplete;
             g.RowsRemoved += OnRowsRemoved;
+            GridControl.Leave += OnGridControlLeave;
             BuildColumns();
         }
 
@@ -303,6 +304,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.DataBindingComplete -= OnBindingComplete;
                 g.RowsRemoved -= OnRowsRemoved;
             }
+            if (GridControl != null) GridControl.Leave -= OnGridControlLeave;
             base.Detach();
         }
 
@@ -656,6 +658,9 @@ namespace DevExpress.XtraGrid.Views.Base
             postedRow = GridControl.InvalidRowHandle;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetRow(row)));
         }
+
+        // The focus leaving the grid (a button clicked) posts the focused row, as the grid does when it loses the focus.
+        void OnGridControlLeave(object s, EventArgs e) { if (quiet == 0) UpdateCurrentRow(); }
 
         public void CancelUpdateCurrentRow()
         {

@@ -381,8 +381,10 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void OtherReceivable_LinesOfPriceAndQuantity_AreTotalledAsEachLineIsLeft_AndConfirmed()
+        public void OtherReceivable_LinesOfPriceAndQuantity_AreTotalledAsTheyAreEntered_AndConfirmed()
         {
+            string code;
+            List<string> boxes;
             using (Form f = Open("FENLARIA.Win.Finance.ReceivePay.frmOtherRevPayDetail"))
             {
                 ((FENLARIA.Win.Finance.Controls.MyCustomerSelect)Find(f, "ConMyCustomer")).CustCode = "C0001";
@@ -391,6 +393,7 @@ namespace FENLARIA.Tests
                 Screens.Run(() => project.PerformClick(project.Properties.Buttons[0]), In("frmSubjectInfoDialog", d => Press(d, "确定(&O)")));
                 ((ImageComboBoxEdit)Find(f, "cmbBusinessType")).EditValue = "Receive";
                 DataGridView lines = Cells(f, "gcList");
+                // Each line: a fee picked, its price and quantity typed, then on to the next line or to 确认.
                 string[][] entries = { new[] { "100", "3" }, new[] { "50", "2" } };
                 for (int i = 0; i < 2; i++)
                 {
@@ -398,12 +401,14 @@ namespace FENLARIA.Tests
                     ((ComboBox)Editor(lines, i, "项目费用名称")).SelectedIndex = i;
                     Type(lines, i, "单价", entries[i][0]);
                     Type(lines, i, "数量", entries[i][1]);
-                    Click(lines, i, "金额");
                 }
-                Click(lines, 0, "单价");
-                Assert.Equal("400.00", Find(f, "txtAmount").Text);
-                Assert.Contains("确认成功！", Screens.Run(() => Press(f, "btnConfirmOrder")));
+                boxes = Screens.Run(() => Press(f, "btnConfirmOrder"));
+                code = (string)f.GetType().GetField("RecPayCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             }
+            Assert.Contains("确认成功！", boxes);
+            DataSet saved = new CRecPayDataSource().GetRecPayDataSourcebyCodeOther(code);
+            Assert.Equal(400m, Convert.ToDecimal(Assert.Single(saved.Tables["RecPayDataSource"].Rows.Cast<DataRow>())["Amount"]));
+            Assert.Equal(new[] { 100m, 300m }, saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(x => x));
         }
 
         [Fact]
