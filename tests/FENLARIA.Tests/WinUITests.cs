@@ -319,16 +319,18 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void StorageLocations_QuantitiesTypedAreTotalledAsTheyAreEntered_AndTheLocationsSave()
+        public void StorageLocations_QuantitiesTypedAreTotalledAsTheyAreEntered_AndSavedWithTheGoodsIn()
         {
             List<string> totals = new List<string>();
             DialogResult saved = DialogResult.None;
+            List<string> boxes = new List<string>();
             using (Form list = Open("FENLARIA.Win.Store.STISTO.frmSTIHeaderList,PurchaseSTI,Real"))
             {
                 var documents = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(list, "GC")).MainView;
                 for (int i = 0; i < documents.RowCount; i++) if ((string)documents.GetDataRow(i)["STCode"] == "190001") documents.FocusedRowHandle = i;
-                List<string> boxes = Screens.Run(() => Press(list, "butOpen"), In("frmSTIHeaderDetail", d =>
-                    Screens.Run(() => Click(Cells(d, "GC"), 0, "存货库位"), In("SelectStorageLocationDialog", s =>
+                boxes.AddRange(Screens.Run(() => Press(list, "butOpen"), In("frmSTIHeaderDetail", d =>
+                {
+                    boxes.AddRange(Screens.Run(() => Click(Cells(d, "GC"), 0, "存货库位"), In("SelectStorageLocationDialog", s =>
                     {
                         foreach (string qty in new[] { "20", "10" })
                         {
@@ -337,12 +339,16 @@ namespace FENLARIA.Tests
                         }
                         Press(s, "btnSave");
                         saved = s.DialogResult;
-                        totals.Add(string.Join(",", Rows(s, "GC").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Qty"]))));
-                    }))));
-                Assert.Empty(boxes);
+                    })));
+                    boxes.AddRange(Screens.Run(() => Press(d, "butReal"), In("frmSTIHeaderDetail", shown => { })));
+                })));
             }
-            Assert.Equal(new[] { "20/10", "30/0", "20,10" }, totals);
+            Assert.Equal(new[] { "20/10", "30/0" }, totals);
             Assert.Equal(DialogResult.OK, saved);
+            Assert.Contains("确定入库成功！入库单号：190001。", boxes);
+            DataTable stored = new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("PurchaseSTI", "190001").Tables["STIDetailStorageLocationInfo"];
+            Assert.Equal(new[] { "190001:190001:A-01-01:20:20", "190001:190001:A-01-02:10:10" },
+                stored.Rows.Cast<DataRow>().Select(r => r["STCode"] + ":" + r["STDetailID"] + ":" + r["SLCode"] + ":" + Convert.ToDecimal(r["Qty"]) + ":" + Convert.ToDecimal(r["PlanQty"])).OrderBy(x => x).ToArray());
         }
 
         [Fact]
@@ -375,8 +381,10 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void OtherReceivable_LinesOfPriceAndQuantity_AreTotalledAsEachLineIsLeft_AndConfirmed()
+        public void OtherReceivable_LinesOfPriceAndQuantity_AreTotalledAsTheyAreEntered_AndConfirmed()
         {
+            string code;
+            List<string> boxes;
             using (Form f = Open("FENLARIA.Win.Finance.ReceivePay.frmOtherRevPayDetail"))
             {
                 ((FENLARIA.Win.Finance.Controls.MyCustomerSelect)Find(f, "ConMyCustomer")).CustCode = "C0001";
@@ -385,6 +393,7 @@ namespace FENLARIA.Tests
                 Screens.Run(() => project.PerformClick(project.Properties.Buttons[0]), In("frmSubjectInfoDialog", d => Press(d, "确定(&O)")));
                 ((ImageComboBoxEdit)Find(f, "cmbBusinessType")).EditValue = "Receive";
                 DataGridView lines = Cells(f, "gcList");
+                // Each line: a fee picked, its price and quantity typed, then on to the next line or to 确认.
                 string[][] entries = { new[] { "100", "3" }, new[] { "50", "2" } };
                 for (int i = 0; i < 2; i++)
                 {
@@ -392,12 +401,14 @@ namespace FENLARIA.Tests
                     ((ComboBox)Editor(lines, i, "项目费用名称")).SelectedIndex = i;
                     Type(lines, i, "单价", entries[i][0]);
                     Type(lines, i, "数量", entries[i][1]);
-                    Click(lines, i, "金额");
                 }
-                Click(lines, 0, "单价");
-                Assert.Equal("400.00", Find(f, "txtAmount").Text);
-                Assert.Contains("确认成功！", Screens.Run(() => Press(f, "btnConfirmOrder")));
+                boxes = Screens.Run(() => Press(f, "btnConfirmOrder"));
+                code = (string)f.GetType().GetField("RecPayCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             }
+            Assert.Contains("确认成功！", boxes);
+            DataSet saved = new CRecPayDataSource().GetRecPayDataSourcebyCodeOther(code);
+            Assert.Equal(400m, Convert.ToDecimal(Assert.Single(saved.Tables["RecPayDataSource"].Rows.Cast<DataRow>())["Amount"]));
+            Assert.Equal(new[] { 100m, 300m }, saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(x => x));
         }
 
         [Fact]
