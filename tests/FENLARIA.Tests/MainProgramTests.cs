@@ -50,11 +50,24 @@ namespace FENLARIA.Tests
 
         public void Dispose()
         {
+            // The desktop's refresh timer (FrmDeskTop.TimeStart) belongs to no container, so it outlives its form;
+            // it is stopped with the test's forms, or it would refresh a disposed desktop in a later test.
+            foreach (Timer timer in TimersOf(Application.OpenForms.OfType<FrmDeskTop>().ToList())) timer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             CAppManager.GetInstance().UserInfo = null;
             CAppManager.GetInstance().IsTest = false;
             Directory.Delete(dataDir, true);
             if (Directory.Exists(userDir)) Directory.Delete(userDir, true);
+        }
+
+        // The running timers (Mono keeps them per message queue) whose Tick a method of one of these forms handles.
+        private static IEnumerable<Timer> TimersOf(List<FrmDeskTop> forms)
+        {
+            Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            System.Collections.Hashtable queues = (System.Collections.Hashtable)x11.GetField("MessageQueues", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return queues.Values.Cast<object>()
+                .SelectMany(q => ((System.Collections.ArrayList)q.GetType().GetField("timer_list", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q)).Cast<Timer>())
+                .Where(t => Field<EventHandler>(t, "Tick")?.GetInvocationList().Any(h => forms.Contains(h.Target)) == true).ToList();
         }
 
         private static FormMain LogIn()

@@ -442,12 +442,13 @@ namespace FENLARIA.Tests
             }
         }
 
-        // The day clicked in the drop-down calendar of a date box (Mono's picker keeps the calendar to itself).
+        // The day clicked in the drop-down calendar of a date box (Mono's picker keeps the calendar to itself). The
+        // calendar is clicked without dropping it down: Mono's drop-down window, made and dropped in a long test run,
+        // at times brought the runtime down.
         static void PickDay(DateEdit box, DateTime day)
         {
             DateTimePicker picker = box.Controls.OfType<DateTimePicker>().Single();
             picker.Focus();
-            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" }) Mouse(picker, handler, picker.Width - 8, picker.Height / 2);
             MonthCalendar calendar = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
             for (int y = 0; y < calendar.Height; y += 3)
                 for (int x = 0; x < calendar.Width; x += 3)
