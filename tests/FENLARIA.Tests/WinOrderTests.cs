@@ -444,16 +444,22 @@ namespace FENLARIA.Tests
     static class Screens
     {
         // A screen as the main window opens it from the menu row of that caption among those the user's rights serve
-        // (of one part where captions repeat): its PageName's "Namespace.Class,arg1,...", the first three dotted
-        // parts naming the assembly (FormMain.LoadMdiChildForm).
+        // (of one part where captions repeat).
         public static Form FromMenu(string caption, string part = "")
         {
             FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
             CMenusDAL menus = new CMenusDAL();
             string rights = "," + string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
-            string[] page = ((string)menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
-                .Single(r => (string)r["MenuName"] == caption && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win." + part))["PageName"]).Split(',');
-            Form f = (Form)Activator.CreateInstance(Type.GetType(page[0] + "," + string.Join(".", page[0].Split('.').Take(3)), true), page.Skip(1).ToArray<object>());
+            return Open((string)menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => (string)r["MenuName"] == caption && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win." + part))["PageName"]);
+        }
+
+        // A screen as FormMain.LoadMdiChildForm makes it from a menu row's PageName, "Namespace.Class,arg1,...": the
+        // first three dotted parts name the assembly.
+        public static Form Open(string page)
+        {
+            string[] parts = page.Split(',');
+            Form f = (Form)Activator.CreateInstance(Type.GetType(parts[0] + "," + string.Join(".", parts[0].Split('.').Take(3)), true), parts.Skip(1).ToArray<object>());
             f.Show();
             Application.DoEvents();
             return f;

@@ -189,17 +189,6 @@ namespace FENLARIA.Tests
             Directory.Delete(dataDir, true);
         }
 
-        /// <summary>A screen as FormMain.LoadMdiChildForm makes it from "Namespace.Class,arg1,...".</summary>
-        static Form Open(string page)
-        {
-            string[] parts = page.Split(',');
-            string[] name = parts[0].Split('.');
-            Form f = (Form)Activator.CreateInstance(System.Type.GetType(parts[0] + "," + string.Join(".", name.Take(3)), true), parts.Skip(1).ToArray<object>());
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
         // A control by its name, else (a button made in code without one) by its text.
         static Control Find(Control form, string name) { return form.Controls.Find(name, true).FirstOrDefault() ?? ByText(form, name); }
 
@@ -280,7 +269,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void ReceiptNotice_ARowTickedByHand_IsCountedAtOnce()
         {
-            using (Form f = Open("FENLARIA.Win.Order.GoodsRecPay.frmProjectFinance_ReceiveAndPay,016PF02"))
+            using (Form f = Screens.Open("FENLARIA.Win.Order.GoodsRecPay.frmProjectFinance_ReceiveAndPay,016PF02"))
             {
                 Click(Cells(f, "dxGridPay"), 0, "选择");
                 Assert.Single(Rows(f, "dxGridPay").Select("selected"));
@@ -294,7 +283,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void ExpenseClaim_TwoItemLinesAddedWithTheNavigator_AreSavedWithTheClaim()
         {
-            using (Form list = Open("FENLARIA.Win.OA.FeeApply.frmRefundInfoList,Apply"))
+            using (Form list = Screens.Open("FENLARIA.Win.OA.FeeApply.frmRefundInfoList,Apply"))
             {
                 string[] before = Rows(list, "gv").Rows.Cast<DataRow>().Select(r => (string)r["RefundCode"]).ToArray();
                 List<string> boxes = Screens.Run(() => Press(list, "BtnAdd"), In("frmRefundInfoDetail", d =>
@@ -324,7 +313,7 @@ namespace FENLARIA.Tests
             List<string> totals = new List<string>();
             DialogResult saved = DialogResult.None;
             List<string> boxes = new List<string>();
-            using (Form list = Open("FENLARIA.Win.Store.STISTO.frmSTIHeaderList,PurchaseSTI,Real"))
+            using (Form list = Screens.Open("FENLARIA.Win.Store.STISTO.frmSTIHeaderList,PurchaseSTI,Real"))
             {
                 var documents = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Find(list, "GC")).MainView;
                 for (int i = 0; i < documents.RowCount; i++) if ((string)documents.GetDataRow(i)["STCode"] == "190001") documents.FocusedRowHandle = i;
@@ -354,7 +343,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Voucher_TwoLinesAddedWithTheNavigator_IsSavedForReviewAndListed()
         {
-            using (Form list = Open("FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList,Edit"))
+            using (Form list = Screens.Open("FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList,Edit"))
             {
                 List<string> boxes = Screens.Run(() => Press(list, "btnAdd"), In("frmVoucherEntryDialog", d =>
                 {
@@ -376,7 +365,7 @@ namespace FENLARIA.Tests
             DataRow head = Assert.Single(new CAccVoucherDAL().GetAccVoucherDataList("", "", "", "", "", "", "AuditReview", "", "Manual", 1, 20).Tables["AccVoucher"].Rows.Cast<DataRow>());
             DataTable detail = new CAccVoucherDAL().GetAccVoucherDataByCode((string)head["AvCode"], true).Tables["AccVoucherDetail"];
             Assert.Equal(new[] { "1001:500:0", "1122:0:500" }, detail.Rows.Cast<DataRow>().Select(r => r["SubjectSetCode"] + ":" + r["DebitAmt"] + ":" + r["CreditAmt"]).OrderBy(x => x).ToArray());
-            using (Form review = Open("FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList,Audit"))
+            using (Form review = Screens.Open("FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList,Audit"))
                 Assert.Contains(Rows(review, "dxGd").Rows.Cast<DataRow>(), r => Equals(r["AvCode"], head["AvCode"]));
         }
 
@@ -385,7 +374,7 @@ namespace FENLARIA.Tests
         {
             string code;
             List<string> boxes;
-            using (Form f = Open("FENLARIA.Win.Finance.ReceivePay.frmOtherRevPayDetail"))
+            using (Form f = Screens.Open("FENLARIA.Win.Finance.ReceivePay.frmOtherRevPayDetail"))
             {
                 ((FENLARIA.Win.Finance.Controls.MyCustomerSelect)Find(f, "ConMyCustomer")).CustCode = "C0001";
                 Find(f, "txtCustName").Text = "华东百货有限公司";
@@ -414,7 +403,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Delivery_QuantityTypedAndLeftForTheConfirmButton_IsTheQuantitySent()
         {
-            using (Form list = Open("FENLARIA.Win.Store.DeliverGoods.frmMyStoreDeliverList,WH"))
+            using (Form list = Screens.Open("FENLARIA.Win.Store.DeliverGoods.frmMyStoreDeliverList,WH"))
             {
                 List<string> boxes = Screens.Run(() => Press(list, "btnOpen"), In("frmStoreDeliveryGoods", d =>
                 {
@@ -430,7 +419,7 @@ namespace FENLARIA.Tests
         [Fact]
         public void Receipt_SignQuantityCleared_GetsTheScreensOwnMessage()
         {
-            using (Form list = Open("FENLARIA.Win.Store.ReceiveGoods.frmMyStoreReceiveList,WH"))
+            using (Form list = Screens.Open("FENLARIA.Win.Store.ReceiveGoods.frmMyStoreReceiveList,WH"))
             {
                 List<string> boxes = new List<string>();
                 boxes.AddRange(Screens.Run(() => Press(list, "btnOpen"), In("frmStoreReceiveGoods", d =>
@@ -465,7 +454,7 @@ namespace FENLARIA.Tests
         public void SelfMadeGoodsIn_TodayPickedInTheEmptyDateBox_IsShownAndSaved()
         {
             string shown = null, saved = null;
-            using (Form list = Open("FENLARIA.Win.Store.STISTO.frmSelfProductInStoreList,SelfProductSTI,Real"))
+            using (Form list = Screens.Open("FENLARIA.Win.Store.STISTO.frmSelfProductInStoreList,SelfProductSTI,Real"))
             {
                 List<string> boxes = new List<string>();
                 boxes.AddRange(Screens.Run(() => Press(list, "butNew"), In("frmSelfProductInStoreDetail", d =>
@@ -494,7 +483,7 @@ namespace FENLARIA.Tests
             string file = Path.Combine(dataDir, "attendance.txt"), empty = Path.Combine(dataDir, "empty.txt");
             File.WriteAllText(file, "EmpID,Name,WorkDate,OnDuty,OffDuty\n1,王明,2024-03-01,08:58,18:02\n1,王明,2024-03-04,09:01,18:10\n1,王明,2024-03-05,08:55,17:59\n");
             File.WriteAllText(empty, "");
-            using (Form f = Open("FENLARIA.Win.OA.Attendance.frmDataImport"))
+            using (Form f = Screens.Open("FENLARIA.Win.OA.Attendance.frmDataImport"))
             {
                 DataTable preview = null;
                 List<string> boxes = Screens.Run(() =>
