@@ -519,6 +519,9 @@ namespace DevExpress.XtraEditors
             Size size = content.Size;
             if (size.Width < Width) size.Width = Width;
             drop.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty });
+            // Mono's host keeps the content where its form placed it (a popup panel lies below its editor), which
+            // pushed the panel's lower part (its OK button) out of the drop-down.
+            content.Location = Point.Empty;
             drop.Size = new Size(size.Width + 2, size.Height + 4);
             RaisePopup();
             drop.Show(this, new Point(0, Height));

@@ -519,11 +519,11 @@ namespace FENLARIA.Tests
             return lines;
         }
 
-        // Picks a store among the items a store box lists.
+        // Picks a store among the items a store box drops down, as the user does.
         static void Store(Control d, string name, string code)
         {
             DXImageComboBoxEdit box = Find<DXImageComboBoxEdit>(d, name);
-            box.EditValue = box.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Single(i => Equals(i.Value, code)).Value;
+            box.Controls.OfType<ComboBox>().Single().SelectedIndex = box.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().ToList().FindIndex(i => Equals(i.Value, code));
         }
 
         [Fact]
@@ -558,8 +558,31 @@ namespace FENLARIA.Tests
             Assert.Equal(new[] { "P0001-01:2", "P1901-02:3" }, Document<frmSTIHeaderDetail>("退料入库", d =>
             {
                 Store(d, "cboStoreCode", "ST01");
-                Find<FENLARIA.Win.Common.Controls.DeptInfoSelect>(d, "cboDeptId").Value = "2";
+                PickDepartment(d, "cboDeptId", "仓储部");
             }, "P0001-01", "P1901-02"));
+        }
+
+        // Picks a department in a department box as the user does: drops its tree down, selects the department and
+        // presses the drop-down's 确定, which has to lie within the drop-down shown.
+        static void PickDepartment(Control d, string name, string department)
+        {
+            DevExpress.XtraEditors.PopupContainerEdit box = Find<DevExpress.XtraEditors.PopupContainerEdit>(Find<Control>(d, name), "popDept");
+            box.ShowPopup();
+            Control popup = box.Properties.PopupControl;
+            TreeView tree = Find<TreeView>(popup, "tree");
+            tree.SelectedNode = All(tree.Nodes).Single(n => n.Text == department);
+            Control ok = Find<Control>(popup, "btnOK");
+            Assert.True(popup.Parent.RectangleToScreen(popup.Parent.ClientRectangle).Contains(ok.RectangleToScreen(ok.ClientRectangle)));
+            ((IButtonControl)ok).PerformClick();
+        }
+
+        static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in All(n.Nodes)) yield return c;
+            }
         }
 
         [Fact]
