@@ -97,20 +97,27 @@ namespace FENLARIA.Tests
             }
         }
 
+        // Creates a payment application for every line of the shown project, fills its date and bank, and ends it
+        // with the given action; answers the message boxes.
+        static List<string> Apply(frmProjectFinance_ReceiveAndPay project, Action<Form> end)
+        {
+            project.Show();
+            Click(project, "butSelectAll");
+            return Screens.Run(() => Click(project, "btnCreateApply"), ("PayApplyDetail", d =>
+            {
+                Field<DXDateEdit>(d, "txtRecPayDate").EditValue = DateTime.Today.AddDays(3);
+                Field<Control>(d, "txtBankName").Text = "宁波银行";
+                Field<Control>(d, "txtBankAccount").Text = "6222000000000001";
+                end(d);
+            }));
+        }
+
         [Fact]
         public void PaymentApplication_SentDirectlyFromTheProject_IsListedAgreedWithItsOwnAuditRow()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF01"))
             {
-                project.Show();
-                Click(project, "butSelectAll");
-                List<string> boxes = Screens.Run(() => Click(project, "btnCreateApply"), ("PayApplyDetail", d =>
-                {
-                    Field<DXDateEdit>(d, "txtRecPayDate").EditValue = DateTime.Today.AddDays(3);
-                    Field<Control>(d, "txtBankName").Text = "宁波银行";
-                    Field<Control>(d, "txtBankAccount").Text = "6222000000000001";
-                    Click(d, "btnSend");
-                }));
+                List<string> boxes = Apply(project, d => Click(d, "btnSend"));
 
                 Assert.Contains(boxes, b => b.Contains("发送成功"));
                 DataRow sent = ((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["ApplyStatus"] == "Agreeed");
@@ -127,13 +134,8 @@ namespace FENLARIA.Tests
             string code;
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF01"))
             {
-                project.Show();
-                Click(project, "butSelectAll");
-                List<string> boxes = Screens.Run(() => Click(project, "btnCreateApply"), ("PayApplyDetail", d =>
+                List<string> boxes = Apply(project, d =>
                 {
-                    Field<DXDateEdit>(d, "txtRecPayDate").EditValue = DateTime.Today.AddDays(3);
-                    Field<Control>(d, "txtBankName").Text = "宁波银行";
-                    Field<Control>(d, "txtBankAccount").Text = "6222000000000001";
                     Control approver = Field<Control>(Field<Control>(d, "auditInfoList"), "btnApproveBy");
                     Assert.True(approver.Visible);
                     Screens.Run(() => ((DevExpress.XtraEditors.SimpleButton)approver).PerformClick(), ("SelectEmployeeDialog", e =>
@@ -142,7 +144,7 @@ namespace FENLARIA.Tests
                         Click(e, "bntOK");
                     }));
                     Click(d, "btnSubmit");
-                }));
+                });
 
                 Assert.Contains(boxes, b => b.Contains("提交成功"));
                 code = (string)((DataTable)Field<DXGridControl>(project, "gridRecPayApply").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["ApplyStatus"] == "WaitApprove" && (string)r["OrderApplyCode"] != "016AP01")["OrderApplyCode"];
