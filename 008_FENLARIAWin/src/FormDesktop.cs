@@ -405,6 +405,7 @@ namespace FENLARIA.Win
                 streamReader.Close();
 
                 responseStream.Close();
+                objResponse.Close();
 
                 return strResult;
 

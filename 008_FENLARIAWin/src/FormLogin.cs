@@ -600,10 +600,11 @@ namespace FENLARIA.Win
             try
             {
                 // 获取URL的响应
-                System.Net.HttpWebResponse HttpWResp = (System.Net.HttpWebResponse)myReq.GetResponse();
-
-                // 获取URL响应的状态，如果为OK，则表示URL正常
-                return HttpWResp.StatusCode == System.Net.HttpStatusCode.OK;
+                using (System.Net.HttpWebResponse HttpWResp = (System.Net.HttpWebResponse)myReq.GetResponse())
+                {
+                    // 获取URL响应的状态，如果为OK，则表示URL正常
+                    return HttpWResp.StatusCode == System.Net.HttpStatusCode.OK;
+                }
             }
             catch (Exception ex)
             {

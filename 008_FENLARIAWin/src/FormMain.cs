@@ -75,7 +75,9 @@ namespace FENLARIA.Win
             if (UserInfo == null)
             {
                 // 登陆
-                FormLogin frmL = new FormLogin(this);
+                // Disposed here: left to Mono's finalizer, an owned form leaves its owner at an
+                // arbitrary later time, laying it out off the UI thread.
+                using (FormLogin frmL = new FormLogin(this))
                 try
                 {
                     if (frmL.ShowDialog(this) == DialogResult.OK)

@@ -83,7 +83,7 @@ namespace FENLARIA.Win
 
                 //登录程序
                 Console.WriteLine("【" + DateTime.Now.ToString("HH:mm:ss.fff") + "】显示登陆窗口，等待用户输入");
-                FormLogin login = new FormLogin();
+                using (FormLogin login = new FormLogin())
                 if (login.ShowDialog() == DialogResult.OK)
                 {
                     // Login hands over the main form through its Tag; the main loop runs only

@@ -203,6 +203,41 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void LoginScreen_ChecksAKeepAliveWebSiteMoreTimesThanTheConnectionsAllowedPerHost()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var site = new System.Net.HttpListener();
+            site.Prefixes.Add(url);
+            site.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var c = site.GetContext();
+                        byte[] body = System.Text.Encoding.UTF8.GetBytes("ok");
+                        c.Response.ContentLength64 = body.Length;
+                        c.Response.OutputStream.Write(body, 0, body.Length);
+                        c.Response.Close();
+                    }
+                }
+                catch { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                // An answer left open keeps its connection, and the next checks wait for one until they time out.
+                FormLogin login = new FormLogin();
+                for (int round = 0; round < 3; round++) Assert.True(login.CheckUrl(url), "check " + round);
+                Assert.True(login.CheckUrl2(url));
+            }
+            finally { site.Close(); }
+        }
+
+        [Fact]
         public void PersonalLogin_ASeededPersonalUserReachesTheMainWindow_AUserOfACompanyIsRefused()
         {
             FormMain main = new FormMain();
