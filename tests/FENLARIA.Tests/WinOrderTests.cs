@@ -339,6 +339,21 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ShippingOrderList_SearchedByCustomerName_ListsOnlyTheShippingOrdersOfThatName()
+        {
+            using (Form list = Screens.FromMenu("销售发货"))
+            {
+                Control header = Field<Control>(list, "createDeilverHeader1");
+                Field<Control>(header, "txtCustomerName").Text = "华东";
+                Click(header, "btnSearch");
+                Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
+                Field<Control>(header, "txtCustomerName").Text = "ZZ";
+                Click(header, "btnSearch");
+                Assert.Empty(((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows);
+            }
+        }
+
+        [Fact]
         public void CarDialog_FromTheDriverPanel_FillsPlateAndModel()
         {
             using (frmDeliverGoodsInfo note = new frmDeliverGoodsInfo("Sell", "WH", "016DB02", "WH"))
