@@ -177,6 +177,16 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void PaymentApplication_Viewed_ShowsItsAuditTrail()
+        {
+            using (Form f = Screens.FromMenu("查看付款申请"))
+            {
+                DataView trail = (DataView)Field<DXGridControl>(Field<Control>(f, "auditInfoList"), "gc").DataSource;
+                Assert.Equal("王明", trail.Cast<DataRowView>().Single()["ApproveName"]);
+            }
+        }
+
+        [Fact]
         public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount_AndOpenedAgainIsCancelled()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF02"))

@@ -217,14 +217,15 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit;
 					break;
 				
-				// View mode uses FillComplete, so the list shows finished entries only and the
+				// View mode fills the list with the entries made so far, read-only, and the
 				// submit button stays hidden.
 				case "View":
 					auditInfoButtons1.Visible = false;
 					auditInfoList.Visible = true;
 					this.btnSubmit.Visible = false;
 					auditInfoList.RefCode = txtOrderApplyCode.Text;
-					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Edit;
+					auditInfoList.Action = FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View;
+					auditInfoList.DataSoure = this.Data;
 					break;
 			}
 		}
