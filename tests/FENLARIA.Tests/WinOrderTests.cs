@@ -177,6 +177,16 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void PaymentApplication_Viewed_ShowsItsAuditTrail()
+        {
+            using (Form f = Screens.FromMenu("查看付款申请"))
+            {
+                DataView trail = (DataView)Field<DXGridControl>(Field<Control>(f, "auditInfoList"), "gc").DataSource;
+                Assert.Equal("王明", trail.Cast<DataRowView>().Single()["ApproveName"]);
+            }
+        }
+
+        [Fact]
         public void ReceiptNotice_ConfirmedFromTheProject_CarriesTheChosenBankAccount_AndOpenedAgainIsCancelled()
         {
             using (frmProjectFinance_ReceiveAndPay project = new frmProjectFinance_ReceiveAndPay("016PF02"))
@@ -335,6 +345,21 @@ namespace FENLARIA.Tests
                 Click(header, "btnSearch");
 
                 Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
+            }
+        }
+
+        [Fact]
+        public void ShippingOrderList_SearchedByCustomerName_ListsOnlyTheShippingOrdersOfThatName()
+        {
+            using (Form list = Screens.FromMenu("销售发货"))
+            {
+                Control header = Field<Control>(list, "createDeilverHeader1");
+                Field<Control>(header, "txtCustomerName").Text = "华东";
+                Click(header, "btnSearch");
+                Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
+                Field<Control>(header, "txtCustomerName").Text = "ZZ";
+                Click(header, "btnSearch");
+                Assert.Empty(((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows);
             }
         }
 
