@@ -42,7 +42,9 @@
 //       <Columns>Name=Table.Col(K1=Src;K2='x'),...</Columns>   columns a read adds to each table
 //                                     answered that holds the Src columns: Col of the first row of the
 //                                     store's Table (or view) whose K1 equals the row's Src and K2 equals 'x'
-//                                     (K1^=Src: K1 begins with it; later ones may use earlier ones);
+//                                     (K1^=Src: K1 begins with it; K1&=Src: the two, lists split at ","
+//                                     or "\", share an item; later ones may use earlier ones; a view
+//                                     read here sees the call's arguments);
 //                                     Name=Sum(Table.Col)(..) the sum of Col over all such rows;
 //                                     Name:Boolean=False adds a column of that value
 //       <Returns>...</Returns>        GetObject answer: Count, Next or Next:000 (count + 1 as text, in that
@@ -92,6 +94,11 @@
 //                                     -T.Col subtracts; several separated by ;
 //       <Values>A=x,y;B=z</Values>    argument values the server reads as others: an argument A is
 //                                     matched (and written) as x,y
+//       <Formula>A,B=F:I_=N@G</Formula>  on the first table's rows whose column F holds terms such as
+//                                     I_1-I_10: A and B are that arithmetic over A and B of the rows of
+//                                     the same G (G1,G2: of those together) whose N is 1 and 10 (after View)
+//       <Store>Y</Store>              a read stores what it answers: each table merged by its key into
+//                                     the stored table of its name, in the columns that one has
 //       <Refuse>T.Col=x,y;...</Refuse>  a write with a DataSet is refused (ReturnValue false, nothing
 //                                     stored) when a stored row of T that one of its rows of T updates
 //                                     holds Col = x or y (a bill already signed)
@@ -109,7 +116,9 @@
 //       <Where>expr</Where>           DataTable filter on T's rows ({#n} = the call's argument n);
 //                                     <Sort>col DESC</Sort> their order
 //       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions;
-//                                     B:DateTime=expr a column of that type)
+//                                     B:DateTime=expr a column of that type; {#n} as in Where)
+//       <Running>A=Col@G</Running>    a Decimal column A: the running total of Col over the rows in their
+//                                     order, started again for each value of G (@G optional; ; several)
 //       <Totals>A=Count(X);B=Max(Y)</Totals>  instead of rows: one row of aggregates over them
 //     </Views>       the route's keys match the rows before the totals; writes to a view of another
 //                    table are dropped
@@ -380,6 +389,8 @@ namespace FENLARIA.BusinessRules.localhost
             public string Values = "";
             public string Columns = "";
             public string Refuse = "";
+            public string Formula = "";
+            public bool Store;
         }
 
         private Route FindRoute(string dal, string method, object[] args)
@@ -410,7 +421,9 @@ namespace FENLARIA.BusinessRules.localhost
                     Values = Text(row, "Values"),
                     Columns = Text(row, "Columns"),
                     Refuse = Text(row, "Refuse"),
-                    Sum = Text(row, "Sum")
+                    Sum = Text(row, "Sum"),
+                    Formula = Text(row, "Formula"),
+                    Store = Text(row, "Store").ToUpper() == "Y"
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
             if (name.EndsWith("DAL", StringComparison.OrdinalIgnoreCase)) name = name.Substring(0, name.Length - 3);
@@ -494,14 +507,27 @@ namespace FENLARIA.BusinessRules.localhost
                     if (!t.EndsWith("?") || dt.Rows.Count > 0) result.Tables.Add(dt);
                 }
                 if (route.Join.Length > 0) foreach (DataTable t in result.Tables) Join(t, route.Join);
-                foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns);
+                foreach (DataTable t in result.Tables) AddViewColumns(t, route.Columns, args);
                 if (route.View.Length > 0) AddView(result.Tables[0], route.View);
+                if (route.Formula.Length > 0) Formulas(result.Tables[0], route.Formula);
                 // Keys and Where on a column that View, Join or Columns adds match once it is filled.
                 foreach (DataTable t in result.Tables)
                     foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Matches(r, keys, args, false) || !Where(r, route.Where)).ToList()) t.Rows.Remove(r);
                 if (result.Tables.Contains("RowCount") && result.Tables.Count > 1) result.Tables["RowCount"].Rows[0][0] = result.Tables[0].Rows.Count;
                 if (route.Sum.Length > 0 && result.Tables.Count > 0) Sum(result, route.Sum);
                 preview = null;
+                if (route.Store)
+                {
+                    // The answer is stored: each table merged by its key, in the columns its stored table has.
+                    foreach (DataTable t in result.Tables)
+                    {
+                        DataTable rows = t.Copy();
+                        if (data.Tables[t.TableName] is DataTable stored)
+                            foreach (DataColumn c in t.Columns.Cast<DataColumn>().Where(c => !stored.Columns.Contains(c.ColumnName)).ToList()) rows.Columns.Remove(c.ColumnName);
+                        Merge(rows, TableKey(t.TableName), false);
+                    }
+                    Save();
+                }
             }
             else
             {
@@ -743,13 +769,25 @@ namespace FENLARIA.BusinessRules.localhost
             string from = From(view);
             DataTable src = View(from) is DataRow inner && From(inner) != from ? Select(inner, from, new string[0], args, false) : Stored(from);
             if (Text(view, "Join").Length > 0) Join(src = src.Copy(), Text(view, "Join"));
-            string where = Regex.Replace(Text(view, "Where"), @"\{#(\d+)\}", a => int.Parse(a.Groups[1].Value) < args.Length ? ArgText(args[int.Parse(a.Groups[1].Value)], "").Replace("'", "''") : "");
+            string where = Arguments(Text(view, "Where"), args);
             DataTable dt = src.Clone();
             dt.TableName = name;
             if (!schemaOnly)
                 foreach (DataRow r in src.Select(where, Text(view, "Sort")))
                     if (Matches(r, keys, args)) dt.ImportRow(r);
-            AddView(dt, Text(view, "Columns"));
+            AddView(dt, Arguments(Text(view, "Columns"), args));
+            foreach (string[] run in Text(view, "Running").Split(';').Where(c => c.Contains("=")).Select(c => c.Split('=', '@').Select(x => x.Trim()).ToArray()))
+            {
+                // A running total of a column over the rows in their order, started again for each value of the group column.
+                Dictionary<string, decimal> running = new Dictionary<string, decimal>();
+                if (!dt.Columns.Contains(run[0])) dt.Columns.Add(run[0], typeof(decimal));
+                foreach (DataRow r in dt.Rows)
+                {
+                    string g = run.Length > 2 ? Convert.ToString(r[run[2]], CultureInfo.InvariantCulture) : "";
+                    running[g] = (running.TryGetValue(g, out decimal sum) ? sum : 0m) + (decimal.TryParse(Convert.ToString(r[run[1]], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m);
+                    r[run[0]] = running[g];
+                }
+            }
             if (Text(view, "Totals").Length == 0) return dt;
             DataTable totals = new DataTable(name);
             DataRow row = totals.NewRow();
@@ -761,6 +799,35 @@ namespace FENLARIA.BusinessRules.localhost
             }
             if (!schemaOnly) totals.Rows.Add(row);
             return totals;
+        }
+
+        /// <summary>A view's text with {#n} as the call's argument n (quotes doubled, as in an expression's text).</summary>
+        private static string Arguments(string text, object[] args)
+        {
+            return Regex.Replace(text, @"\{#(\d+)\}", a => int.Parse(a.Groups[1].Value) < args.Length ? ArgText(args[int.Parse(a.Groups[1].Value)], "").Replace("'", "''") : "");
+        }
+
+        /// <summary>
+        /// A route's Formula "A,B=F:P=R@G": on the rows whose column F holds terms such as P1-P10, A and B are that
+        /// arithmetic over A and B of the rows (of the same G, G1,G2...) whose R is 1 and 10; a formula may name another's row.
+        /// </summary>
+        private static void Formulas(DataTable dt, string spec)
+        {
+            Match m = Regex.Match(spec, @"^([\w,]+)=(\w+):(\w+)=(\w+)(?:@([\w,]+))?$");
+            if (!m.Success) throw new InvalidOperationException("stand-in: bad formula " + spec);
+            string f = m.Groups[2].Value, term = m.Groups[3].Value, by = m.Groups[4].Value, group = m.Groups[5].Value;
+            List<DataRow> rows = dt.Rows.Cast<DataRow>().Where(r => Convert.ToString(r[f]).Contains(term)).ToList();
+            for (int pass = 0; pass < rows.Count; pass++)
+                foreach (DataRow r in rows)
+                    foreach (string c in m.Groups[1].Value.Split(','))
+                    {
+                        string expr = Regex.Replace(Convert.ToString(r[f]), Regex.Escape(term) + @"(\w+)", t =>
+                        {
+                            DataRow hit = dt.Rows.Cast<DataRow>().FirstOrDefault(o => Convert.ToString(o[by]) == t.Groups[1].Value && Split(group).All(g => Equals(o[g], r[g])));
+                            return "(" + Convert.ToString(hit == null || hit[c] == DBNull.Value ? 0m : hit[c], CultureInfo.InvariantCulture) + ")";
+                        });
+                        r[c] = Convert.ChangeType(new DataTable().Compute(expr, ""), dt.Columns[c].DataType, CultureInfo.InvariantCulture);
+                    }
         }
 
         /// <summary>A write's tables as one table named into: the rows of the last with the first's first row's other columns.</summary>
@@ -1221,7 +1288,7 @@ namespace FENLARIA.BusinessRules.localhost
         }
 
         /// <summary>Adds the route's Columns, each looked up in another table of the store (or a constant).</summary>
-        private void AddViewColumns(DataTable dt, string columns)
+        private void AddViewColumns(DataTable dt, string columns, object[] args)
         {
             foreach (string spec in Split(columns))
             {
@@ -1239,15 +1306,16 @@ namespace FENLARIA.BusinessRules.localhost
                 string name = m.Groups[1].Value, table = m.Groups[3].Value, col = m.Groups[4].Value;
                 bool sum = m.Groups[2].Success;
                 string[][] conds = m.Groups[5].Value.Split(';').Select(c => c.Split('=').Select(x => x.Trim()).ToArray()).ToArray();
-                DataTable source = View(table) is DataRow view ? Select(view, table, new string[0], new object[0], false) : data.Tables[table];
+                DataTable source = View(table) is DataRow view ? Select(view, table, new string[0], args.Select(a => a is string[] ? "" : a).ToArray(), false) : data.Tables[table];
                 if (conds.Any(c => !c[1].StartsWith("'") && !dt.Columns.Contains(c[1])) || source == null) continue;
                 if (!dt.Columns.Contains(name)) dt.Columns.Add(name, sum ? typeof(decimal) : source.Columns.Contains(col) ? source.Columns[col].DataType : typeof(string));
                 foreach (DataRow r in dt.Rows)
                 {
                     DataRow[] found = source.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && conds.All(c =>
                     {
-                        string have = l.Table.Columns.Contains(c[0].TrimEnd('^')) ? Convert.ToString(l[c[0].TrimEnd('^')], CultureInfo.InvariantCulture) : null;
+                        string have = l.Table.Columns.Contains(c[0].TrimEnd('^', '&')) ? Convert.ToString(l[c[0].TrimEnd('^', '&')], CultureInfo.InvariantCulture) : null;
                         string want = c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture);
+                        if (have != null && c[0].EndsWith("&")) return have.Split(',', '\\').Select(x => x.Trim()).Intersect(want.Split(',', '\\').Select(x => x.Trim())).Any(x => x.Length > 0);
                         return have != null && (c[0].EndsWith("^") ? have.StartsWith(want, StringComparison.Ordinal) : have == want);
                     })).ToArray();
                     if (sum) r[name] = source.Columns.Contains(col) ? found.Sum(l => decimal.TryParse(Convert.ToString(l[col], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m) : 0m;

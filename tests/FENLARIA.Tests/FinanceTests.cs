@@ -195,14 +195,14 @@ namespace FENLARIA.Tests
         {
             using (VoucherHost f = Shown(new VoucherHost()))
             {
-                Assert.Equal("002", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                Assert.Equal("003", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
                 FillVoucher(f.Voucher, "6602", "1001", 300m);
                 Assert.True(f.Voucher.CheckData("Audit"));
                 ReturnValueDataSet saved = ReturnValueDataSet.GetReturnValueDataSet(new CAccVoucherDAL().UpDataAccVoucher(f.Voucher.VoucherDataModify("Audit")));
                 Assert.True(saved.ReturnValue);
             }
             using (VoucherHost f = Shown(new VoucherHost()))
-                Assert.Equal("003", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
+                Assert.Equal("004", Get<DevExpress.XtraEditors.TextEdit>(f.Voucher, "txtSN").Text);
             DataRow head = Assert.Single(Rows(new CAccVoucherDAL().GetAccVoucherDataList("", "", "2026", "12", "", "", SysStatusInfo.AccVoucher.AuditReview, "", "Manual", 1, 20), "AccVoucher").Rows.Cast<DataRow>());
             Assert.Equal("待复核", head["StatusName"]);
             Assert.Equal("凭证摘要", head["Description"]);
@@ -656,10 +656,10 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void VoucherQuery_ListsTheBookedVoucherOfThePeriod()
+        public void VoucherQuery_ListsTheBookedVouchersOfThePeriod()
         {
             using (Form f = Shown(new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryList("Summary")))
-                Assert.Equal("014AV0001", Assert.Single(((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>())["AvCode"]);
+                Assert.Equal(new[] { "014AV0001", "014AV0003" }, ((DataTable)Get<DXGridControl>(f, "dxGd").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["AvCode"]).OrderBy(c => c).ToArray());
         }
 
         [Fact]
@@ -695,7 +695,7 @@ namespace FENLARIA.Tests
                 // The query as BindViewData makes it (its report file is read from the program's folder, not the test runner's).
                 DataTable ledger = new CFinancialReportDAL().GetSubsidiaryLedgerData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtYearfrom").Text,
                     Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, false, false, Get<string>(f, "IsLastNode"), "N").Tables["AccFlowBook"];
-                Assert.Equal("1001", Assert.Single(ledger.Rows.Cast<DataRow>())["SubjectNO"]);
+                Assert.Equal(new[] { "1001 10800", "1001 9300" }, ledger.Rows.Cast<DataRow>().Select(r => r["SubjectNO"] + " " + r["BalanceAmt"]).ToArray());
             }
         }
 
@@ -771,13 +771,13 @@ namespace FENLARIA.Tests
                 Get<DXComboBoxEdit>(f, "txtMonthfrom").EditValue = "12";
                 Call(f, "BindViewData", "Cash");
                 Assert.DoesNotContain("查询数据异常！", f.Said);
-                DataRow line = Assert.Single(f.Data.Tables["AccFlowBook"].Rows.Cast<DataRow>());
+                DataRow line = f.Data.Tables["AccFlowBook"].Rows[0];
                 Assert.Equal(new object[] { "1001", "2026-12-01", "记-001", 800m }, new[] { line["SubjectNO"], line["BookedDate"], line["VoucherNo"], line["DebitAmt"] });
             }
             // The opening balance and the year's sums the query reads (and hands to the report) before it binds the journal.
             DataSet report = new CFinancialReportDAL().GetSubjectDailyReport("1001", "2026-12-01", "2026-12-01", "2026", "12");
             Assert.Equal(10000m, report.Tables["Initial"].Rows[0][0]);
-            Assert.Equal(new object[] { 10800m, 0m }, new[] { report.Tables["SumofYear"].Rows[0]["SumDebit"], report.Tables["SumofYear"].Rows[0]["SumCredit"] });
+            Assert.Equal(new object[] { 10800m, 1500m }, new[] { report.Tables["SumofYear"].Rows[0]["SumDebit"], report.Tables["SumofYear"].Rows[0]["SumCredit"] });
         }
 
         [Fact]
@@ -804,6 +804,62 @@ namespace FENLARIA.Tests
                 Click(f, "btnUpdate_Click");
                 Assert.Null(failed);
                 Assert.Equal(8800m, Convert.ToDecimal(operating["OpeningBalance"]));
+            }
+        }
+
+        [Fact]
+        public void VoucherBooked_ShowsInTheGeneralAndSubsidiaryLedgers_WithTheBalancesFollowing()
+        {
+            using (Form list = Screens.FromMenu("凭证录入"))
+            {
+                WhenOpens<FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryDialog>(d =>
+                {
+                    FillVoucher(Get<VoucherEntryControl>(d, "voucherEntryControl1"), "1001", "1122", 800m);
+                    Click(d, "btnbookkeeping_Click");
+                });
+                Click(list, "btnAdd_Click");
+            }
+            // The queries as the screens' BindViewData make them for subject 1001 and their default period (2026/12).
+            using (Form f = Screens.FromMenu("总账"))
+            {
+                Set(f, "SubjectNO", "1001");
+                DataRow total = Assert.Single(new CFinancialReportDAL().GetLedgerReportData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text,
+                    Get<Control>(f, "txtMonthTo").Text, false, "202612").Tables["AccFlowBook"].Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 10000m, 1600m, 1500m, 10100m }, new[] { "OpeningBalance", "SumDebitAmt", "SumCreditAmt", "ClosingBalance" }.Select(c => Convert.ToDecimal(total[c])).ToArray());
+            }
+            using (Form f = Screens.FromMenu("明细账"))
+            {
+                Set(f, "SubjectNO", "1001");
+                DataTable ledger = new CFinancialReportDAL().GetSubsidiaryLedgerData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtYearfrom").Text,
+                    Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, false, false, "N", "N").Tables["AccFlowBook"];
+                Assert.Equal(new[] { "收华东百货货款 800 10800", "领款 -1500 9300", "凭证摘要 800 10100" }, ledger.Rows.Cast<DataRow>().Select(r => r["Description"] + " " + r["Balance"] + " " + r["BalanceAmt"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void ProfitStatementRegenerated_FromTheBookedLines_ThenEditedByHand_ShowsThatPeriodsRows()
+        {
+            using (Form main = new Form { IsMdiContainer = true })
+            using (Form f = Screens.FromMenu("财务报表"))
+            {
+                main.Show();
+                f.MdiParent = main;
+                Get<DXImageComboBoxEdit>(f, "dxImageComboBoxEdit1").EditValue = "ProfitStatement";
+                Func<string[]> shown = () => new CFinancialReportDAL().GetFinaceStatementReport("ProfitStatement", "Month", Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text, "Edit")
+                    .Tables["ReportDetail"].Rows.Cast<DataRow>().Select(r => string.Format("{0} {1:0.##} {2:0.##}", r["Items"], Convert.ToDecimal(r["OpeningBalance"]), Convert.ToDecimal(r["ClosingBalance"]))).ToArray();
+                // 2026/11, the period before the current one: its booked income and expense, this month and this year.
+                Click(f, "btnReGen_Click");
+                Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 3200 3200", "营业利润 8800 8800" }, shown());
+                WhenOpens<FENLARIA.Win.Finance.ReportManagement.frmReportUpdate>(d =>
+                {
+                    DXGridView view = Get<DXGridView>(d, "gridView1");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetDataRow(i)["Items"] == "管理费用");
+                    view.FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(d, "gridColumn2");
+                    view.SetRowCellValue(view.FocusedRowHandle, view.FocusedColumn, 3000m);
+                    Click(d, "btnSave_Click");
+                });
+                Click(f, "btnUpdate_Click");
+                Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 3000 3200", "营业利润 9000 8800" }, shown());
             }
         }
 
