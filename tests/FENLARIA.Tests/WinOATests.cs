@@ -89,6 +89,29 @@ namespace FENLARIA.Tests
             }));
         }
 
+        /// <summary>A car refund filled in its screen as the user fills it: the car picked, one line per fee, saved as a draft.</summary>
+        static void SaveCarRefund(Form refund, string car, params (string purpose, decimal amount)[] fees)
+        {
+            DevExpress.XtraEditors.ButtonEdit carNo = (DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo");
+            Run(() => carNo.PerformClick(carNo.Properties.Buttons[0]), ("frmSelectCarDialog", d =>
+            {
+                F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == car);
+                Click(d, "btnOK");
+            }));
+            DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
+            foreach ((string purpose, decimal amount) in fees)
+            {
+                DataRow line = detail.NewRow();
+                line["Purpose"] = purpose;
+                line["FareAmount"] = amount;
+                detail.Rows.Add(line);
+            }
+            F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
+            Set(refund, "txtAttachQty", "1");
+            List<string> boxes = Run(() => Click(refund, "btnSaveNew"));
+            Assert.Contains(boxes, b => b.Contains("保存成功"));
+        }
+
         static DataRow CarApply(string code)
         {
             return new CCarDAL().GetCarApplyAuditDetail(code).Tables[0].Rows[0];
@@ -313,20 +336,7 @@ namespace FENLARIA.Tests
             using (FENLARIA.Win.OA.Car.frmRefundInfoDetail refund = new FENLARIA.Win.OA.Car.frmRefundInfoDetail("New", ""))
             {
                 refund.Show();
-                Run(() => ((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).PerformClick(((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).Properties.Buttons[0]),
-                    ("frmSelectCarDialog", d =>
-                    {
-                        F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪B20002");
-                        Click(d, "btnOK");
-                    }));
-                DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
-                detail.Rows.Add(detail.NewRow());
-                detail.Rows[0]["Purpose"] = "加油费";
-                detail.Rows[0]["FareAmount"] = 260m;
-                F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
-                Set(refund, "txtAttachQty", "1");
-                List<string> boxes = Run(() => Click(refund, "btnSaveNew"));
-                Assert.Contains(boxes, b => b.Contains("保存成功"));
+                SaveCarRefund(refund, "沪B20002", ("加油费", 260m));
             }
             using (frmCarCostList costs = new frmCarCostList())
             {
@@ -353,6 +363,18 @@ namespace FENLARIA.Tests
                 Assert.Equal(new[] { "加油费 300", "停车费 50" }, Rows(costs, "GC").Rows.Cast<DataRow>().Select(r => r["Purpose"] + " " + Convert.ToDecimal(r["FareAmount"])).ToArray());
                 DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "人民币", 300m, 50m, 0m, 350m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "WXFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CarCosts_OfARefundSavedFromItsScreen_AreTotalledWithTheSeededOnesUnderTheirCurrency()
+        {
+            using (Form refund = Screens.FromMenu("车辆费用报销", "OA."))
+                SaveCarRefund(refund, "沪A10001", ("加油费", 260m), ("停车费", 45m));
+            using (Form costs = Screens.FromMenu("车辆费用", "OA."))
+            {
+                DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "人民币", 560m, 95m, 655m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
             }
         }
 
