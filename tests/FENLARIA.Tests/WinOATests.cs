@@ -112,6 +112,19 @@ namespace FENLARIA.Tests
             Assert.Contains(boxes, b => b.Contains("保存成功"));
         }
 
+        /// <summary>会议记录 of the seeded conference opened from its menu, one line of minutes entered.</summary>
+        static Form MinutesWithALine()
+        {
+            Form record = Screens.FromMenu("会议记录", "OA.");
+            DataTable minutes = (DataTable)F<DXGridControl>(record, "gcRecord").DataSource;
+            DataRow line = minutes.NewRow();
+            line["Title"] = "全年销售回顾";
+            line["Speaker"] = "王明";
+            line["Summary"] = "完成全年目标";
+            minutes.Rows.Add(line);
+            return record;
+        }
+
         static DataRow CarApply(string code)
         {
             return new CCarDAL().GetCarApplyAuditDetail(code).Tables[0].Rows[0];
@@ -541,6 +554,22 @@ namespace FENLARIA.Tests
             DataRow[] notices = new CConferManagerDAL().GetConferInfoByConferCode("015M01").Tables["AttendNotice"].Rows.Cast<DataRow>().ToArray();
             Assert.Equal("N", notices.Single(r => (string)r["NoticeCode"] == "015MN1")["ActiveInd"]);
             Assert.Equal(new[] { "李华", "王明" }, notices.Where(r => (string)r["ActiveInd"] == "Y").Select(r => (string)r["EmployeeName"]).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void ConferenceMinutes_SentToThePickedReaders_ListThemAsItsReaders()
+        {
+            using (Form record = MinutesWithALine())
+            {
+                List<string> boxes = Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
+                {
+                    Rows(d, "gc").Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = false;
+                    Click(d, "bntOK");
+                }));
+                Assert.Contains(boxes, b => b.Contains("发送成功"));
+            }
+            using (Form record = Screens.FromMenu("会议记录", "OA."))
+                Assert.Equal(new[] { "李华" }, Rows(record, "gcReader").Rows.Cast<DataRow>().Select(r => (string)r["EmployeeName"]).ToArray());
         }
 
         [Fact]
