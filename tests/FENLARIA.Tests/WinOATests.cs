@@ -78,7 +78,13 @@ namespace FENLARIA.Tests
         static void Pick(object form, string box, string name)
         {
             DXButtonEdit text = F<DXButtonEdit>(F<Control>(form, box), "txtEmployee");
-            Run(() => text.PerformClick(text.Properties.Buttons[0]), ("SelectEmployeeDialog", d =>
+            Run(() => text.PerformClick(text.Properties.Buttons[0]), Choose(name));
+        }
+
+        /// <summary>The employee picker answered as the user answers it: the named employee chosen, 确定.</summary>
+        static (string, Action<Form>) Choose(string name)
+        {
+            return ("SelectEmployeeDialog", d =>
             {
                 DataTable people = ((FENLARIA.Win.Common.SelectEmployeeDialog)d).Data.Tables[0];
                 int i = people.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["EmployeeName"] == name);
@@ -86,7 +92,7 @@ namespace FENLARIA.Tests
                 F<DXGridView>(d, "gv").FocusedRowHandle = i;
                 F<DXGridView>(d, "gv").SelectRow(i);
                 Click(d, "bntOK");
-            }));
+            });
         }
 
         /// <summary>A car refund filled in its screen as the user fills it: the car picked, one line per fee, saved as a draft.</summary>
@@ -570,6 +576,25 @@ namespace FENLARIA.Tests
             }
             using (Form record = Screens.FromMenu("会议记录", "OA."))
                 Assert.Equal(new[] { "李华" }, Rows(record, "gcReader").Rows.Cast<DataRow>().Select(r => (string)r["EmployeeName"]).ToArray());
+        }
+
+        [Fact]
+        public void Conference_AnEmployeeWithoutDepartment_IsAddedAsAttendeeAndAsReader_WithEmptyDepartmentAndPosition()
+        {
+            using (Form add = Screens.FromMenu("新建会议", "OA."))
+            {
+                Run(() => Click(add, "btnAddAttend"), Choose("赵敏"));
+                DataRow attendee = Rows(add, "gcAttend").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "赵敏", "", "" }, new[] { "EmployeeName", "DeptName", "PositionName" }.Select(c => attendee[c]).ToArray());
+            }
+            using (Form record = MinutesWithALine())
+                Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
+                {
+                    Run(() => Click(d, "btnAddReader"), Choose("赵敏"));
+                    DataRow reader = Rows(d, "gc").Rows.Cast<DataRow>().Last();
+                    Assert.Equal(new object[] { "赵敏", "", "" }, new[] { "EmployeeName", "DeptName", "PositionName" }.Select(c => reader[c]).ToArray());
+                    Click(d, "btnClose");
+                }));
         }
 
         [Fact]

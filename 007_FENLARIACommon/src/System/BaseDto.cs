@@ -90,10 +90,14 @@ namespace System
             }
         }
 
-        /// <summary>Value of a column; null where it is empty or the row has no such column.</summary>
+        /// <summary>
+        /// Value of a column; an empty text column answers empty text, any other empty column null, as does a row
+        /// without such a column (callers read text with ToString() and test other values, a date, for null).
+        /// </summary>
         public object GetValue(string field)
         {
-            if (_dataRow == null || !_dataRow.Table.Columns.Contains(field) || _dataRow[field] == DBNull.Value) return null;
+            if (_dataRow == null || !_dataRow.Table.Columns.Contains(field)) return null;
+            if (_dataRow[field] == DBNull.Value) return _dataRow.Table.Columns[field].DataType == typeof(string) ? "" : null;
             return _dataRow[field];
         }
 
