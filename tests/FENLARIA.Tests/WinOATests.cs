@@ -78,7 +78,13 @@ namespace FENLARIA.Tests
         static void Pick(object form, string box, string name)
         {
             DXButtonEdit text = F<DXButtonEdit>(F<Control>(form, box), "txtEmployee");
-            Run(() => text.PerformClick(text.Properties.Buttons[0]), ("SelectEmployeeDialog", d =>
+            Run(() => text.PerformClick(text.Properties.Buttons[0]), Choose(name));
+        }
+
+        /// <summary>The employee picker answered as the user answers it: the named employee chosen, 确定.</summary>
+        static (string, Action<Form>) Choose(string name)
+        {
+            return ("SelectEmployeeDialog", d =>
             {
                 DataTable people = ((FENLARIA.Win.Common.SelectEmployeeDialog)d).Data.Tables[0];
                 int i = people.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["EmployeeName"] == name);
@@ -86,7 +92,43 @@ namespace FENLARIA.Tests
                 F<DXGridView>(d, "gv").FocusedRowHandle = i;
                 F<DXGridView>(d, "gv").SelectRow(i);
                 Click(d, "bntOK");
+            });
+        }
+
+        /// <summary>A car refund filled in its screen as the user fills it: the car picked, one line per fee, saved as a draft.</summary>
+        static void SaveCarRefund(Form refund, string car, params (string purpose, decimal amount)[] fees)
+        {
+            DevExpress.XtraEditors.ButtonEdit carNo = (DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo");
+            Run(() => carNo.PerformClick(carNo.Properties.Buttons[0]), ("frmSelectCarDialog", d =>
+            {
+                F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == car);
+                Click(d, "btnOK");
             }));
+            DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
+            foreach ((string purpose, decimal amount) in fees)
+            {
+                DataRow line = detail.NewRow();
+                line["Purpose"] = purpose;
+                line["FareAmount"] = amount;
+                detail.Rows.Add(line);
+            }
+            F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
+            Set(refund, "txtAttachQty", "1");
+            List<string> boxes = Run(() => Click(refund, "btnSaveNew"));
+            Assert.Contains(boxes, b => b.Contains("保存成功"));
+        }
+
+        /// <summary>会议记录 of the seeded conference opened from its menu, one line of minutes entered.</summary>
+        static Form MinutesWithALine()
+        {
+            Form record = Screens.FromMenu("会议记录", "OA.");
+            DataTable minutes = (DataTable)F<DXGridControl>(record, "gcRecord").DataSource;
+            DataRow line = minutes.NewRow();
+            line["Title"] = "全年销售回顾";
+            line["Speaker"] = "王明";
+            line["Summary"] = "完成全年目标";
+            minutes.Rows.Add(line);
+            return record;
         }
 
         static DataRow CarApply(string code)
@@ -313,20 +355,7 @@ namespace FENLARIA.Tests
             using (FENLARIA.Win.OA.Car.frmRefundInfoDetail refund = new FENLARIA.Win.OA.Car.frmRefundInfoDetail("New", ""))
             {
                 refund.Show();
-                Run(() => ((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).PerformClick(((DevExpress.XtraEditors.ButtonEdit)F<Control>(refund, "txtCarNo")).Properties.Buttons[0]),
-                    ("frmSelectCarDialog", d =>
-                    {
-                        F<DXGridView>(d, "gvCar").FocusedRowHandle = Rows(d, "GC").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CarNo"] == "沪B20002");
-                        Click(d, "btnOK");
-                    }));
-                DataTable detail = ((DataView)F<DXGridControl>(refund, "gvItem").DataSource).Table;
-                detail.Rows.Add(detail.NewRow());
-                detail.Rows[0]["Purpose"] = "加油费";
-                detail.Rows[0]["FareAmount"] = 260m;
-                F<DXGridView>(refund, "gvInfo").FocusedRowHandle = 0;
-                Set(refund, "txtAttachQty", "1");
-                List<string> boxes = Run(() => Click(refund, "btnSaveNew"));
-                Assert.Contains(boxes, b => b.Contains("保存成功"));
+                SaveCarRefund(refund, "沪B20002", ("加油费", 260m));
             }
             using (frmCarCostList costs = new frmCarCostList())
             {
@@ -353,6 +382,18 @@ namespace FENLARIA.Tests
                 Assert.Equal(new[] { "加油费 300", "停车费 50" }, Rows(costs, "GC").Rows.Cast<DataRow>().Select(r => r["Purpose"] + " " + Convert.ToDecimal(r["FareAmount"])).ToArray());
                 DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "人民币", 300m, 50m, 0m, 350m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "WXFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CarCosts_OfARefundSavedFromItsScreen_AreTotalledWithTheSeededOnesUnderTheirCurrency()
+        {
+            using (Form refund = Screens.FromMenu("车辆费用报销", "OA."))
+                SaveCarRefund(refund, "沪A10001", ("加油费", 260m), ("停车费", 45m));
+            using (Form costs = Screens.FromMenu("车辆费用", "OA."))
+            {
+                DataRow total = Rows(costs, "gcTotal").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "人民币", 560m, 95m, 655m }, new[] { "CurrName", "JYFAmount", "TCFAmount", "STotalFareAmount" }.Select(c => total[c]).ToArray());
             }
         }
 
@@ -519,6 +560,41 @@ namespace FENLARIA.Tests
             DataRow[] notices = new CConferManagerDAL().GetConferInfoByConferCode("015M01").Tables["AttendNotice"].Rows.Cast<DataRow>().ToArray();
             Assert.Equal("N", notices.Single(r => (string)r["NoticeCode"] == "015MN1")["ActiveInd"]);
             Assert.Equal(new[] { "李华", "王明" }, notices.Where(r => (string)r["ActiveInd"] == "Y").Select(r => (string)r["EmployeeName"]).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void ConferenceMinutes_SentToThePickedReaders_ListThemAsItsReaders()
+        {
+            using (Form record = MinutesWithALine())
+            {
+                List<string> boxes = Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
+                {
+                    Rows(d, "gc").Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = false;
+                    Click(d, "bntOK");
+                }));
+                Assert.Contains(boxes, b => b.Contains("发送成功"));
+            }
+            using (Form record = Screens.FromMenu("会议记录", "OA."))
+                Assert.Equal(new[] { "李华" }, Rows(record, "gcReader").Rows.Cast<DataRow>().Select(r => (string)r["EmployeeName"]).ToArray());
+        }
+
+        [Fact]
+        public void Conference_AnEmployeeWithoutDepartment_IsAddedAsAttendeeAndAsReader_WithEmptyDepartmentAndPosition()
+        {
+            using (Form add = Screens.FromMenu("新建会议", "OA."))
+            {
+                Run(() => Click(add, "btnAddAttend"), Choose("赵敏"));
+                DataRow attendee = Rows(add, "gcAttend").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "赵敏", "", "" }, new[] { "EmployeeName", "DeptName", "PositionName" }.Select(c => attendee[c]).ToArray());
+            }
+            using (Form record = MinutesWithALine())
+                Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
+                {
+                    Run(() => Click(d, "btnAddReader"), Choose("赵敏"));
+                    DataRow reader = Rows(d, "gc").Rows.Cast<DataRow>().Last();
+                    Assert.Equal(new object[] { "赵敏", "", "" }, new[] { "EmployeeName", "DeptName", "PositionName" }.Select(c => reader[c]).ToArray());
+                    Click(d, "btnClose");
+                }));
         }
 
         [Fact]
