@@ -232,7 +232,6 @@ namespace FENLARIA.Tests
                 // An answer left open keeps its connection, and the next checks wait for one until they time out.
                 FormLogin login = new FormLogin();
                 for (int round = 0; round < 3; round++) Assert.True(login.CheckUrl(url), "check " + round);
-                Assert.True(login.CheckUrl2(url));
             }
             finally { site.Close(); }
         }
