@@ -842,5 +842,31 @@ namespace FENLARIA.Tests
                 Assert.True(Get<DXSimpleButton>(f, "btnSearch").Visible);
             }
         }
+        [Fact]
+        public void PurchaseCarryOver_VoucherOpensWithTheImportedLine_AndReviewKeepsItWithTheCreditLineAdded()
+        {
+            using (Form f = Screens.FromMenu("采购成本结转"))
+            {
+                Click(f, "btnConfirmOrder_Click");
+                Click(f, "btnCreate_Click");
+                Application.DoEvents();
+                VoucherEntryControl voucher = Get<VoucherEntryControl>(f, "voucherEntryControl1");
+                DataTable lines = (DataTable)Get<DXGridControl>(voucher, "dxGd").DataSource;
+                DataRow imported = Assert.Single(lines.Rows.Cast<DataRow>());
+                Assert.Equal(1200m, Convert.ToDecimal(imported["OldCurrAmt"]));
+                // The user picks the subject and summary of the imported line, books it as debit, and adds the credit line.
+                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(voucher, "txtVoucherNo").Value = "记";
+                imported["SubjectSetCode"] = imported["SubjectName"] = "1405";
+                imported["Description"] = "采购成本结转";
+                Get<DXGridView>(voucher, "gridView1").FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(voucher, "gridColumn6");
+                Assert.Equal(1200m, Convert.ToDecimal(imported["DebitAmt"]));
+                lines.Rows.Add(Line(lines, "1", "2202", 1200m, -1));
+                Click(f, "btnAuditReview_Click");
+            }
+            DataRow carried = new CCarryOverStocksDAL().GetCarryOverStocksInfoByCode("014CO0010", "", "", "").Tables["CarryOverStocks"].Rows[0];
+            Assert.Equal(SysStatusInfo.AccountInd.UnPost, carried["AccountInd"]);
+            DataTable saved = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)carried["AvCode"], true), "AccVoucherDetail");
+            Assert.Equal(new[] { "1405 1200 0", "2202 0 1200" }, saved.Rows.Cast<DataRow>().Select(r => r["SubjectSetCode"] + " " + Convert.ToDecimal(r["DebitAmt"]).ToString("0") + " " + Convert.ToDecimal(r["CreditAmt"]).ToString("0")).OrderBy(x => x).ToArray());
+        }
     }
 }

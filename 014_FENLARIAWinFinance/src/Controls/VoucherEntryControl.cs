@@ -351,13 +351,14 @@ namespace FENLARIA.Win.Finance.Controls
                     this.layoutControlItem17.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 }
 
-                // "Add" starts with an empty data set, while "Edit" and "View" load the voucher by
-                // its key. Editing locks the year, month and serial number so the voucher's number
-                // cannot change.
+                // "Add" starts with an empty data set (unless ImportDetail gave it lines before the
+                // control loaded, as the carry-over screen does), while "Edit" and "View" load the
+                // voucher by its key. Editing locks the year, month and serial number so the
+                // voucher's number cannot change.
                 switch (ActionSign)
                 {
                     case "Add":
-                        VoucherDataNull();
+                        if (thisData == null) VoucherDataNull();
                         txtSN.Properties.ReadOnly = true;
                         break;
                     case "Edit":
