@@ -86,7 +86,9 @@
 //                                     ({now} = the time, {user} = the caller's user code), or, for a T it
 //                                     did not send, of T's rows whose key its rows name; a call without
 //                                     a DataSet sets them on the rows its Keys find in T ({#n} = argument n,
-//                                     from 0), and answers the rows changed
+//                                     from 0), and answers the rows changed; +T.Col=..: such a call first
+//                                     writes its arguments as a write without a DataSet (the row its
+//                                     Keys name, else a new one), then sets them there
 //       <Adjust>T.Col>S.Col@Key</Adjust>  a write with a DataSet adds Col of each row of its table T to Col
 //                                     of the row of stored table S with the same Key (a new row if none);
 //                                     -T.Col subtracts; several separated by ;
@@ -475,9 +477,10 @@ namespace FENLARIA.BusinessRules.localhost
             if (route != null && route.Set.Length > 0 && !hasInput)
             {
                 // A call without a DataSet that changes columns of the rows its keys find (a status change and the like).
+                if (route.Set.StartsWith("+")) WriteArgs(tables[0], keys, args, false);
                 DataTable store = data.Tables[tables[0]];
                 DataRow[] found = store == null ? new DataRow[0] : store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Matches(r, keys, args)).ToArray();
-                if (store != null) SetColumns(tables[0], null, null, route.Set, found, args);
+                if (store != null) SetColumns(tables[0], null, null, route.Set.TrimStart('+'), found, args);
                 DataTable changed = store == null ? new DataTable(tables[0]) : store.Clone();
                 foreach (DataRow r in found) changed.ImportRow(r);
                 Save();

@@ -470,34 +470,32 @@ namespace FENLARIA.Tests
             }
         }
 
-        class Settle : FENLARIA.Win.Finance.FinalAccounts.frmSettlementDetail
-        {
-            public readonly List<string> Said = new List<string>();
-            public Settle() : base("Settle") { }
-            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
-            public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(string.Join(",", ParamValue)); return DialogResult.OK; }
-        }
-
         [Fact]
-        public void Settlement_SettlesTheFirstOpenPeriod_TheListShowsItBesideTheEarlierOne_AndAVoucherOfItIsRefused()
+        public void Settlement_ClosesTheMonthAfterTheLastClosed_OffersTheNext_AndCancellingReopensIt_WhoseVoucherIsRefusedWhileClosed()
         {
-            using (Settle f = Shown(new Settle()))
+            using (Form list = Screens.FromMenu("结账"))
             {
-                Assert.Equal("2026年，第01期", Get<Control>(f, "labPeriod").Text);
-                Click(f, "btnSettlement_Click");
-                Assert.Equal("结账成功！", f.Said.Last());
-            }
-            using (Form list = Shown(new FENLARIA.Win.Finance.FinalAccounts.frmSettlementAccounts()))
-            {
+                List<string> offered = new List<string>();
+                Action<string, bool> dialog = (button, press) => Screens.Run(() => Click(list, button), ("frmSettlementDetail", d =>
+                {
+                    offered.Add(Get<Control>(d, "labPeriod").Text);
+                    if (press) Click(d, "btnSettlement_Click"); else d.Close();
+                }));
+                dialog("btnSettlement_Click", true);
                 DataView settled = (DataView)Get<DXGridControl>(list, "gcList").DataSource;
-                Assert.Equal(new[] { "2026-01 王明", "2026-11 王明" }, settled.Cast<DataRowView>().Select(r => r["Year"] + "-" + r["Month"] + " " + r["MakerEmployeeName"]).OrderBy(x => x).ToArray());
-            }
-            using (VoucherHost f = Shown(new VoucherHost()))
-            {
-                FillVoucher(f.Voucher, "6602", "1001", 100m);
-                Get<Control>(f.Voucher, "txtMonth").Text = "1";
-                Assert.False(f.Voucher.CheckData("Audit"));
-                Assert.Equal("该会计期间已结账，不能保存凭证！", f.Said.Last());
+                Assert.Equal(new[] { "2026-11 2026-12-01", "2026-12 " + DateTime.Today.ToString("yyyy-MM-dd") },
+                    settled.Cast<DataRowView>().Select(r => r["Year"] + "-" + r["Month"] + " " + Convert.ToDateTime(r["SettleDate"]).ToString("yyyy-MM-dd")).OrderBy(x => x).ToArray());
+                using (VoucherHost f = Shown(new VoucherHost()))
+                {
+                    FillVoucher(f.Voucher, "6602", "1001", 100m);
+                    Assert.False(f.Voucher.CheckData("Audit"));
+                    Assert.Equal("该会计期间已结账，不能保存凭证！", f.Said.Last());
+                }
+                dialog("btnSettlement_Click", false);
+                dialog("btnCancel_Click", true);
+                dialog("btnSettlement_Click", false);
+                Assert.Equal(new[] { "2026年，第12期", "2027年，第01期", "2026年，第12期", "2026年，第12期" }, offered);
+                Assert.Equal(new[] { "11" }, ((DataView)Get<DXGridControl>(list, "gcList").DataSource).Cast<DataRowView>().Select(r => r["Month"]));
             }
         }
 
