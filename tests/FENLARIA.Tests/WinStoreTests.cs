@@ -705,8 +705,7 @@ namespace FENLARIA.Tests
             {
                 string total = null;
                 DataTable locations = null;
-                user.In<frmSTIHeaderDetail>(d => d.GetType().GetMethod("repHyLink_StorageLocation_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(d, new object[] { null, EventArgs.Empty }));
+                user.In<frmSTIHeaderDetail>(d => Locations(d, 0));
                 user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d =>
                 {
                     total = Find<DXTextEdit>(d, "txtAllCount").Text;
@@ -716,6 +715,48 @@ namespace FENLARIA.Tests
                 Assert.Equal("30", total);
                 Assert.Equal(new[] { "A-01-01", "A-01-02" }, locations.Rows.Cast<DataRow>().Select(r => (string)r["SLCode"]));
             }
+        }
+
+        // Opens the storage locations of a document's line, as its 存货库位 link does.
+        static void Locations(frmSTIHeaderDetail d, int line)
+        {
+            ((DXGridView)Find<DevExpress.XtraGrid.GridControl>(d, "GC").MainView).FocusedRowHandle = line;
+            d.GetType().GetMethod("repHyLink_StorageLocation_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void StorageLocations_ALocationOfTheStoreTypedForALine_IsTakenAndStoredWithTheGoodsIn()
+        {
+            string code = null;
+            using (User user = new User())
+            using (Form list = Screens.FromMenu("采购入库确认"))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    PickOrder(d, "PO190002");
+                    Grid(d, "GC").Rows[0]["Quantity"] = 50;
+                    Grid(d, "GC").Rows[1]["Quantity"] = 20;
+                    Locations(d, 1);
+                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                    Click(d, "butReal");
+                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d =>
+                {
+                    DXGridView gv = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(d, "GC").MainView;
+                    Click(d, "btnAddRow");
+                    gv.EditingValue = "A-01-01";
+                    gv.CloseEditor();
+                    gv.FocusedColumn = gv.Columns["Qty"];
+                    gv.ShowEditor();
+                    gv.EditingValue = "20";
+                    gv.CloseEditor();
+                    Click(d, "btnSave");
+                });
+                Click(list, "butNew");
+                code = user.Messages.Single(m => m.StartsWith("确定入库成功！")).Split('：')[1].TrimEnd('。');
+            }
+            DataRow stored = Assert.Single(new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("", code).Tables["STIDetailStorageLocationInfo"].Rows.Cast<DataRow>());
+            Assert.Equal("P0001-02 A-01-01 SL01 20", string.Format("{0} {1} {2} {3:0}", stored["DetailCode"], stored["SLCode"], stored["StorageLocationId"], stored["Qty"]));
         }
 
         [Fact]
