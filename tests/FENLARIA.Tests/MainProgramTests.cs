@@ -205,24 +205,29 @@ namespace FENLARIA.Tests
         [Fact]
         public void LoginScreen_ChecksAKeepAliveWebSiteMoreTimesThanTheConnectionsAllowedPerHost()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
-            var site = new System.Net.HttpListener();
-            site.Prefixes.Add(url);
+            // A web site that keeps each connection open for further requests, one thread per connection.
+            var site = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             site.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)site.LocalEndpoint).Port + "/";
             new System.Threading.Thread(() =>
             {
                 try
                 {
                     while (true)
                     {
-                        var c = site.GetContext();
-                        byte[] body = System.Text.Encoding.UTF8.GetBytes("ok");
-                        c.Response.ContentLength64 = body.Length;
-                        c.Response.OutputStream.Write(body, 0, body.Length);
-                        c.Response.Close();
+                        var client = site.AcceptTcpClient();
+                        new System.Threading.Thread(() =>
+                        {
+                            try
+                            {
+                                var stream = client.GetStream();
+                                var reader = new StreamReader(stream);
+                                byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nok");
+                                for (string line; (line = reader.ReadLine()) != null; )
+                                    if (line.Length == 0) stream.Write(answer, 0, answer.Length);
+                            }
+                            catch { }
+                        }) { IsBackground = true }.Start();
                     }
                 }
                 catch { }
@@ -230,10 +235,10 @@ namespace FENLARIA.Tests
             try
             {
                 // An answer left open keeps its connection, and the next checks wait for one until they time out.
-                FormLogin login = new FormLogin();
-                for (int round = 0; round < 3; round++) Assert.True(login.CheckUrl(url), "check " + round);
+                using (FormLogin login = new FormLogin())
+                    for (int round = 0; round < 3; round++) Assert.True(login.CheckUrl(url), "check " + round);
             }
-            finally { site.Close(); }
+            finally { site.Stop(); }
         }
 
         [Fact]
