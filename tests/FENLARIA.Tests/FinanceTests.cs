@@ -838,10 +838,9 @@ namespace FENLARIA.Tests
         public void ProfitStatementRegenerated_FromTheBookedLines_ThenEditedByHand_ShowsThatPeriodsRows()
         {
             using (Form main = new Form { IsMdiContainer = true })
-            using (Form f = Screens.FromMenu("财务报表"))
             {
                 main.Show();
-                f.MdiParent = main;
+                Form f = Screens.FromMenu("财务报表", main: main);
                 Get<DXImageComboBoxEdit>(f, "dxImageComboBoxEdit1").EditValue = "ProfitStatement";
                 Func<string[]> shown = () => new CFinancialReportDAL().GetFinaceStatementReport("ProfitStatement", "Month", Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text, "Edit")
                     .Tables["ReportDetail"].Rows.Cast<DataRow>().Select(r => string.Format("{0} {1:0.##} {2:0.##}", r["Items"], Convert.ToDecimal(r["OpeningBalance"]), Convert.ToDecimal(r["ClosingBalance"]))).ToArray();

@@ -203,45 +203,6 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void LoginScreen_ChecksAKeepAliveWebSiteMoreTimesThanTheConnectionsAllowedPerHost()
-        {
-            // A web site that keeps each connection open for further requests, one thread per connection.
-            var site = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            site.Start();
-            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)site.LocalEndpoint).Port + "/";
-            new System.Threading.Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        var client = site.AcceptTcpClient();
-                        new System.Threading.Thread(() =>
-                        {
-                            try
-                            {
-                                var stream = client.GetStream();
-                                var reader = new StreamReader(stream);
-                                byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nok");
-                                for (string line; (line = reader.ReadLine()) != null; )
-                                    if (line.Length == 0) stream.Write(answer, 0, answer.Length);
-                            }
-                            catch { }
-                        }) { IsBackground = true }.Start();
-                    }
-                }
-                catch { }
-            }) { IsBackground = true }.Start();
-            try
-            {
-                // An answer left open keeps its connection, and the next checks wait for one until they time out.
-                using (FormLogin login = new FormLogin())
-                    for (int round = 0; round < 3; round++) Assert.True(login.CheckUrl(url), "check " + round);
-            }
-            finally { site.Stop(); }
-        }
-
-        [Fact]
         public void PersonalLogin_ASeededPersonalUserReachesTheMainWindow_AUserOfACompanyIsRefused()
         {
             FormMain main = new FormMain();

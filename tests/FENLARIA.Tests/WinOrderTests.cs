@@ -471,22 +471,23 @@ namespace FENLARIA.Tests
     static class Screens
     {
         // A screen as the main window opens it from the menu row of that caption among those the user's rights serve
-        // (of one part where captions repeat).
-        public static Form FromMenu(string caption, string part = "")
+        // (of one part where captions repeat), as a child of the main window where one is given.
+        public static Form FromMenu(string caption, string part = "", Form main = null)
         {
             FENLARIA.Common.UserInfo u = CAppManager.GetInstance().UserInfo;
             CMenusDAL menus = new CMenusDAL();
             string rights = "," + string.Join(",", menus.GetUserRightList(u.CustCode, u.UserId, u.DeptId, u.PositionId).Tables[0].Rows.Cast<DataRow>().Select(r => r["rights"])) + ",";
             return Open((string)menus.GetTopMenuTreeList(u.UserCode, u.UserId, u.AppCode, rights).Tables[0].Rows.Cast<DataRow>()
-                .Single(r => (string)r["MenuName"] == caption && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win." + part))["PageName"]);
+                .Single(r => (string)r["MenuName"] == caption && Convert.ToString(r["PageName"]).StartsWith("FENLARIA.Win." + part))["PageName"], main);
         }
 
         // A screen as FormMain.LoadMdiChildForm makes it from a menu row's PageName, "Namespace.Class,arg1,...": the
         // first three dotted parts name the assembly.
-        public static Form Open(string page)
+        public static Form Open(string page, Form main = null)
         {
             string[] parts = page.Split(',');
             Form f = (Form)Activator.CreateInstance(Type.GetType(parts[0] + "," + string.Join(".", parts[0].Split('.').Take(3)), true), parts.Skip(1).ToArray<object>());
+            if (main != null) f.MdiParent = main;
             f.Show();
             Application.DoEvents();
             return f;
