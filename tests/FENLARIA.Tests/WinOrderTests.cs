@@ -348,15 +348,17 @@ namespace FENLARIA.Tests
             }
         }
 
-        [Fact]
-        public void ShippingOrderList_SearchedByCustomerName_ListsOnlyTheShippingOrdersOfThatName()
+        [Theory]
+        [InlineData("销售发货", "华东", "016ST01")]
+        [InlineData("退货发货", "明达", "016ST03")]
+        public void ShippingOrderList_SearchedByCustomerName_ListsOnlyTheShippingOrdersOfThatName(string menu, string name, string code)
         {
-            using (Form list = Screens.FromMenu("销售发货"))
+            using (Form list = Screens.FromMenu(menu))
             {
                 Control header = Field<Control>(list, "createDeilverHeader1");
-                Field<Control>(header, "txtCustomerName").Text = "华东";
+                Field<Control>(header, "txtCustomerName").Text = name;
                 Click(header, "btnSearch");
-                Assert.Equal("016ST01", ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
+                Assert.Equal(code, ((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows.Cast<DataRow>().Single()["STCode"]);
                 Field<Control>(header, "txtCustomerName").Text = "ZZ";
                 Click(header, "btnSearch");
                 Assert.Empty(((FENLARIA.Win.Common.frmChild)list).Data.Tables[0].Rows);
