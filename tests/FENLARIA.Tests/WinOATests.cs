@@ -563,10 +563,11 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void ConferenceMinutes_SentToThePickedReaders_ListThemAsItsReaders()
+        public void ConferenceMinutes_SavedAndThenSentToThePickedReaders_ListThemAsItsReaders()
         {
             using (Form record = MinutesWithALine())
             {
+                Assert.Contains(Run(() => Click(record, "btnSave")), b => b.Contains("保存成功"));
                 List<string> boxes = Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
                 {
                     Rows(d, "gc").Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = false;

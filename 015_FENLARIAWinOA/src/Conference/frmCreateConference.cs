@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -222,11 +222,14 @@ namespace FENLARIA.Win.OA.Conference
 
                 if (SaveData("Save", "New", SNO))
                 {
-                    // The reader table is removed before SaveConferInfo, so it is never part of
-                    // what this method sends. It is also gone from ds from then on.
-                    if (ds.Tables["ConferRecordReader"] != null)
-                        ds.Tables.Remove(ds.Tables["ConferRecordReader"]);
+                    // The reader table is taken out for SaveConferInfo, so it is never part of
+                    // what this method sends, and put back for 发送会议记录.
+                    DataTable readers = ds.Tables["ConferRecordReader"];
+                    if (readers != null)
+                        ds.Tables.Remove(readers);
                     string result = confer.SaveConferInfo(ds);
+                    if (readers != null)
+                        ds.Tables.Add(readers);
 
                     if (!string.IsNullOrEmpty(result))
                     {
