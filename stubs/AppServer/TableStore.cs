@@ -117,6 +117,8 @@
 //       <Join>..</Join>               columns T's rows take from other tables (as a route's Join)
 //       <Where>expr</Where>           DataTable filter on T's rows ({#n} = the call's argument n);
 //                                     <Sort>col DESC</Sort> their order
+//       <Lookups>..</Lookups>         columns looked up in other tables (as a route's Columns; {#n} as in
+//                                     Where), before the view's Columns
 //       <Columns>A=expr;B=expr</Columns>  text columns computed per row (DataColumn expressions;
 //                                     B:DateTime=expr a column of that type; {#n} as in Where)
 //       <Running>A=Col@G</Running>    a Decimal column A: the running total of Col over the rows in their
@@ -778,6 +780,7 @@ namespace FENLARIA.BusinessRules.localhost
             if (!schemaOnly)
                 foreach (DataRow r in src.Select(where, Text(view, "Sort")))
                     if (Matches(r, keys, args)) dt.ImportRow(r);
+            AddViewColumns(dt, Arguments(Text(view, "Lookups"), args), args);
             AddView(dt, Arguments(Text(view, "Columns"), args));
             foreach (string[] run in Text(view, "Running").Split(';').Where(c => c.Contains("=")).Select(c => c.Split('=', '@').Select(x => x.Trim()).ToArray()))
             {

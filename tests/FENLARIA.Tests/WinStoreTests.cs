@@ -717,8 +717,8 @@ namespace FENLARIA.Tests
             }
         }
 
-        // Opens the storage locations of a document's line, as its 存货库位 link does.
-        static void Locations(frmSTIHeaderDetail d, int line)
+        // Opens the storage locations of a document's line, as its 存货库位 (拣货库位) link does.
+        static void Locations(STISTODetail d, int line)
         {
             ((DXGridView)Find<DevExpress.XtraGrid.GridControl>(d, "GC").MainView).FocusedRowHandle = line;
             d.GetType().GetMethod("repHyLink_StorageLocation_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
@@ -740,23 +740,68 @@ namespace FENLARIA.Tests
                     Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
                     Click(d, "butReal");
                 });
-                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d =>
-                {
-                    DXGridView gv = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(d, "GC").MainView;
-                    Click(d, "btnAddRow");
-                    gv.EditingValue = "A-01-01";
-                    gv.CloseEditor();
-                    gv.FocusedColumn = gv.Columns["Qty"];
-                    gv.ShowEditor();
-                    gv.EditingValue = "20";
-                    gv.CloseEditor();
-                    Click(d, "btnSave");
-                });
+                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => TypeLocation(d, "A-01-01", "20"));
                 Click(list, "butNew");
                 code = user.Messages.Single(m => m.StartsWith("确定入库成功！")).Split('：')[1].TrimEnd('。');
             }
             DataRow stored = Assert.Single(new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("", code).Tables["STIDetailStorageLocationInfo"].Rows.Cast<DataRow>());
             Assert.Equal("P0001-02 A-01-01 SL01 20", string.Format("{0} {1} {2} {3:0}", stored["DetailCode"], stored["SLCode"], stored["StorageLocationId"], stored["Qty"]));
+        }
+
+        // Adds a row to the locations dialog, types a location code and its quantity, and saves.
+        static void TypeLocation(FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog d, string code, string qty)
+        {
+            DXGridView gv = (DXGridView)Find<DevExpress.XtraGrid.GridControl>(d, "GC").MainView;
+            Click(d, "btnAddRow");
+            gv.EditingValue = code;
+            gv.CloseEditor();
+            gv.FocusedColumn = gv.Columns["Qty"];
+            gv.ShowEditor();
+            gv.EditingValue = qty;
+            gv.CloseEditor();
+            Click(d, "btnSave");
+        }
+
+        [Fact]
+        public void StorageLocations_PickedForAGoodsOutLine_HoldTheStockGoodsInPutThere_AndOfferWhatTheLineNeeds()
+        {
+            List<string> picks = new List<string>();
+            using (User user = new User())
+            {
+                using (Form list = Screens.FromMenu("采购入库确认"))
+                {
+                    user.In<frmSTIHeaderDetail>(d =>
+                    {
+                        PickOrder(d, "PO190002");
+                        Grid(d, "GC").Rows[0]["Quantity"] = 50;
+                        Grid(d, "GC").Rows[1]["Quantity"] = 6;
+                        Locations(d, 1);
+                        Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                        Click(d, "butReal");
+                    });
+                    user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => TypeLocation(d, "A-01-01", "6"));
+                    Click(list, "butNew");
+                }
+                using (Form list = Screens.FromMenu("领料出库安排"))
+                {
+                    user.In<frmSTOHeaderDetail>(d =>
+                    {
+                        Store(d, "cboStoreCode", "ST01");
+                        PickDepartment(d, "cboDeptId", "仓储部");
+                        Click(d, "butProdSelect");
+                        Grid(d, "GC").Rows[0]["PlanQty"] = 5;
+                        Grid(d, "GC").Rows[1]["PlanQty"] = 3;
+                        Locations(d, 0);
+                        Locations(d, 1);
+                    });
+                    user.In<FENLARIA.Win.Common.Dialog.SelectProductDetailDialog>(d => PickProducts(d, "P0001-01", "P0001-02"));
+                    for (int i = 0; i < 2; i++)
+                        user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => picks.Add(Find<DXTextEdit>(d, "txtWaitQty").Text + " " +
+                            string.Join(" ", Grid(d, "GC").Rows.Cast<DataRow>().Select(r => string.Format("{0}:{1:0}:{2:0}", r["SLCode"], r["CurrQty"], r["Qty"])))));
+                    Click(list, "butNew");
+                }
+            }
+            Assert.Equal(new[] { "0 A-01-02:10:5", "0 A-01-01:6:3" }, picks);
         }
 
         [Fact]
