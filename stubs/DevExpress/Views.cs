@@ -362,15 +362,19 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid.MultiSelect = OptionsSelection.MultiSelect;
         }
 
-        internal override void BeforeBind() { CloseEditor(); quiet++; }
+        // The row focused when a bind began: a bind to no rows takes the focus off it, raised as DevExpress does, with no row focused.
+        int boundFrom = GridControl.InvalidRowHandle;
+        internal override void BeforeBind() { CloseEditor(); quiet++; boundFrom = focusedRow; }
         internal override void AfterBind()
         {
             if (quiet > 0) quiet--;
             if (Columns.Count == 0) BuildColumns();
-            int prev = focusedRow;
+            int prev = focusedRow, from = boundFrom;
+            boundFrom = GridControl.InvalidRowHandle;
             focusedRow = Grid.CurrentCell != null ? Grid.CurrentCell.RowIndex : RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             if (focusedRow == 0 && Grid.CurrentCell == null) FocusRow(0, false);
             if (prev != focusedRow || prev >= 0) RaiseFocusedRowChanged(prev, focusedRow);
+            else if (from >= 0) RaiseFocusedRowChanged(from, focusedRow);
         }
 
         // The DataGridView binds anew when it gets its handle or binding context: the focused row stays where it was.

@@ -295,6 +295,22 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void EmptyQuery_DisablesAddEmployee_AndEmptiesTheGrants()
+        {
+            LogIn();
+            using (Form f = Screens.FromMenu("客户授权", "Customers"))
+            {
+                Assert.NotEmpty(Column(f, "gv2", "EmployeeName"));
+                Field<Control>(f, "txtSearch01").Text = "ZZ";
+                Click(f, "btnSearch04");
+                Assert.Empty(Column(f, "gv1", "CustCode"));
+                Assert.False(Field<Control>(f, "btn011").Enabled);
+                Assert.Empty(Column(f, "gv2", "EmployeeName"));
+                Assert.Empty(Screens.Run(() => Click(f, "btn011")));
+            }
+        }
+
+        [Fact]
         public void SupplierScreen_NamesTheSupplierSideInItsCaptions_AndOffersTheSuppliersOfTheUsersAreas()
         {
             Grant f = Open("CV");
