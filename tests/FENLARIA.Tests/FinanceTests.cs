@@ -113,6 +113,27 @@ namespace FENLARIA.Tests
 
         private static DataTable Rows(DataSet ds, string table) { return ds.Tables[table]; }
 
+        /// <summary>A carry-over's voucher made from its menu as a user does: 确认, 创建凭证, the imported line (answered) on 1405 as debit, a credit line on 2202, 提交复核.</summary>
+        private static DataRow CarryOverForReview(string caption)
+        {
+            using (Form f = Screens.FromMenu(caption))
+            {
+                Click(f, "btnConfirmOrder_Click");
+                Click(f, "btnCreate_Click");
+                Application.DoEvents();
+                VoucherEntryControl voucher = Get<VoucherEntryControl>(f, "voucherEntryControl1");
+                DataTable lines = (DataTable)Get<DXGridControl>(voucher, "dxGd").DataSource;
+                DataRow imported = Assert.Single(lines.Rows.Cast<DataRow>());
+                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(voucher, "txtVoucherNo").Value = "记";
+                imported["SubjectSetCode"] = imported["SubjectName"] = "1405";
+                imported["Description"] = caption;
+                Get<DXGridView>(voucher, "gridView1").FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(voucher, "gridColumn6");
+                lines.Rows.Add(Line(lines, "1", "2202", Convert.ToDecimal(imported["OldCurrAmt"]), -1));
+                Click(f, "btnAuditReview_Click");
+                return imported;
+            }
+        }
+
         /// <summary>Enters a voucher as a user does: voucher word 记 and two lines, debit on one subject and credit on another.</summary>
         private static void FillVoucher(VoucherEntryControl voucher, string debitSubject, string creditSubject, decimal amount)
         {
@@ -898,28 +919,41 @@ namespace FENLARIA.Tests
         [Fact]
         public void PurchaseCarryOver_VoucherOpensWithTheImportedLine_AndReviewKeepsItWithTheCreditLineAdded()
         {
-            using (Form f = Screens.FromMenu("采购成本结转"))
-            {
-                Click(f, "btnConfirmOrder_Click");
-                Click(f, "btnCreate_Click");
-                Application.DoEvents();
-                VoucherEntryControl voucher = Get<VoucherEntryControl>(f, "voucherEntryControl1");
-                DataTable lines = (DataTable)Get<DXGridControl>(voucher, "dxGd").DataSource;
-                DataRow imported = Assert.Single(lines.Rows.Cast<DataRow>());
-                Assert.Equal(1200m, Convert.ToDecimal(imported["OldCurrAmt"]));
-                // The user picks the subject and summary of the imported line, books it as debit, and adds the credit line.
-                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(voucher, "txtVoucherNo").Value = "记";
-                imported["SubjectSetCode"] = imported["SubjectName"] = "1405";
-                imported["Description"] = "采购成本结转";
-                Get<DXGridView>(voucher, "gridView1").FocusedColumn = Get<DevExpress.XtraGrid.Columns.GridColumn>(voucher, "gridColumn6");
-                Assert.Equal(1200m, Convert.ToDecimal(imported["DebitAmt"]));
-                lines.Rows.Add(Line(lines, "1", "2202", 1200m, -1));
-                Click(f, "btnAuditReview_Click");
-            }
+            DataRow imported = CarryOverForReview("采购成本结转");
+            Assert.Equal(1200m, Convert.ToDecimal(imported["OldCurrAmt"]));
+            Assert.Equal(1200m, Convert.ToDecimal(imported["DebitAmt"]));
             DataRow carried = new CCarryOverStocksDAL().GetCarryOverStocksInfoByCode("014CO0010", "", "", "").Tables["CarryOverStocks"].Rows[0];
             Assert.Equal(SysStatusInfo.AccountInd.UnPost, carried["AccountInd"]);
             DataTable saved = Rows(new CAccVoucherDAL().GetAccVoucherDataByCode((string)carried["AvCode"], true), "AccVoucherDetail");
             Assert.Equal(new[] { "1405 1200 0", "2202 0 1200" }, saved.Rows.Cast<DataRow>().Select(r => r["SubjectSetCode"] + " " + Convert.ToDecimal(r["DebitAmt"]).ToString("0") + " " + Convert.ToDecimal(r["CreditAmt"]).ToString("0")).OrderBy(x => x).ToArray());
+        }
+
+        [Theory]
+        [InlineData("销售出库成本结转", "销售出库单", "STO20261210", "C0001", "华东百货有限公司")]
+        [InlineData("销退退入成本结转", "产品入库单", "SRI20261206", "C0001", "华东百货有限公司")]
+        [InlineData("采退退出成本结转", "用品申领出库单", "GRI20261207", "王明", "销售部")]
+        [InlineData("调拨出成本结转", "用品申领出库单", "GDO20261208", "王明", "销售部")]
+        [InlineData("领料出成本结转", "生产领料退回单", "DMR20261209", "王明", "销售部")]
+        [InlineData("盘亏出成本结转", "库存盘点单", "CLO20261210", "WH01", "主仓库")]
+        [InlineData("盘盈入成本结转", "库存盘点单", "CPI20261210", "WH01", "主仓库")]
+        [InlineData("加工领料单消库存成本结转", "生产领料单", "PSR20261211", "王明", "销售部")]
+        [InlineData("跟单领料单消库存成本结转", "退货入库单", "RIS20261212", "D01", "销售部")]
+        [InlineData("采购成本结转", "成品入库单", "PIN20261213", "D01", "销售部")]
+        public void CarryOverVoucherInReview_Opened_ShowsItsDocumentAsAttachment(string caption, string document, string code, string party, string partyName)
+        {
+            CarryOverForReview(caption);
+            string[] shown = null;
+            using (Form list = Screens.FromMenu("凭证复核"))
+                Screens.Run(() => Call(list, "frmDialog"), ("frmVoucherEntryDialog", d =>
+                {
+                    Screens.Run(() => Click(d, "btnAttachment_Click"), ("frmVoucherAttachment", a =>
+                    {
+                        shown = new[] { Get<DevExpress.XtraTab.XtraTabPage>(a, "xtraTabPage6").Text }.Concat(new[] { "dxTextEdit7", "dxTextEdit28", "dxTextEdit29" }.Select(c => Get<Control>(a, c).Text)).ToArray();
+                        a.Close();
+                    }));
+                    d.Close();
+                }));
+            Assert.Equal(new[] { document, code, party, partyName }, shown);
         }
     }
 }
