@@ -955,5 +955,24 @@ namespace FENLARIA.Tests
                 }));
             Assert.Equal(new[] { document, code, party, partyName }, shown);
         }
+
+        [Fact]
+        public void StockGoodsLedger_SubjectPickerShows1405UnderItsCategory_AndPickingItFillsTheBox()
+        {
+            using (Form f = Screens.FromMenu("库存商品明细账"))
+            {
+                string[] tabs = null;
+                Get<Control>(f, "txtSubName").Text = "";
+                Screens.Run(() => Call(f, "txtSubName_Properties_ButtonClick", null, null), ("frmSelectSubject", d =>
+                {
+                    tabs = Get<DevExpress.XtraTab.XtraTabControl>(d, "dxTabData").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(p => p.Text).ToArray();
+                    TreeView tree = Get<TreeView>(d, "TreeData");
+                    tree.SelectedNode = tree.Nodes.Find("1405", true).Single();
+                    Click(d, "btnaffirm_Click");
+                }));
+                Assert.Equal(new[] { "资产类" }, tabs);
+                Assert.Equal("库存商品", Get<Control>(f, "txtSubName").Text);
+            }
+        }
     }
 }
