@@ -826,31 +826,35 @@ namespace FENLARIA.Tests
             }
         }
 
-        [Fact]
-        public void VoucherBooked_ShowsInTheGeneralAndSubsidiaryLedgers_WithTheBalancesFollowing()
+        [Theory]
+        [InlineData("btnbookkeeping_Click", false)]
+        [InlineData("btnAuditReview_Click", true)]
+        public void VoucherBookedOrForReviewWithUnbookedTicked_ShowsInTheGeneralAndSubsidiaryLedgers_WithTheBalancesFollowing(string button, bool unbooked)
         {
             using (Form list = Screens.FromMenu("凭证录入"))
             {
                 WhenOpens<FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherEntryDialog>(d =>
                 {
                     FillVoucher(Get<VoucherEntryControl>(d, "voucherEntryControl1"), "1001", "1122", 800m);
-                    Click(d, "btnbookkeeping_Click");
+                    Click(d, button);
                 });
                 Click(list, "btnAdd_Click");
             }
-            // The queries as the screens' BindViewData make them for subject 1001 and their default period (2026/12).
+            // The queries as the screens' BindViewData make them for subject 1001, their default period (2026/12) and 包括未记账凭证.
             using (Form f = Screens.FromMenu("总账"))
             {
                 Set(f, "SubjectNO", "1001");
+                Get<CheckBox>(f, "chkUnPostVoucher").Checked = unbooked;
                 DataRow total = Assert.Single(new CFinancialReportDAL().GetLedgerReportData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text,
-                    Get<Control>(f, "txtMonthTo").Text, false, "202612").Tables["AccFlowBook"].Rows.Cast<DataRow>());
+                    Get<Control>(f, "txtMonthTo").Text, Get<CheckBox>(f, "chkUnPostVoucher").Checked, "202612").Tables["AccFlowBook"].Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 10000m, 1600m, 1500m, 10100m }, new[] { "OpeningBalance", "SumDebitAmt", "SumCreditAmt", "ClosingBalance" }.Select(c => Convert.ToDecimal(total[c])).ToArray());
             }
             using (Form f = Screens.FromMenu("明细账"))
             {
                 Set(f, "SubjectNO", "1001");
+                Get<CheckBox>(f, "chkUnPostVoucher").Checked = unbooked;
                 DataTable ledger = new CFinancialReportDAL().GetSubsidiaryLedgerData(Get<string>(f, "SubjectNO"), Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtYearfrom").Text,
-                    Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, false, false, "N", "N").Tables["AccFlowBook"];
+                    Get<Control>(f, "txtMonthfrom").Text, Get<Control>(f, "txtMonthTo").Text, Get<CheckBox>(f, "chkUnPostVoucher").Checked, false, "N", "N").Tables["AccFlowBook"];
                 Assert.Equal(new[] { "收华东百货货款 800 10800", "领款 -1500 9300", "凭证摘要 800 10100" }, ledger.Rows.Cast<DataRow>().Select(r => r["Description"] + " " + r["Balance"] + " " + r["BalanceAmt"]).ToArray());
             }
         }
