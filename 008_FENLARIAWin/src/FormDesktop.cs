@@ -327,7 +327,7 @@ namespace FENLARIA.Win
 
         /// <summary>
         /// Returns false on any exception, including the 5-second timeout and the WebException that
-        /// GetResponse throws for an error status.
+        /// GetResponse throws for an error status, whose response is closed too.
         /// </summary>
         public bool CheckUrl(string url)
         {
@@ -340,8 +340,9 @@ namespace FENLARIA.Win
                 objResponse = objRequest.GetResponse();
                 objResponse.Close();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                (ex as WebException)?.Response?.Close();
                 result = false;
             }
             return result;

@@ -609,6 +609,7 @@ namespace FENLARIA.Win
             catch (Exception ex)
             {
                 Console.WriteLine("【" + DateTime.Now.ToString("HH:mm:ss.fff") + "】" + ex.ToString());
+                (ex as System.Net.WebException)?.Response?.Close();
                 // 发生意外，把状态变更为不可用
                 rect = false;
             }
