@@ -43,7 +43,9 @@
 //                                     answered that holds the Src columns: Col of the first row of the
 //                                     store's Table (or view) whose K1 equals the row's Src and K2 equals 'x'
 //                                     (K1^=Src: K1 begins with it; K1&=Src: the two, lists split at ","
-//                                     or "\", share an item; later ones may use earlier ones; a view
+//                                     or "\", share an item; K1+P=Src / K1-P=Src: K1's items share one
+//                                     with the terms that Src, a formula such as P1+P2-P3, adds / takes
+//                                     away, each without P; later ones may use earlier ones; a view
 //                                     read here sees the call's arguments);
 //                                     Name=Sum(Table.Col)(..) the sum of Col over all such rows;
 //                                     Name:Boolean=False adds a column of that value
@@ -1316,9 +1318,13 @@ namespace FENLARIA.BusinessRules.localhost
                 {
                     DataRow[] found = source.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && conds.All(c =>
                     {
-                        string have = l.Table.Columns.Contains(c[0].TrimEnd('^', '&')) ? Convert.ToString(l[c[0].TrimEnd('^', '&')], CultureInfo.InvariantCulture) : null;
+                        Match signed = Regex.Match(c[0], @"^(\w+?)([+-])(\w*)$");
+                        string key = signed.Success ? signed.Groups[1].Value : c[0].TrimEnd('^', '&');
+                        string have = l.Table.Columns.Contains(key) ? Convert.ToString(l[key], CultureInfo.InvariantCulture) : null;
                         string want = c[1].StartsWith("'") ? c[1].Trim('\'') : Convert.ToString(r[c[1]], CultureInfo.InvariantCulture);
-                        if (have != null && c[0].EndsWith("&")) return have.Split(',', '\\').Select(x => x.Trim()).Intersect(want.Split(',', '\\').Select(x => x.Trim())).Any(x => x.Length > 0);
+                        if (signed.Success) want = string.Join(",", Regex.Matches((want.StartsWith("-") ? "" : "+") + want, @"([+-])" + signed.Groups[3].Value + @"(\w+)").Cast<Match>()
+                            .Where(t => t.Groups[1].Value == signed.Groups[2].Value).Select(t => t.Groups[2].Value));
+                        if (have != null && (signed.Success || c[0].EndsWith("&"))) return have.Split(',', '\\').Select(x => x.Trim()).Intersect(want.Split(',', '\\').Select(x => x.Trim())).Any(x => x.Length > 0);
                         return have != null && (c[0].EndsWith("^") ? have.StartsWith(want, StringComparison.Ordinal) : have == want);
                     })).ToArray();
                     if (sum) r[name] = source.Columns.Contains(col) ? found.Sum(l => decimal.TryParse(Convert.ToString(l[col], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? d : 0m) : 0m;

@@ -52,6 +52,8 @@ namespace FENLARIA.Tests
         {
             closer.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+            // The periods cached from this test's data (a close moves them) go with it.
+            DataCache.GetInstance().ClearBaseData();
             Directory.Delete(dir, true);
         }
 
@@ -487,6 +489,9 @@ namespace FENLARIA.Tests
                     settled.Cast<DataRowView>().Select(r => r["Year"] + "-" + r["Month"] + " " + Convert.ToDateTime(r["SettleDate"]).ToString("yyyy-MM-dd")).OrderBy(x => x).ToArray());
                 using (VoucherHost f = Shown(new VoucherHost()))
                 {
+                    // The current period is now 2027/01; the voucher is dated back into the closed month.
+                    Get<DXComboBoxEdit>(f.Voucher, "txtYear").EditValue = "2026";
+                    Get<DXComboBoxEdit>(f.Voucher, "txtMonth").EditValue = "12";
                     FillVoucher(f.Voucher, "6602", "1001", 100m);
                     Assert.False(f.Voucher.CheckData("Audit"));
                     Assert.Equal("该会计期间已结账，不能保存凭证！", f.Said.Last());
@@ -858,6 +863,69 @@ namespace FENLARIA.Tests
                 Click(f, "btnUpdate_Click");
                 Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 3000 3200", "营业利润 9000 8800" }, shown());
             }
+        }
+
+        /// <summary>The stored report of a type and period as the report screen's query reads it: each item with its two amounts.</summary>
+        private static string[] Report(string report, string type, string year, string period)
+        {
+            return new CFinancialReportDAL().GetFinaceStatementReport(report, type, year, period, "Edit").Tables["ReportDetail"].Rows.Cast<DataRow>()
+                .Select(r => string.Format("{0} {1:0.##} {2:0.##}", r["Items"], Convert.ToDecimal(r["OpeningBalance"]), Convert.ToDecimal(r["ClosingBalance"]))).ToArray();
+        }
+
+        /// <summary>Closes the next period of a type from the 结账 screen.</summary>
+        private static void Close(string type)
+        {
+            using (Form list = Screens.FromMenu("结账"))
+                Screens.Run(() => Click(list, "btnSettlement_Click"), ("frmSettlementDetail", d =>
+                {
+                    Get<DXImageComboBoxEdit>(d, "dxImageComboBoxEdit1").EditValue = type;
+                    Click(d, "btnSettlement_Click");
+                }));
+        }
+
+        [Fact]
+        public void ReportRegenerated_OfASeasonNotClosedSaysSo_AndAfterTheYearsCloseIsBuiltFromAllTheYearsMonths()
+        {
+            closer.Stop();
+            using (Form f = Screens.FromMenu("财务报表"))
+            {
+                FENLARIA.Win.Common.Controls.SysIndDescSelect type = Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "sysIndDescSelect1");
+                type.Value = "Season";
+                Assert.Equal(new[] { "没有可重新生成的报表！" }, Screens.Run(() => Click(f, "btnReGen_Click")));
+                Close("Year");
+                type.Value = "Year";
+                Assert.Equal(new[] { "您确认重新生成2026年年度的资产负债表和利润表吗？", "重新生成成功！" }, Screens.Run(() => Click(f, "btnReGen_Click")));
+            }
+            // The booked income and expense of 2026: November's and December's 领款.
+            Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 4700 4700", "营业利润 7300 7300" }, Report("ProfitStatement", "Year", "2026", "1"));
+        }
+
+        [Fact]
+        public void ReportRegenerated_AfterTheDecemberClose_IsDecembers()
+        {
+            closer.Stop();
+            Close("Month");
+            using (Form f = Screens.FromMenu("财务报表"))
+                Assert.Equal(new[] { "您确认重新生成2026年第12期的资产负债表和利润表吗？", "重新生成成功！" }, Screens.Run(() => Click(f, "btnReGen_Click")));
+            Assert.Equal(new[] { "营业收入 0 12000", "管理费用 1500 4700", "营业利润 -1500 7300" }, Report("ProfitStatement", "Month", "2026", "12"));
+        }
+
+        [Fact]
+        public void CashItemSetToCashOnly_TheRegeneratedBalanceSheetTakesCashOnly()
+        {
+            closer.Stop();
+            using (Form d = Screens.FromMenu("货币资金项目设置"))
+            {
+                Click(d, "btnClear_Click");
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(d, "treeList1");
+                tree.FocusedNode = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => (string)n.GetValue("SubjectNO") == "1001");
+                Click(d, "treeList1_DoubleClick");
+                Assert.Equal("库存现金", Get<Control>(d, "txtFormula").Text);
+                Assert.Equal(new[] { "保存成功！" }, Screens.Run(() => Click(d, "btnSave_Click")));
+            }
+            using (Form f = Screens.FromMenu("财务报表"))
+                Screens.Run(() => Click(f, "btnReGen_Click"));
+            Assert.Equal(new[] { "货币资金 0 10000" }, Report("BalanceSheet", "Month", "2026", "11"));
         }
 
         [Theory]

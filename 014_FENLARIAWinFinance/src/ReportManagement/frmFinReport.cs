@@ -413,8 +413,8 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 string FirstAccountPeriod1 = "";
                 // The regeneration base period depends on the period type. Month uses the current
                 // period; season, half-year and year use their own final-settlement entries from
-                // FinanceSetup. Any other value leaves the string empty, and Substring then
-                // throws.
+                // FinanceSetup, empty until a close of that type exists. An empty value (or any
+                // other type) means there is nothing to regenerate yet.
                 switch (sysIndDescSelect1.Value)
                 {
                     case "Month":
@@ -430,10 +430,16 @@ namespace FENLARIA.Win.Finance.ReportManagement
                         FirstAccountPeriod1 = FinaceSetup.Select("InfoType='FinalSettleY'")[0]["InfoValue"].ToString();
                         break;
                 }
+                if (string.IsNullOrEmpty(FirstAccountPeriod1))
+                {
+                    ShowMessage("没有可重新生成的报表！", MsgType.Waring);
+                    return;
+                }
                 // The period string is read as yyyyMM: the first four characters are the year,
                 // characters 5–6 the month. A non-January value steps back one month in the same
-                // year, e.g. "202405" gives year 2024, period 4. A January value steps back a year
-                // but keeps "01" as the period, e.g. "202401" gives year 2023, period "01".
+                // year, e.g. "202405" gives year 2024, period 4. A first-period value steps back to
+                // the last period of the previous year (12 months, 4 seasons, 2 half-years, 1 year),
+                // e.g. "202401" gives year 2023, period 12 for a month.
                 if (int.Parse(FirstAccountPeriod1.Substring(4, 2)) != 1)
                 {
                     currYear = FirstAccountPeriod1.Substring(0, 4);
@@ -442,7 +448,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 else
                 {
                     currYear =  Convert.ToString(int.Parse(FirstAccountPeriod1.Substring(0, 4)) - 1);
-                    month = FirstAccountPeriod1.Substring(4, 2);
+                    month = sysIndDescSelect1.Value == "Month" ? "12" : sysIndDescSelect1.Value == "Season" ? "4" : sysIndDescSelect1.Value == "HalfYear" ? "2" : "1";
                 }
 
                 string informationstring = "";
