@@ -847,8 +847,7 @@ namespace FENLARIA.Tests
                 main.Show();
                 Form f = Screens.FromMenu("财务报表", main: main);
                 Get<DXImageComboBoxEdit>(f, "dxImageComboBoxEdit1").EditValue = "ProfitStatement";
-                Func<string[]> shown = () => new CFinancialReportDAL().GetFinaceStatementReport("ProfitStatement", "Month", Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text, "Edit")
-                    .Tables["ReportDetail"].Rows.Cast<DataRow>().Select(r => string.Format("{0} {1:0.##} {2:0.##}", r["Items"], Convert.ToDecimal(r["OpeningBalance"]), Convert.ToDecimal(r["ClosingBalance"]))).ToArray();
+                Func<string[]> shown = () => Report(f, "ProfitStatement");
                 // 2026/11, the period before the current one: its booked income and expense, this month and this year.
                 Click(f, "btnReGen_Click");
                 Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 3200 3200", "营业利润 8800 8800" }, shown());
@@ -865,10 +864,11 @@ namespace FENLARIA.Tests
             }
         }
 
-        /// <summary>The stored report of a type and period as the report screen's query reads it: each item with its two amounts.</summary>
-        private static string[] Report(string report, string type, string year, string period)
+        /// <summary>The stored report of the report screen's type and period as its query reads it: each item with its two amounts.</summary>
+        private static string[] Report(Form f, string report)
         {
-            return new CFinancialReportDAL().GetFinaceStatementReport(report, type, year, period, "Edit").Tables["ReportDetail"].Rows.Cast<DataRow>()
+            return new CFinancialReportDAL().GetFinaceStatementReport(report, Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "sysIndDescSelect1").Value,
+                Get<Control>(f, "txtYearfrom").Text, Get<Control>(f, "txtMonthfrom").Text, "Edit").Tables["ReportDetail"].Rows.Cast<DataRow>()
                 .Select(r => string.Format("{0} {1:0.##} {2:0.##}", r["Items"], Convert.ToDecimal(r["OpeningBalance"]), Convert.ToDecimal(r["ClosingBalance"]))).ToArray();
         }
 
@@ -895,9 +895,9 @@ namespace FENLARIA.Tests
                 Close("Year");
                 type.Value = "Year";
                 Assert.Equal(new[] { "您确认重新生成2026年年度的资产负债表和利润表吗？", "重新生成成功！" }, Screens.Run(() => Click(f, "btnReGen_Click")));
+                // The booked income and expense of 2026: November's and December's 领款.
+                Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 4700 4700", "营业利润 7300 7300" }, Report(f, "ProfitStatement"));
             }
-            // The booked income and expense of 2026: November's and December's 领款.
-            Assert.Equal(new[] { "营业收入 12000 12000", "管理费用 4700 4700", "营业利润 7300 7300" }, Report("ProfitStatement", "Year", "2026", "1"));
         }
 
         [Fact]
@@ -906,8 +906,10 @@ namespace FENLARIA.Tests
             closer.Stop();
             Close("Month");
             using (Form f = Screens.FromMenu("财务报表"))
+            {
                 Assert.Equal(new[] { "您确认重新生成2026年第12期的资产负债表和利润表吗？", "重新生成成功！" }, Screens.Run(() => Click(f, "btnReGen_Click")));
-            Assert.Equal(new[] { "营业收入 0 12000", "管理费用 1500 4700", "营业利润 -1500 7300" }, Report("ProfitStatement", "Month", "2026", "12"));
+                Assert.Equal(new[] { "营业收入 0 12000", "管理费用 1500 4700", "营业利润 -1500 7300" }, Report(f, "ProfitStatement"));
+            }
         }
 
         [Fact]
@@ -924,8 +926,10 @@ namespace FENLARIA.Tests
                 Assert.Equal(new[] { "保存成功！" }, Screens.Run(() => Click(d, "btnSave_Click")));
             }
             using (Form f = Screens.FromMenu("财务报表"))
+            {
                 Screens.Run(() => Click(f, "btnReGen_Click"));
-            Assert.Equal(new[] { "货币资金 0 10000" }, Report("BalanceSheet", "Month", "2026", "11"));
+                Assert.Equal(new[] { "货币资金 0 10000" }, Report(f, "BalanceSheet"));
+            }
         }
 
         [Theory]
