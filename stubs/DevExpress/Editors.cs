@@ -518,7 +518,10 @@ namespace DevExpress.XtraEditors
             drop.Items.Clear();
             Size size = content.Size;
             if (size.Width < Width) size.Width = Width;
-            drop.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty });
+            ToolStripControlHost host = new ToolStripControlHost(content) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty };
+            // Mono's host disposes its content when it is finalized, whoever owns the content: a host cleared away above must not.
+            GC.SuppressFinalize(host);
+            drop.Items.Add(host);
             // Mono's host keeps the content where its form placed it (a popup panel lies below its editor), which
             // pushed the panel's lower part (its OK button) out of the drop-down.
             content.Location = Point.Empty;
