@@ -512,6 +512,7 @@ namespace FENLARIA.Tests
             List<string> boxes = new List<string>();
             Dictionary<string, Action<Form>> pending = handlers.ToDictionary(h => h.form, h => h.handler);
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Form[] shownBefore = seen.ToArray();
             Exception failure = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -548,6 +549,8 @@ namespace FENLARIA.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                // The boxes and dialogs shown are disposed once closed: Mono's finalizer of an undisposed one can fail at exit.
+                foreach (Form f in seen.Except(shownBefore).Where(f => !f.Visible && !f.IsDisposed).ToArray()) f.Dispose();
             }
             if (failure != null) throw new Exception("dialog handler failed", failure);
             return boxes;
