@@ -70,6 +70,9 @@ namespace FENLARIA.Tests
         private static T Open<T>(T form) where T : Form
         {
             form.Size = new System.Drawing.Size(1000, 700);
+            // The handle is made first, as .NET has it by Load: Mono's InvokeRequired is false until then, and a screen's
+            // background callback finishing during Load then works its controls from the pool thread.
+            IntPtr handle = form.Handle;
             Assert.Empty(Answering(form.Show));
             return form;
         }
