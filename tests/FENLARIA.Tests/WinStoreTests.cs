@@ -731,21 +731,27 @@ namespace FENLARIA.Tests
             using (User user = new User())
             using (Form list = Screens.FromMenu("采购入库确认"))
             {
-                user.In<frmSTIHeaderDetail>(d =>
-                {
-                    PickOrder(d, "PO190002");
-                    Grid(d, "GC").Rows[0]["Quantity"] = 50;
-                    Grid(d, "GC").Rows[1]["Quantity"] = 20;
-                    Locations(d, 1);
-                    Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
-                    Click(d, "butReal");
-                });
-                user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => TypeLocation(d, "A-01-01", "20"));
-                Click(list, "butNew");
+                GoodsInAtALocation(user, list, 20);
                 code = user.Messages.Single(m => m.StartsWith("确定入库成功！")).Split('：')[1].TrimEnd('。');
             }
             DataRow stored = Assert.Single(new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByCode("", code).Tables["STIDetailStorageLocationInfo"].Rows.Cast<DataRow>());
             Assert.Equal("P0001-02 A-01-01 SL01 20", string.Format("{0} {1} {2} {3:0}", stored["DetailCode"], stored["SLCode"], stored["StorageLocationId"], stored["Qty"]));
+        }
+
+        // Confirms a goods-in of PO190002 from its list, 50 白/L and the given quantity of 蓝/M, typed at A-01-01.
+        static void GoodsInAtALocation(User user, Form list, int quantity)
+        {
+            user.In<frmSTIHeaderDetail>(d =>
+            {
+                PickOrder(d, "PO190002");
+                Grid(d, "GC").Rows[0]["Quantity"] = 50;
+                Grid(d, "GC").Rows[1]["Quantity"] = quantity;
+                Locations(d, 1);
+                Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
+                Click(d, "butReal");
+            });
+            user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => TypeLocation(d, "A-01-01", quantity.ToString()));
+            Click(list, "butNew");
         }
 
         // Adds a row to the locations dialog, types a location code and its quantity, and saves.
@@ -770,17 +776,7 @@ namespace FENLARIA.Tests
             {
                 using (Form list = Screens.FromMenu("采购入库确认"))
                 {
-                    user.In<frmSTIHeaderDetail>(d =>
-                    {
-                        PickOrder(d, "PO190002");
-                        Grid(d, "GC").Rows[0]["Quantity"] = 50;
-                        Grid(d, "GC").Rows[1]["Quantity"] = 6;
-                        Locations(d, 1);
-                        Find<DXDateEdit>(d, "dtRealDate").EditValue = DateTime.Today;
-                        Click(d, "butReal");
-                    });
-                    user.In<FENLARIA.Win.Common.Dialog.SelectStorageLocationDialog>(d => TypeLocation(d, "A-01-01", "6"));
-                    Click(list, "butNew");
+                    GoodsInAtALocation(user, list, 6);
                 }
                 using (Form list = Screens.FromMenu("领料出库安排"))
                 {
