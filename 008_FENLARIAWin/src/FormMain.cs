@@ -40,6 +40,7 @@ namespace FENLARIA.Win
         #endregion
 
         private FrmDeskTop dst = null;
+        private FormDesktop frmDesk = null;
         private Hashtable menus = new Hashtable();
 
         public FormMain() {
@@ -113,7 +114,9 @@ namespace FENLARIA.Win
                 leftMenu.AfterSelect -= new TreeViewEventHandler(leftMenu_AfterSelect);
                 leftMenu.AfterSelect += new TreeViewEventHandler(leftMenu_AfterSelect);
 
-                FormDesktop frmDesk = new FormDesktop();
+                // The previous login's desktop ends (its close is cancelled), so one desktop polls the web site.
+                if (frmDesk != null) frmDesk.Dispose();
+                frmDesk = new FormDesktop();
                 if (CAppManager.GetInstance().IsTest)
                 {
                     frmDesk.WindowState = FormWindowState.Minimized;

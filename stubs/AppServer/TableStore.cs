@@ -101,6 +101,10 @@
 //       <Formula>A,B=F:I_=N@G</Formula>  on the first table's rows whose column F holds terms such as
 //                                     I_1-I_10: A and B are that arithmetic over A and B of the rows of
 //                                     the same G (G1,G2: of those together) whose N is 1 and 10 (after View)
+//       <Scope>T.Key:Parent</Scope>   a list write whose list argument is an array of lists: each list,
+//                                     led by an id of tree T (Key its ids, Parent its parents'), replaces
+//                                     only the owner's rows whose item is that id or one below it (a list
+//                                     sent as one text still replaces all of them)
 //       <Store>Y</Store>              a read stores what it answers: each table merged by its key into
 //                                     the stored table of its name, in the columns that one has
 //       <Refuse>T.Col=x,y;...</Refuse>  a write with a DataSet is refused (ReturnValue false, nothing
@@ -396,6 +400,7 @@ namespace FENLARIA.BusinessRules.localhost
             public string Columns = "";
             public string Refuse = "";
             public string Formula = "";
+            public string Scope = "";
             public bool Store;
         }
 
@@ -429,6 +434,7 @@ namespace FENLARIA.BusinessRules.localhost
                     Refuse = Text(row, "Refuse"),
                     Sum = Text(row, "Sum"),
                     Formula = Text(row, "Formula"),
+                    Scope = Text(row, "Scope"),
                     Store = Text(row, "Store").ToUpper() == "Y"
                 };
             string name = dal.EndsWith("_New") ? dal.Substring(0, dal.Length - 4) : dal;
@@ -596,7 +602,7 @@ namespace FENLARIA.BusinessRules.localhost
                 }
                 else
                 {
-                    codes.AddRange(WriteArgs(tables[0], keys, args, verb == "Delete"));
+                    codes.AddRange(WriteArgs(tables[0], keys, args, verb == "Delete", route == null ? "" : route.Scope));
                     if (verb == "Write" && codes.Count > 0) result.Tables.Add(Select(tables[0], keys.Take(1).ToArray(), codes.ToArray(), false));
                 }
                 foreach (string sql in Flatten(args).OfType<string>()) ApplyUpdate(sql, codes.FirstOrDefault() ?? "");
@@ -1119,7 +1125,7 @@ namespace FENLARIA.BusinessRules.localhost
         }
 
         /// <summary>A write without a DataSet: the row whose first key column equals the first argument gets the other key columns.</summary>
-        private List<string> WriteArgs(string table, string[] keys, object[] args, bool delete)
+        private List<string> WriteArgs(string table, string[] keys, object[] args, bool delete, string scope = "")
         {
             DataTable store = data.Tables[table];
             if (store == null) data.Tables.Add(store = Template(table) ?? new DataTable(table));
@@ -1145,13 +1151,17 @@ namespace FENLARIA.BusinessRules.localhost
                 // The owner's rows (every other key column equal to its argument) give way to one row per item.
                 Func<int, bool> owner = i => i != list && cols[i].Length > 0 && !(args[i] is Array);
                 int n = Math.Min(cols.Length, args.Length);
-                foreach (DataRow r in store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList())
-                    if (Enumerable.Range(0, n).Where(owner).All(i => Convert.ToString(r[cols[i]], CultureInfo.InvariantCulture) == Convert.ToString(args[i], CultureInfo.InvariantCulture)))
-                        r.Delete();
-                List<string> items = list < n ? ArgText(args[list], "*").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct().ToList() : new List<string>();
                 string op, pk = ModKey(table);
                 string[] itemCols = KeyCols(keys[list], out op).Where(c => c.Length > 0).ToArray();
                 foreach (string c in itemCols.Where(c => !store.Columns.Contains(c))) store.Columns.Add(c, typeof(string));
+                // Scope: an array of lists replaces only the rows of the ids that lead them and of the ids below those.
+                HashSet<string> under = scope.Length > 0 && list < n && args[list] is Array
+                    ? Below(scope, ((Array)args[list]).Cast<object>().Select(l => Convert.ToString(l, CultureInfo.InvariantCulture).Split(',')[0].Trim())) : null;
+                foreach (DataRow r in store.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList())
+                    if (Enumerable.Range(0, n).Where(owner).All(i => Convert.ToString(r[cols[i]], CultureInfo.InvariantCulture) == Convert.ToString(args[i], CultureInfo.InvariantCulture))
+                        && (under == null || itemCols.Any(c => under.Contains(Text(r, c)))))
+                        r.Delete();
+                List<string> items = list < n ? ArgText(args[list], "*").Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).Distinct().ToList() : new List<string>();
                 foreach (string item in items)
                 {
                     DataRow added = store.NewRow();
@@ -1173,6 +1183,21 @@ namespace FENLARIA.BusinessRules.localhost
             for (int i = 1; i < Math.Min(cols.Length, args.Length); i++)
                 if (cols[i].Length > 0 && !(args[i] is Array)) row[cols[i]] = args[i] ?? DBNull.Value;
             return new List<string> { code };
+        }
+
+        /// <summary>The ids of tree T (Scope T.Key:Parent) that are given or stand below one given.</summary>
+        private HashSet<string> Below(string scope, IEnumerable<string> tops)
+        {
+            string[] tree = scope.Split('.', ':');
+            HashSet<string> ids = new HashSet<string>(tops.Where(t => t.Length > 0));
+            DataTable rows = data.Tables[tree[0]];
+            for (int count = -1; rows != null && count != ids.Count; )
+            {
+                count = ids.Count;
+                foreach (DataRow r in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && ids.Contains(Text(r, tree[2]))).ToList())
+                    ids.Add(Text(r, tree[1]));
+            }
+            return ids;
         }
 
         // A new key: the highest number + 1; where every key is text ending in digits (014RP0002), the

@@ -126,6 +126,21 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Logout_AndLoggingInAgainTwice_LeavesOneWebDesktop()
+        {
+            FormMain main = LogIn();
+            ToolStripItem logout = Field<ToolStripMenuItem>(main, "tlSystem").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "注销");
+            for (int round = 0; round < 2; round++)
+                Screens.Run(logout.PerformClick, ("FormLogin", f =>
+                {
+                    // Logged in at once: the screen's own check of the servers is not waited for.
+                    Field<Timer>(f, "tim").Stop();
+                    Assert.True(((FormLogin)f).Login("FL0001", "demo", "demo1234"));
+                }));
+            Assert.Single(Application.OpenForms.OfType<FormDesktop>());
+        }
+
+        [Fact]
         public void Memo_AddedOnTheDesktop_IsListedWhenTheDesktopOpens()
         {
             LogIn();

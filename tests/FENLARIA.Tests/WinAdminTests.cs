@@ -175,13 +175,15 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void UserMenuRight_SavesTheModuleShown_AndTheRightIsInTheMenusAtTheNextLogin()
+        public void UserMenuRight_SavesTheModulesVisited_AndKeepsTheOthers_AtTheNextLogin()
         {
             Assert.DoesNotContain("010204", MenusAtLogin());
             using (UserMenuRight f = new UserMenuRight("demo") { Shown = shown })
             {
                 f.Show();
                 TreeView list = Field<TreeView>(f, "list"), tree = Field<TreeView>(f, "tree");
+                list.SelectedNode = list.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "009000");
+                All(tree.Nodes).Single(n => (string)n.Tag == "009200").Checked = false;
                 list.SelectedNode = list.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "010000");
                 Assert.True(All(tree.Nodes).Single(n => (string)n.Tag == "010201").Checked);
                 Assert.False(All(tree.Nodes).Single(n => (string)n.Tag == "010204").Checked);
@@ -195,6 +197,10 @@ namespace FENLARIA.Tests
             string[] menus = MenusAtLogin();
             Assert.Contains("010204", menus);
             Assert.DoesNotContain("010101", menus);
+            Assert.DoesNotContain("009201", menus);
+            Assert.Contains("009101", menus);
+            Assert.Contains("014000", menus);
+            Assert.Contains("008101", menus);
         }
 
         [Fact]
