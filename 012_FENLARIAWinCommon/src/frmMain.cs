@@ -136,6 +136,11 @@ namespace FENLARIA.Win.Common
         protected virtual bool Logout()
         {
             foreach (Form f in this.MdiChildren) f.Close();
+            // The side menu of this login goes with it; the next LoadMenu fills it from the next user's modules.
+            leftMenu.Nodes.Clear();
+            leftMenu.Tag = null;
+            labMenuName.Text = "";
+            imgLeftMenu.Image = null;
             return true;
         }
 

@@ -126,17 +126,23 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Logout_AndLoggingInAgainTwice_LeavesOneWebDesktop()
+        public void Logout_AndLoggingInAgainTwice_LeavesOneWebDesktop_AndTheSideMenuOfTheNewUser()
         {
             FormMain main = LogIn();
+            TreeView tree = Field<TreeView>(main, "leftMenu");
+            string[] demoNodes = tree.Nodes.Cast<TreeNode>().Select(n => n.Name).ToArray();
+            Assert.NotEmpty(demoNodes);
             ToolStripItem logout = Field<ToolStripMenuItem>(main, "tlSystem").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "注销");
-            for (int round = 0; round < 2; round++)
+            // The personal user, who has no modules, then demo again.
+            foreach (string[] user in new[] { new[] { "", "P1101", "liqiang1" }, new[] { "FL0001", "demo", "demo1234" } })
                 Screens.Run(logout.PerformClick, ("FormLogin", f =>
                 {
                     // Logged in at once: the screen's own check of the servers is not waited for.
                     Field<Timer>(f, "tim").Stop();
-                    Assert.True(((FormLogin)f).Login("FL0001", "demo", "demo1234"));
+                    Assert.True(((FormLogin)f).Login(user[0], user[1], user[2]));
+                    if (user[1] == "P1101") Assert.Empty(tree.Nodes);
                 }));
+            Assert.Equal(demoNodes, tree.Nodes.Cast<TreeNode>().Select(n => n.Name).ToArray());
             Assert.Single(Application.OpenForms.OfType<FormDesktop>());
         }
 
