@@ -71,7 +71,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// pkid is not used. This behaves the same as the single-table overload.
+        /// pkid selects the row of the table that the returned object wraps.
         /// </summary>
         public static ChangeTaskMod CreateChangeTaskMod(System.Data.DataTable dt, string pkid)
         {
@@ -92,7 +92,7 @@ namespace FENLARIA.Common
                 {
                     ChangeTaskMod _ChangeTaskMod;
 
-                    _ChangeTaskMod = new ChangeTaskMod(dt);
+                    _ChangeTaskMod = new ChangeTaskMod(dt, pkid);
 
                     return _ChangeTaskMod;
                 }
