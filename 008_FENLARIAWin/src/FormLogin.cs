@@ -139,9 +139,6 @@ namespace FENLARIA.Win
                     // entirely. Everyone else must pass CheckMAC for this company.
                     if (userInfo.SystemInd == "Y" || CheckMAC(CustCode))
                     {
-                        // DialogResult is set before rights are loaded. If a later step throws,
-                        // the catch still returns false, but the dialog result is already OK.
-                        this.DialogResult = DialogResult.OK;
                         CMenusDAL menusDAL = new CMenusDAL();
                         string UserRight = "";
 
@@ -228,6 +225,7 @@ namespace FENLARIA.Win
 
                     // The login form is hidden, not closed. The caller reads the main form from
                     // Tag.
+                    this.DialogResult = DialogResult.OK;
                     this.Hide();
 
                     return true;
