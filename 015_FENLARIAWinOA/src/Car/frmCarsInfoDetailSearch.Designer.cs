@@ -1,5 +1,5 @@
 // Designer piece of frmCarsInfoDetailSearch: its fields stand in FrmCarsInfoDetailSearch.cs, its code in
-// frmCarsInfoDetailSearch.2.cs; this piece lays them out (search bar, one tab per kind of car record, the
+// frmCarsInfoDetailSearch.Methods.cs; this piece lays them out (search bar, one tab per kind of car record, the
 // vehicle list, and the per-currency totals shown under grids with an Amount column).
 using System.Windows.Forms;
 using Jalrivel.WinUI.ThirdControls;
