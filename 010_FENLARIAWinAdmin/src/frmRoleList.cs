@@ -328,7 +328,7 @@ namespace FENLARIA.Win.Admin
 
         private void GetCheckedMenu(TreeNodeCollection nodes)
         {
-            string m_menuId_root = "";
+            string menuId = "";
             foreach (TreeNode tn in nodes)
             {
                 if (tn.Checked)
@@ -337,8 +337,8 @@ namespace FENLARIA.Win.Admin
                     // of the saved list even when ticked.
                     if (tn.Name != this.UserInfo.AppCode)
                     {
-                        m_menuId_root = (string)tn.Name.ToString();
-                        this.strMenuIDs = strMenuIDs + "," + m_menuId_root;
+                        menuId = (string)tn.Name.ToString();
+                        this.strMenuIDs = strMenuIDs + "," + menuId;
                     }
                 }
                 // Children are visited whether or not their parent is ticked, so a ticked child
