@@ -337,7 +337,7 @@ namespace FENLARIA.Win.Admin
                     // of the saved list even when ticked.
                     if (tn.Name != this.UserInfo.AppCode)
                     {
-                        menuId = (string)tn.Name.ToString();
+                        menuId = tn.Name.ToString();
                         this.strMenuIDs = strMenuIDs + "," + menuId;
                     }
                 }
