@@ -313,7 +313,7 @@ namespace FENLARIA.Win.Admin
             string strid = "";
             string strRoleid = "";
             string strTemp = "";
-            System.Data.DataRow data1;
+            System.Data.DataRow menuRow;
             foreach (System.Windows.Forms.TreeNode node in nodes)
             {
                 // The root node stands for the application itself, so it is never sent as a menu.
@@ -323,10 +323,10 @@ namespace FENLARIA.Win.Admin
                     {
                         if (node.Tag != null)
                         {
-                            data1 = ((System.Data.DataRow)node.Tag);
+                            menuRow = ((System.Data.DataRow)node.Tag);
                             // Ticked menus that come from the role are not sent as user rights.
                             // They are only collected in strTemps.
-                            if (data1["IsFromRole"].ToString() != "Y")
+                            if (menuRow["IsFromRole"].ToString() != "Y")
                             {
                                 strid = node.Name.ToString();//菜单编号
                                 strMenuIDs += "," + strid;
@@ -351,8 +351,8 @@ namespace FENLARIA.Win.Admin
                         // Unticked menus have no null check on Tag, unlike the ticked branch.
                         // Every node except the root is built by InitMenuItem with a row as its
                         // Tag.
-                        data1 = ((System.Data.DataRow)node.Tag);
-                        if (data1["IsFromRole"].ToString() == "Y")
+                        menuRow = ((System.Data.DataRow)node.Tag);
+                        if (menuRow["IsFromRole"].ToString() == "Y")
                         {
                             // An unticked role menu is sent twice: once in strMenuIDs and once in
                             // strDMenuIDs, the list of role menus the user has lost.
@@ -378,14 +378,14 @@ namespace FENLARIA.Win.Admin
         /// <param name="node">节点</param>
         private void GetParentNodeCheck(System.Windows.Forms.TreeNode node)
         {
-            System.Data.DataRow data1;
+            System.Data.DataRow menuRow;
             string strid = "";
             if (node.Checked == true)
             {
-                data1 = ((System.Data.DataRow)node.Tag);
+                menuRow = ((System.Data.DataRow)node.Tag);
                 // Only ticked, role-derived ancestors are added here. Ancestors granted directly
                 // are already added when GetCheckedMenu reaches them.
-                if (data1["IsFromRole"].ToString() == "Y")
+                if (menuRow["IsFromRole"].ToString() == "Y")
                 {
                     strid = node.Name.ToString();//菜单编号
                     strMenuIDs += "," + strid;
