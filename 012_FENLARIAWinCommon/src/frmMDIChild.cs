@@ -102,13 +102,13 @@ namespace FENLARIA.Win.Common
             Control c;
             foreach (Control cn in control.Controls) // 先判断该容器的子控件
             {
-                c = (Control)cn;
+                c = cn;
                 if (c.Name == controlName) return c;
             }
             // 再查找该容器的子容器的子控件
             foreach (Control cn in control.Controls)
             {
-                c = (Control)cn;
+                c = cn;
                 Control ctemp = findControl(c, controlName);
                 if (ctemp != null) return ctemp;
             }
