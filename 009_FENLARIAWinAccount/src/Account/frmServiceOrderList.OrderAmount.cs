@@ -67,7 +67,7 @@ namespace FENLARIA.Win.Account.Account
                     months = GetTimeSpanMonth(GetPeriodEndDate(), Convert.ToDateTime(dr["StartDate"])); //调整帐单起始时间，距离最近服务期限有多少个月
                     // Quantity stays 0 under 12 months, so the period loop below bills the full
                     // new quantity less each period's Space. At 12 months or more, the added
-                    // amount is split off and billed separately at line 84.
+                    // amount is split off and billed separately after the loop.
                     if (months >= 12)
                         Quantity = (int)dr["Quantity"] - (int)dr["SourceQuantity"];
 
