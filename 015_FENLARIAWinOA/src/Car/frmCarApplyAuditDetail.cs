@@ -192,16 +192,16 @@ namespace FENLARIA.Win.OA.Car
             this.auditInfoButtons.Visible = this.OrderType == "Audit" && this.auditInfoButtons.Visible;
         }
 
-        private void SetControlReadOnly(bool enable)
+        private void SetControlReadOnly(bool readOnly)
         {
-            this.dtGoTime.Properties.ReadOnly = enable;
-            this.dtReturnTime.Properties.ReadOnly = enable;
-            this.btnCar.Properties.ReadOnly = enable;
-            this.btnCar.Properties.Buttons[0].Visible = !enable;
-            this.speMemberCount.Properties.ReadOnly = enable;
-            this.txtRoute.Properties.ReadOnly = enable;
-            this.txtApplyReason.Properties.ReadOnly = enable;
-            this.txtRemarks.Properties.ReadOnly = enable;
+            this.dtGoTime.Properties.ReadOnly = readOnly;
+            this.dtReturnTime.Properties.ReadOnly = readOnly;
+            this.btnCar.Properties.ReadOnly = readOnly;
+            this.btnCar.Properties.Buttons[0].Visible = !readOnly;
+            this.speMemberCount.Properties.ReadOnly = readOnly;
+            this.txtRoute.Properties.ReadOnly = readOnly;
+            this.txtApplyReason.Properties.ReadOnly = readOnly;
+            this.txtRemarks.Properties.ReadOnly = readOnly;
         }
         #endregion
 

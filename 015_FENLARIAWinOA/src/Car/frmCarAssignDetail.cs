@@ -212,23 +212,23 @@ namespace FENLARIA.Win.OA.Car
         /// <summary>
         /// 读写状态
         /// </summary>
-        private void SetControlReadOnly(bool enable)
+        private void SetControlReadOnly(bool readOnly)
         {
-            this.dtGoTime.Properties.ReadOnly = enable;
-            this.dtGoTime.Properties.Buttons[0].Visible = !enable;
-            this.dtReturnTime.Properties.ReadOnly = enable;
-            this.dtReturnTime.Properties.Buttons[0].Visible = !enable;
-            this.btnEmployee.Properties.Buttons[0].Visible = !enable;
-            this.btnCar.Properties.Buttons[0].Visible = !enable;
-            this.speMemberCount.Properties.ReadOnly = enable;
-            this.speMemberCount.Properties.Buttons[0].Visible = !enable;
-            this.txtRoute.Properties.ReadOnly = enable;
-            this.txtApplyReason.Properties.ReadOnly = enable;
-            this.txtRemarks.Properties.ReadOnly = enable;
+            this.dtGoTime.Properties.ReadOnly = readOnly;
+            this.dtGoTime.Properties.Buttons[0].Visible = !readOnly;
+            this.dtReturnTime.Properties.ReadOnly = readOnly;
+            this.dtReturnTime.Properties.Buttons[0].Visible = !readOnly;
+            this.btnEmployee.Properties.Buttons[0].Visible = !readOnly;
+            this.btnCar.Properties.Buttons[0].Visible = !readOnly;
+            this.speMemberCount.Properties.ReadOnly = readOnly;
+            this.speMemberCount.Properties.Buttons[0].Visible = !readOnly;
+            this.txtRoute.Properties.ReadOnly = readOnly;
+            this.txtApplyReason.Properties.ReadOnly = readOnly;
+            this.txtRemarks.Properties.ReadOnly = readOnly;
 
-            this.btnDriver.Properties.Buttons[0].Visible = !enable;
-            this.txtDriverDeptName.Properties.ReadOnly = enable;
-            this.txtDriverTel.Properties.ReadOnly = enable;
+            this.btnDriver.Properties.Buttons[0].Visible = !readOnly;
+            this.txtDriverDeptName.Properties.ReadOnly = readOnly;
+            this.txtDriverTel.Properties.ReadOnly = readOnly;
         }
 
 
