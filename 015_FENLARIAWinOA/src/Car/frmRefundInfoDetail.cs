@@ -1785,12 +1785,12 @@ namespace FENLARIA.Win.OA.Car
                             txtOldAmount.Text = dtFeeApplyLending.Rows[0]["Amount"].ToString();
                             // The quote is doubled so an apply code containing an apostrophe
                             // cannot break the Select filter expression.
-                            DataRow[] demo = dtFeeApplyLending.Select("ApplyCode='" + ApplyCode.Replace("'", "''") + "'");
+                            DataRow[] drs = dtFeeApplyLending.Select("ApplyCode='" + ApplyCode.Replace("'", "''") + "'");
                             // The amount fields are only recalculated when exactly one row matches
                             // the code; otherwise the amount to return is left as it was.
-                            if (demo.Length == 1)
+                            if (drs.Length == 1)
                             {
-                                txtOldAmount.Text = demo[0]["Amount"].ToString();
+                                txtOldAmount.Text = drs[0]["Amount"].ToString();
                                 if (txtOldAmount.Text == "")
                                 {
                                     OldAmountTotal = 0;
