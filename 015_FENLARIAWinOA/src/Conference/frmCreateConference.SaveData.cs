@@ -90,7 +90,7 @@ namespace FENLARIA.Win.OA.Conference
 				ds.Tables["ConferenceInfo"].Rows[0].EndEdit();
 
 				#region 参加人
-				string k = string.Empty;
+				string deletedName = string.Empty;
 				DataTable dt = new DataTable();
 				// The new notices are collected in a clone of AttendNotice because rows cannot be
 				// added to the table being enumerated; they are merged in after the loop.
@@ -105,7 +105,7 @@ namespace FENLARIA.Win.OA.Conference
 					{
 						// Deleted rows only expose their values through the Original version;
 						// reading the current version of a deleted row throws.
-						k = r["EmployeeName", DataRowVersion.Original].ToString();
+						deletedName = r["EmployeeName", DataRowVersion.Original].ToString();
 						foreach (DataRow dr in ds.Tables["AttendNotice"].Rows)
 						{
 							// Only notices that already carry a NoticeCode and were loaded from
@@ -116,7 +116,7 @@ namespace FENLARIA.Win.OA.Conference
 								// Matching is by trimmed employee name, not by ID, so two
 								// attendees with the same name both have their notices
 								// deactivated.
-								if (dr["EmployeeName"].ToString().Trim() == k.Trim())
+								if (dr["EmployeeName"].ToString().Trim() == deletedName.Trim())
 								{
 									dr["ActiveInd"] = "N";
 									row = GenrateNewRowToAttendNotice(dt, Max_SNo, r);
