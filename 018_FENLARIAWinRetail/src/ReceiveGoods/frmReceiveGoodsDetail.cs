@@ -382,8 +382,8 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             dr["IsReturn"] = "Y";
             // SelectedIndex must be a valid item index; with no selection it would be -1 and the
             // indexer would throw. The designer default of "Y" keeps one item selected.
-            dr["IsThirdTrans"] = ((object)this.RGIsThirdTrans.Properties.Items[this.RGIsThirdTrans.SelectedIndex].Value).ToString();
-            dr["IsSelf"] = ((object)this.RGSelf.Properties.Items[this.RGSelf.SelectedIndex].Value).ToString();
+            dr["IsThirdTrans"] = this.RGIsThirdTrans.Properties.Items[this.RGIsThirdTrans.SelectedIndex].Value.ToString();
+            dr["IsSelf"] = this.RGSelf.Properties.Items[this.RGSelf.SelectedIndex].Value.ToString();
             // The receipt number is left empty here; the form shows "自动生成" until a saved bill is
             // loaded, so the number comes from the save.
             dr["STCode"] = "";
@@ -437,8 +437,8 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             }
 
             dr["DeliveryDate"] = this.txtPlanDate.Text;
-            dr["IsThirdTrans"] = ((object)this.RGIsThirdTrans.Properties.Items[this.RGIsThirdTrans.SelectedIndex].Value).ToString();
-            dr["IsSelf"] = ((object)this.RGSelf.Properties.Items[this.RGSelf.SelectedIndex].Value).ToString();//是否自己送
+            dr["IsThirdTrans"] = this.RGIsThirdTrans.Properties.Items[this.RGIsThirdTrans.SelectedIndex].Value.ToString();
+            dr["IsSelf"] = this.RGSelf.Properties.Items[this.RGSelf.SelectedIndex].Value.ToString();//是否自己送
             dr["Remarks"] = this.txtRemarks.Text;
             this.dsReceiveGoods.Tables["TransferHeader"].Rows[0]["FromDate"] = this.txtFromDate.Text;
             this.dsReceiveGoods.Tables["TransferHeader"].Rows[0]["StoreCode"] = this.txtRevStore.Value;

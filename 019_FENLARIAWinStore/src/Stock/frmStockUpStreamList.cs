@@ -155,7 +155,7 @@ namespace FENLARIA.Win.Store.Stock
             }
             else
             {
-                e.Info.DisplayText = Convert.ToString((int)(e.RowHandle + 1));
+                e.Info.DisplayText = Convert.ToString(e.RowHandle + 1);
             }
         }
 
