@@ -412,11 +412,11 @@ namespace FENLARIA.Win.Store.DeliverGoods
         private void btnPrint_Click(object sender, EventArgs e)
         {
             string to = string.Empty;
-            string form = string.Empty;
+            string from = string.Empty;
 
             // Each address is the selected area text followed by the street address from
             // TransferHeader. That table must have at least one row.
-            form = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["FromAdd"]);
+            from = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["FromAdd"]);
             to = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["ToAdd"]);
 
             //生成报表数据存储DataSet
@@ -461,7 +461,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
                 reportDs.Tables["TransferHeader"].Rows[0]["SumNetWeight"] = DeliveryInfods.Tables["StoHeader"].Rows[0]["TotalVolume"];
             }
             // PrintReport takes the destination address before the source address.
-            PrintReport(reportDs, "发货确认单", to, form);
+            PrintReport(reportDs, "发货确认单", to, from);
         }
     }
 }

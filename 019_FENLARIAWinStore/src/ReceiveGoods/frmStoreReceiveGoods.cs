@@ -469,13 +469,11 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string sendering = string.Empty;
-            string recedering = string.Empty;
-            // The "from" area and address are built into recedering and the "to" ones into
-            // sendering, and PrintReport then passes sendering as ToAddress and recedering as
-            // FromAddress, so the variable names read the other way round from their content.
-            recedering = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["FromAdd"]);
-            sendering = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["ToAdd"]);
+            string toAddress = string.Empty;
+            string fromAddress = string.Empty;
+            // PrintReport takes the destination address before the source address.
+            fromAddress = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["FromAdd"]);
+            toAddress = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["ToAdd"]);
 
             System.Data.DataSet pDs = new DataSet();
             System.Data.DataTable pDt = null;
@@ -525,7 +523,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             pDs.Tables["DeliveryBill"].Rows[0]["RevCust"] = pDs.Tables["DeliveryBill"].Rows[0]["SendCust", DataRowVersion.Original];
 
 
-            PrintReport(pDs, "来货签收单", sendering, recedering);
+            PrintReport(pDs, "来货签收单", toAddress, fromAddress);
         }
 
         private void frmStoreReceiveGoods_Load(object sender, EventArgs e)
