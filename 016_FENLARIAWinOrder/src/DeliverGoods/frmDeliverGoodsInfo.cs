@@ -1563,7 +1563,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             {
                 // SetData below overwrites the transfer code from the chosen bill, so the current
                 // code is kept here and written back after the call.
-                string STColde = this.consignHeader2.txtTranferCode.Text;
+                string transferCode = this.consignHeader2.txtTranferCode.Text;
                 DataSet ds = (DataSet)frmGetSelectDel.Tag;
                 // CreateDeliveryBill looks the selection up under the name DeliveryBillS, so the
                 // first returned table must carry that name.
@@ -1579,7 +1579,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
                 this.carryGoodsPersonInfoPick.SetData(ds);
 
                 DataSet td = new CTransferHeaderDAL().GetTransferHeader(ds.Tables[0].Rows[0]["TransId"].ToString());
-                this.consignHeader2.txtTranferCode.Text = STColde;
+                this.consignHeader2.txtTranferCode.Text = transferCode;
                 // Addresses from the chosen bill's transfer header are copied only into fields the
                 // user may still edit. Fields that EnableControl has locked keep the values from
                 // the shipping order.
