@@ -100,8 +100,8 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             // The user's customer code is passed twice; date bounds go as the editors' text, so a
             // cleared editor sends an empty string. Only orders in the "Approved,Rationing" states
             // are requested.
-            DataSet set = this.crationingdal.GetRationingDALList(base.UserInfo.CustCode, this.txtRationingCode.Text, base.UserInfo.CustCode, this.txtShopCode.Text, this.txtShopName.Text, this.dtFmDeliveryDate.Text, this.dtToDeliveryDate.Text, "", "Approved,Rationing", "");
-            this.gv.DataSource = set.Tables[0].DefaultView;
+            DataSet ds = this.crationingdal.GetRationingDALList(base.UserInfo.CustCode, this.txtRationingCode.Text, base.UserInfo.CustCode, this.txtShopCode.Text, this.txtShopName.Text, this.dtFmDeliveryDate.Text, this.dtToDeliveryDate.Text, "", "Approved,Rationing", "");
+            this.gv.DataSource = ds.Tables[0].DefaultView;
         }
 
         /// <summary>
