@@ -58,22 +58,22 @@ namespace FENLARIA.Win.Retail.QueryStatistics
             try
             {
                 DataSet dtShop = cWinQueryDAL.GetShopInfo(UserInfo.CustCode);
-                List<ImageComboBoxItem> ds = new List<ImageComboBoxItem>();
+                List<ImageComboBoxItem> lstData = new List<ImageComboBoxItem>();
                 ImageComboBoxItem Item = new ImageComboBoxItem();
                 // The first entry has the empty value, so an unselected store passes "" to the
                 // query.
                 Item.Description = "请选择";
                 Item.Value = "";
-                ds.Add(Item);
+                lstData.Add(Item);
                 foreach (DataRow Dr in dtShop.Tables[0].Rows)
                 {
                     Item = new ImageComboBoxItem();
                     Item.Description = Dr["StoreName"].ToString();
                     Item.Value = Dr["StoreCode"].ToString();
-                    ds.Add(Item);
+                    lstData.Add(Item);
                 }
                 this.txtShopName.Properties.Items.Clear();
-                this.txtShopName.Properties.Items.AddRange(ds.ToArray());
+                this.txtShopName.Properties.Items.AddRange(lstData.ToArray());
                 this.txtShopName.EditValue = "";
                 // Dates come from the server, not the local clock, so the default range is the ten
                 // days up to the server's today, e.g. server date 2024-03-15 gives 2024-03-05 to
