@@ -117,14 +117,14 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControlGroup : BaseLayoutItem
     {
-        internal LayoutControl OwnerControl0;
+        internal LayoutControl RootOf;
         public LayoutControlGroup() { Items = new BaseItemCollection { Owner = this }; Padding = new Utils.Padding(5); Spacing = new Utils.Padding(5); }
         public BaseItemCollection Items { get; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public PageAppearance AppearanceTabPage { get; } = new PageAppearance();
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        internal LayoutControl OwnerControl { get { return OwnerControl0 ?? Parent?.OwnerControl; } }
+        internal LayoutControl OwnerControl { get { return RootOf ?? Parent?.OwnerControl; } }
         internal bool Framed { get { return GroupBordersVisible && Parent != null; } }
         internal override bool ShowsText { get { return Framed && TextVisible; } }
 
@@ -164,7 +164,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup Root
         {
             get { return root ?? (Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false }); }
-            set { root = value; if (value != null) value.OwnerControl0 = this; PerformLayout(); }
+            set { root = value; if (value != null) value.RootOf = this; PerformLayout(); }
         }
         public List<BaseLayoutItem> HiddenItems { get; } = new List<BaseLayoutItem>();
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
