@@ -190,13 +190,13 @@ namespace FENLARIA.Tests
             Assert.Equal("2人月/5G", timeline.GetRowCellValue(0, timeline.Columns[0]));
 
             // From the period's end, 12 months bill 10: 3 users x 30 and 8 G x 10.
-            Call(f, "SetOrderQuantity", gvF, "Quantity", (object)3);
-            Call(f, "SetOrderQuantity", gvS, "Quantity", (object)8);
+            Call(f, "SetOrderQuantity", gvF, "Quantity", 3);
+            Call(f, "SetOrderQuantity", gvS, "Quantity", 8);
             Assert.Equal(900m, gvF.GetDataRow(0)["Amount"]);
             Assert.Equal(800m, gvS.GetDataRow(0)["Amount"]);
             // Space raised from today: 6 months of the 3 G added inside the paid period, then 6 months of
             // all 8 G; the users' service is stretched to the same end, 6 months.
-            Call(f, "SetOrderDate", gvS, "StartDate", (object)Today);
+            Call(f, "SetOrderDate", gvS, "StartDate", Today);
             Assert.Equal(Today.AddMonths(12), gvF.GetDataRow(0)["EndDate"]);
             Assert.Equal(6, gvF.GetDataRow(0)["ServicePeriod"]);
             Assert.Equal(6 * 3 * 10m + 6 * 8 * 10m, gvS.GetDataRow(0)["Amount"]);
@@ -208,7 +208,7 @@ namespace FENLARIA.Tests
         {
             frmServiceOrderList f = Open(new frmServiceOrderList("Create"));
             DXGridView gv = Get<DXGridView>(f, "gvBuyInfo");
-            Call(f, "SetOrderQuantity", gv, "Quantity", (object)3);
+            Call(f, "SetOrderQuantity", gv, "Quantity", 3);
             Assert.Empty(Answering(() => Click(f, "btnPreview")));
             Assert.Equal("取消预览", Get<Control>(f, "btnPreview").Text);
             Assert.False(gv.OptionsBehavior.Editable);
@@ -242,10 +242,10 @@ namespace FENLARIA.Tests
             gv.HideEditor();
             Application.DoEvents();
             gv.FocusedRowHandle = 1;
-            Call(f, "SetOrderQuantity", gv, "Quantity", (object)0);
+            Call(f, "SetOrderQuantity", gv, "Quantity", 0);
             Assert.Equal(new[] { "空间租用的调整期限已经超过现有服务期限，请输入空间租用的数量。" }, Answering(() => Click(f, "btnPreview")));
             gv.FocusedRowHandle = 0;
-            Call(f, "SetOrderQuantity", gv, "Quantity", (object)0);
+            Call(f, "SetOrderQuantity", gv, "Quantity", 0);
             Assert.Equal(new[] { "您没有选择要增加用户或调整空间的数量。" }, Answering(() => Click(f, "btnPreview")));
         }
 
