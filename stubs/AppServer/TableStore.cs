@@ -1007,7 +1007,7 @@ namespace FENLARIA.BusinessRules.localhost
             }
         }
 
-        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "&gt;", "!=" or "*" (a list).</summary>
+        /// <summary>A key slot's columns ("A|B") and its operator: "", "%", "&gt;=", "&lt;=", "&gt;", "!=", "*" (a list) or "=" (exact).</summary>
         private static string[] KeyCols(string key, out string op)
         {
             op = new[] { ">=", "<=", "!=", ">", "%", "*", "=" }.FirstOrDefault(key.EndsWith) ?? "";
