@@ -90,13 +90,13 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
 
         private void BtnOpen_Click(object sender, EventArgs e)
         {
-            string focusedRowCellDisplayText = this.gridView1.GetFocusedRowCellDisplayText(this.gvApplyCode);
+            string applyCode = this.gridView1.GetFocusedRowCellDisplayText(this.gvApplyCode);
             // The voucher number column is never made visible, but its value can still be read
             // from the focused row and is passed to the detail form.
-            string str2 = this.gridView1.GetFocusedRowCellDisplayText(this.gvcAVCode);
-            if (!string.IsNullOrEmpty(focusedRowCellDisplayText))
+            string avCode = this.gridView1.GetFocusedRowCellDisplayText(this.gvcAVCode);
+            if (!string.IsNullOrEmpty(applyCode))
             {
-                frmFeeBackDetail detail = new frmFeeBackDetail("Edit", focusedRowCellDisplayText, str2);
+                frmFeeBackDetail detail = new frmFeeBackDetail("Edit", applyCode, avCode);
                 if (detail.ShowDialog() == DialogResult.OK)
                 {
                     // After a save, the list goes back to page 1 using the stored conditions
@@ -197,11 +197,11 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
 
         private void gridView1_DoubleClick(object sender, EventArgs e)
         {
-            string focusedRowCellDisplayText = this.gridView1.GetFocusedRowCellDisplayText(this.gvApplyCode);
-            string str2 = this.gridView1.GetFocusedRowCellDisplayText(this.gvcAVCode);
-            if (!string.IsNullOrEmpty(focusedRowCellDisplayText))
+            string applyCode = this.gridView1.GetFocusedRowCellDisplayText(this.gvApplyCode);
+            string avCode = this.gridView1.GetFocusedRowCellDisplayText(this.gvcAVCode);
+            if (!string.IsNullOrEmpty(applyCode))
             {
-                frmFeeBackDetail detail = new frmFeeBackDetail("Edit", focusedRowCellDisplayText, str2);
+                frmFeeBackDetail detail = new frmFeeBackDetail("Edit", applyCode, avCode);
                 if (detail.ShowDialog() == DialogResult.OK)
                 {
                     this.BindData(1, this.dxGd.PageInfo.PageSize);
