@@ -169,15 +169,15 @@ namespace FENLARIA.Win.Finance.ReportManagement
             DataTable baseData = DataCache.GetInstance().GetBaseData(BaseDataCache.FinanceSetup);
             // Each Select takes element [0], so FirstAccountPeriod, CurrAccountPeriod and
             // InitialStatus rows must exist in the finance setup data or this throws.
-            string str = baseData.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
+            string firstAccountPeriod = baseData.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
             this.CurrAccountPeriod = baseData.Select("InfoType='CurrAccountPeriod'")[0]["InfoValue"].ToString();
-            string str2 = baseData.Select("InfoType='InitialStatus'")[0]["InfoValue"].ToString();
+            string initialStatus = baseData.Select("InfoType='InitialStatus'")[0]["InfoValue"].ToString();
             int year = 0;
             // Once initial setup is "Finished", the year list starts at the first accounting
             // period's year; otherwise it starts at the server's current year.
-            if (str2 == "Finished")
+            if (initialStatus == "Finished")
             {
-                year = Convert.ToInt32(str.Substring(0, 4));
+                year = Convert.ToInt32(firstAccountPeriod.Substring(0, 4));
             }
             else
             {
