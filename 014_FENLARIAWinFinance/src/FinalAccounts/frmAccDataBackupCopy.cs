@@ -220,12 +220,11 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                                 DataRow[] FAL = Data.Tables["FeeApplyLending"].Select("AvCode='" + AvCode + "'");
                                 foreach (DataRow row in FAL)
                                 {
-                                    DataRow tempRow = row;
-                                    tempRow["AmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(tempRow["Amount"].ToString()));
+                                    row["AmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(row["Amount"].ToString()));
 
                                     //根据费用申请编号查询流转意见表的所需数据
                                     DataRow LAI = Data.Tables["LendingAuditInfo"].NewRow();
-                                    LAI["ApplyCode"] = tempRow["ApplyCode"];
+                                    LAI["ApplyCode"] = row["ApplyCode"];
                                     LAI["AvCode"] = AvCode;
                                     Data.Tables["LendingAuditInfo"].Rows.Add(LAI);
                                 }
@@ -235,10 +234,9 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                                 DataRow[] LAI = Data.Tables["LendingAuditInfo"].Select("AvCode='" + AvCode + "'");
                                 foreach (DataRow row in LAI)
                                 {
-                                    DataRow tempRow = row;
                                     // Select returns an array, not a live view, so removing rows
                                     // from the table while looping over it is allowed here.
-                                    Data.Tables["LendingAuditInfo"].Rows.Remove(tempRow);
+                                    Data.Tables["LendingAuditInfo"].Rows.Remove(row);
                                 }
                             }
                             // RefundInfo and FeeBack are filled only when the dataset contains
@@ -249,10 +247,9 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                                 DataRow[] FR1 = Data.Tables["RefundInfo"].Select("AvCode='" + AvCode + "'");
                                 foreach (DataRow row in FR1)
                                 {
-                                    DataRow tempRow = row;
-                                    tempRow["OldAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(tempRow["OldAmount"].ToString()));
-                                    tempRow["OverAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(tempRow["OverAmount"].ToString()));
-                                    tempRow["CancelAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(tempRow["CancelAmount"].ToString()));
+                                    row["OldAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(row["OldAmount"].ToString()));
+                                    row["OverAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(row["OverAmount"].ToString()));
+                                    row["CancelAmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(row["CancelAmount"].ToString()));
                                 }
                             }
                             if (Data.Tables.Contains("FeeBack"))
@@ -260,8 +257,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                                 DataRow[] FB = Data.Tables["FeeBack"].Select("AvCode='" + AvCode + "'");
                                 foreach (DataRow row in FB)
                                 {
-                                    DataRow tempRow = row;
-                                    tempRow["AmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(tempRow["Amount"].ToString()));
+                                    row["AmountBig"] = DataFormat.ToCHNMoney(Convert.ToDouble(row["Amount"].ToString()));
                                 }
                             }
                         }

@@ -411,10 +411,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     DataRow[] rows = ds.Tables["FeeApplyLending"].Select("AvCode='" + AvCode + "'");
                     foreach (DataRow row1 in rows)
                     {
-                        DataRow row2 = row1;                        
-                        row2["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row2["Amount"].ToString()));
+                        row1["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row1["Amount"].ToString()));
                         DataRow row3 = ds.Tables["LendingAuditInfo"].NewRow();
-                        row3["ApplyCode"] = row2["ApplyCode"];
+                        row3["ApplyCode"] = row1["ApplyCode"];
                         row3["AvCode"] = AvCode;
                         ds.Tables["LendingAuditInfo"].Rows.Add(row3);
                     }
@@ -424,8 +423,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     DataRow[] rows = ds.Tables["LendingAuditInfo"].Select("AvCode='" + AvCode + "'");
                     foreach (DataRow row1 in rows)
                     {
-                        DataRow row2 = row1;
-                        ds.Tables["LendingAuditInfo"].Rows.Remove(row2);
+                        ds.Tables["LendingAuditInfo"].Rows.Remove(row1);
                     }
                 }
                 // RefundInfo and FeeBack are checked with Contains because the print data set may
@@ -436,10 +434,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     DataRow[] rows = ds.Tables["RefundInfo"].Select("AvCode='" + AvCode + "'");
                     foreach (DataRow row1 in rows)
                     {
-                        DataRow row2 = row1;
-                        row2["OldAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row2["OldAmount"].ToString()));
-                        row2["OverAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row2["OverAmount"].ToString()));
-                        row2["CancelAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row2["CancelAmount"].ToString()));
+                        row1["OldAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row1["OldAmount"].ToString()));
+                        row1["OverAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row1["OverAmount"].ToString()));
+                        row1["CancelAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row1["CancelAmount"].ToString()));
                     }
                 }
                 if (ds.Tables.Contains("FeeBack"))
@@ -447,8 +444,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     DataRow[] rows = ds.Tables["FeeBack"].Select("AvCode='" + AvCode + "'");
                     foreach (DataRow row1 in rows)
                     {
-                        DataRow row2 = row1;
-                        row2["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row2["Amount"].ToString()));
+                        row1["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(Convert.ToDouble(row1["Amount"].ToString()));
                     }
                 }
             }
