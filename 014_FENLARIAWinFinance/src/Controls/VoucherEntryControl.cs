@@ -216,7 +216,7 @@ namespace FENLARIA.Win.Finance.Controls
             {
                 foreach (DataRow dr in thisData.Tables["AccVoucherDetail"].Rows)
                 {
-                    DataRow myrow = (DataRow)dr;
+                    DataRow myrow = dr;
                     DataRow[] myrows = thisData.Tables["AccAssistItemDetail"].Select("DetailCode='" + myrow["DetailCode"] + "'");
                     if (myrows.Length > 0)
                     {
@@ -537,7 +537,7 @@ namespace FENLARIA.Win.Finance.Controls
             int OldCurrAmtCount = 0; //原币金额统计值
             foreach (DataRow dr in thisData.Tables["AccVoucherDetail"].Rows)
             {
-                DataRow row = (DataRow)dr;
+                DataRow row = dr;
                 if (row.RowState == DataRowState.Deleted)
                 {
 
@@ -595,7 +595,7 @@ namespace FENLARIA.Win.Finance.Controls
             int assistcount = 0;
             foreach (DataRow dr in thisData.Tables["AccVoucherDetail"].Rows)
             {
-                DataRow row = (DataRow)dr;
+                DataRow row = dr;
                 if (row.RowState == DataRowState.Deleted)
                 {
 
