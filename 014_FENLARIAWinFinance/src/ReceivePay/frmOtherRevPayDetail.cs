@@ -828,8 +828,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (gvList.FocusedColumn == Quantity)
             {
-                string feeName_q = gvList.GetFocusedRowCellValue("Quantity").ToString();
-                if (!feeName_q.Equals("") && !gvList.GetFocusedRowCellValue("Price").ToString().Equals(""))
+                string quantityText = gvList.GetFocusedRowCellValue("Quantity").ToString();
+                if (!quantityText.Equals("") && !gvList.GetFocusedRowCellValue("Price").ToString().Equals(""))
                 {
                     decimal Quantity = Convert.ToDecimal(gvList.GetFocusedRowCellValue("Quantity"));//自定义的填写数量
                     decimal Price = Convert.ToDecimal(gvList.GetFocusedRowCellValue("Price").ToString());//绑定的价格

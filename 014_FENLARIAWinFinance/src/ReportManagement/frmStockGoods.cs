@@ -60,9 +60,9 @@ namespace FENLARIA.Win.Finance.ReportManagement
 
         private void txtSubName_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int w = txtSubName.Left;
-            int h = txtSubName.Top + 20;
-            System.Drawing.Point screenLocation = this.PointToScreen(new System.Drawing.Point(w, h));
+            int x = txtSubName.Left;
+            int y = txtSubName.Top + 20;
+            System.Drawing.Point screenLocation = this.PointToScreen(new System.Drawing.Point(x, y));
             FENLARIA.Win.Finance.Common.frmSelectSubject frmSelect = new FENLARIA.Win.Finance.Common.frmSelectSubject(false, false, true, false, "stockreport");
             frmSelect.TopMost = true;
             frmSelect.StartPosition = FormStartPosition.Manual;
