@@ -362,11 +362,11 @@ namespace FENLARIA.BusinessRules.Company
             {
                 AreaWhiteList += "," + row["AreaId"].ToString();
             }
-            string return_0;
+            string RightAreaList;
             // "none" marks an employee with no rows, which differs from the empty result for an
             // unsupported type. For rows 01 and 0203 the list is "01,0203".
-            if (AreaWhiteList != "") { return_0 = AreaWhiteList.Trim(','); } else return_0 = "none";
-            return return_0;
+            if (AreaWhiteList != "") { RightAreaList = AreaWhiteList.Trim(','); } else RightAreaList = "none";
+            return RightAreaList;
         }
 
         /// <summary>
