@@ -25,7 +25,7 @@ namespace Jalrivel.Common
 			// Closing the BZip2 stream writes the final block, so ToArray has to come after Close
 			// or the output is cut short.
 			s.Close();
-			byte[] compressedData = (byte[])ms.ToArray();
+			byte[] compressedData = ms.ToArray();
 			return System.Convert.ToBase64String(compressedData, 0, compressedData.Length);
 		}
 
@@ -35,7 +35,7 @@ namespace Jalrivel.Common
             System.IO.Stream s = new BZip2OutputStream(ms);
             s.Write(bData, 0, bData.Length);
             s.Close();
-            byte[] compressedData = (byte[])ms.ToArray();
+            byte[] compressedData = ms.ToArray();
             return compressedData;
         }
 
@@ -56,7 +56,7 @@ namespace Jalrivel.Common
 			s.Write(bytData, 0, bytData.Length);
 			s.Close();
 
-			byte[] compressedData = (byte[])ms.ToArray();
+			byte[] compressedData = ms.ToArray();
 
 			return System.Convert.ToBase64String(compressedData, 0, compressedData.Length);
 		}

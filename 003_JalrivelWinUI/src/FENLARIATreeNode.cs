@@ -67,7 +67,7 @@ namespace Jalrivel.WinUI
 		public int Level
 		{
 			get{return this.level;}
-			set{this.level=(int)value;}
+			set{this.level=value;}
 		}
 
 		public string Key

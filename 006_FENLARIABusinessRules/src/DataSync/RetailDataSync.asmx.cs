@@ -39,7 +39,7 @@ namespace FENLARIA.BusinessRules.DataSync
         {
             if (BS.VerifyCSUserLogin(UserCode, strPwd, CustCode, ""))
             {
-                return (DataSet)BS.GetData("RetailDataSync", "SyncOnlineInfo", new object[] { strMAC,CustCode, POSCode });
+                return BS.GetData("RetailDataSync", "SyncOnlineInfo", new object[] { strMAC,CustCode, POSCode });
             }
             else
                 return null;

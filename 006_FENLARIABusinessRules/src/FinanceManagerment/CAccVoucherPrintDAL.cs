@@ -8,7 +8,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
     {
         public DataSet GetRptSourceVoucher(string AvCode, string forDate, string toDate, string Year, string Month, string VoucherNo, string SN, string Status, string VoucherType, string VoucherSource)
         {
-            DataSet dsReturn = (DataSet)BS.GetData("AccVoucherPrintDAL", "GetRptSourceVoucher", AvCode, forDate, toDate, Year, Month, VoucherNo, SN, Status, VoucherType, VoucherSource);
+            DataSet dsReturn = BS.GetData("AccVoucherPrintDAL", "GetRptSourceVoucher", AvCode, forDate, toDate, Year, Month, VoucherNo, SN, Status, VoucherType, VoucherSource);
             // Throws if the reply holds no table named "AccVoucherDetail".
             foreach (DataRow dr in dsReturn.Tables["AccVoucherDetail"].Rows)
             {

@@ -7,7 +7,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
     {
         public DataSet GetFeeItemSetting(string FeeItemName,string CurrCode)
         {
-            return (DataSet)BS.GetData("PrjFeeItemSettingDAL", "GetFeeItemSetting", new string[] {FeeItemName , CurrCode});
+            return BS.GetData("PrjFeeItemSettingDAL", "GetFeeItemSetting", new string[] {FeeItemName , CurrCode});
         }
 
         /// <summary>

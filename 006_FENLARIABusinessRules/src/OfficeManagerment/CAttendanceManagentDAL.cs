@@ -8,7 +8,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
     {
         public DataSet GetAttdQueryList(string DeptID, string WorkDate,string ShiftID)
         {
-            DataSet ds = (DataSet)BS.GetData("AttendanceManagentDAL", "GetAttdQueryList", new object[] { DeptID, WorkDate,ShiftID });
+            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdQueryList", new object[] { DeptID, WorkDate,ShiftID });
             // Result rows are annotated in place, and totals are written into the first row of the
             // second table.
             ds = ProcessAttdData(ds);
@@ -17,20 +17,20 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 
         public DataSet GetAttdQueryListPersonal(string EmployeeID, string ShiftID, string FromDate, string ToDate)
         {
-            DataSet ds = (DataSet)BS.GetData("AttendanceManagentDAL", "GetAttdQueryListPersonal", new string[] {EmployeeID, ShiftID, FromDate,ToDate });
+            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdQueryListPersonal", new string[] {EmployeeID, ShiftID, FromDate,ToDate });
             ds = ProcessAttdData(ds);
             return ds;
         }
 
         public DataSet GetAttdStatistics(string DeptID,string intYear,string intMonth)
         {
-            DataSet ds = (DataSet)BS.GetData("AttendanceManagentDAL", "GetAttdStatistics", new object[] { DeptID, intYear, intMonth });
+            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdStatistics", new object[] { DeptID, intYear, intMonth });
             return ds;
         }
 
         public DataSet GetAttdStatisticsDetail(string EmployeeID, string Year, string Month,string Type)
         {
-            DataSet ds = (DataSet)BS.GetData("AttendanceManagentDAL", "GetAttdStatisticsDetail", new object[] { EmployeeID, Year, Month, Type });
+            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdStatisticsDetail", new object[] { EmployeeID, Year, Month, Type });
             return ds;
         }
 

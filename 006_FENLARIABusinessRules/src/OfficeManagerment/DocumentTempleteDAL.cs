@@ -134,7 +134,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
         //DeleteDocumentTempleteByTempleteID
         public object DeleteDocumentTempleteByTempleteID(string TempleteID)
         {
-            return (object)BS.GetObject("DocumentTempleteDAL", "DeleteDocumentTempleteByTempleteID", new Object[] { TempleteID });
+            return BS.GetObject("DocumentTempleteDAL", "DeleteDocumentTempleteByTempleteID", new Object[] { TempleteID });
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
         //DeleteDocumentGroupByGroupID
         public object DeleteDocumentGroupByGroupID(string GroupID)
         {
-            return (object)BS.GetObject("DocumentTempleteDAL", "DeleteDocumentGroupByGroupID", new Object[] { GroupID });
+            return BS.GetObject("DocumentTempleteDAL", "DeleteDocumentGroupByGroupID", new Object[] { GroupID });
         }
 
         //GetDocumentGroupList

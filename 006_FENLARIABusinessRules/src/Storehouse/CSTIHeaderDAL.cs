@@ -93,11 +93,11 @@ namespace FENLARIA.BusinessRules.Storehouse
         }
         public DataSet GetProductStorageLocation(string relationType, string storeCode, string detailCode)
         {
-            return (DataSet)this.BS.GetData("STIHeaderDAL_New", "GetProductStorageLocation", new object[] { relationType, storeCode, detailCode });
+            return this.BS.GetData("STIHeaderDAL_New", "GetProductStorageLocation", new object[] { relationType, storeCode, detailCode });
         }
         public DataSet GetProductStorageLocationList(string relationType, string storeCode, string slCode)
         {
-            return (DataSet)this.BS.GetData("STIHeaderDAL_New", "GetStorageLocationList", new object[] { relationType, storeCode, slCode });
+            return this.BS.GetData("STIHeaderDAL_New", "GetStorageLocationList", new object[] { relationType, storeCode, slCode });
         }
 
         public string InStoreReal(DataSet ds)
