@@ -92,11 +92,12 @@ namespace Jalrivel.Common
         {
             System.IO.Stream s2 = new BZip2InputStream(new System.IO.MemoryStream(bData));
             // The buffer is 1024*1024*5 = 5,242,880 bytes. Smaller output is returned from memory,
-            // and larger output goes through the file "ziptemp" in the current working directory.
+            // and larger output goes through a temporary file with a unique name.
             byte[] writeData = new byte[1024 * 1024 * 5];
 
 			long total = 0;
-            System.IO.FileStream writefile = new FileStream("ziptemp", FileMode.Create);
+            string tempFile = System.IO.Path.GetTempFileName();
+            System.IO.FileStream writefile = new FileStream(tempFile, FileMode.Create);
             try
             {
                 while (true)
@@ -128,6 +129,8 @@ namespace Jalrivel.Common
             {
                 // Any read or write failure returns null instead of throwing. The finally block
                 // still closes both streams.
+                writefile.Close();
+                System.IO.File.Delete(tempFile);
                 return null;
             }
             finally
@@ -138,6 +141,7 @@ namespace Jalrivel.Common
             // When total is below the buffer size, the whole result is still in writeData.
             if (total < writeData.Length)
             {
+                System.IO.File.Delete(tempFile);
                 byte[] resData = new byte[total];
                System.Array.Copy(writeData, resData, total);
                 return resData;
@@ -146,12 +150,12 @@ namespace Jalrivel.Common
             {
                 // The file is read back whole and then deleted. Convert.ToInt32 limits its length
                 // to the int range.
-                System.IO.FileStream readFile = new System.IO.FileStream("ziptemp", System.IO.FileMode.Open);
+                System.IO.FileStream readFile = new System.IO.FileStream(tempFile, System.IO.FileMode.Open);
                 writeData = new byte[readFile.Length];
 
                 readFile.Read(writeData, 0, System.Convert.ToInt32(readFile.Length));
                 readFile.Close();
-                System.IO.File.Delete("ziptemp");
+                System.IO.File.Delete(tempFile);
                 return writeData;
             }
         }
