@@ -389,6 +389,8 @@ namespace Jalrivel.DataAccess
                         string[] strCommandParms = new string[] { "@CustCode", "@CodeType" };
                         object[] ParmValues = new object[] { CustCode, CodeType };
                         selectCommand = da.daService.GetCommand("GetCode", CommandType.StoredProcedure, strCommandParms, ref ParmValues);
+                        for (int n = 1; n < iCodeNumber; n++)
+                            ds.Merge(dbService.ExecuteDataSet(selectCommand));
                         break;
                     default:
                         string[] strCommandParms2 = new string[] { "@CustCode", "@CodeType", "@IDNumber" };
@@ -396,7 +398,7 @@ namespace Jalrivel.DataAccess
                         selectCommand = daService.GetCommand("GetID", CommandType.StoredProcedure, strCommandParms2, ref ParmValues2);
                         break;
                 }
-                ds = dbService.ExecuteDataSet(selectCommand);
+                ds.Merge(dbService.ExecuteDataSet(selectCommand));
             }
             catch (Exception e)
             {
@@ -419,9 +421,9 @@ namespace Jalrivel.DataAccess
         }
         protected string GetTempCode(string tablename, string pk, string value)
         {
-            // With the equality filter, max returns the given value itself, or null when no row
+            // Max returns the given value or its highest suffixed copy, or null when no row
             // has it, and the next line then throws.
-            string sql = "select max([" + pk + "]) from " + tablename + " where [" + pk + "] = @value";
+            string sql = "select max([" + pk + "]) from " + tablename + " where [" + pk + "] = @value or [" + pk + "] like @value + '-%'";
             DbCommand command = dbService.GetSqlStringCommand(sql);
             dbService.AddInParameter(command, "@value", DbType.String, value);
             string maxValue = dbService.ExecuteScalar(command) as string;
@@ -598,6 +600,7 @@ namespace Jalrivel.DataAccess
                             bResult = daService.Update(dtUpdate, selectCommand, tran);
                             if (!bResult) break;
                         }
+                        if (!bResult) break;
                     }
                     else if (OSender is string)
                     {
@@ -623,6 +626,11 @@ namespace Jalrivel.DataAccess
             {
                 tran.Rollback();
                 throw e;
+            }
+            if (!bResult)
+            {
+                tran.Rollback();
+                return false;
             }
             tran.Commit();
             if (tran.Connection != null)
@@ -681,6 +689,11 @@ namespace Jalrivel.DataAccess
             {
                 tran.Rollback();
                 throw e;
+            }
+            if (!bResult)
+            {
+                tran.Rollback();
+                return false;
             }
             tran.Commit();
             UpdateList.Clear();
