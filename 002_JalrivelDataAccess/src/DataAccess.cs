@@ -33,7 +33,9 @@ namespace Jalrivel.DataAccess
 				// as this object lives.
 				if (trans == null)
 				{
-					trans = dbService.CreateConnection().BeginTransaction();
+					DbConnection conn = dbService.CreateConnection();
+					conn.Open();
+					trans = conn.BeginTransaction();
 				}
      
 				return trans;
