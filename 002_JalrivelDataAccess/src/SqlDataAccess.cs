@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 
 
 namespace Jalrivel.DataAccess
@@ -36,7 +37,7 @@ namespace Jalrivel.DataAccess
 			else if(o is decimal)
 				param.SqlDbType=SqlDbType.Decimal;
 			else if(o is double)
-				param.SqlDbType=SqlDbType.Real;
+				param.SqlDbType=SqlDbType.Float;
 			return param;
 		}
 
@@ -163,14 +164,19 @@ namespace Jalrivel.DataAccess
             return con.BeginTransaction();
         }
 
+        private static string ReplaceParamName(string commandtext, string paramName, string replacement)
+        {
+            return Regex.Replace(commandtext, Regex.Escape(paramName) + @"(?![\w@#$])", delegate(Match m) { return replacement; });
+        }
+
         protected SqlCommand GetCommandText(string commandtext, string[] paramName, object[] value)
         {
             for (int i = 0; i < Math.Min(paramName.Length, value.Length); i++)
             {
                 if (value[i] is string)
-                    commandtext = commandtext.Replace(paramName[i], "'" + ((string)value[i]).Replace("'", "''") + "'");
+                    commandtext = ReplaceParamName(commandtext, paramName[i], "'" + ((string)value[i]).Replace("'", "''") + "'");
                 else if (value[i] is int)
-                    commandtext = commandtext.Replace(paramName[i], " " + value[i] + " ");
+                    commandtext = ReplaceParamName(commandtext, paramName[i], " " + value[i] + " ");
             }
            
             SqlCommand comm = (SqlCommand)dbService.CreateConnection().CreateCommand();
@@ -211,9 +217,9 @@ namespace Jalrivel.DataAccess
             for (int i = 0; i < Math.Min(paramName.Length, value.Length); i++)
             {
                 if (value[i] is string)
-                    commandtext = commandtext.Replace(paramName[i], "'" + ((string)value[i]).Replace("'", "''") + "'");
+                    commandtext = ReplaceParamName(commandtext, paramName[i], "'" + ((string)value[i]).Replace("'", "''") + "'");
                 else if (value[i] is int)
-                    commandtext = commandtext.Replace(paramName[i], " " + value[i] + " ");
+                    commandtext = ReplaceParamName(commandtext, paramName[i], " " + value[i] + " ");
             }
 
             try
@@ -355,6 +361,7 @@ namespace Jalrivel.DataAccess
             try
             {
                 DbCommand cmd = this.GetCommand("exec GetCode @CustCode,@StoreCode,@MachineCode,@CodeType,@Code out;select @Code as Code;", CommandType.Text, paramName, ref value);
+                cmd.Parameters["@Code"].Size = -1;
                 ReturnValue result = this.ExecCommandObject(cmd);
                 return result.Code;
             }
