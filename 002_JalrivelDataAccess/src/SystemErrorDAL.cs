@@ -28,7 +28,7 @@ namespace Jalrivel.DataAccess
             string pstr = "";
             for (int i = 0; i < paras.Length; i++)
             {
-                pstr += paras[i].ToString() + " | ";
+                pstr += Convert.ToString(paras[i]) + " | ";
             }
 
             //串联异常错误
