@@ -115,13 +115,13 @@ namespace Jalrivel.WinUI.ThirdControls
         public int BindingData(object DataSource, int PageNo, int TotalSize)
         {
             DataTable dt=null;
-            // Exact type checks, so subclasses of DataSet, DataTable or DataView leave dt null and
-            // the Rows access below throws.
-            if (DataSource.GetType() == typeof(DataSet))
+            // Type checks accept subclasses of DataSet, DataTable or DataView; any other source
+            // leaves dt null and the Rows access below throws.
+            if (DataSource is DataSet)
                 dt = (DataSource as DataSet).Tables[0];
-            else if (DataSource.GetType() == typeof(DataTable))
+            else if (DataSource is DataTable)
                 dt = (DataSource as DataTable);
-            else if (DataSource.GetType() == typeof(DataView))
+            else if (DataSource is DataView)
             {
                 dt = ((DataView)DataSource).Table;
                 // A DataView is copied and then merged back so its table matches the view's filter
