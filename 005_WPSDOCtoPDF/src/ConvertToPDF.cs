@@ -14,16 +14,21 @@ namespace WPSDOCtoPDF
                 object Nothing = Type.Missing;
                 object sourceDoc = sourceFile;
 
-                WPS.Document aDoc = wordApp.Documents.Add(ref sourceDoc, false, 0, true);
-                aDoc.ExportPdf(DestinationFile, "", "");
-
-                object saveChanges = false;
-                // Passing false for saveChanges closes without saving the opened document, since
-                // the PDF was already written by ExportPdf.
-                wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
-                // Releases the COM reference after Quit so the suite process is not kept alive by
-                // this wrapper.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                try
+                {
+                    WPS.Document aDoc = wordApp.Documents.Add(ref sourceDoc, false, 0, true);
+                    aDoc.ExportPdf(DestinationFile, "", "");
+                }
+                finally
+                {
+                    object saveChanges = false;
+                    // Passing false for saveChanges closes without saving the opened document, since
+                    // the PDF was already written by ExportPdf.
+                    wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
+                    // Releases the COM reference after Quit so the suite process is not kept alive by
+                    // this wrapper.
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                }
                 return true;
             }
             catch (Exception ex)
