@@ -65,9 +65,9 @@ namespace FENLARIA.BusinessRules.Admin
 				while((bool)this.CheckUserCode(UserCode)==false)
 				{
 					Random RandomData =new Random();
-					UserCode=RandomData.Next(999999999).ToString();
-					// Next(999999999) can return fewer than 8 digits, and then Substring with a
-					// negative start throws ArgumentOutOfRangeException.
+					UserCode=RandomData.Next(999999999).ToString().PadLeft(8,'0');
+					// Next(999999999) can return fewer than 8 digits, so the value is padded with
+					// leading zeros before the last 8 characters are taken.
 					UserCode=UserCode.Substring(UserCode.Length-8,8);
 				}
 			}
