@@ -36,7 +36,7 @@ namespace FENLARIA.BusinessRules.BaseInfo
     }
 		public System.Data.ReturnValueDataSet UpdateDataSet(System.Data.DataSet ds)
 		{
-			return System.Data.ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("CustomerDAL", "UpdateDataSet", ds));	
+			return System.Data.ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("EmployeeInfoDAL", "UpdateDataSet", ds));	
 		}
 
 		public System.Data.DataSet GetEmptyDataSet(params string[] tablename)
