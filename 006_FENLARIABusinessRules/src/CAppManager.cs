@@ -403,9 +403,9 @@ namespace FENLARIA.BusinessRules
         {
             get
             {
-                // This compares "Web" exactly, while ServerDate lowercases the setting, so "web"
-                // uses the session in ServerDate but the local field here.
-                if (CAppManager.GetInstance().ApplicationType == "Web")
+                // This compares "Web" ignoring case, as ServerDate does, so "web" also uses the
+                // session here.
+                if (string.Equals(CAppManager.GetInstance().ApplicationType, "Web", StringComparison.OrdinalIgnoreCase))
                 {
                     Object obj = System.Web.HttpContext.Current.Session["CustCode"];
                     if (obj == null)
@@ -426,7 +426,7 @@ namespace FENLARIA.BusinessRules
             set 
             {
 
-                if (CAppManager.GetInstance().ApplicationType == "Web")
+                if (string.Equals(CAppManager.GetInstance().ApplicationType, "Web", StringComparison.OrdinalIgnoreCase))
                 {
                     System.Web.HttpContext.Current.Session["CustCode"] = value;
                 }
