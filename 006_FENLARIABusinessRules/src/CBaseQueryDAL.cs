@@ -48,7 +48,7 @@ namespace FENLARIA.BusinessRules
 			//¢Û	»ñµÃDataSet
       protected DataSet GetDataSetBySql(string sqlString,params string[] tableNames)
       {
-      	return BS.GetData("BaseQueryDAL","GetDataSetBySql",tableNames);
+      	return BS.GetData("BaseQueryDAL","GetDataSetBySql",sqlString,tableNames);
       }   
 
         //µ¥Ö÷±íºÍÃ÷Ï¸±í²éÑ¯
