@@ -13,6 +13,8 @@ namespace FENLARIA.BusinessRules
     {
         protected IBusiness BS;
         private string invokeType;
+        private bool hasWSType;
+        private WSType wsType;
         /** 
           * 
           * @date Mar 26, 2004
@@ -31,6 +33,8 @@ namespace FENLARIA.BusinessRules
         {
             invokeType = CAppManager.GetInstance().InvokeType;
             BS = BusinessFactory.CreateBusiness(invokeType, wstype);
+            wsType = wstype;
+            hasWSType = true;
         }
 
 
@@ -43,7 +47,7 @@ namespace FENLARIA.BusinessRules
                 if (invokeType != value)
                 {
                     invokeType = value;
-                    BS = BusinessFactory.CreateBusiness(invokeType);
+                    BS = hasWSType ? BusinessFactory.CreateBusiness(invokeType, wsType) : BusinessFactory.CreateBusiness(invokeType);
                 }
             }
         }
