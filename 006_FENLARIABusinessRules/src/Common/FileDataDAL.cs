@@ -302,8 +302,10 @@ namespace FENLARIA.BusinessRules.Common
         public string ConvertDocToPDF(string originalFilePathName)
         {
             // Replace acts on every ".doc" in the path, not just the extension, and a name without
-            // ".doc" gives an output equal to the input.
+            // ".doc" gets ".pdf" appended so the output never equals the input.
             string outputfilepathName = originalFilePathName.Replace(".doc", ".pdf");
+            if (outputfilepathName == originalFilePathName)
+                outputfilepathName = originalFilePathName + ".pdf";
             WPSDOCtoPDF.ConvertToPDF abc = new ConvertToPDF();
             if (abc.ConvertDocToPDF(originalFilePathName, outputfilepathName))
                 return outputfilepathName;
