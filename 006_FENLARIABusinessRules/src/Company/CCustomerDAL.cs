@@ -40,7 +40,7 @@ namespace FENLARIA.BusinessRules.Company
         {
             return BS.TranferData(
                "CustomerDAL",
-               "GetCustomer",
+               "UpdateCustomer",
                ds);
         }
         public DataSet GetCustomer(
