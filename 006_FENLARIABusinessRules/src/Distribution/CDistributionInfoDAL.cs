@@ -81,7 +81,7 @@ namespace FENLARIA.BusinessRules.Distribution
 
     public ReturnValueDataSet UpdateDistributionInfo(DataSet ds, string Type, string CustDCode)
     {
-			return System.Data.ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("DistributionInfoDAL", "UpdateDistributionInfo", ds, Type));	
+			return System.Data.ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("DistributionInfoDAL", "UpdateDistributionInfo", ds, Type, CustDCode));	
     }	
     //¹©Ó¦É̲éÑ¯£¨Ö»ÏÔÊ¾Òѱ»Á´½ÓËùÓÐÆäËûÏÔ¹©ÏÔ¹©Ó¦ÉÌ£©
     public DataSet GetDistributionInfoSelect_S(string DCode , 
