@@ -221,9 +221,9 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
                     // and parent "Fee", upChar is 0 + 3 + 1 = 4, leaving "Travel". If the parent
                     // name is not found, IndexOf gives -1 and upChar is the name length.
                     int upChar = drd["AssistSubjectName"].ToString().IndexOf(drd["pSubjectName"].ToString()) + drd["pSubjectName"].ToString().Length + 1;
-                    // Stops the cut when nothing would be left, so a name is never reduced to an
-                    // empty string.
-                    if (upChar < drd["AssistSubjectName"].ToString().Length)
+                    // Stops the cut when the parent name is empty or not found, or when nothing
+                    // would be left, so a name is never reduced to an empty string.
+                    if (drd["pSubjectName"].ToString().Length > 0 && drd["AssistSubjectName"].ToString().IndexOf(drd["pSubjectName"].ToString()) >= 0 && upChar < drd["AssistSubjectName"].ToString().Length)
                         drd["AssistSubjectName"] = drd["AssistSubjectName"].ToString().Substring(upChar);
                 }
             // Drops the lookup table so callers get only the detail table.
