@@ -72,10 +72,10 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
                     continue;
                 }
                 //20120816 添加來源欄位判斷班次，不為空表示有上班，若為空則表示未排班
-                if (!string.IsNullOrEmpty(dr["SpellID"].ToString()))  //表示有排班
+                if (!string.IsNullOrEmpty(dr["SpellID"].ToString()) && DateTime.Compare(Convert.ToDateTime(dr["WorkDate"].ToString()), ServerDate) <= 0)  //表示有排班
                 {
-                    // Any non-empty SpellID counts as one scheduled day; rows without it still go
-                    // through the checks below.
+                    // Any non-empty SpellID up to the server date counts as one scheduled day; rows
+                    // without it still go through the checks below.
                     SclCnt = SclCnt + 1;
                 }
                 // Days after the server date are labelled and counted only as pending; absence,
@@ -139,7 +139,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
                             NoRecordCnt = NoRecordCnt + 1;
                         }
                         //判斷是否遲到
-                        if (!string.IsNullOrEmpty(dr["onTime"].ToString()))
+                        if (!string.IsNullOrEmpty(dr["onTime"].ToString()) && !string.IsNullOrEmpty(dr["RonTime"].ToString()))
                         {
                             // A zero tolerance is passed, so one whole minute past onTime already
                             // counts as late, e.g. 08:00 scheduled, 08:01:30 punched gives 1.
@@ -153,7 +153,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
                             }
                         }
                         //判斷是否早退
-                        if (!string.IsNullOrEmpty(dr["offTime"].ToString()))
+                        if (!string.IsNullOrEmpty(dr["offTime"].ToString()) && !string.IsNullOrEmpty(dr["ROffTime"].ToString()))
                         {
                             if (subCalculateEarlyLeaveMinutes(dr["offTime"].ToString(), dr["ROffTime"].ToString(), 0) > 0)
                             {
@@ -213,11 +213,11 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
                                 }
                             }
                             //上班中間部分遲到分鐘
-                            if (!string.IsNullOrEmpty(dr["offTime"].ToString()))
+                            if (!string.IsNullOrEmpty(dr["onTimeSec"].ToString()))
                             {
-                                if (!string.IsNullOrEmpty(dr["RoffTimeSec"].ToString()))
+                                if (!string.IsNullOrEmpty(dr["RonTimeSec"].ToString()))
                                 {
-                                    LateMinutes2 = subCalculateLateMinutes(dr["offTimeSec"].ToString(), dr["RoffTimeSec"].ToString(), 0);
+                                    LateMinutes2 = subCalculateLateMinutes(dr["onTimeSec"].ToString(), dr["RonTimeSec"].ToString(), 0);
                                 }
                             }
                         }
