@@ -61,7 +61,7 @@ namespace FENLARIA.BusinessRules.Order
         /// <returns></returns>
         public bool OrderConfirm(string OrderCode, string OldStatus, string OPBy,string CustORSupp,string opByName)
         {
-            return (bool)BS.GetObject("OrderDAL", "OrderCancel", new object[] {OrderCode,OldStatus,OPBy,CustORSupp,opByName });
+            return (bool)BS.GetObject("OrderDAL", "OrderConfirm", new object[] {OrderCode,OldStatus,OPBy,CustORSupp,opByName });
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace FENLARIA.BusinessRules.Order
         //得到空的订单结果集
         public DataSet GetBlankOrder()
         {
-            return BS.GetData("OrderDAL", "OrderFinished", new object[0]);
+            return BS.GetData("OrderDAL", "GetBlankOrder", new object[0]);
         }
         public DataSet GetBlankSTOrder()
         {
@@ -613,7 +613,7 @@ namespace FENLARIA.BusinessRules.Order
         }
         public DataSet GetOrderSignList(string orderCode)
         {
-            return BS.GetData("OrderDAL", "UpdateIsBuildByCustCodeFromDateToDateForSalesOrders", new object[] { orderCode });
+            return BS.GetData("OrderDAL", "GetOrderSignList", new object[] { orderCode });
         }
         public bool UpdateOrderAuditInfo(DataSet ds, string curCustCode, string Operate,bool isLastApprover,string userCode)
         {
