@@ -366,14 +366,13 @@ namespace FENLARIA.BusinessRules.Security
         {
             Common.UserInfo userInfo = new Common.UserInfo();
             DataSet ds = BS.GetData("UserDAL", "IsHasUsersName", new object[] { UserName });
-            if (ds == null)
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
             {
                 userInfo = null;
             }
             else
             {
-                // Same as above: a DataSet with no rows throws an IndexOutOfRangeException instead
-                // of returning null.
+                // A DataSet with no rows has already returned null above.
                 userInfo.Password = ds.Tables[0].Rows[0]["Password"].ToString();
                 userInfo.UserName = UserName;
                 userInfo.UserDesc = ds.Tables[0].Rows[0]["Name"].ToString();
