@@ -30,8 +30,8 @@ namespace FENLARIA.BusinessRules.Storage
 
         public DataSet GetStoreApplyAuditLogList(string CurrCustCode, string StoreCode, string CustCode, string CustName, string type)
         {
-            // The method name string ends with a space, and it is sent as written.
-            return BS.GetData("StoreApplyDAL", "GetStoreApplyAuditLogList ", CurrCustCode, StoreCode, CustCode, CustName, type);
+            // The method name string is sent as written.
+            return BS.GetData("StoreApplyDAL", "GetStoreApplyAuditLogList", CurrCustCode, StoreCode, CustCode, CustName, type);
 
         }
 
