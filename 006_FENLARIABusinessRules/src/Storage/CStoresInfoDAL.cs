@@ -14,13 +14,13 @@ namespace FENLARIA.BusinessRules.Storage
         #region  -- IDALDataSet 成员 --
         public ReturnValueDataSet UpdateDataSet(DataSet ds)
         {
-            return ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("CustomerQuoteDAL",
+            return ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("StoresInfoDAL",
                 "UpdateDataSet", ds));
         }
 
         public DataSet GetEmptyDataSet(params string[] tablename)
         {
-            return BS.TranferData("CustomerQuoteDAL",
+            return BS.TranferData("StoresInfoDAL",
                 "GetEmptyDataSet", null, tablename);
         }
         #endregion
