@@ -28,31 +28,37 @@ namespace FENLARIA.BusinessRules
 
 
 		/// <summary>
-		/// Returns one cached proxy per key. The Hashtable check and the add are not locked, so two
-		/// threads can race to add the same key and the second add throws.
+		/// Returns one cached proxy per key. The Hashtable check and the add are done together
+		/// under a lock on the cache.
 		/// </summary>
 		public static WSClientProxy GetInstance(WSType wstype)
 		{
 			if (wstype==WSType.DataCenter)
 			{
-				if (!instancelist.ContainsKey(wstype.ToString()))
+				lock (instancelist)
 				{
-					WSClientProxy ws=new WSClientProxy(wstype);
-					instancelist.Add(wstype.ToString(),ws);
+					if (!instancelist.ContainsKey(wstype.ToString()))
+					{
+						WSClientProxy ws=new WSClientProxy(wstype);
+						instancelist.Add(wstype.ToString(),ws);
+					}
 				}
 				return instancelist[wstype.ToString()] as WSClientProxy;
 			}
 			else if (wstype==WSType.Customer)
 			{
-				if (!instancelist.ContainsKey(wstype.ToString()))
+				lock (instancelist)
 				{
-					WSClientProxy ws=new WSClientProxy(wstype);
-					instancelist.Add(wstype.ToString(),ws);
+					if (!instancelist.ContainsKey(wstype.ToString()))
+					{
+						WSClientProxy ws=new WSClientProxy(wstype);
+						instancelist.Add(wstype.ToString(),ws);
+					}
 				}
 				WSClientProxy ws1=instancelist[wstype.ToString()] as WSClientProxy;
-				// Customer proxies are reused, but their Url is refreshed on every call so that a
-				// changed WSUrl takes effect without rebuilding the cache.
-				if (ws1.Url!=CAppManager.GetInstance().WSUrl)
+				// Customer proxies are reused, but their Url is refreshed on every call (unless
+				// WSUrl is empty) so that a changed WSUrl takes effect without rebuilding the cache.
+				if (!string.IsNullOrEmpty(CAppManager.GetInstance().WSUrl) && ws1.Url!=CAppManager.GetInstance().WSUrl)
 				{
 					ws1.Url =CAppManager.GetInstance().WSUrl;
  				}
@@ -67,13 +73,16 @@ namespace FENLARIA.BusinessRules
 				{
 					throw new Exception("出错了！");
 				}
-				if (!instancelist.ContainsKey(code))
+				lock (instancelist)
 				{
-					WSClientProxy ws=new WSClientProxy(wstype);
-					// 10 * 60 * 1000 = 600000 ms. Only proxies created in this branch get this
-					// longer timeout.
-					ws.Timeout = 10 * 60 * 1000;//设置请求等待时间为600秒。
-					instancelist.Add(code,ws);
+					if (!instancelist.ContainsKey(code))
+					{
+						WSClientProxy ws=new WSClientProxy(wstype);
+						// 10 * 60 * 1000 = 600000 ms. Only proxies created in this branch get this
+						// longer timeout.
+						ws.Timeout = 10 * 60 * 1000;//设置请求等待时间为600秒。
+						instancelist.Add(code,ws);
+					}
 				}
 				return instancelist[code] as WSClientProxy;
 			}
