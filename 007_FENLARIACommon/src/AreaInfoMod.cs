@@ -71,7 +71,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// pkid is ignored, and the whole table is wrapped.
+        /// The row whose key matches pkid is wrapped.
         /// </summary>
         public static AreaInfoMod CreateAreaInfoMod(System.Data.DataTable dt, string pkid)
         {
@@ -91,7 +91,7 @@ namespace FENLARIA.Common
                 {
                     AreaInfoMod _AreaInfoMod;
 
-                    _AreaInfoMod = new AreaInfoMod(dt);
+                    _AreaInfoMod = new AreaInfoMod(dt, pkid);
 
                     return _AreaInfoMod;
                 }
@@ -429,8 +429,8 @@ namespace FENLARIA.Common
         /// <returns></returns>
         public override string ToString()
         {
-            // This throws when AreaName is null.
-            return this.AreaName.ToString();
+            // A null AreaName gives an empty string.
+            return this.AreaName ?? string.Empty;
         }
 
         #endregion
