@@ -81,7 +81,7 @@ namespace FENLARIA.Common
 
         public string SNO
         {
-            get => DataRow["sno"] as string;
+            get => DataRow["sno"] == DBNull.Value ? null : Convert.ToString(DataRow["sno"]);
 
             set { DataRow["SNO"] = value; ChangeFileds.Add("SNO"); }
         }
@@ -94,11 +94,11 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// Throws NullReferenceException when AreaName is DBNull or null.
+        /// Returns an empty string when AreaName is DBNull or null.
         /// </summary>
         public override string ToString()
         {
-             return AreaName.ToString();
+             return AreaName ?? string.Empty;
         }
             }
 }
