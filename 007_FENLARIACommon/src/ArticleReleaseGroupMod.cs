@@ -88,7 +88,7 @@ namespace FENLARIA.Common
 		     if (dt.TableName != _TableName && dt.TableName != _ViewName)
 		          return null;
              if (dt.Rows.Count == 0) return null;
-		    ArticleReleaseGroupMod ArticleReleaseGroupMod = new ArticleReleaseGroupMod(dt); 
+		    ArticleReleaseGroupMod ArticleReleaseGroupMod = new ArticleReleaseGroupMod(dt, pkid); 
 		    return ArticleReleaseGroupMod;
 		}
 		public static   ArticleReleaseGroupMod CreateArticleReleaseGroupMod(DataTable dt)
