@@ -92,7 +92,7 @@ namespace FENLARIA.Common
 		     if (dt.TableName != _TableName && dt.TableName != _ViewName)
 		          return null;
              if (dt.Rows.Count == 0) return null;
-		    ArticleTableMod ArticleTableMod = new ArticleTableMod(dt); 
+		    ArticleTableMod ArticleTableMod = new ArticleTableMod(dt, pkid); 
 		    return ArticleTableMod;
 		}
 		public static   ArticleTableMod CreateArticleTableMod(DataTable dt)
