@@ -120,8 +120,8 @@ namespace FENLARIA.Common
             get
             {
                 {
-                    // Throws NullReferenceException while AttachId is still null.
-                    return _attachid.ToString();
+                    // Returns an empty string while AttachId is still null.
+                    return _attachid ?? String.Empty;
                 }
             }
         }
@@ -130,8 +130,8 @@ namespace FENLARIA.Common
         #region 重载方法
         public override string ToString()
         {
-            // Like Value, this fails with NullReferenceException until AttachId is assigned.
-            return this.AttachId.ToString();
+            // Like Value, this returns an empty string until AttachId is assigned.
+            return this.AttachId ?? String.Empty;
         }
         /// <summary>
         /// Static copy of the table name, readable without an instance.
