@@ -75,7 +75,7 @@ namespace FENLARIA.Common
 
 		/// <summary>
 		/// Returns null when the table is neither AuditInfo nor V_AuditInfo, or when it has no
-		/// rows. The constructor taking the whole table is used either way.
+		/// rows. The record wraps the row holding the key pkid.
 		/// </summary>
 		public static AuditInfoMod CreateAuditInfoMod(DataTable dt,string pkid)
 		{
@@ -83,7 +83,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			AuditInfoMod mod = new AuditInfoMod(dt);
+			AuditInfoMod mod = new AuditInfoMod(dt,pkid);
 			return mod;
 		}
 		public static AuditInfoMod CreateAuditInfoMod(DataTable dt)
