@@ -71,8 +71,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is ignored here. The result wraps the whole table, exactly as the
-        /// overload without pkid does.
+        /// The result wraps the row of the table whose primary key matches pkid.
         /// </summary>
         public static ComProductDetailMod CreateComProductDetailMod(System.Data.DataTable dt, string pkid)
         {
@@ -93,7 +92,7 @@ namespace FENLARIA.Common
                 {
                     ComProductDetailMod _ComProductDetailMod;
 
-                    _ComProductDetailMod = new ComProductDetailMod(dt);
+                    _ComProductDetailMod = new ComProductDetailMod(dt, pkid);
 
                     return _ComProductDetailMod;
                 }
