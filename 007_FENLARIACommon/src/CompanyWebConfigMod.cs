@@ -127,9 +127,8 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0) return null;
             
             
-            // pkid is not used here. The entity is built from the whole table, exactly as in the
-            // one-argument overload.
-            CompanyWebConfigMod li = new CompanyWebConfigMod(dt);
+            // The entity is built from the row of the table that matches pkid.
+            CompanyWebConfigMod li = new CompanyWebConfigMod(dt, pkid);
             return li;
         }
 
