@@ -133,8 +133,8 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0)
 				return null;
 
-			// The whole table goes to the table constructor, which picks the row in the base Init.
-			ConsigneeInfoMod _ConsigneeInfoMod = new ConsigneeInfoMod(dt);
+			// The table and key go to the keyed constructor, which picks the row in the base Init.
+			ConsigneeInfoMod _ConsigneeInfoMod = new ConsigneeInfoMod(dt, pkid);
 			return _ConsigneeInfoMod;
 		}
 		
@@ -586,9 +586,8 @@ namespace FENLARIA.Common
 		/// </summary>
 		public override string ToString()
 		{
-			// This throws NullReferenceException when ConsigneeId is DBNull, so the key must be
-			// set before the object is printed or logged.
-			return ConsigneeId.ToString();
+			// This gives an empty string when ConsigneeId is DBNull.
+			return ConsigneeId ?? string.Empty;
 		}
 
 	}
