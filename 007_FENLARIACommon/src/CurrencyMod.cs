@@ -83,8 +83,8 @@ namespace FENLARIA.Common
         }
 
 		/// <summary>
-		/// Returns null for a foreign table name or an empty table. pkid is not forwarded, so the
-		/// row is chosen by the base Init from the table alone.
+		/// Returns null for a foreign table name or an empty table. pkid is forwarded, so the
+		/// row is chosen by the base Init from the table and the key.
 		/// </summary>
 		public static CurrencyMod CreateCurrencyMod(DataTable dt, string pkid)
         {
@@ -92,7 +92,7 @@ namespace FENLARIA.Common
                 return null;
             if (dt.Rows.Count == 0)
                 return null;
-            CurrencyMod Mod = new CurrencyMod(dt);
+            CurrencyMod Mod = new CurrencyMod(dt, pkid);
 
             return Mod;
 		}
