@@ -114,14 +114,14 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid argument is not used; the result is the same as the one-argument overload.
+		/// The record is taken from the row whose key matches pkid.
 		/// </summary>
 		public static CustDBConfigMod CreateCustDBConfigMod(DataTable dt,string pkid)
 		{
 			// Null unless the table is named CustDBConfig or V_CustDBConfig.
 			if(!((dt.TableName == _TableName) || (dt.TableName == _ViewName))) return null;
 			if(dt.Rows.Count==0) return null;
-			CustDBConfigMod aModule = new CustDBConfigMod(dt);
+			CustDBConfigMod aModule = new CustDBConfigMod(dt,pkid);
 			return aModule;
 		}
 
