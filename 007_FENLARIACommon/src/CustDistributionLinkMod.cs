@@ -92,8 +92,8 @@ namespace FENLARIA.Common
 		 }
 	
 		/// <summary>
-		/// Returns null on a name mismatch or zero rows; pkid is unused and the table goes whole to
-		/// Init.
+		/// Returns null on a name mismatch or zero rows; the table and pkid go to Init to select the
+		/// row.
 		/// </summary>
 		public static CustDistributionLinkMod CreateCustDistributionLinkMod(DataTable dt, string pkid)
 		{
@@ -103,7 +103,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0) {
 				return null;
 			}
-			CustDistributionLinkMod item = new CustDistributionLinkMod(dt);
+			CustDistributionLinkMod item = new CustDistributionLinkMod(dt, pkid);
 			return item;
 		}
 		
