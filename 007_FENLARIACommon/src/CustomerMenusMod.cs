@@ -224,49 +224,49 @@ namespace FENLARIA.Common
         /// </summary>
         public int A
         {
-            get { return (int)DataRow["a"]; }
+            get { return Convert.ToInt32(DataRow["a"]); }
             set { DataRow["A"] = value; ChangeFileds.Add("A"); }
         }
 
         public int B
         {
-            get { return (int)DataRow["b"]; }
+            get { return Convert.ToInt32(DataRow["b"]); }
             set { DataRow["B"] = value; ChangeFileds.Add("B"); }
         }
 
         public int C
         {
-            get { return (int)DataRow["c"]; }
+            get { return Convert.ToInt32(DataRow["c"]); }
             set { DataRow["C"] = value; ChangeFileds.Add("C"); }
         }
 
         public int D
         {
-            get { return (int)DataRow["d"]; }
+            get { return Convert.ToInt32(DataRow["d"]); }
             set { DataRow["D"] = value; ChangeFileds.Add("D"); }
         }
 
         public int E
         {
-            get { return (int)DataRow["e"]; }
+            get { return Convert.ToInt32(DataRow["e"]); }
             set { DataRow["E"] = value; ChangeFileds.Add("E"); }
         }
 
         public int F
         {
-            get { return (int)DataRow["f"]; }
+            get { return Convert.ToInt32(DataRow["f"]); }
             set { DataRow["F"] = value; ChangeFileds.Add("F"); }
         }
 
         public int G
         {
-            get { return (int)DataRow["g"]; }
+            get { return Convert.ToInt32(DataRow["g"]); }
             set { DataRow["G"] = value; ChangeFileds.Add("G"); }
         }
 
         public int H
         {
-            get { return (int)DataRow["h"]; }
+            get { return Convert.ToInt32(DataRow["h"]); }
             set { DataRow["H"] = value; ChangeFileds.Add("H"); }
         }
 
