@@ -140,9 +140,9 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0)
 				return null;
 
-			// The object is built from the whole table through the table constructor, so which row
-			// it wraps is decided by the base Init for a table, not by the key passed in.
-			CustomerMod _CustomerMod = new CustomerMod(dt);
+			// The object is built through the key constructor, so the row it wraps is the one
+			// the base Init finds for the key passed in.
+			CustomerMod _CustomerMod = new CustomerMod(dt, pkid);
 			return _CustomerMod;
 		}
 		
@@ -940,9 +940,8 @@ namespace FENLARIA.Common
 		/// </summary>
 		public override string ToString()
 		{
-			// This needs CustCode to hold a string. When the column is DBNull, CustCode is null
-			// and this call throws NullReferenceException.
-			return CustCode.ToString();
+			// When the column is DBNull, CustCode is null and an empty string is returned.
+			return CustCode ?? string.Empty;
 		}
 
 	}
