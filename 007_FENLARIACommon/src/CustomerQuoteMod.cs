@@ -106,7 +106,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// 以数据表的第一条数据行创建一个dto类的新实例
+        /// 以数据表中主键对应的数据行创建一个dto类的新实例
         /// </summary>
         /// <param name="dt">数据表</param>
         /// <returns></returns>
@@ -119,7 +119,7 @@ namespace FENLARIA.Common
 			// An empty table gives null, not an instance with blank values.
 			if(dt.Rows.Count==0)
 				return null;
-			CustomerQuoteMod dd=new CustomerQuoteMod(dt);
+			CustomerQuoteMod dd=new CustomerQuoteMod(dt, pkid);
 			return dd;
 		}
 
