@@ -117,7 +117,7 @@ namespace FENLARIA.Common{
             return null;
         if (dt.Rows.Count == 0)
             return null; 
-        DConsigneeInfoMod tmpVar = new DConsigneeInfoMod(dt); 
+        DConsigneeInfoMod tmpVar = string.IsNullOrEmpty(pkid) ? new DConsigneeInfoMod(dt) : new DConsigneeInfoMod(dt, pkid); 
         return tmpVar;
       }
       
