@@ -91,7 +91,7 @@ namespace FENLARIA.Common
             // is rounded to cents and then scaled to whole fen. For example, -12.345 becomes
             // 12.35, then 1235.
             Money = System.Math.Round(System.Math.Abs(Money), 2);
-            s临时 = ((long)(Money * 100)).ToString();
+            s临时 = ((long)System.Math.Round(Money * 100)).ToString();
             i字符长度 = s临时.Length;
 
             // More than 15 fen digits, which is 1e13 yuan or more, returns the overflow text
