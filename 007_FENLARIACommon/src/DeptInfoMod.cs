@@ -95,8 +95,8 @@ namespace FENLARIA.Common
 		 }
 	
 		/// <summary>
-		/// Returns null for a table with another name or with no rows. The pkid argument is never
-		/// read, so the whole table goes to Init.
+		/// Returns null for a table with another name or with no rows. The pkid argument is passed
+		/// with the table to Init to select the row.
 		/// </summary>
 		public static DeptInfoMod CreateDeptInfoMod(DataTable dt, string pkid)
 		{
@@ -106,7 +106,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0) {
 				return null;
 			}
-			DeptInfoMod item = new DeptInfoMod(dt);
+			DeptInfoMod item = new DeptInfoMod(dt, pkid);
 			return item;
 		}
 		
@@ -440,8 +440,8 @@ namespace FENLARIA.Common
 		#region "Methods"
 		public override string ToString()
 		{
-			// Throws NullReferenceException when DeptId is DBNull, since the as cast yields null.
-			return  DeptId.ToString();
+			// Gives an empty string when DeptId is DBNull, since the as cast yields null.
+			return  DeptId ?? string.Empty;
 		}
 		
 		#endregion
