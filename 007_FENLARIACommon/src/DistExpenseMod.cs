@@ -1100,8 +1100,7 @@ namespace FENLARIA.Common
 
         /// <summary>
         /// Returns null for a table with a foreign name or no rows, so callers must null-check. The
-        /// record is then built from the whole table, so pkid does not take part in choosing the
-        /// row here.
+        /// record is then built from the row that pkid selects.
         /// </summary>
         public static DistExpenseMod CreateDistExpenseMod(DataTable dt, string pkid)
 		{				
@@ -1109,7 +1108,7 @@ namespace FENLARIA.Common
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null; 
 			// An empty table yields null rather than a record with no row.
 			if (dt.Rows.Count == 0)	return null; 
-            DistExpenseMod mod = new DistExpenseMod(dt); 
+            DistExpenseMod mod = new DistExpenseMod(dt, pkid); 
 			return mod;
         }
 
@@ -1144,12 +1143,12 @@ namespace FENLARIA.Common
 
 		#region static
         /// <summary>
-        /// Returns the primary key text. When ExpressCode is null, calling ToString on it throws
-        /// NullReferenceException, as it does for a new record whose key is not yet set.
+        /// Returns the primary key text. When ExpressCode is null, an empty string is returned, as
+        /// it is for a new record whose key is not yet set.
         /// </summary>
         public override string ToString()
         {
-            return ExpressCode.ToString();
+            return ExpressCode ?? string.Empty;
         }
 			
 		#endregion static
