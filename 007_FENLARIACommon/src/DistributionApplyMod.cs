@@ -99,7 +99,7 @@ namespace FENLARIA.Common
 
 		/// <summary>
 		/// Returns null unless the table is DistributionApply or V_DistributionApply and has at
-		/// least one row. Only dt is passed to the new record.
+		/// least one row. dt and pkid are passed to the new record.
 		/// </summary>
 		public static DistributionApplyMod CreateDistributionApplyMod(System.Data.DataTable dt,string pkid)
 		{
@@ -109,7 +109,7 @@ namespace FENLARIA.Common
 			else if(dt.Rows.Count == 0)
 				return null;
 
-			DistributionApplyMod obj = new DistributionApplyMod(dt);
+			DistributionApplyMod obj = new DistributionApplyMod(dt, pkid);
 			return obj;
 		}
 
