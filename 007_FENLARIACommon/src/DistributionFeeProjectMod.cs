@@ -109,7 +109,7 @@ namespace FENLARIA.Common
                return null;
             if(dt.Rows.Count == 0)
                 return null;
-            DistributionFeeProjectMod mod = new DistributionFeeProjectMod(dt);
+            DistributionFeeProjectMod mod = new DistributionFeeProjectMod(dt, pkid);
             return mod;
         }
 
