@@ -73,8 +73,7 @@ namespace FENLARIA.Common
 		public DistributionInfoMod(DataTable dt, string pkid) { Init(dt,pkid); }
 
 		/// <summary>
-		/// The pkid argument is ignored: the result is built from the whole table exactly as the
-		/// single-argument overload does.
+		/// The result is built from the row of the table identified by the pkid argument.
 		/// </summary>
 		public static DistributionInfoMod CreateDistributionInfoMod(DataTable dt, string pkid)
 		{
@@ -82,7 +81,7 @@ namespace FENLARIA.Common
 			// than an exception, and so are empty tables.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if (dt.Rows.Count ==0) return null;
-			DistributionInfoMod m  = new DistributionInfoMod(dt);
+			DistributionInfoMod m  = new DistributionInfoMod(dt, pkid);
 			return m;
 		}
 
