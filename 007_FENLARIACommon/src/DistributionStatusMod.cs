@@ -150,8 +150,8 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid argument is not used here; the record is built from the whole table, exactly as
-		/// in the one-argument overload.
+		/// The record is built from the row whose primary key matches pkid, as in the
+		/// (DataTable, string) constructor.
 		/// </summary>
 		public static DistributionStatusMod CreateDistributionStatusMod(DataTable dt,string pkid)
 		{
@@ -160,7 +160,7 @@ namespace FENLARIA.Common
 			if(!((dt.TableName == _TableName) || (dt.TableName == _ViewName))) return null;
 			// An empty table yields null rather than a record with no row behind it.
 			if(dt.Rows.Count==0) return null;
-			DistributionStatusMod aModule = new DistributionStatusMod(dt);
+			DistributionStatusMod aModule = new DistributionStatusMod(dt,pkid);
 			return aModule;
 		}
 
