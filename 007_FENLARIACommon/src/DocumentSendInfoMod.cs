@@ -80,8 +80,7 @@ namespace FENLARIA.Common
         }
 		
         /// <summary>
-        /// pkid is not used; the object is built from the whole table exactly as in the overload
-        /// below, not from the row with that key.
+        /// The object is built from the row of the table whose key equals pkid.
         /// </summary>
         public static DocumentSendInfoMod CreateDocumentSendInfoMod (DataTable dt, string pkid)
         {
@@ -95,7 +94,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
             
-            DocumentSendInfoMod tmpModItem = new DocumentSendInfoMod(dt);
+            DocumentSendInfoMod tmpModItem = new DocumentSendInfoMod(dt, pkid);
             
             return tmpModItem;
         }
