@@ -66,8 +66,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is never used: the table is loaded the same way as the one-argument
-        /// overload.
+        /// The pkid argument selects the row whose primary key matches it.
         /// </summary>
         public static DocumentTempleteMod CreateDocumentTempleteMod(DataTable dt, string pkid)
         {
@@ -75,7 +74,7 @@ namespace FENLARIA.Common
             // empty tables, so callers must check for null.
             if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
             if (dt.Rows.Count == 0) return null;
-            DocumentTempleteMod info = new DocumentTempleteMod(dt);
+            DocumentTempleteMod info = new DocumentTempleteMod(dt, pkid);
             return info;
         }
 
@@ -432,9 +431,9 @@ namespace FENLARIA.Common
         /// </summary>
         public override string ToString()
         {
-            // Throws NullReferenceException when TempleteID is unset or DBNull, because the getter
+            // Returns an empty string when TempleteID is unset or DBNull, because the getter
             // then returns null.
-            return TempleteID.ToString();
+            return TempleteID ?? string.Empty;
         }
     }
 }
