@@ -54,7 +54,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is not used.
+        /// Wraps the row identified by pkid.
         /// </summary>
         public static DocumentTransReadMod CreateDocumentTransReadMod(DataTable dt, string pkid)
         {
@@ -62,7 +62,7 @@ namespace FENLARIA.Common
             // with no rows, by returning null.
             if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
             if (dt.Rows.Count == 0) return null;
-            DocumentTransReadMod info = new DocumentTransReadMod(dt);
+            DocumentTransReadMod info = new DocumentTransReadMod(dt, pkid);
             return info;
         }
 
