@@ -38,10 +38,10 @@ namespace FENLARIA.Common
         /// <returns></returns>
         public static bool operator ==(EnumClass a, EnumClass b)
         {
-            // Compares values, not references. Both operands must be non-null, or the comparison
-            // throws. Equals and GetHashCode are not overridden, so hashed collections still use
+            // Compares values, not references. A null operand equals only another null operand.
+            // Equals and GetHashCode are not overridden, so hashed collections still use
             // reference identity.
-            return a.value == b.value;
+            return ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && !ReferenceEquals(b, null) && a.value == b.value);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace FENLARIA.Common
         public static bool operator !=(EnumClass a, EnumClass b)
         {
             //转换为字符串比较 
-            return a.ToString() != b.ToString();
+            return ReferenceEquals(a, null) || ReferenceEquals(b, null) ? !ReferenceEquals(a, b) : a.ToString() != b.ToString();
         }
     }
 
