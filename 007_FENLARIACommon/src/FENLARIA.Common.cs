@@ -120,7 +120,7 @@ namespace FENLARIA.Common
 			// property.
 			if(dt.Rows.Count==0)
 				return null;
-			CustQuoteMod dd=new CustQuoteMod(dt);
+			CustQuoteMod dd=new CustQuoteMod(dt, pkid);
 			return dd;
 		}
 
@@ -292,7 +292,7 @@ namespace FENLARIA.Common
 		#region Method
 		public override string ToString()
 		{
-			return CustQuotID.ToString();
+			return CustQuotID ?? string.Empty;
 		}
 		#endregion
 
