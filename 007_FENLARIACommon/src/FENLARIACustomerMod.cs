@@ -65,13 +65,13 @@ namespace FENLARIA.Common
 		}
 		/// <summary>
 		/// Returns null when the table has neither the table name nor the view name, or when it has
-		/// no rows. pkid takes no part in the checks or in building the instance.
+		/// no rows. pkid takes no part in the checks; it selects the row the instance wraps.
 		/// </summary>
 		public  static FENLARIACustomerMod CreateFENLARIACustomerMod(System.Data.DataTable dt,string pkid)
 		{
 			if (dt.TableName!=_TableName && dt.TableName!=_ViewName) return null; 
 			if (dt.Rows.Count==0) return null; 
-			FENLARIACustomerMod d=new FENLARIACustomerMod(dt);
+			FENLARIACustomerMod d=new FENLARIACustomerMod(dt,pkid);
 			return d; 
 		}
 		/// <summary>
