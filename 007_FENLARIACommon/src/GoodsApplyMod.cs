@@ -130,9 +130,9 @@ namespace FENLARIA.Common
             // either the table or the view but holding no rows yields null, not an empty object.
             if (dt.Rows.Count == 0) return null;
 
-            // The whole table is passed to the constructor, so which row is used is decided by the
-            // base Init(DataTable).
-            GoodsApplyMod mod = new GoodsApplyMod(dt);
+            // The table and the key are passed to the constructor, so the row matching the key is
+            // chosen by the base Init(DataTable, string).
+            GoodsApplyMod mod = new GoodsApplyMod(dt, pkid);
 			return mod;
 		}
 				
@@ -628,7 +628,7 @@ namespace FENLARIA.Common
 		{
 			// This returns the order number, the value held in the primary key column named by
 			// _PrimaryKey.
-			return this.ApplyCode.ToString();
+			return this.ApplyCode ?? string.Empty;
 		}
 		#endregion
     }
