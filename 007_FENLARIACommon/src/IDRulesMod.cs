@@ -158,8 +158,8 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is never used: this overload builds the record from the whole table
-        /// exactly as the single-argument overload does, not from the row matching pkid.
+        /// This overload builds the record from the row matching pkid, through the
+        /// (DataTable, string) constructor.
         /// </summary>
         public static IDRulesMod CreateIDRulesMod(DataTable dt, string pkid)
         {
@@ -173,7 +173,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
 
-            IDRulesMod model = new IDRulesMod(dt);
+            IDRulesMod model = new IDRulesMod(dt, pkid);
             return model;
         }
         public static IDRulesMod CreateIDRulesMod(DataTable dt)
