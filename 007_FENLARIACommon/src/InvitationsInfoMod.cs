@@ -50,7 +50,7 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid parameter is ignored, and the result is the same as the single-table overload.
+		/// The pkid parameter selects the row whose key matches it.
 		/// </summary>
 		public static InvitationsInfoMod CreateInvitationsInfoMod(System.Data.DataTable dt, string pkid)
 		{
@@ -58,7 +58,7 @@ namespace FENLARIA.Common
 			// exception.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
-			InvitationsInfoMod mod = new InvitationsInfoMod(dt);
+			InvitationsInfoMod mod = new InvitationsInfoMod(dt, pkid);
 			return (mod);
 		}
 
