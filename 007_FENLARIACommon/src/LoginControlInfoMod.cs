@@ -94,7 +94,7 @@ namespace FENLARIA.Common
                return null;
             if(dt.Rows.Count == 0)
                 return null;
-            LoginControlInfoMod mod = new LoginControlInfoMod(dt);
+            LoginControlInfoMod mod = new LoginControlInfoMod(dt, pkid);
             return mod;
         }
 
