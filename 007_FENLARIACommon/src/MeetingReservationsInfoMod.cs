@@ -58,8 +58,7 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid argument is not read. Like the single-table overload, this wraps the table as a
-		/// whole.
+		/// The pkid argument selects the row to wrap, as the matching constructor does.
 		/// </summary>
 		public static MeetingReservationsInfoMod CreateMeetingReservationsInfoMod(System.Data.DataTable dt, string pkid)
 		{
@@ -68,7 +67,7 @@ namespace FENLARIA.Common
 			// exception.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
-			MeetingReservationsInfoMod mod = new MeetingReservationsInfoMod(dt);
+			MeetingReservationsInfoMod mod = new MeetingReservationsInfoMod(dt, pkid);
 			return (mod);
 		}
 
@@ -368,12 +367,12 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// This throws NullReferenceException when RId is null, which is the case on a freshly
+		/// This returns an empty string when RId is null, which is the case on a freshly
 		/// constructed record until RId is assigned.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.RId.ToString();
+			return this.RId ?? string.Empty;
 		}
 	}
 }
