@@ -1158,7 +1158,7 @@ namespace FENLARIA.Common
             public const string GetBlankTable = "GetBlankTable";
 
             public const string GetStoreApplyLogList = "GetStoreApplyLogList";
-            public const string GetStoreApplyAuditLogList = "GetStoreApplyAuditLogList ";
+            public const string GetStoreApplyAuditLogList = "GetStoreApplyAuditLogList";
             public const string GetStoreApplyList = "GetStoreApplyList";
             public const string AddStoreApplyDto = "AddStoreApplyDto";
             public const string _AddStoreApplyDto = "_AddStoreApplyDto";
@@ -2139,7 +2139,7 @@ namespace FENLARIA.Common
             public const string OrderApprove = "OrderApprove";
             public const string OrderCancel = "OrderCancel";
             public const string OrderFinished = "OrderFinished";
-            public const string GetBlankOrder = "OrderFinished";
+            public const string GetBlankOrder = "GetBlankOrder";
             public const string GetBlankSTOrder = "GetBlankSTOrder";
             public const string OrderCreate = "OrderCreate";
             public const string GetOrderCancelReason = "GetOrderCancelReason";
@@ -2294,7 +2294,7 @@ namespace FENLARIA.Common
             public const string GetPayRevInfoByCustCodeOrderCodeSPForOrders = "GetPayRevInfoByCustCodeOrderCodeSPForOrders";
             public const string UpdateIsBuildByCustCodeFromDateToDateForSalesOrders = "UpdateIsBuildByCustCodeFromDateToDateForSalesOrders";
             public const string UpdateOrderSign = "UpdateOrderSign";
-            public const string GetOrderSignList = "UpdateIsBuildByCustCodeFromDateToDateForSalesOrders";
+            public const string GetOrderSignList = "GetOrderSignList";
             public const string UpdateOrderAuditInfo = "UpdateOrderAuditInfo";
 
             /// <summary>
