@@ -274,7 +274,7 @@ namespace FENLARIA.Common
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
 
-			CustomerProdGroupMod obj = new CustomerProdGroupMod(dt);
+			CustomerProdGroupMod obj = new CustomerProdGroupMod(dt, pkid);
 			return obj;
 		}
 
@@ -580,7 +580,7 @@ namespace FENLARIA.Common
 			// No rows means null, not an empty record.
 			if (dt.Rows.Count == 0) return null;
 
-			CarrierInfoMod obj = new CarrierInfoMod(dt);
+			CarrierInfoMod obj = new CarrierInfoMod(dt, pkid);
 			return obj;
 		}
 
@@ -1037,9 +1037,8 @@ namespace FENLARIA.Common
 			// An empty table returns null, so callers must check for null before using the record.
 			if (dt.Rows.Count == 0) return null;
 
-			// The record is built from the whole table through the DataTable constructor, the same
-			// as in the overload without a key.
-			BusinessTypeMod obj = new BusinessTypeMod(dt);
+			// The record is built from the row with the given key through the keyed constructor.
+			BusinessTypeMod obj = new BusinessTypeMod(dt, pkid);
 			return obj;
 		}
 
