@@ -66,7 +66,7 @@ namespace FENLARIA.Common
         {
             if(dt.TableName!=_TableName && dt.TableName!=_ViewName) return null;
             if(dt.Rows.Count==0) return null;
-            ModuleServiceInfoMod a=new ModuleServiceInfoMod(dt);
+            ModuleServiceInfoMod a=new ModuleServiceInfoMod(dt,pkid);
             return a;
         }
         public static ModuleServiceInfoMod CreateModuleServiceInfoMod( DataTable dt )
