@@ -74,7 +74,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			ObjectAssignMod info=new ObjectAssignMod(dt);
+			ObjectAssignMod info=new ObjectAssignMod(dt,pkid);
 			return info;
 		}
 
