@@ -104,7 +104,7 @@ namespace FENLARIA.Common
         {
             if(dt.TableName!=_TableName && dt.TableName!=_ViewName) return null;
             if(dt.Rows.Count==0) return null;
-            ObjectInfoMod a=new ObjectInfoMod(dt);
+            ObjectInfoMod a=new ObjectInfoMod(dt,pkid);
             return a;
         }
         public static ObjectInfoMod CreateObjectInfoMod( DataTable dt )
