@@ -50,11 +50,11 @@ namespace FENLARIA.Common
 		public static ObjectTransferMod CreateObjectTransferMod(System.Data.DataTable dt,string pkid)
 		{
 			// Returns null when the table is named neither "ObjectTransfer" nor
-			// "V_ObjectTransfer", or when it has no rows. The pkid argument is not used in
+			// "V_ObjectTransfer", or when it has no rows. The pkid argument is used in
 			// choosing the row.
 			if(dt.TableName!= _TableName&&dt.TableName!= _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			ObjectTransferMod mod = new ObjectTransferMod(dt);
+			ObjectTransferMod mod = new ObjectTransferMod(dt,pkid);
 			return mod;
 		}
 
