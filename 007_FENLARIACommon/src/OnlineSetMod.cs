@@ -73,8 +73,8 @@ namespace FENLARIA.Common
 		public OnlineSetMod(DataTable dt, int index){ base.Init(dt,index) ; }                
 		public OnlineSetMod(DataTable dt,string pkid){ base.Init(dt,pkid) ; }                
 		/// <summary>
-		/// Null for a foreign table name or no rows; pkid does not influence which rows the wrapper
-		/// receives.
+		/// Null for a foreign table name or no rows; pkid selects the row the wrapper
+		/// binds to.
 		/// </summary>
 		public static OnlineSetMod CreateOnlineSetMod(DataTable dt,string pkid)                
 		{                
@@ -83,7 +83,7 @@ namespace FENLARIA.Common
 				return null;
 			}
 			if( dt.Rows.Count == 0 ) return null;                
-			OnlineSetMod dto = new OnlineSetMod(dt) ;                
+			OnlineSetMod dto = new OnlineSetMod(dt,pkid) ;                
 			return dto ;                
 		}                                
 		public static OnlineSetMod CreateOnlineSetMod(DataTable dt)                
