@@ -136,14 +136,14 @@ namespace FENLARIA.Common
 
 		/// <summary>
 		/// Returns null when the table has an unrecognised name or no rows. Otherwise the record is
-		/// built from the whole table.
+		/// built from the row whose key matches pkid.
 		/// </summary>
 		public static OrderMod CreateOrderMod(DataTable dt , string pkid) 	
 		{			
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;				 
 			if (dt.Rows.Count==0) return null;
 
-			OrderMod oc = new OrderMod(dt);
+			OrderMod oc = new OrderMod(dt, pkid);
 			return oc;
 		} 
 
@@ -497,7 +497,7 @@ namespace FENLARIA.Common
 		public DateTime ConfirmedDate
 		{
 			get
-			{	return  (DateTime)DataRow["confirmeddate"] ;
+			{	return  DataRow["confirmeddate"] is DBNull ? default(DateTime) : (DateTime)DataRow["confirmeddate"] ;
 							}
 			set
 			{
@@ -548,10 +548,10 @@ namespace FENLARIA.Common
 		
 		public DateTime CancelledDate
 		{
-			// A cancellation date is usually absent, so this getter throws on uncancelled orders
-			// whose column holds DBNull.
+			// A cancellation date is usually absent, so this getter returns DateTime.MinValue on
+			// uncancelled orders whose column holds DBNull.
 			get
-			{	return  (DateTime)DataRow["cancelleddate"] ;
+			{	return  DataRow["cancelleddate"] is DBNull ? default(DateTime) : (DateTime)DataRow["cancelleddate"] ;
 							}
 			set
 			{
