@@ -589,9 +589,8 @@ namespace FENLARIA.Common
 			// A table with no rows gives null, so callers must check for null before use.
 			if (dt.Rows.Count == 0)
 				return null;
-			// pkid plays no part in building the record. The result is the same as calling the
-			// DataTable overload.
-			mod = new OrderRecPayApplyMod(dt);
+			// pkid selects the row the record is built from.
+			mod = new OrderRecPayApplyMod(dt, pkid);
 			return mod;
 		}
 		public static OrderRecPayApplyMod CreateOrderRecPayApplyMod(DataTable dt )
@@ -626,9 +625,9 @@ namespace FENLARIA.Common
         #region ToString 方法
         public override string ToString()
         {
-            // Throws NullReferenceException when OrderApplyCode is null or DBNull. It is also
+            // Gives an empty string when OrderApplyCode is null or DBNull. It is also
             // reached implicitly when the record is formatted or shown in a list.
-            return OrderApplyCode.ToString();
+            return OrderApplyCode ?? string.Empty;
         }
         #endregion
    
