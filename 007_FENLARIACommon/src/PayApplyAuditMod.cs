@@ -84,7 +84,7 @@ namespace FENLARIA.Common {
 			if(dt.TableName!=_TableName && dt.TableName!=_ViewName) return null;
 			// An empty table gives null instead of a record with no row.
 			if(dt.Rows.Count==0) return null;
-			PayApplyAuditMod m=new PayApplyAuditMod(dt);
+			PayApplyAuditMod m=new PayApplyAuditMod(dt,pkid);
 			return m;
 		}
 		/// <summary>
