@@ -76,7 +76,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			PayableInfoMod info=new PayableInfoMod(dt);
+			PayableInfoMod info=new PayableInfoMod(dt,pkid);
 			return info;
 		}
 
