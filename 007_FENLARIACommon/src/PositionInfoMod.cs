@@ -112,7 +112,7 @@ namespace FENLARIA.Common
             // property.
             if(dt.Rows.Count == 0)
                 return null;
-            PositionInfoMod mod = new PositionInfoMod(dt);
+            PositionInfoMod mod = new PositionInfoMod(dt, pkid);
             return mod;
         }
 
