@@ -78,7 +78,7 @@ namespace FENLARIA.Common
 				return null;
 			if (dt.Rows.Count == 0)
 				return null;
-			STOHeaderMod _STOHeaderMod = new STOHeaderMod(dt);
+			STOHeaderMod _STOHeaderMod = new STOHeaderMod(dt, pkid);
 			return _STOHeaderMod;
 		}
 
@@ -754,7 +754,7 @@ namespace FENLARIA.Common
 				return null;
 			if (dt.Rows.Count == 0)
 				return null;
-			SendTasksMod _SendTasksMod = new SendTasksMod(dt);
+			SendTasksMod _SendTasksMod = new SendTasksMod(dt, pkid);
 			return _SendTasksMod;
 		}
 
