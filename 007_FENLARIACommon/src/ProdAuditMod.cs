@@ -88,7 +88,7 @@ namespace FENLARIA.Common
         {
             if(dt.TableName!=_TableName && dt.TableName!=_ViewName) return null;
             if(dt.Rows.Count==0) return null;
-            ProdAuditMod a=new ProdAuditMod(dt);
+            ProdAuditMod a=new ProdAuditMod(dt,pkid);
             return a;
         }
         public static ProdAuditMod CreateProdAuditMod( DataTable dt )
