@@ -92,9 +92,9 @@ namespace FENLARIA.Common
 				return null;
 			}
 			if( dt.Rows.Count == 0 ) return null;                
-			// The wrapper is built from the whole table, so pkid plays no part in which row is
+			// The wrapper is built from the table and pkid, so pkid decides which row is
 			// chosen here.
-			ProductLinkMod dto = new ProductLinkMod(dt) ;                
+			ProductLinkMod dto = new ProductLinkMod(dt,pkid) ;                
 			return dto ;                
 		}                                
 		public static ProductLinkMod CreateProductLinkMod(DataTable dt)                
