@@ -182,15 +182,15 @@ namespace FENLARIA.Common
         {
             // A table qualifies only when its name matches the table or the view name. Any other
             // name returns null, even if the columns match, so callers must set TableName before
-            // calling. The pkid argument plays no part in selecting the row.
+            // calling. The pkid argument selects the row to wrap.
             if(dt.TableName != _TableName && dt.TableName != _ViewName)
             {return null;}
             else if(dt.Rows.Count == 0){return null;}
             else
             {
-                // The whole table is handed to the DataTable constructor, so which row is wrapped
-                // depends on Init(DataTable) in the base class.
-                ProductMod bs = new ProductMod(dt);
+                // The table and key are handed to the (DataTable, string) constructor, so the row
+                // is chosen by key in Init(dt, pkid) in the base class.
+                ProductMod bs = new ProductMod(dt, pkid);
                 return bs;
             }
         }
@@ -978,8 +978,8 @@ namespace FENLARIA.Common
 
        public override string ToString()
         { 
-            // This calls ToString on ProductId, which a new record has not yet assigned.
-            return ProductId.ToString();
+            // A new record has not yet assigned ProductId, so an empty string is returned then.
+            return ProductId ?? string.Empty;
         }
     }
 }
