@@ -401,7 +401,7 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			return RelatedStockCode.ToString();
+			return RelatedStockCode ?? string.Empty;
 		}
 
 		#endregion
