@@ -62,8 +62,8 @@ namespace FENLARIA.Common
         }
 
 		/// <summary>
-		/// Returns null for a table with an unexpected name or no rows. The pkid argument is not
-		/// used to pick a row here.
+		/// Returns null for a table with an unexpected name or no rows. The pkid argument picks
+		/// the row here.
 		/// </summary>
 		public static ProductStoreMod CreateProductStoreMod(DataTable dt, string pkid)
 		{
@@ -71,7 +71,7 @@ namespace FENLARIA.Common
 			if(dt.TableName!=_TableName&&dt.TableName!=_ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
 			
-			ProductStoreMod template = new ProductStoreMod(dt);;
+			ProductStoreMod template = new ProductStoreMod(dt, pkid);;
 			return template;
 		}
 
