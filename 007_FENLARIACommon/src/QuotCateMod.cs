@@ -17,7 +17,7 @@ namespace FENLARIA.Common
         /// <summary>
         /// This is the key value reported through PrimaryKey.
         /// </summary>
-        public static string _PrimaryKey = "Cateid"; //表的主键
+        public static string _PrimaryKey = "QuotCateID"; //表的主键
 
         public override string TableName { get { return _TableName; } }
         public override string ViewName { get { return _ViewName; } }
