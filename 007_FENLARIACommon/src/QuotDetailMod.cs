@@ -63,7 +63,7 @@ namespace FENLARIA.Common
             if (dt.TableName != QuotDetailMod._TableName && dt.TableName != _ViewName) return null;
             if (dt.Rows.Count == 0) return null;
 
-            QuotDetailMod dto = new QuotDetailMod(dt);
+            QuotDetailMod dto = new QuotDetailMod(dt, pkid);
             return dto;
         }
         public static QuotDetailMod CreateQuotDetailMod(DataTable dt)
