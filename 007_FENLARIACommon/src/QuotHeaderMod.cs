@@ -252,8 +252,8 @@ namespace FENLARIA.Common{
 		
 	    public override string ToString()
 	    {
-	      // Throws NullReferenceException when QuotID is DBNull, because the getter returns null.
-	      return QuotID.ToString();
+	      // Returns an empty string when QuotID is DBNull, because the getter returns null.
+	      return QuotID ?? string.Empty;
 	    }
   }
 }
