@@ -75,7 +75,7 @@ namespace FENLARIA.Common
                 return null;
             if (dt.Rows.Count == 0)
                 return null;
-            RelationApplyMod mod = new RelationApplyMod(dt);
+            RelationApplyMod mod = new RelationApplyMod(dt, pkid);
             return mod;
         }
         public static RelationApplyMod CreateRelationApplyMod(DataTable dt)
