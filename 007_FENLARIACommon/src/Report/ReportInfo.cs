@@ -66,6 +66,12 @@ namespace FENLARIA.Common.Report
 		/// <returns></returns>
 		[DllImport("winspool.drv", EntryPoint = "ClosePrinter")]
 		internal static extern bool APIClosePrinter(IntPtr hPrinter);
+
+		[DllImport("kernel32.dll")]
+		private static extern IntPtr GlobalLock(IntPtr hMem);
+
+		[DllImport("kernel32.dll")]
+		private static extern bool GlobalUnlock(IntPtr hMem);
 		#endregion
 
 		#region 构造函数
@@ -258,7 +264,14 @@ namespace FENLARIA.Common.Report
 				// SetPrinter.
 				hDevMode = PrinterSettings.GetHdevmode(PrinterSettings.DefaultPageSettings);
 				// Level 9 of SetPrinter sets the per-user default DEVMODE, with command 0.
-				if (!APISetPrinter(hPrinter, 9, hDevMode, 0))
+				// The buffer holds a single pointer to the locked DEVMODE.
+				IntPtr pDevMode = GlobalLock(hDevMode);
+				IntPtr pInfo = Marshal.AllocHGlobal(IntPtr.Size);
+				Marshal.WriteIntPtr(pInfo, pDevMode);
+				bool ok = APISetPrinter(hPrinter, 9, pInfo, 0);
+				Marshal.FreeHGlobal(pInfo);
+				GlobalUnlock(hDevMode);
+				if (!ok)
 					return false;
 				return hPrinter;
 			}
