@@ -73,7 +73,7 @@ namespace FENLARIA.Common
 
 		/// <summary>
 		/// Returns null rather than throwing when the table has neither the table name nor the view
-		/// name, or has no rows. pkid plays no part in this overload.
+		/// name, or has no rows. pkid selects the row the record is built from.
 		/// </summary>
 		public static RevPayableInfoMod CreateRevPayableInfoMod(DataTable dt, string pkid)
 		{
@@ -81,7 +81,7 @@ namespace FENLARIA.Common
 			if(dt.TableName!=_TableName&&dt.TableName!=_ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
 			
-			RevPayableInfoMod template = new RevPayableInfoMod(dt);;
+			RevPayableInfoMod template = new RevPayableInfoMod(dt, pkid);;
 			return template;
 		}
 
