@@ -75,7 +75,7 @@ namespace FENLARIA.Common
                 return null;
             if (dt.Rows.Count == 0)
                 return null;
-            STIDetailMod mod = new STIDetailMod(dt);
+            STIDetailMod mod = new STIDetailMod(dt, pkid);
             return mod;
         }
         public static STIDetailMod CreateSTIDetailMod(DataTable dt)
