@@ -73,7 +73,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			STIDetailStorageLocationInfoMod mod = new STIDetailStorageLocationInfoMod(dt);
+			STIDetailStorageLocationInfoMod mod = new STIDetailStorageLocationInfoMod(dt,pkid);
 			return mod;
 		}
 		public static STIDetailStorageLocationInfoMod CreateSTIDetailStorageLocationInfoMod(DataTable dt)
