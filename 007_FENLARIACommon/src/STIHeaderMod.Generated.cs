@@ -122,7 +122,7 @@ namespace FENLARIA.Common {
             // not as an empty instance.
             if (dt.Rows.Count == 0)
                 return null;
-            STIHeaderMod obj = new STIHeaderMod(dt);
+            STIHeaderMod obj = new STIHeaderMod(dt, pkid);
             return obj;
         }
         public static STIHeaderMod CreateSTIHeaderMod(DataTable dt) {
