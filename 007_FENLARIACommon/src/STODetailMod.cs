@@ -99,8 +99,7 @@ namespace FENLARIA.Common
 
         /// <summary>
         /// Returns null rather than throwing when the table has an unrelated name or no rows.
-        /// Callers must check for null. The pkid argument is passed to nothing here, so the result
-        /// is built from the whole table.
+        /// Callers must check for null. The pkid argument selects the row the result wraps.
         /// </summary>
         public static STODetailMod CreateSTODetailMod(System.Data.DataTable dt, string pkid)
         {
@@ -109,7 +108,7 @@ namespace FENLARIA.Common
 
             // An empty table yields null, so a caller never holds a record with no row behind it.
             if (dt.Rows.Count == 0) return null;
-            STODetailMod ret = new STODetailMod(dt);
+            STODetailMod ret = new STODetailMod(dt, pkid);
             return ret;
         }
 
