@@ -77,7 +77,7 @@ namespace FENLARIA.Common
         {
             if(dt.TableName!=_TableName && dt.TableName!=_ViewName) return null;
             if(dt.Rows.Count==0) return null;
-            ServiceOrderDetailMod a=new ServiceOrderDetailMod(dt);
+            ServiceOrderDetailMod a=new ServiceOrderDetailMod(dt,pkid);
             return a;
         }
         public static ServiceOrderDetailMod CreateServiceOrderDetailMod( DataTable dt )
@@ -202,7 +202,7 @@ namespace FENLARIA.Common
         public override string ToString()
         {
             // Uses the primary-key field as the display text.
-            return DeatailCode.ToString();
+            return DeatailCode ?? string.Empty;
         }
         public static string _TableName="ServiceOrderDetail";
         public static string _ViewName="V_ServiceOrderDetail";
