@@ -90,7 +90,7 @@ namespace FENLARIA.Common
 		 }
 	
 		/// <summary>
-		/// Null for a wrong table name or no rows; the pkid argument is not used.
+		/// Null for a wrong table name or no rows; the pkid argument selects the record.
 		/// </summary>
 		public static SettleCurrencyInfoMod CreateSettleCurrencyInfoMod(DataTable dt, string pkid)
 		{
@@ -100,7 +100,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0) {
 				return null;
 			}
-			SettleCurrencyInfoMod item = new SettleCurrencyInfoMod(dt);
+			SettleCurrencyInfoMod item = new SettleCurrencyInfoMod(dt, pkid);
 			return item;
 		}
 		
@@ -199,8 +199,8 @@ namespace FENLARIA.Common
 		#region "Methods"
 		public override string ToString()
 		{
-			// Throws while PKID is DBNull, as the getter then returns null.
-			return  PKID.ToString();
+			// Returns an empty string while PKID is DBNull, as the getter then returns null.
+			return  PKID ?? string.Empty;
 		}
 		
 		#endregion
