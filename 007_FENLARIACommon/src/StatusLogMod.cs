@@ -113,12 +113,12 @@ namespace FENLARIA.Common
 
 		public static StatusLogMod CreateStatusLogMod(DataTable dt,string pkid)
 		{
-			// The pkid argument is ignored.
+			// The pkid argument selects the row.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			else if (dt.Rows.Count == 0) return null;
 			else 
 			{
-				StatusLogMod Mod = new StatusLogMod(dt);
+				StatusLogMod Mod = new StatusLogMod(dt,pkid);
 				return Mod;
 			}
 		}
