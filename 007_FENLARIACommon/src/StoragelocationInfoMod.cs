@@ -257,7 +257,7 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			return StorageLocationId.ToString();
+			return StorageLocationId ?? string.Empty;
 		}
 
 		#endregion
