@@ -73,8 +73,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is never used. The record is built from the whole table, just as in
-        /// the single-argument overload.
+        /// The record is built from the row of the table whose primary key matches pkid.
         /// </summary>
         public static StoragelocationLogMod CreateStoragelocationLogMod(DataTable dt, string pkid)
         {
@@ -84,7 +83,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0) return null;
 
  
-            StoragelocationLogMod mod = new StoragelocationLogMod(dt);
+            StoragelocationLogMod mod = new StoragelocationLogMod(dt, pkid);
             return mod;
         }
 
