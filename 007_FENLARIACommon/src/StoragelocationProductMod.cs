@@ -116,9 +116,8 @@ namespace FENLARIA.Common
 				return null;
 			if (dt.Rows.Count == 0)
 				return null;
-			// pkid does not select a row here. The record is built from the whole table, as in the
-			// single-argument overload.
-			mod = new StoragelocationProductMod(dt);
+			// pkid selects the row the record is built from.
+			mod = new StoragelocationProductMod(dt, pkid);
 			return mod;
 		}
 		public static StoragelocationProductMod CreateStoragelocationProductMod(DataTable dt )
