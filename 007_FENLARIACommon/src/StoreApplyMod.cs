@@ -193,7 +193,7 @@ namespace FENLARIA.Common
 
 
 
-		StoreApplyMod m=new StoreApplyMod(dt);
+		StoreApplyMod m=new StoreApplyMod(dt, pkid);
 
 
 
