@@ -73,7 +73,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			StoresInfoMod mod = new StoresInfoMod(dt);
+			StoresInfoMod mod = new StoresInfoMod(dt,pkid);
 			return mod;
 		}
 		public static StoresInfoMod CreateStoresInfoMod(DataTable dt)
