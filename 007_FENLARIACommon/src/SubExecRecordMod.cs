@@ -196,8 +196,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException when SubExecRecCode is DBNull or unset.
-			return SubExecRecCode.ToString();
+			// Returns an empty string when SubExecRecCode is DBNull or unset.
+			return SubExecRecCode ?? string.Empty;
 		}
 		#endregion
 	}
