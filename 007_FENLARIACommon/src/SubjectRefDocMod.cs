@@ -192,7 +192,7 @@ namespace FENLARIA.Common
 
 
 
-		SubjectRefDocMod m=new SubjectRefDocMod(dt);
+		SubjectRefDocMod m=new SubjectRefDocMod(dt, pkid);
 
 
 
