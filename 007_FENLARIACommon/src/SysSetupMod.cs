@@ -99,13 +99,12 @@ namespace FENLARIA.Common
 
 		public static SysSetupMod CreateSysSetupMod(DataTable dt,string pkid)
 		{
-			// pkid is never used here; the whole table goes to the DataTable constructor, so the
-			// key does not choose the row.
+			// The table and pkid go to the keyed constructor, so the key chooses the row.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			else if (dt.Rows.Count == 0) return null;
 			else 
 			{
-				SysSetupMod Mod = new SysSetupMod(dt);
+				SysSetupMod Mod = new SysSetupMod(dt,pkid);
 				return Mod;
 			}
 		}
@@ -180,8 +179,8 @@ ChangeFileds.Add("Remarks");
 		}
 		public override string ToString()
 		{
-			// Throws when InfoType is null, as it is on a fresh record.
-			return InfoType.ToString();
+			// Returns an empty string when InfoType is null, as it is on a fresh record.
+			return InfoType ?? string.Empty;
 		}
 
 	}
