@@ -124,9 +124,8 @@ namespace FENLARIA.Common
 			// An empty table gives null rather than a record with no row behind it.
 			if (dt.Rows.Count == 0)
 				return null;
-			// pkid is not passed on. The record is built from the table alone, the same as the
-			// one-argument overload.
-			mod = new SystemConfigMod(dt);
+			// pkid is passed on, so the record is built from the row with that key.
+			mod = new SystemConfigMod(dt, pkid);
 			return mod;
 		}
 		public static SystemConfigMod CreateSystemConfigMod(DataTable dt )
