@@ -339,8 +339,8 @@ namespace FENLARIA.Common
         /// <returns></returns>
         public override string ToString()
         {
-            // This throws when ColumnId is null.
-            return this.ColumnId.ToString();
+            // This returns an empty string when ColumnId is null.
+            return this.ColumnId ?? string.Empty;
         }
 
         #endregion
