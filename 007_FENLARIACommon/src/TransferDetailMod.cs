@@ -392,8 +392,8 @@ namespace FENLARIA.Common
 
 		public override string ToString()  
         {  
-            // Throws NullReferenceException when DetailID is DBNull.
-            return DetailID.ToString();
+            // Empty when DetailID is DBNull.
+            return DetailID ?? string.Empty;
         }  
 	}
 }
