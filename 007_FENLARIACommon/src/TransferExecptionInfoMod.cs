@@ -204,9 +204,9 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // Throws NullReferenceException when PKID is null, which the optional schema column
+            // Returns an empty string when PKID is null, which the optional schema column
             // allows.
-            return PKID.ToString();
+            return PKID ?? string.Empty;
         }
     }
 }
