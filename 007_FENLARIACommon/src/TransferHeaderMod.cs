@@ -172,9 +172,8 @@ public class TransferHeaderMod : BaseDto
 		// An empty table yields null rather than a record with no row behind it.
 		if (dt.Rows.Count == 0)
 			return null;
-		// The pkid argument takes no part in building the record. The plain table constructor runs
-		// just as in the overload below.
-		TransferHeaderMod m = new TransferHeaderMod(dt);
+		// The pkid argument selects the row through the keyed table constructor.
+		TransferHeaderMod m = new TransferHeaderMod(dt, pkid);
 		return m;
 	}
 	
