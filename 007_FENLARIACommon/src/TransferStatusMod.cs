@@ -196,8 +196,8 @@ namespace FENLARIA.Common
 
 
 
-		// The record is built from the table alone.
-		TransferStatusMod m=new TransferStatusMod(dt);
+		// The record is built from the row with the given key.
+		TransferStatusMod m=new TransferStatusMod(dt, pkid);
 
 
 
