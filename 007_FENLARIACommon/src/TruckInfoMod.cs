@@ -92,7 +92,7 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Behaves exactly like the single-table overload; the row is not picked by pkid here.
+		/// Behaves like the single-table overload, but binds to the row picked by pkid.
 		/// </summary>
 		public static new TruckInfoMod CreateTruckInfoMod(DataTable dt, string pkid)
 		{
@@ -106,7 +106,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0)
 				return null;
 
-			TruckInfoMod dto = new TruckInfoMod(dt);
+			TruckInfoMod dto = new TruckInfoMod(dt, pkid);
 
 			return dto;
 		}
