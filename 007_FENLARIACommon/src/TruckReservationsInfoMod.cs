@@ -86,8 +86,8 @@ namespace FENLARIA.Common
 		#region static method
         /// <summary>
         /// Returns null when the table name matches neither TruckReservationsInfo nor
-        /// V_TruckReservationsInfo, or when it has no rows. Otherwise the whole table is handed to
-        /// the table constructor, as in the overload without pkid.
+        /// V_TruckReservationsInfo, or when it has no rows. Otherwise the table and pkid are handed
+        /// to the constructor that selects the row by key.
         /// </summary>
         public static TruckReservationsInfoMod CreateTruckReservationsInfoMod(DataTable dt, string pkid)
         {
@@ -97,7 +97,7 @@ namespace FENLARIA.Common
                 return null;
             else
             {
-                TruckReservationsInfoMod M = new TruckReservationsInfoMod(dt);
+                TruckReservationsInfoMod M = new TruckReservationsInfoMod(dt, pkid);
                 return M;
             }
         }
