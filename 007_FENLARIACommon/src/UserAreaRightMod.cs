@@ -120,8 +120,8 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0) return null;
             
             
-            // pkid is not used; the result is the same as CreateUserAreaRightMod(dt).
-            UserAreaRightMod li = new UserAreaRightMod(dt);
+            // The row whose primary key equals pkid is read.
+            UserAreaRightMod li = new UserAreaRightMod(dt, pkid);
             return li;
         }
 
