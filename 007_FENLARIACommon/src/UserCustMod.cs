@@ -86,7 +86,7 @@ namespace FENLARIA.Common
 		#region static method
         /// <summary>
         /// Returns null when the table name matches neither UserCust nor V_UserCust, or when the
-        /// table has no rows. The record is built from the whole table, not from a row chosen by
+        /// table has no rows. The record is built from the row chosen by
         /// pkid.
         /// </summary>
         public static UserCustMod CreateUserCustMod(DataTable dt, string pkid)
@@ -97,7 +97,7 @@ namespace FENLARIA.Common
                 return null;
             else
             {
-                UserCustMod M = new UserCustMod(dt);
+                UserCustMod M = new UserCustMod(dt, pkid);
                 return M;
             }
         }
