@@ -206,8 +206,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws when LogiId is DBNull, because the getter's cast runs first.
-			return LogiId.ToString();
+			// Reads the raw column, so a DBNull key gives an empty string.
+			return DataRow["logiid"].ToString();
 		}
 		#endregion
 	}
