@@ -296,9 +296,9 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // Throws NullReferenceException when AppCode is null, for instance on a fresh record
+            // Returns an empty string when AppCode is null, for instance on a fresh record
             // whose AppCode was never set.
-            return AppCode.ToString();
+            return AppCode ?? string.Empty;
         }
     }
 }
