@@ -123,8 +123,8 @@ namespace FENLARIA.Common
 			Init(dt, pkid);
 		}
 		/// <summary>
-		/// Returns null if the table is neither WorkPlan nor V_WorkPlan, or if it has no rows. pkid
-		/// is not used, so the result is bound the same way as by the overload without a key.
+		/// Returns null if the table is neither WorkPlan nor V_WorkPlan, or if it has no rows. The
+		/// result is bound to the row whose key equals pkid.
 		/// </summary>
 		public static WorkPlanMod CreateWorkPlanMod(System.Data.DataTable dt, string pkid)
 		{
@@ -136,7 +136,7 @@ namespace FENLARIA.Common
 			 return null;
 			else
 			{
-			WorkPlanMod t= new WorkPlanMod(dt);
+			WorkPlanMod t= new WorkPlanMod(dt, pkid);
 			   return t;
 			   }
 		}
