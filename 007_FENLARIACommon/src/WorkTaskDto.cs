@@ -324,8 +324,8 @@ namespace FENLARIA.Common
 		#endregion
 		public override string ToString() 
 		{
-			// Same as Value: a null TaskID throws here.
-			return TaskID.ToString();
+			// Unlike Value, a null TaskID gives an empty string here.
+			return TaskID ?? string.Empty;
 		}
 		
 		/// <summary>
