@@ -120,8 +120,8 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0) return null;
             
             
-            // pkid is ignored, and the whole table is passed to Init.
-            WorkTaskMod li = new WorkTaskMod(dt);
+            // The table and pkid are passed to Init to select the matching row.
+            WorkTaskMod li = new WorkTaskMod(dt, pkid);
             return li;
         }
 
