@@ -379,11 +379,11 @@ namespace FENLARIA.Win
 
                 string strPostData;
 
-                strPostData = "txtToUser=" + UserInfo.CustCode + "&txtUserName=" + UserInfo.UserName
-                    + "&txtPwd=" + UserInfo.Password + "&txtMAC=" + GetMac();
+                strPostData = "txtToUser=" + EscapeFormValue(UserInfo.CustCode) + "&txtUserName=" + EscapeFormValue(UserInfo.UserName)
+                    + "&txtPwd=" + EscapeFormValue(UserInfo.Password) + "&txtMAC=" + EscapeFormValue(GetMac());
 
                 objRequest.ContentType = "application/x-www-form-urlencoded";
-                objRequest.ContentLength = strPostData.Length;
+                objRequest.ContentLength = Encoding.Default.GetByteCount(strPostData);
                 objRequest.Method = "POST";
 
                 objRequest.CookieContainer = objCookie;
@@ -412,6 +412,15 @@ namespace FENLARIA.Win
 
             }
             catch (Exception ex) { throw ex; }
+        }
+
+        /// <summary>
+        /// Escapes the characters that delimit form fields, leaving other characters as they are.
+        /// </summary>
+        private static string EscapeFormValue(string value)
+        {
+            if (value == null) return "";
+            return value.Replace("%", "%25").Replace("&", "%26").Replace("+", "%2B").Replace("=", "%3D");
         }
 
         /// <summary>
