@@ -276,11 +276,13 @@ namespace FENLARIA.Win
                         {
                             // dr1.Length counts every level-1 row, including "T" rows and ones
                             // matched earlier, so it can differ from the number of items actually
-                            // shown. The item placed directly in the final slot gets no Click
-                            // handler and no submenu.
+                            // shown. The item placed directly in the final slot gets the same
+                            // Click handler and submenu as the earlier slots.
                             if (dr1.Length == menucount)
                             {
                                 this.menuMain.Items.Insert(tag++, ti);
+                                ti.Click += new EventHandler(Menu_Click);
+                                LoadMenuItem(dt_Menu, ti, dr["SubMenuid"].ToString(), menuid);
                             }
                             else
                             {
