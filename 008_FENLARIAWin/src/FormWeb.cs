@@ -134,6 +134,17 @@ namespace FENLARIA.Win
             this.Close();
         }
 
+        private static string EscapeLikeValue(string value)
+        {
+            string result = "";
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']') result += "[" + c + "]";
+                else result += c;
+            }
+            return result.Replace("'", "''");
+        }
+
 
         private void web_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
@@ -155,10 +166,10 @@ namespace FENLARIA.Win
             if (e.Url.ToString().ToLower().IndexOf("menuid") == -1)
             {
                 DataTable menu = DataCache.GetInstance().MenuData;
-                DataRow[] nowrows = menu.Select("PageName like '" + e.Url.AbsoluteUri.Replace(WebSite, "").Trim('/').Replace("'", "''") + "%'");
+                DataRow[] nowrows = menu.Select("PageName like '" + EscapeLikeValue(e.Url.AbsoluteUri.Replace(WebSite, "").Trim('/')) + "%'");
                 if (nowrows.Length == 0)   //代表当前访问的网址需要带参数
                 {
-                    DataRow[] lastrows = menu.Select("PageName like '" + web.Url.AbsoluteUri.Replace(WebSite, "").Trim('/').Replace("'", "''") + "%'");
+                    DataRow[] lastrows = menu.Select("PageName like '" + EscapeLikeValue(web.Url.AbsoluteUri.Replace(WebSite, "").Trim('/')) + "%'");
                     if (lastrows.Length == 1)   //表示从系统菜单中产生的用户输入网址
                     {
                         e.Cancel = true;
@@ -255,7 +266,7 @@ namespace FENLARIA.Win
             e.Cancel = true;
             try
             {
-                if (web.StatusText.Length <= reportwith.Length) throw new Exception(string.Format("报表地址错误！{0}", web.StatusText));
+                if (url.Length <= reportwith.Length) throw new Exception(string.Format("报表地址错误！{0}", url));
                 FENLARIA.Win.Common.Report.frmRPTReport frmRPTReport = null;
                 this.InitBSRPTReport(ref frmRPTReport, url, reportwith);
                 if (frmRPTReport == null) this.ShowMessage(string.Format("{0} 报表未实现！", url), frmBase.MsgType.Infomation); 
