@@ -655,6 +655,8 @@ namespace FENLARIA.Win
                     // Iteration is driven by the old snapshot's tables. A panel that first appears
                     // in a later refresh has no old table and gets no balloon for that round.
                     DataTable tableNew=dsnew.Tables[tableTemp.TableName];
+                    if (tableNew == null)
+                        continue;
 
                     DataTable dtDel = null,dtAdd=null,d1 = null,d2 = null;
                    // The out parameters are declared as (add, dif1, dif2, del). The variable named
