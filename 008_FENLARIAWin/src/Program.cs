@@ -15,6 +15,8 @@ namespace FENLARIA.Win
 {
     static class Program
     {
+        private static System.Threading.Mutex mutex;
+
         /// <summary>
         /// 应用程序的主入口点。
         /// </summary>
@@ -38,9 +40,9 @@ namespace FENLARIA.Win
             {
                 bool ret;
                 // The mutex name is the product name, so a second copy of the same product sees
-                // ret false and exits. The mutex is held in a local, so the check holds only while
-                // it stays alive.
-                System.Threading.Mutex mutex = new System.Threading.Mutex(false, Application.ProductName, out ret);
+                // ret false and exits. The mutex is held in a static field, so it stays alive for
+                // the life of the process.
+                mutex = new System.Threading.Mutex(false, Application.ProductName, out ret);
                 if (!ret)
                 {
                     MessageBox.Show("程序已经运行！");
@@ -76,7 +78,7 @@ namespace FENLARIA.Win
             {
                 // The default font and skins are set before any form is built, so that the login
                 // form already uses them.
-                DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("宋体", float.Parse("9.25"));
+                DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("宋体", float.Parse("9.25", System.Globalization.CultureInfo.InvariantCulture));
                 DevExpress.UserSkins.BonusSkins.Register();
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
