@@ -59,9 +59,11 @@ namespace FENLARIA.Win
             DataView dw = dtMemoSelect.DefaultView;
            
             // The range is built from the editors' text in "yyyy-MM-dd HH:mm" form and compared as
-            // a date by the filter, with both ends inclusive. An empty or unparsable editor text
-            // makes the filter throw.
-            dw.RowFilter = @" CreateDate   > =   '" + dxDateFrom.Text + @" '   and   CreateDate   <=   '" + dxDateTo.Text + @" '";
+            // a date by the filter, with both ends inclusive. An empty editor leaves that end of
+            // the range open; an unparsable editor text makes the filter throw.
+            string sFrom = dxDateFrom.Text.Trim() == "" ? DateTime.MinValue.ToString("yyyy-MM-dd HH:mm") : dxDateFrom.Text;
+            string sTo = dxDateTo.Text.Trim() == "" ? DateTime.MaxValue.ToString("yyyy-MM-dd HH:mm") : dxDateTo.Text;
+            dw.RowFilter = @" CreateDate   > =   '" + sFrom + @" '   and   CreateDate   <=   '" + sTo + @" '";
             // ToTable detaches the visible rows from dtMemoSelect. Edits to SelectTM, including
             // the Selected flags, are lost on the next rebind and never reach dtMemoSelect.
             SelectTM = dw.ToTable();
