@@ -57,7 +57,7 @@ namespace FENLARIA.Win.Account.Account
 
                     // Yields the time slice on each pass of the fitting loop.
                     Thread.Sleep(0);
-                    if (currentGridWidth <= totalGridWidth)
+                    if (currentGridWidth <= totalGridWidth || currentGridWidth <= dt_Data.Rows.Count * accountNameWidth)
                         break;
                     else
                     {
