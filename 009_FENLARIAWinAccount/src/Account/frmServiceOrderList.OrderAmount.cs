@@ -149,7 +149,7 @@ namespace FENLARIA.Win.Account.Account
                 foreach(DataRow dr in this.Data.Tables["Order"].Rows)
                 {
                     // A row with zero quantity cannot extend past the current service period.
-                    if(Convert.ToInt32(dr["Quantity"]) == 0 && Convert.ToDateTime(dr["EndDate"]) > GetPeriodEndDate())
+                    if((dr["Quantity"].ToString() == "" || Convert.ToInt32(dr["Quantity"]) == 0) && Convert.ToDateTime(dr["EndDate"]) > GetPeriodEndDate())
                     {
                         this.ShowMessage(string.Format("{0}的调整期限已经超过现有服务期限，请输入{0}的数量。", dr["ServiceName"]), MsgType.Waring);
                         return 1;
