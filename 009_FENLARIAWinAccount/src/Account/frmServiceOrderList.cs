@@ -394,8 +394,12 @@ namespace FENLARIA.Win.Account.Account
                     colBuy_StartDate.OptionsColumn.AllowEdit = false;
                     colRenewalsF_StartDate.OptionsColumn.AllowEdit = false;
                     colRenewalsS_StartDate.OptionsColumn.AllowEdit = false;
-                    gvRenewalsFInfo.GetDataRow(0)["Quantity"] = gvRenewalsFInfo.GetDataRow(0)["SourceQuantity"];
-                    gvRenewalsSInfo.GetDataRow(0)["Quantity"] = gvRenewalsSInfo.GetDataRow(0)["SourceQuantity"];
+                    DataRow rowF = gvRenewalsFInfo.GetDataRow(0);
+                    if (rowF != null)
+                        rowF["Quantity"] = rowF["SourceQuantity"];
+                    DataRow rowS = gvRenewalsSInfo.GetDataRow(0);
+                    if (rowS != null)
+                        rowS["Quantity"] = rowS["SourceQuantity"];
                     // Amounts are recomputed because the quantities above have just changed.
                     SetOrderAmount();
                 }
