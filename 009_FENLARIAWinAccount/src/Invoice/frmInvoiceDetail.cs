@@ -144,7 +144,7 @@ namespace FENLARIA.Win.Account.Invoice
                 // the client clock.
                 ds.Tables[0].Rows[0]["ApplyDate"] = CBusinessDAL.ServerDate.Date;
                 
-                // The customer name field is not copied back, so edits to it are never submitted.
+                ds.Tables[0].Rows[0]["CustomerName"] = txtCustomerName.Text;
                 ds.Tables[0].Rows[0]["TaxNo"] = txtInvIdentity.Text;
                 ds.Tables[0].Rows[0]["TaxAddr"] = txtInvAddr.Text;
                 ds.Tables[0].Rows[0]["TaxTel"] = txtInvTel.Text;
