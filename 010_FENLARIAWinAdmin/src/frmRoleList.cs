@@ -59,7 +59,7 @@ namespace FENLARIA.Win.Admin
             }
             catch (Exception)
             {
-
+                this.btnSave.Enabled = false;
             }
 
         }
@@ -220,10 +220,13 @@ namespace FENLARIA.Win.Admin
                     this.tree.Nodes[0].Expand();
                 }
 
+                this.btnSave.Enabled = true;
                 return true;
             }
             catch (Exception)
             {
+                this.tree.Nodes.Clear();
+                this.btnSave.Enabled = false;
                 return false;
             }
         }
