@@ -34,7 +34,10 @@ namespace FENLARIA.Win.Admin
         /// </summary>
         private void BindData()
         {
-            InitMenu();
+            if (!InitMenu())
+            {
+                tree.Nodes.Clear();
+            }
         }
 
         /// <summary>
@@ -82,7 +85,7 @@ namespace FENLARIA.Win.Admin
             }
             catch (Exception)
             {
-                // Any failure is swallowed, so the tree can be left empty or only partly built.
+                // Any failure is swallowed; BindData then clears the tree, so it cannot be saved.
                 return false;
             }
         }
@@ -260,6 +263,13 @@ namespace FENLARIA.Win.Admin
         {
             try
             {
+                if (tree.Nodes.Count == 0)
+                {
+                    Message(SysMessageInfo.SAVE_N, string.Empty);
+                    return;
+                }
+                strMenuIDs = "";
+                strDMenuIDs = "";
                 this.GetCheckedMenu(tree.Nodes);
                 if (strMenuIDs == null)
                 {
