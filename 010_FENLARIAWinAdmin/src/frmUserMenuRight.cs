@@ -133,12 +133,12 @@ namespace FENLARIA.Win.Admin
                 node.Tag = row["SubMenuID"].ToString();
 
                 // A remembered choice for this module takes precedence over the saved database
-                // state (a non-null userid). Matching uses a substring search within the
+                // state (a non-null userid). Matching compares whole ids within the
                 // remembered id list.
-                if (rights.ContainsKey(list.SelectedNode.Tag.ToString()))
+                if (list.SelectedNode != null && rights.ContainsKey(list.SelectedNode.Tag.ToString()))
                 {
                     string right = rights[list.SelectedNode.Tag.ToString()].ToString();
-                    if (right.IndexOf(row["SubMenuID"].ToString()) >= 0)
+                    if (("," + right + ",").IndexOf("," + row["SubMenuID"].ToString() + ",") >= 0)
                     {
                         node.Checked = true;
                     }
@@ -178,10 +178,10 @@ namespace FENLARIA.Win.Admin
                 parentNode.Nodes.Add(cTn);
                 cTn.Text = row["MenuName"].ToString();
 
-                if (rights.ContainsKey(list.SelectedNode.Tag.ToString()))
+                if (list.SelectedNode != null && rights.ContainsKey(list.SelectedNode.Tag.ToString()))
                 {
                     string right = rights[list.SelectedNode.Tag.ToString()].ToString();
-                    if (right.IndexOf(row["SubMenuID"].ToString()) >= 0)
+                    if (("," + right + ",").IndexOf("," + row["SubMenuID"].ToString() + ",") >= 0)
                     {
                         cTn.Checked = true;
                     }
