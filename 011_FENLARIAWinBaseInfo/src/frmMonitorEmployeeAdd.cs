@@ -283,12 +283,13 @@ namespace FENLARIA.Win.BaseInfo
 
                     if (empl.EmpImage != null)
                     {
-                        // Image.FromStream is given a stream that is disposed at the end of this
-                        // block, so the displayed image is kept only for as long as the picture
-                        // box still shows it.
+                        // The image read from the stream is copied into a new bitmap, so the
+                        // displayed image does not depend on the stream disposed at the end of
+                        // this block.
                         using (MemoryStream imgStream = new MemoryStream(empl.EmpImage))
+                        using (Image imgTmp = Image.FromStream(imgStream))
                         {
-                            this.picEmployeePhotoBig.Image = Image.FromStream(imgStream);
+                            this.picEmployeePhotoBig.Image = new Bitmap(imgTmp);
                         }
                     }
 
