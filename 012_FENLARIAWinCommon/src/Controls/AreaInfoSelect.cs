@@ -467,6 +467,13 @@ namespace FENLARIA.Win.Common.Controls
                     }
                 }
 
+                if ((value as string).Length < 12)
+                    this.lst4.SelectedIndex = -1;
+                if ((value as string).Length < 9)
+                    this.lst3.SelectedIndex = -1;
+                if ((value as string).Length < 6)
+                    this.lst2.SelectedIndex = -1;
+
                 this.text = t;
                 // The full input is stored as the value even if some segment found no matching
                 // item.
