@@ -18,6 +18,7 @@ namespace FENLARIA.Win.Common.Controls
             InitializeComponent();
         }
         AuditInfoList auditinfolist = null;
+        int savedWidth = 0;
         /// <summary>
         /// 按钮控件
         /// </summary>
@@ -54,6 +55,12 @@ namespace FENLARIA.Win.Common.Controls
         {
         }
 
+        private void ShowBar()
+        {
+            if (this.Width == 0 && savedWidth > 0) this.Width = savedWidth;
+            this.Visible = true;
+        }
+
         void auditinfolist_StatusChanged(object sender, EventArgs e)
         {
             // Reads auditinfolist without a null check, which holds only because the handler is
@@ -67,6 +74,7 @@ namespace FENLARIA.Win.Common.Controls
                 this.Visible = false;
                 // View also collapses the width to zero so a docked or auto-sized neighbour
                 // reclaims the space; Edit only hides.
+                if (this.Width > 0) savedWidth = this.Width;
                 this.Width = 0; 
             }
             else if (auditinfolist.Action == FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit)
@@ -80,6 +88,7 @@ namespace FENLARIA.Win.Common.Controls
                         break;
                     case FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.WaitApprove:
                         {
+                            ShowBar();
                             this.bntOK.Visible = true;
                             this.btnNo.Visible = true;
                             this.btnSend.Visible = false;
@@ -88,6 +97,7 @@ namespace FENLARIA.Win.Common.Controls
                         break;
                     case FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.LastWaitApprove:
                         {
+                            ShowBar();
                             // The guards on bntOK.Visible make the swap happen only on a change of
                             // state: after approval the approve and reject pair is replaced by
                             // submit and send, and back again when the approval is cleared.
@@ -113,8 +123,8 @@ namespace FENLARIA.Win.Common.Controls
                                 }
                             }
                         } break;
-                    // Any status other than the three handled hides the whole bar; Visible is
-                    // never set back to true here, so a bar once hidden stays hidden.
+                    // Any status other than the three handled hides the whole bar; the two
+                    // waiting-approval statuses show it again.
                     default:
                         this.Visible = false;
                         break;
