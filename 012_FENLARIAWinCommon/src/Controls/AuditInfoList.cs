@@ -783,7 +783,11 @@ namespace FENLARIA.Win.Common.Controls
 				}
 				else if (action == ActionEnum.Audit)
 				{
-					newSNO = SNO+1;
+					// If drafts for the next level were already chosen, SNO already points at that level.
+					if (ds.Tables[AuditInfoMod._TableName].Select("Status = 'New' and VersionNo = "+VersionNo+" and SNO = "+SNO).Length == 0)
+					{
+						newSNO = SNO+1;
+					}
 				}
 				string ApproveByBak = "";
 				// Existing drafts for the target level are read before the dialog so they can be
