@@ -49,6 +49,7 @@ namespace FENLARIA.Win.Common.Controls
 				// not parse makes Parse throw rather than return false.
 				object tocomparevalue = controltovalidate.GetValue();
 				object comparevalue = controltocompare.GetValue();
+				if(!string.IsNullOrEmpty(Convert.ToString(comparevalue)))
 				switch(Type)
 				{
 					case TypeEnum.Date:
