@@ -177,6 +177,7 @@ namespace FENLARIA.Win.Common.Controls
 		{
 			// An empty value clears the choice, shows DefaultText, clears the linked position's
 			// department and returns false.
+			ClearChecked(this.tree.Nodes);
 			if (System.String.IsNullOrEmpty(value))
 			{
 				this.text = "";
@@ -217,6 +218,15 @@ namespace FENLARIA.Win.Common.Controls
 			}
 		}
 		#endregion
+		private void ClearChecked(TreeNodeCollection nodes)
+		{
+			foreach (TreeNode n in nodes)
+			{
+				n.Checked = false;
+				ClearChecked(n.Nodes);
+			}
+		}
+
 		#region 获取部门的值
 		/// <summary>
 		/// 获取部门的值
@@ -303,9 +313,9 @@ namespace FENLARIA.Win.Common.Controls
 		/// </summary>
 		private void popDept_QueryResultValue(object sender, DevExpress.XtraEditors.Controls.QueryResultValueEventArgs e)
 		{
-			// Popup opening clears SelectedNode, so closing without picking a node comes here and
-			// keeps the old value.
-			if (this.tree.SelectedNode == null)
+			// In Radio mode, popup opening clears SelectedNode, so closing without picking a node
+			// comes here and keeps the old value.
+			if (this.tree.SelectedNode == null && !this.tree.CheckBoxes)
 			{
 				if (e.Value != null && e.Value.ToString().Trim() != "")
 				{
