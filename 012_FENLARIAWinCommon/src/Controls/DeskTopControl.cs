@@ -103,6 +103,7 @@ namespace FENLARIA.Win.Common.Controls
                 }
                 // Every column is added in one AddRange call, before the data source is set, so
                 // the view already has the fields it needs when the rows arrive.
+                gridView.Columns.Clear();
                 gridView.Columns.AddRange(list.ToArray());
                 //数据源
                 GridDeskTop.DataSource = DataSource.DefaultView;
