@@ -149,7 +149,7 @@ namespace FENLARIA.Win.Common.Controls
 
         private void txtEmployee_EditValueChanged(object sender, EventArgs e)
         {
-            this.text = txtEmployee.Text;
+            if (showtype == ShowType.Text) this.text = txtEmployee.Text;
             // Fires for any change of the editor's value, whether typed or set in code.
             if (ValueChanged != null) ValueChanged(this, e);
         }
