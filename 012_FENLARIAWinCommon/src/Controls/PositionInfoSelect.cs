@@ -209,9 +209,10 @@ namespace FENLARIA.Win.Common.Controls
         {
             // Value and text are cached here on every selection change; GetValue returns this
             // cached value rather than reading the combo box. The "as" cast yields null when
-            // nothing is selected, so Value access would then throw.
-            this.value = (((this.cboPositionInfo.SelectedItem as DevExpress.XtraEditors.Controls.ImageComboBoxItem).Value).ToString());
-            this.text = (this.cboPositionInfo.SelectedItem as DevExpress.XtraEditors.Controls.ImageComboBoxItem).Description;
+            // nothing is selected, so both are then cached as empty strings.
+            DevExpress.XtraEditors.Controls.ImageComboBoxItem selected = this.cboPositionInfo.SelectedItem as DevExpress.XtraEditors.Controls.ImageComboBoxItem;
+            this.value = selected != null ? selected.Value.ToString() : "";
+            this.text = selected != null ? selected.Description : "";
             if (SelectedIndexChanged != null)
                 SelectedIndexChanged(this, e);
         }
