@@ -254,6 +254,7 @@ namespace FENLARIA.Win.Common.Controls
                     }
                     text = text.Trim(',').Trim();
                     this.text = text;
+                    this.value = value;
                     this.cbo.EditValueChanged -= new System.EventHandler(this.cbo_EditValueChanged);
                     this.cbo.SetEditValue(text);
                     this.cbo.EditValueChanged += new System.EventHandler(this.cbo_EditValueChanged);
