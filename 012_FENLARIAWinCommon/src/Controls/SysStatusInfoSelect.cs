@@ -93,8 +93,10 @@ namespace FENLARIA.Win.Common.Controls {
                 }
                 this.allItemValue = this.allItemValue.Trim(new char[] { ',' });
 
-                // With no value chosen yet, the control starts out meaning "all statuses".
-                if (string.IsNullOrEmpty(this.value)) {
+                // With no value chosen yet and no default item type, the control starts out meaning
+                // "all statuses".
+                if (string.IsNullOrEmpty(this.value) &&
+                    this.databindtype != DataBindType.第一个 && this.databindtype != DataBindType.请选择) {
                     this.value = this.allItemValue;
                 }
 
@@ -108,14 +110,14 @@ namespace FENLARIA.Win.Common.Controls {
                     case DataBindType.第一个:
                         if (this.cboSysStatus.Properties.Items.Count > 0) {
                             this.cboSysStatus.Properties.Items[0].CheckState = CheckState.Checked;
-                            this.SetValue(this.cboSysStatus.Properties.Items[0].Value.ToString());
+                            this.SetValue((this.cboSysStatus.Properties.Items[0].Value as TextValue).Value.ToString());
                         }
 
                         break;
                 }
 
                 // A stored value overrides the default item. After the fallback above, this is the
-                // all-values string when no value was chosen yet.
+                // all-values string when no value was chosen yet and BindType is neither 第一个 nor 请选择.
                 if (!string.IsNullOrEmpty(this.value)) {
                     this.SetValue(this.value);
                 }
@@ -227,10 +229,11 @@ namespace FENLARIA.Win.Common.Controls {
             text = text.Trim(new char[] { ',' });
             this.text = text;
 
-            // Detached while writing so this code change does not overwrite value or raise
-            // SelectedIndexChanged. text is still updated here.
+            // Detached while writing so this code change does not raise
+            // SelectedIndexChanged. text and value are updated here.
             this.cboSysStatus.EditValueChanged -= new EventHandler(this.cboSysStatus_EditValueChanged);
             this.cboSysStatus.SetEditValue(text);
+            this.value = value;
             this.cboSysStatus.EditValueChanged += new EventHandler(this.cboSysStatus_EditValueChanged);
 
             return r;
