@@ -47,6 +47,7 @@ namespace FENLARIA.Win.Common.Dialog
         {
             //系統事件
             this.Load += new System.EventHandler(AddProductExpressDetail_Load);
+            this.FormClosing += new FormClosingEventHandler(AddProductExpressDetail_FormClosing);
             //控件事件
             this.btnAddRow.Click += new System.EventHandler(this.btnAddRow_Click);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -79,6 +80,16 @@ namespace FENLARIA.Win.Common.Dialog
                     ctrl.Enabled = false;
                 }
             }
+        }
+
+        /// <summary>
+        /// 窗体关闭：未确定时撤销编辑
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void AddProductExpressDetail_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult != DialogResult.OK && dt_ProductDetail != null) dt_ProductDetail.RejectChanges();
         }
         #endregion
 
