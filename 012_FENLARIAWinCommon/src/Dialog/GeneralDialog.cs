@@ -161,15 +161,15 @@ namespace FENLARIA.Win.Common.Dialog
             // Slots fill two per row, odd on the left and even on the right. The row index is
             // (slot+1)/2-1, so slots 1-2 give 0, 3-4 give 1 and 5 gives 2.
             int a = totalControl / 2 + totalControl % 2 - 1;
-            // The first two slots reuse the designer text boxes. Only the label and the control
-            // name change, so a date field in slot 1 or 2 gets no pickers.
-            if (totalControl == 1)
+            // The first two slots reuse the designer text boxes for non-date fields. Only the label
+            // and the control name change; a date field there hides them and gets pickers.
+            if (totalControl == 1 && !fieldInfo.FieldName.Contains("Date"))
             {
                 lblField1.Text = fieldInfo.LabelText + ":";
                 lblField1.Left = txtField1.Left - lblField1.Width - 28;
                 txtField1.Name = fieldInfo.FieldName;
             }
-            else if (totalControl == 2)
+            else if (totalControl == 2 && !fieldInfo.FieldName.Contains("Date"))
             {
                 lblField2.Text = fieldInfo.LabelText + ":";
                 lblField2.Left = txtField2.Left - lblField2.Width - 28;
@@ -177,6 +177,16 @@ namespace FENLARIA.Win.Common.Dialog
             }
             else
             {
+                if (totalControl == 1)
+                {
+                    lblField1.Visible = false;
+                    txtField1.Visible = false;
+                }
+                else if (totalControl == 2)
+                {
+                    lblField2.Visible = false;
+                    txtField2.Visible = false;
+                }
                 DXLabelControl txtLabel = new DXLabelControl();
                 txtLabel.Parent = panTop;
                 txtLabel.Text = fieldInfo.LabelText + ":";
