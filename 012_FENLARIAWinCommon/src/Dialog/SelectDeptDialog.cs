@@ -110,16 +110,8 @@ namespace FENLARIA.Win.Common.Dialog
                 if (selecttype == SelectType.CheckBox)
                 {                    
                     DataTable mydata = Data.Tables[0];
-                    foreach( DataRow dr in mydata.Rows)
-                    {
-                        // Selection is read from the IsSelect column of the copied table, not from
-                        // the tree's check state.
-                        bool isselect = (bool)dr["IsSelect"];
-                        if( isselect)
-                            {
-                                data.Rows.Add(dr.ItemArray);
-                            }
-                    }
+                    // Selection is read from the tree's check state.
+                    CollectChecked(tree.Nodes, mydata, data);
                     // If no rows are selected, the CANCEL_N message is shown, and the dialog still
                     // returns OK with an empty table.
                     if (data.Rows.Count == 0 )
@@ -143,6 +135,26 @@ namespace FENLARIA.Win.Common.Dialog
             catch
             {
             }
+        }
+
+        private void CollectChecked(TreeNodeCollection nodes, DataTable source, DataTable data)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Checked)
+                {
+                    DataRow[] rows = source.Select("DeptID = '" + node.Tag + "'");
+                    if (rows.Length > 0)
+                        data.Rows.Add(rows[0].ItemArray);
+                }
+                CollectChecked(node.Nodes, source, data);
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
         }
 
         private void tree_AfterSelect(object sender, TreeViewEventArgs e)
@@ -217,6 +229,7 @@ namespace FENLARIA.Win.Common.Dialog
             this.btnClose.Size = new System.Drawing.Size(80, 24);
             this.btnClose.TabIndex = 2;
             this.btnClose.Text = "关闭(&C)";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // bntOK
             // 
