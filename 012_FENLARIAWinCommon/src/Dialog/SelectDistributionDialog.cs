@@ -143,7 +143,7 @@ namespace FENLARIA.Win.Common.Dialog
 
                     DataTable dt = Data.Tables[0];
                     // Radio mode returns exactly one row, taken from the first selected handle.
-                    dtTag.Rows.Add(dt.Rows[selectedRowsHandles[0]].ItemArray);
+                    dtTag.Rows.Add(gv.GetDataRow(selectedRowsHandles[0]).ItemArray);
                 }
 
                 // The caller reads the chosen rows from Tag after DialogResult.OK.
