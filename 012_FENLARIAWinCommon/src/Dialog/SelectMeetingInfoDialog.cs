@@ -63,6 +63,7 @@ namespace FENLARIA.Win.Common.Dialog
             }
             catch (Exception ex)
             {
+                ShowMessage(ex.Message, MsgType.Error);
             }
         }
 
@@ -104,11 +105,11 @@ namespace FENLARIA.Win.Common.Dialog
                 }
                 else
                 {
-                    // Radio mode returns only the first selected row handle, used directly as an
-                    // index into the table.
+                    // Radio mode returns only the first selected row handle, mapped back to its
+                    // data row through the grid view.
                     int[] selrow = gv.GetSelectedRows();
                     DataTable tmpdt = Data.Tables[0];
-                    newdt.Rows.Add(tmpdt.Rows[selrow[0]].ItemArray);
+                    newdt.Rows.Add(gv.GetDataRow(selrow[0]).ItemArray);
                 }
                 this.Tag = newdt;
                 this.DialogResult = DialogResult.OK;
