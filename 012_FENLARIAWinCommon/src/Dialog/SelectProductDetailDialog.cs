@@ -97,6 +97,7 @@ namespace FENLARIA.Win.Common.Dialog
         {
             // Disabled while the query runs so the button cannot start a second query.
             btnQuery.Enabled = false;
+            this.SetSelProd(0);
             this.BindData(1, GC.PageInfo.PageSize);
             btnQuery.Enabled = true;
             btnQuery.Focus();
