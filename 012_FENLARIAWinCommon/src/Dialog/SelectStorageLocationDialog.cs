@@ -352,7 +352,7 @@ namespace FENLARIA.Win.Common.Dialog
                 if (exRow.Length == 0)
                 {
                     if (row.RowState == DataRowState.Deleted)  continue;
-                    if (decimal.Parse(row["Qty"].ToString()) == 0) continue;
+                    if (Convert.ToDecimal((row["Qty"].ToString().Length > 0) ? row["Qty"] : 0) == 0) continue;
                     rowIns = dtData.NewRow();
                     dtData.Rows.Add(rowIns);
                 }
