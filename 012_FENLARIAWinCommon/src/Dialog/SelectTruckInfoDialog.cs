@@ -336,6 +336,8 @@ namespace  FENLARIA.Win.Common.Dialog
             this.select.FieldName = "IsSelect";
             this.select.MinWidth = 32;
             this.select.Name = "select";
+            this.select.Visible = true;
+            this.select.VisibleIndex = 0;
             this.select.Width = 54;
             // 
             // TruckPlate
