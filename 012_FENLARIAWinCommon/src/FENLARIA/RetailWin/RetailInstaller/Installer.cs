@@ -66,6 +66,8 @@ namespace FENLARIA.RetailWin.RetailInstaller
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
+            //注册应用程序路径。
+            RegRetailWin(strInstallationPath);
             //执行快捷方式的创建。 
             CreateLnk();
         }
@@ -164,8 +166,8 @@ namespace FENLARIA.RetailWin.RetailInstaller
                 else
                     sPath = strInstallationPath + "Website";
                 // The uninstall shortcut runs msiexec with /x and the product code. The target is
-                // built from the install folder.
-                sPath = strInstallationPath + "msiexec.exe";
+                // taken from the system folder.
+                sPath = Path.Combine(Environment.SystemDirectory, "msiexec.exe");
                 CreateLnk("quaravan\\卸载" + lnkname, sPath, strInstallationPath, strInstallationPath + "FENLARIAUnins.ico", "/x " + ProductCode, System.Environment.SpecialFolder.Programs);
             }
             catch { }
