@@ -730,6 +730,7 @@ namespace FENLARIA.Win.Common
                    {
                        foreach (DataRow dr in bindTable.Rows)
                        {
+                           if (dr.RowState == DataRowState.Deleted) continue;
                            idValue = idValue + "," + dr[destFieldName].ToString();
                            value = value + "," + dr[fieldName].ToString();
                        }
