@@ -27,6 +27,8 @@ namespace FENLARIA.Win.Common
             string fileName = ExePath + "\\User.config";
             if (File.Exists(fileName))
             {
+                try
+                {
                 XmlDocument m_XmlDocument = new XmlDocument();
                 // Without a resolver, the settings file cannot pull in external DTDs or entities
                 // while it loads.
@@ -49,6 +51,10 @@ namespace FENLARIA.Win.Common
                 if (node3 != null)
                 {
                     txtPwd.Text = node3.InnerText;
+                }
+                }
+                catch (XmlException)
+                {
                 }
             }
             else
