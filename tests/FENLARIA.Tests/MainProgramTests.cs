@@ -168,6 +168,26 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void MemoSelect_ADateClearedLeavesThatEndOpen_AndTheQueryListsTheMemos()
+        {
+            LogIn();
+            FrmDeskTop desk = new FrmDeskTop();
+            desk.Show();
+            DataTable memos = Field<DataTable>(desk, "MemoData");
+            DataRow row = memos.NewRow();
+            row["items"] = "给供应商回电话";
+            row["CreateDate"] = DateTime.Now.AddDays(-30);
+            memos.Rows.Add(row);
+
+            frmMemoSelect select = new frmMemoSelect(memos);
+            select.Show();
+            Assert.Empty(Field<DataTable>(select, "SelectTM").Rows);
+            Field<Control>(select, "dxDateFrom").Text = "";
+            Field<Jalrivel.WinUI.ThirdControls.DXSimpleButton>(select, "btnSelect").PerformClick();
+            Assert.Single(Field<DataTable>(select, "SelectTM").Rows);
+        }
+
+        [Fact]
         public void ChangePassword_RefusesAWrongOldPassword_ThenTheNextLoginTakesOnlyTheNewOne()
         {
             LogIn();

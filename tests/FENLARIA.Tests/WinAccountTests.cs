@@ -369,6 +369,22 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Invoice_Apply_SendsTheCustomerNameTyped()
+        {
+            PaidOrderAndPeriod(2, 5);
+            frmInvoiceDetail f = Open(new frmInvoiceDetail("", "Apply", ""));
+            Get<Control>(f, "txtCustomerName").Text = "上海十方商贸有限公司";
+            Get<Control>(f, "txtReceiver").Text = "王明";
+            Get<Control>(f, "txtAddr").Text = "南京路1号";
+            Get<Control>(f, "txtPostCode").Text = "200001";
+            Get<Control>(f, "txtTel").Text = "021-5550101";
+            Answering(() => Click(f, "btnSend"));
+
+            frmInvoiceDetail q = Open(new frmInvoiceDetail("", "Search", "1"));
+            Assert.Equal("上海十方商贸有限公司", Get<Control>(q, "txtCustomerName").Text);
+        }
+
+        [Fact]
         public void Invoice_RecipientFieldsAreRequiredInOrder_AndTaxFieldsShowOnlyForAVatInvoice()
         {
             frmInvoiceDetail f = Open(new frmInvoiceDetail("", "Apply", ""));
