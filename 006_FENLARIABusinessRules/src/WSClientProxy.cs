@@ -101,7 +101,7 @@ namespace FENLARIA.BusinessRules
 			{
 				// Web clients keep the token in the ASP.NET session so that each user has their
 				// own. Any other ApplicationType falls back to the static field.
-				if (CAppManager.GetInstance().ApplicationType=="Web")
+				if (string.Equals(CAppManager.GetInstance().ApplicationType, "Web", StringComparison.OrdinalIgnoreCase))
 				{
 					object cs =HttpContext.Current.Session["VerifyString"];
 					if (cs==null)
@@ -118,7 +118,7 @@ namespace FENLARIA.BusinessRules
 			}
 			set 
 			{
-				if (CAppManager.GetInstance().ApplicationType=="Web")
+				if (string.Equals(CAppManager.GetInstance().ApplicationType, "Web", StringComparison.OrdinalIgnoreCase))
 				{
 					HttpContext.Current.Session["VerifyString"] =value;
 				}
