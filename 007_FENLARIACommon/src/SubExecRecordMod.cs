@@ -95,7 +95,7 @@ namespace FENLARIA.Common
 		}
 		
 		/// <summary>
-		/// pkid is not consulted, so this behaves exactly like the DataTable-only overload.
+		/// pkid picks the row whose key matches it, through the keyed constructor.
 		/// </summary>
 		public static SubExecRecordMod CreateSubExecRecordMod(DataTable dt,string pkid)
 		{
@@ -106,7 +106,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			SubExecRecordMod mod=new SubExecRecordMod(dt);
+			SubExecRecordMod mod=new SubExecRecordMod(dt,pkid);
 			return mod;
 		}
 		public static SubExecRecordMod CreateSubExecRecordMod(DataTable dt)
