@@ -89,7 +89,7 @@ namespace FENLARIA.Common
 			Init(dt, pkid);
 		}
 		/// <summary>
-		/// pkid is ignored, and null is returned for a table with the wrong name or no rows.
+		/// pkid picks the row, and null is returned for a table with the wrong name or no rows.
 		/// </summary>
 		public static SyncDBMod CreateSyncDBMod(System.Data.DataTable dt, string pkid)
 		{
@@ -99,7 +99,7 @@ namespace FENLARIA.Common
 			 return null;
 			else
 			{
-			SyncDBMod t= new SyncDBMod(dt);
+			SyncDBMod t= new SyncDBMod(dt, pkid);
 			   return t;
 			   }
 		}
@@ -177,11 +177,11 @@ namespace FENLARIA.Common
 		    	set	{DataRow["RealTime"]=value;ChangeFileds.Add("RealTime");}
 			}
 		/// <summary>
-		/// Throws NullReferenceException while CustCode is null.
+		/// Returns an empty string while CustCode is null.
 		/// </summary>
 		public override string ToString()
 		{    	
-			return this.CustCode.ToString();
+			return this.CustCode ?? string.Empty;
 		}		
 	}
 }
