@@ -71,7 +71,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// pkid is unused. The whole table is wrapped.
+        /// pkid picks the row that is wrapped.
         /// </summary>
         public static TempletColumnMod CreateTempletColumnMod(System.Data.DataTable dt, string pkid)
         {
@@ -92,7 +92,7 @@ namespace FENLARIA.Common
                 {
                     TempletColumnMod _TempletColumnMod;
 
-                    _TempletColumnMod = new TempletColumnMod(dt);
+                    _TempletColumnMod = new TempletColumnMod(dt, pkid);
 
                     return _TempletColumnMod;
                 }
