@@ -118,14 +118,14 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid argument is not used; the result is the same as the one-argument overload.
+		/// The pkid argument picks the row whose key matches it.
 		/// </summary>
 		public static TransferDetailMod CreateTransferDetailMod(DataTable dt,string pkid)
 		{
 			// Null unless the table is named TransferDetail or V_TransferDetail.
 			if(!((dt.TableName == _TableName) || (dt.TableName == _ViewName))) return null;
 			if(dt.Rows.Count==0) return null;
-			TransferDetailMod aModule = new TransferDetailMod(dt);
+			TransferDetailMod aModule = new TransferDetailMod(dt,pkid);
 			return aModule;
 		}
 
