@@ -104,7 +104,7 @@ namespace FENLARIA.Common
             // An empty table yields null, so callers must check for null before using the result.
             if (dt.Rows.Count == 0)
                 return null;
-            TransferExecptionInfoMod ret = new TransferExecptionInfoMod(dt);
+            TransferExecptionInfoMod ret = new TransferExecptionInfoMod(dt, pkid);
 			return ret;
 		}
 
