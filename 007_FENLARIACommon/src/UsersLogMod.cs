@@ -98,7 +98,7 @@ namespace FENLARIA.Common
 		}
 		
 		/// <summary>
-		/// pkid does not select a row here. The table is wrapped exactly as in the overload without
+		/// pkid selects the row whose key matches it, unlike the overload without
 		/// it.
 		/// </summary>
 		public static UsersLogMod CreateUsersLogMod(DataTable dt,string pkid)
@@ -110,7 +110,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			UsersLogMod mod=new UsersLogMod(dt);
+			UsersLogMod mod=new UsersLogMod(dt,pkid);
 			return mod;
 		}
 		public static UsersLogMod CreateUsersLogMod(DataTable dt)
