@@ -111,7 +111,7 @@ namespace FENLARIA.Common
             // result.
             if (dt.Rows.Count == 0)
                 return null;
-            VersionControlInfoMod ret = new VersionControlInfoMod(dt);
+            VersionControlInfoMod ret = new VersionControlInfoMod(dt, pkid);
 			return ret;
 		}
 
