@@ -144,9 +144,9 @@ namespace FENLARIA.Common {
 		/// AuditCode ToString
 		/// </summary>
 		public override string ToString() {
-			// This throws NullReferenceException when AuditCode is null or DBNull, because the
+			// This returns an empty string when AuditCode is null or DBNull, because the
 			// "as" cast gives null.
-			return AuditCode.ToString() ;
+			return AuditCode ?? string.Empty ;
 		}
 		/// <summary>
 		/// AuditCode 审核单号
