@@ -454,12 +454,12 @@ namespace FENLARIA.Common
 		}
 
         /// <summary>
-        /// PayCode must be non-null here. A row without a pay code makes ToString throw
+        /// A row without a pay code makes ToString return an empty string, not throw
         /// NullReferenceException.
         /// </summary>
         public override string ToString()
         {
-            return PayCode.ToString();
+            return PayCode ?? string.Empty;
         }
         /// <summary>
         /// These are column-name constants matching the mixed-case names used by the setters and
