@@ -621,12 +621,12 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Relies on STCode being set. A null code throws NullReferenceException here, including in
+		/// A null STCode gives an empty string here, including in
 		/// debugger or logging output.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.STCode.ToString();
+			return this.STCode ?? string.Empty;
 		}
 
 		/// <summary>
@@ -940,11 +940,11 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Relies on TaskText being set. A null text throws NullReferenceException.
+		/// A null TaskText gives an empty string.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.TaskText.ToString();
+			return this.TaskText ?? string.Empty;
 		}
 
 		public class Properties
