@@ -225,8 +225,8 @@ namespace FENLARIA.Common
         #endregion
         public override string ToString()
         {
-            // AppId is unboxed first, so an unset AppId throws here too.
-            return AppId.ToString();
+            // Reads the raw column, so an unset AppId gives an empty string.
+            return DataRow["appid"].ToString();
         }
         public static string _TableName="ProdAudit";
         public static string _ViewName="V_ProdAudit";
