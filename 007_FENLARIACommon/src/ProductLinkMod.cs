@@ -313,9 +313,9 @@ namespace FENLARIA.Common
 		}
 		public override string ToString()
 		{
-			// Throws NullReferenceException when LinkId is null, for example on a freshly
+			// Returns an empty string when LinkId is null, for example on a freshly
 			// constructed wrapper whose id has not been set.
-			return  LinkId.ToString() ;
+			return  LinkId ?? string.Empty ;
 		}
 		
 		#region Properties
