@@ -173,11 +173,11 @@ namespace FENLARIA.Common
 
         #region 其他方法
         /// <summary>
-        /// Throws NullReferenceException when ProductStoreId is null.
+        /// Returns an empty string when ProductStoreId is null.
         /// </summary>
         public override string ToString()
         {
-            return ProductStoreId.ToString();
+            return ProductStoreId ?? string.Empty;
         }
         #endregion
 	}
