@@ -180,12 +180,12 @@ namespace FENLARIA.Common
         #region 方法
 
         /// <summary>
-        /// Shows the category rather than the key. A DBNull category reads as null, and calling
-        /// ToString on that null throws.
+        /// Shows the category rather than the key. A DBNull category reads as null, and an empty
+        /// string is returned then.
         /// </summary>
         public override string ToString()
         {
-            return CateID.ToString();
+            return CateID ?? string.Empty;
         }
         #endregion
     }
