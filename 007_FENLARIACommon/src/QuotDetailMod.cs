@@ -176,9 +176,9 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // This throws NullReferenceException when DetailID is empty, such as on a new row
+            // This returns an empty string when DetailID is empty, such as on a new row
             // before DetailID is set.
-            return DetailID.ToString();
+            return DetailID ?? string.Empty;
         }
         #endregion
     }
