@@ -324,7 +324,7 @@ namespace FENLARIA.Common
         #region 重载方法
         public override string ToString()
         {
-            return this.RelationId.ToString();
+            return this.RelationId ?? string.Empty;
         }
         #endregion
 
