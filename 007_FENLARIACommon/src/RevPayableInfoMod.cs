@@ -384,12 +384,12 @@ namespace FENLARIA.Common
 
         #region 其他方法
         /// <summary>
-        /// Requires RevPayCode to be set. When it is null, calling ToString on it throws
+        /// When RevPayCode is null, an empty string is returned instead of throwing
         /// NullReferenceException.
         /// </summary>
         public override string ToString()
         {
-            return RevPayCode.ToString();
+            return RevPayCode ?? string.Empty;
         }
         #endregion
 	}
