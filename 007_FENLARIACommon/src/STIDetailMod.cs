@@ -408,7 +408,7 @@ namespace FENLARIA.Common
         #region 重载方法
         public override string ToString()
         {
-            return this.STDetailID.ToString();
+            return this.STDetailID ?? string.Empty;
         }
         #endregion
 
