@@ -164,11 +164,11 @@ namespace FENLARIA.Common
 		}
 		#endregion		
 		/// <summary>
-		/// Reads ID, so this throws while the ID column is DBNull.
+		/// Reads the raw ID column, so a DBNull ID gives an empty string.
 		/// </summary>
 		public override string ToString()
 		{
-			return ID.ToString();
+			return DataRow["id"].ToString();
 		}
 	}
 }
