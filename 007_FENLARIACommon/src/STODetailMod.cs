@@ -401,11 +401,11 @@ namespace FENLARIA.Common
 
         /// <summary>
         /// Returns the key as the display text. When the key cell is DBNull the getter returns
-        /// null, and calling ToString on that null throws.
+        /// null, and an empty string is returned then.
         /// </summary>
         public override string ToString()
         {
-            return STDetailID.ToString();
+            return STDetailID ?? string.Empty;
         }
         #endregion
 
