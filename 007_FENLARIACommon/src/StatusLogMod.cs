@@ -380,8 +380,8 @@ ChangeFileds.Add("LastTimeStamp");
 		}
 		public override string ToString()
 		{
-			// Throws when LogCode is null.
-			return LogCode.ToString();
+			// Returns an empty string when LogCode is null.
+			return LogCode ?? string.Empty;
 		}
 
 	}
