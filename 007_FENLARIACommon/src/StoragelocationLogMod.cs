@@ -288,8 +288,8 @@ namespace FENLARIA.Common
   
         public override string ToString()
         {
-			// ToString goes through the ID getter, so it throws on a new record whose ID is unset.
-			return ID.ToString();
+			// Reads the raw column, so a new record whose ID is unset gives an empty string.
+			return DataRow["id"].ToString();
         }
 
 		/// <summary>
