@@ -354,8 +354,8 @@ namespace FENLARIA.Common
         #region ToString 方法
         public override string ToString()
         {
-            // Throws NullReferenceException when ProdLocID is null or DBNull.
-            return ProdLocID.ToString();
+            // Returns an empty string when ProdLocID is null or DBNull.
+            return ProdLocID ?? string.Empty;
         }
         #endregion
 	}
