@@ -1162,8 +1162,8 @@ namespace FENLARIA.Common
 
 
 
-		// Requires ApplyId to be set; a null key throws NullReferenceException.
-		return ApplyId.ToString();
+		// A null ApplyId gives an empty string.
+		return ApplyId ?? string.Empty;
 
 
 
