@@ -845,8 +845,8 @@ namespace FENLARIA.Common
 
 
 
-		// Throws NullReferenceException when RefDocCode is null.
-		return RefDocCode.ToString();
+		// Returns an empty string when RefDocCode is null.
+		return RefDocCode ?? string.Empty;
 
 
 
