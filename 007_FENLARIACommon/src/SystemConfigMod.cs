@@ -407,9 +407,9 @@ namespace FENLARIA.Common
         #region ToString 方法
         public override string ToString()
         {
-            // Throws NullReferenceException when CustCode is null or DBNull. ToString is called
+            // Returns an empty string when CustCode is null or DBNull. ToString is called
             // implicitly by string formatting and by list controls that display the object.
-            return CustCode.ToString();
+            return CustCode ?? string.Empty;
         }
         #endregion
 
