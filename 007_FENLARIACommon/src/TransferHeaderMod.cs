@@ -562,9 +562,9 @@ public class TransferHeaderMod : BaseDto
 	
 	public override string ToString()
 	{
-		// Throws NullReferenceException when TransId is null, for example on a row whose TransId
+		// Returns an empty string when TransId is null, for example on a row whose TransId
 		// column holds DBNull.
-		return this.TransId.ToString();
+		return this.TransId ?? string.Empty;
     }
 }
 }
