@@ -1049,8 +1049,8 @@ namespace FENLARIA.Common
 
 
 
-		// Requires LogID to be set; a null key throws NullReferenceException here.
-		return LogID.ToString();
+		// A null LogID gives an empty string here.
+		return LogID ?? string.Empty;
 
 
 
