@@ -343,7 +343,7 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			return TruckId.ToString();
+			return TruckId ?? string.Empty;
 		}
 
 		#endregion
