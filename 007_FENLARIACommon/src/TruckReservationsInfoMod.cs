@@ -477,8 +477,8 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			// Throws when TruckId is null, since the as-string getter yields null for DBNull.
-			return TruckId.ToString();
+			// Empty when TruckId is null, since the as-string getter yields null for DBNull.
+			return TruckId ?? string.Empty;
 		}
 		#endregion
 	}
