@@ -297,8 +297,8 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // Throws NullReferenceException when RightId is null.
-            return RightId.ToString();
+            // Returns an empty string when RightId is null.
+            return RightId ?? string.Empty;
         }
 
         #region 公共静态成员
