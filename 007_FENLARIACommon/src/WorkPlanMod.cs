@@ -339,12 +339,12 @@ namespace FENLARIA.Common
 		    	set	{DataRow["ModifiedDate"]=value;ChangeFileds.Add("ModifiedDate");}
 			}
 		/// <summary>
-		/// Throws NullReferenceException when PlanID is null or DBNull, for example on a new record
+		/// Returns an empty string when PlanID is null or DBNull, for example on a new record
 		/// that has no key set yet.
 		/// </summary>
 		public override string ToString()
 		{    	
-			return this.PlanID.ToString();
+			return this.PlanID ?? string.Empty;
 		}		
 	}
 }
