@@ -395,8 +395,8 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // Throws NullReferenceException when TaskID is null or DBNull.
-            return TaskID.ToString();
+            // Returns an empty string when TaskID is null or DBNull.
+            return TaskID ?? string.Empty;
         }
 
         #region 公共静态成员
