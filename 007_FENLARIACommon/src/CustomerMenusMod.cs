@@ -92,8 +92,7 @@ namespace FENLARIA.Common
 
         /// <summary>
         /// Returns null, not an exception, when the table belongs to another entity or has no rows.
-        /// pkid is not passed to the constructor here, so the base Init picks the row from the
-        /// table alone.
+        /// pkid is passed to the constructor, so the base Init picks the row by that key.
         /// </summary>
         public static CustomerMenusMod CreateCustomerMenusMod(DataTable dt, string pkid)
         {
@@ -105,7 +104,7 @@ namespace FENLARIA.Common
             // property.
             if (dt.Rows.Count == 0)
                 return null;
-            CustomerMenusMod Mod = new CustomerMenusMod(dt);
+            CustomerMenusMod Mod = new CustomerMenusMod(dt, pkid);
 
             return Mod;
         }
