@@ -333,11 +333,11 @@ namespace FENLARIA.Common
 		}
 		#endregion		
 		/// <summary>
-		/// AuditCode must be non-null here, because ToString is called on it.
+		/// An empty string while AuditCode is null.
 		/// </summary>
 		public override string ToString()
 		{
-			return AuditCode.ToString();
+			return AuditCode ?? string.Empty;
 		}
 	}
 }
