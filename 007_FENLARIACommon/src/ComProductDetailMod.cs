@@ -281,8 +281,8 @@ namespace FENLARIA.Common
         /// <returns></returns>
         public override string ToString()
         {
-            // This throws NullReferenceException when ComDetailId is null or DBNull.
-            return this.ComDetailId.ToString();
+            // This gives an empty string when ComDetailId is null or DBNull.
+            return this.ComDetailId ?? string.Empty;
         }
 
         #endregion
