@@ -235,8 +235,8 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-             // Throws NullReferenceException when CurrCode is DBNull or null.
-             return CurrCode.ToString();
+             // Gives an empty string when CurrCode is DBNull or null.
+             return CurrCode ?? string.Empty;
         }
             
         /// <summary>
