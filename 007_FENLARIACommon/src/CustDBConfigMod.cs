@@ -331,8 +331,8 @@ namespace FENLARIA.Common
 
 		public override string ToString()  
         {  
-            // Throws NullReferenceException when CustCode is DBNull.
-            return CustCode.ToString();
+            // Gives an empty string when CustCode is DBNull.
+            return CustCode ?? string.Empty;
         }  
 	}
 }
