@@ -360,8 +360,8 @@ namespace FENLARIA.Common
 		#region "Methods"
 		public override string ToString()
 		{
-			// Throws NullReferenceException when LinkID is unset.
-			return  LinkID.ToString();
+			// Gives an empty string when LinkID is unset.
+			return  LinkID ?? string.Empty;
 		}
 		
 		#endregion
