@@ -270,11 +270,11 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// Throws NullReferenceException when SubMenuId is DBNull or null.
+        /// Gives an empty string when SubMenuId is DBNull or null.
         /// </summary>
         public override string ToString()
         {
-            return SubMenuId.ToString();
+            return SubMenuId ?? string.Empty;
         }
 
         /// <summary>
