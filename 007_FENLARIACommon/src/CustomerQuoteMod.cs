@@ -316,7 +316,7 @@ namespace FENLARIA.Common
 		#region Method
 		public override string ToString()
 		{
-			return CustQuoteCode.ToString();
+			return CustQuoteCode ?? string.Empty;
 		}
 		#endregion
 
