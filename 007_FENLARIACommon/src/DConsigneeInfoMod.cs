@@ -265,8 +265,8 @@ namespace FENLARIA.Common{
 		
 	    public override string ToString()
 	    {
-	      // Throws when ConsigneeId is null.
-	      return ConsigneeId.ToString();
+	      // An empty string when ConsigneeId is null.
+	      return ConsigneeId ?? string.Empty;
 	    }
   }
 }
