@@ -319,11 +319,11 @@ namespace FENLARIA.Common
 		#endregion
 
 		/// <summary>
-		/// Uses ApplyId. If ApplyId is null this throws NullReferenceException.
+		/// Uses ApplyId. If ApplyId is null this gives an empty string.
 		/// </summary>
 		public override string ToString()
 		{
-			return ApplyId.ToString();
+			return ApplyId ?? string.Empty;
 		}
 
 	}
