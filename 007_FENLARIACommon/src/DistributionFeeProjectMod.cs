@@ -374,8 +374,8 @@ namespace FENLARIA.Common
           
         public override string  ToString()
         {
-            // This calls ToString on PKID, so it needs PKID to be set.
-            return PKID.ToString();
+            // An empty string while PKID is not set.
+            return PKID ?? string.Empty;
         }
         #endregion
 
