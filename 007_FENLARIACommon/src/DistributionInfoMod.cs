@@ -263,9 +263,9 @@ namespace FENLARIA.Common
 			set { DataRow["LastTimeStamp"]=value; ChangeFileds.Add("LastTimeStamp");}
 		}
 		/// <summary>
-		/// ToString throws NullReferenceException when DCode is null, for example on a freshly
+		/// ToString gives an empty string when DCode is null, for example on a freshly
 		/// built empty object.
 		/// </summary>
-		public override string ToString() { return DCode.ToString(); } 
+		public override string ToString() { return DCode ?? string.Empty; } 
 	}
 }
