@@ -522,12 +522,12 @@ namespace FENLARIA.Common
 
 
 		/// <summary>
-		/// Throws NullReferenceException when DistributionStatusID is unset, because "as string"
+		/// Gives an empty string when DistributionStatusID is unset, because "as string"
 		/// yields null for DBNull.
 		/// </summary>
 		public override string ToString()  
         {  
-            return DistributionStatusID.ToString();
+            return DistributionStatusID ?? string.Empty;
         }  
 	}
 }
