@@ -486,9 +486,9 @@ namespace FENLARIA.Common
 		        
         public override string ToString()
         {
-            // Throws NullReferenceException when SendCode is null, as on a fresh object from the
+            // Gives an empty string when SendCode is null, as on a fresh object from the
             // default constructor.
-            return SendCode.ToString();
+            return SendCode ?? string.Empty;
         }
         
         public static string _TableName = "DocumentSendInfo";
