@@ -217,8 +217,8 @@ namespace FENLARIA.Common
         /// </summary>
         public override string ToString()
         {
-            // Throws NullReferenceException when TransID is null or DBNull.
-            return TransID.ToString();
+            // Gives an empty string when TransID is null or DBNull.
+            return TransID ?? string.Empty;
         }
     }
 }
