@@ -399,11 +399,11 @@ namespace FENLARIA.Common
 	
         /// <summary>
         /// Returns CustCode. While that field is DBNull the getter yields null, and this call then
-        /// throws NullReferenceException.
+        /// returns an empty string.
         /// </summary>
         public override string ToString()
         {
-            return CustCode.ToString();
+            return CustCode ?? string.Empty;
         }
 	}
 	
