@@ -534,9 +534,9 @@ namespace FENLARIA.Common
 
         public  override string ToString()
         {
-            // Throws NullReferenceException when InfoType is DBNull or null, which is the case for
+            // Gives an empty string when InfoType is DBNull or null, which is the case for
             // a record made by the parameterless constructor until InfoType is assigned.
-            return  InfoType.ToString();
+            return  InfoType ?? string.Empty;
         }
     }
 }
