@@ -259,11 +259,11 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// This throws NullReferenceException while ID is null, as it is on a new record.
+		/// This gives an empty string while ID is null, as it is on a new record.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.ID.ToString();
+			return this.ID ?? string.Empty;
 		}
 	}
 }
