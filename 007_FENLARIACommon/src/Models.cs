@@ -193,8 +193,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException when SubMenuId is null.
-			return this.SubMenuId .ToString();
+			// Gives an empty string when SubMenuId is null.
+			return this.SubMenuId ?? string.Empty;
 		}
 	}
 	
@@ -495,8 +495,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException when GroupCode is null.
-			return this.GroupCode .ToString();
+			// Gives an empty string when GroupCode is null.
+			return this.GroupCode ?? string.Empty;
 		}
 	}
 	
@@ -949,8 +949,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException when CarryId is null.
-			return this.CarryId .ToString();
+			// Gives an empty string when CarryId is null.
+			return this.CarryId ?? string.Empty;
 		}
 	}
 	
@@ -1326,9 +1326,9 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException while QuoteTypeCode is unset, for example on a fresh
+			// Gives an empty string while QuoteTypeCode is unset, for example on a fresh
 			// instance.
-			return this.QuoteTypeCode .ToString();
+			return this.QuoteTypeCode ?? string.Empty;
 		}
 	}
 	
