@@ -132,8 +132,8 @@ namespace FENLARIA.Common
         #endregion
         public override string ToString()
         {
-            // Uses the primary-key field as the display text; the key must be set first.
-            return ModuleServiceCode.ToString();
+            // Uses the primary-key field as the display text; empty while the key is unset.
+            return ModuleServiceCode ?? string.Empty;
         }
         public static string _TableName="ModuleServiceInfo";
         public static string _ViewName="V_ModuleServiceInfo";
