@@ -437,12 +437,11 @@ namespace FENLARIA.Common
 		}
 
         /// <summary>
-        /// LogId must be non-null. A row without a log id makes ToString throw
-        /// NullReferenceException.
+        /// A row without a log id gives an empty string.
         /// </summary>
         public override string ToString()
         {
-            return LogId.ToString();
+            return LogId ?? string.Empty;
         }
         /// <summary>
         /// Constant names match the mixed-case setter keys and schema columns. Prefer these over
