@@ -336,8 +336,8 @@ namespace FENLARIA.Common
         #endregion
         public override string ToString()
         {
-            // Returns the primary key text; it relies on ObjId being set.
-            return ObjId.ToString();
+            // Returns the primary key text; empty while ObjId is unset.
+            return ObjId ?? string.Empty;
         }
         public static string _TableName="ObjectInfo";
         public static string _ViewName="V_ObjectInfo";
