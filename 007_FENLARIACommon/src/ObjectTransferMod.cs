@@ -476,9 +476,9 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			// Returns TransId unchanged. It throws NullReferenceException when TransId is DBNull,
+			// Returns TransId unchanged. It gives an empty string when TransId is DBNull,
 			// because "as string" gave null.
-			return TransId.ToString();
+			return TransId ?? string.Empty;
 		}
 
 		/// <summary>
