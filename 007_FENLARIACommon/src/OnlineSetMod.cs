@@ -342,8 +342,8 @@ namespace FENLARIA.Common
 		}
 		public override string ToString()
 		{
-			// Throws NullReferenceException while SetID is null.
-			return  SetID.ToString() ;
+			// Gives an empty string while SetID is null.
+			return  SetID ?? string.Empty ;
 		}
 		
 		#region Properties
