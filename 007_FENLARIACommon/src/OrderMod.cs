@@ -705,10 +705,9 @@ namespace FENLARIA.Common
 		#endregion
 		public override string ToString()
 		{
-			// Requires OrderCode to be set. A null or DBNull code makes ToString throw
-			// NullReferenceException.
+			// A null or DBNull OrderCode gives an empty string.
 			return 
-				OrderCode				.ToString();
+				OrderCode				?? string.Empty;
 			
 		}
 	}
