@@ -76,5 +76,12 @@ namespace FENLARIA.Tests
             Assert.False(ReturnValueDataSet.GetReturnValueDataSet(null).ReturnValue);
             Assert.False(ReturnValueDataSet.GetReturnValueDataSet(new DataSet()).ReturnValue);
         }
+
+        [Fact]
+        public void ToCHNMoney_KeepsTheLastFen()
+        {
+            Assert.Equal("贰角玖分", DataFormat.ToCHNMoney(0.29));
+            Assert.Equal("壹元壹角伍分", DataFormat.ToCHNMoney("1.15"));
+        }
     }
 }
