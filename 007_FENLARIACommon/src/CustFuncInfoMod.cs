@@ -79,7 +79,7 @@ namespace FENLARIA.Common{
             return null;
         if (dt.Rows.Count == 0)
             return null; 
-        CustFuncInfoMod tmpVar = new CustFuncInfoMod(dt); 
+        CustFuncInfoMod tmpVar = string.IsNullOrEmpty(pkid) ? new CustFuncInfoMod(dt) : new CustFuncInfoMod(dt, pkid); 
         return tmpVar;
       }
       
@@ -129,8 +129,8 @@ namespace FENLARIA.Common{
 		
 	    public override string ToString()
 	    {
-	      // Throws when FuncCode is DBNull.
-	      return FuncCode.ToString();
+	      // An empty string when FuncCode is DBNull.
+	      return FuncCode ?? string.Empty;
 	    }
   }
 }
