@@ -91,7 +91,7 @@ namespace FENLARIA.Common
 		 }
 	
 		/// <summary>
-		/// Null for a foreign table name or an empty table; the pkid argument is ignored.
+		/// Null for a foreign table name or an empty table; pkid picks the row.
 		/// </summary>
 		public static CustMenuConfigMod CreateCustMenuConfigMod(DataTable dt, string pkid)
 		{
@@ -101,7 +101,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0) {
 				return null;
 			}
-			CustMenuConfigMod item = new CustMenuConfigMod(dt);
+			CustMenuConfigMod item = new CustMenuConfigMod(dt, pkid);
 			return item;
 		}
 		
@@ -213,8 +213,8 @@ namespace FENLARIA.Common
 		#region "Methods"
 		public override string ToString()
 		{
-			// Throws while ConfigCode is DBNull, because the getter yields null.
-			return  ConfigCode.ToString();
+			// An empty string while ConfigCode is DBNull, because the getter yields null.
+			return  ConfigCode ?? string.Empty;
 		}
 		
 		#endregion
