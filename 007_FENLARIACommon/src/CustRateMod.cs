@@ -90,7 +90,7 @@ namespace FENLARIA.Common
                return null;
             if(dt.Rows.Count == 0)
                 return null;
-            CustRateMod mod = new CustRateMod(dt);
+            CustRateMod mod = new CustRateMod(dt, pkid);
             return mod;
         }
 
@@ -191,8 +191,8 @@ namespace FENLARIA.Common
           
         public override string  ToString()
         {
-            // This calls ToString on PKID, so it needs PKID to be set.
-            return PKID.ToString();
+            // An empty string while PKID is not set.
+            return PKID ?? string.Empty;
         }
         #endregion
 
