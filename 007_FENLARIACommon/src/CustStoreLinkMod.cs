@@ -48,14 +48,14 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// The pkid argument is unused. The whole table is wrapped, as in the overload below.
+		/// The pkid argument picks the row whose key matches it.
 		/// </summary>
 		public static CustStoreLinkMod CreateCustStoreLinkMod(System.Data.DataTable dt, string pkid)
 		{
 			// A wrong table name or zero rows gives null.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if (dt.Rows.Count == 0) return null;
-			CustStoreLinkMod mod = new CustStoreLinkMod(dt);
+			CustStoreLinkMod mod = new CustStoreLinkMod(dt, pkid);
 			return (mod);
 		}
 
@@ -184,11 +184,11 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// This throws NullReferenceException until LinkId has a value.
+		/// This gives an empty string until LinkId has a value.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.LinkId.ToString();
+			return this.LinkId ?? string.Empty;
 		}
 	}
 }
