@@ -59,14 +59,13 @@ namespace FENLARIA.Common
 		}
 		/// <summary>
 		/// Returns null when the table's name is neither _TableName nor _ViewName, or when it has
-		/// no rows. The pkid argument is not used here: the record is built from the whole table,
-		/// the same as the one-argument overload.
+		/// no rows. The pkid argument picks the row whose key matches it.
 		/// </summary>
 		public static SubExecutorInfoMod CreateSubExecutorInfoMod(DataTable dt,string pkid)
 		{
 			if(dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			SubExecutorInfoMod ma = new SubExecutorInfoMod(dt);
+			SubExecutorInfoMod ma = new SubExecutorInfoMod(dt,pkid);
 			return ma;
 		}
 		/// <summary>
@@ -138,12 +137,11 @@ namespace FENLARIA.Common
 			set { this.DataRow["SubDetailCode"] = value; ChangeFileds.Add("SubDetailCode"); }
 		}
 		/// <summary>
-		/// A row whose SubCode is DBNull gives null here, and calling ToString on it then throws. A
-		/// record therefore needs its key set before it is printed.
+		/// A row whose SubCode is DBNull gives null here, and an empty string is returned then.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.SubCode.ToString();
+			return this.SubCode ?? string.Empty;
 		}
 			
 		/// <summary>
@@ -206,14 +204,14 @@ namespace FENLARIA.Common
 			this.Init(dt,pkid);
 		}
 		/// <summary>
-		/// The pkid argument is ignored. The method returns null on a table name other than
+		/// The pkid argument picks the row. The method returns null on a table name other than
 		/// StoreFloor or V_StoreFloor, or on zero rows.
 		/// </summary>
 		public static StoreFloorMod CreateStoreFloorMod(DataTable dt,string pkid)
 		{
 			if(dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			StoreFloorMod ma = new StoreFloorMod(dt);
+			StoreFloorMod ma = new StoreFloorMod(dt,pkid);
 			return ma;
 		}
 		public static StoreFloorMod CreateStoreFloorMod(DataTable dt)
@@ -293,11 +291,11 @@ namespace FENLARIA.Common
 			set { this.DataRow["LocConfig"] = value; ChangeFileds.Add("LocConfig"); }
 		}
 		/// <summary>
-		/// This throws if StoreFloorCode is DBNull, because the getter then yields null.
+		/// This returns an empty string if StoreFloorCode is DBNull, because the getter then yields null.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.StoreFloorCode.ToString();
+			return this.StoreFloorCode ?? string.Empty;
 		}
 			
 		public class Properties
@@ -357,14 +355,14 @@ namespace FENLARIA.Common
 			this.Init(dt,pkid);
 		}
 		/// <summary>
-		/// The pkid argument is ignored. The method returns null for a foreign table name or an
+		/// The pkid argument picks the row. The method returns null for a foreign table name or an
 		/// empty table.
 		/// </summary>
 		public static ServiceConfigMod CreateServiceConfigMod(DataTable dt,string pkid)
 		{
 			if(dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			ServiceConfigMod ma = new ServiceConfigMod(dt);
+			ServiceConfigMod ma = new ServiceConfigMod(dt,pkid);
 			return ma;
 		}
 		public static ServiceConfigMod CreateServiceConfigMod(DataTable dt)
@@ -452,11 +450,11 @@ namespace FENLARIA.Common
 			set { this.DataRow["ActiveInd"] = value; ChangeFileds.Add("ActiveInd"); }
 		}
 		/// <summary>
-		/// This throws when ServiceCode is DBNull.
+		/// This returns an empty string when ServiceCode is DBNull.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.ServiceCode.ToString();
+			return this.ServiceCode ?? string.Empty;
 		}
 			
 		public class Properties
@@ -518,14 +516,14 @@ namespace FENLARIA.Common
 			this.Init(dt,pkid);
 		}
 		/// <summary>
-		/// The pkid argument is ignored. The method returns null for a table named other than
+		/// The pkid argument picks the row. The method returns null for a table named other than
 		/// ProjectFinance or V_ProjectFinance, and for an empty table.
 		/// </summary>
 		public static ProjectFinanceMod CreateProjectFinanceMod(DataTable dt,string pkid)
 		{
 			if(dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			ProjectFinanceMod ma = new ProjectFinanceMod(dt);
+			ProjectFinanceMod ma = new ProjectFinanceMod(dt,pkid);
 			return ma;
 		}
 		public static ProjectFinanceMod CreateProjectFinanceMod(DataTable dt)
@@ -689,11 +687,11 @@ namespace FENLARIA.Common
 			set { this.DataRow["InOutType"] = value; ChangeFileds.Add("InOutType"); }
 		}
 		/// <summary>
-		/// This throws when ProjectCode is DBNull.
+		/// This returns an empty string when ProjectCode is DBNull.
 		/// </summary>
 		public override string ToString()
 		{
-			return this.ProjectCode.ToString();
+			return this.ProjectCode ?? string.Empty;
 		}
 			
 		/// <summary>
