@@ -119,8 +119,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is not used; this behaves the same as the overload taking only the
-        /// table.
+        /// The pkid argument picks the row whose key matches it.
         /// </summary>
         public static DistExpenseDetailMod CreateDistExpenseDetailMod(DataTable dt, string pkid)
         {
@@ -130,7 +129,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
 
-            DistExpenseDetailMod model = new DistExpenseDetailMod(dt);
+            DistExpenseDetailMod model = new DistExpenseDetailMod(dt, pkid);
             return model;
         }
         public static DistExpenseDetailMod CreateDistExpenseDetailMod(DataTable dt)
@@ -289,8 +288,8 @@ namespace FENLARIA.Common
 
         public  override string ToString()
         {
-            // Throws when PKID is null, which it is on a new record until the key is assigned.
-            return  PKID.ToString();
+            // An empty string when PKID is null, which it is on a new record until the key is assigned.
+            return  PKID ?? string.Empty;
         }
     }
 }
