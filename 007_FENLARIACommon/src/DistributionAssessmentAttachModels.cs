@@ -64,8 +64,7 @@ namespace FENLARIA.Common
 
 
 		/// <summary>
-		/// The pkid argument does not affect the result, so this behaves exactly like the overload
-		/// that takes only the table.
+		/// The pkid argument picks the row whose key matches it.
 		/// </summary>
 		public static DistributionLineSetMod CreateDistributionLineSetMod(DataTable dt, string pkid)
 		{
@@ -77,7 +76,7 @@ namespace FENLARIA.Common
 			// properties.
 			if(dt.Rows.Count == 0)
 				return null;
-			DistributionLineSetMod theObj = new DistributionLineSetMod(dt);
+			DistributionLineSetMod theObj = new DistributionLineSetMod(dt, pkid);
 			return theObj;
 		}
 
@@ -261,9 +260,9 @@ namespace FENLARIA.Common
         /// <returns>string</returns>
 		public override string ToString() 
 		{
-		// A null LineID, which is the state right after the parameterless constructor, makes this
-		// throw NullReferenceException. Display code should set the key first.
-		return  LineID.ToString() ;
+		// A null LineID, which is the state right after the parameterless constructor, gives an
+		// empty string.
+		return  LineID ?? string.Empty ;
 		}
 		#endregion
 
@@ -332,7 +331,7 @@ namespace FENLARIA.Common
 
 
 		/// <summary>
-		/// The pkid argument does not affect the result; an empty or misnamed table gives null.
+		/// The pkid argument picks the row; an empty or misnamed table gives null.
 		/// </summary>
 		public static CustomerAssessmentMod CreateCustomerAssessmentMod(DataTable dt, string pkid)
 		{
@@ -340,7 +339,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count == 0)
 				return null;
-			CustomerAssessmentMod theObj = new CustomerAssessmentMod(dt);
+			CustomerAssessmentMod theObj = new CustomerAssessmentMod(dt, pkid);
 			return theObj;
 		}
 
@@ -633,8 +632,8 @@ namespace FENLARIA.Common
         /// <returns>string</returns>
 		public override string ToString() 
 		{
-		// This throws NullReferenceException while AssessmentCode is DBNull.
-		return  AssessmentCode.ToString() ;
+		// This gives an empty string while AssessmentCode is DBNull.
+		return  AssessmentCode ?? string.Empty ;
 		}
 		#endregion
 
@@ -703,7 +702,7 @@ namespace FENLARIA.Common
 
 
 		/// <summary>
-		/// The pkid argument does not affect the result; an empty or misnamed table gives null.
+		/// The pkid argument picks the row; an empty or misnamed table gives null.
 		/// </summary>
 		public static AttachFileMod CreateAttachFileMod(DataTable dt, string pkid)
 		{
@@ -711,7 +710,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count == 0)
 				return null;
-			AttachFileMod theObj = new AttachFileMod(dt);
+			AttachFileMod theObj = new AttachFileMod(dt, pkid);
 			return theObj;
 		}
 
@@ -893,8 +892,8 @@ namespace FENLARIA.Common
         /// <returns>string</returns>
 		public override string ToString() 
 		{
-		// This throws NullReferenceException while FileId is DBNull.
-		return  FileId.ToString() ;
+		// This gives an empty string while FileId is DBNull.
+		return  FileId ?? string.Empty ;
 		}
 		#endregion
 
