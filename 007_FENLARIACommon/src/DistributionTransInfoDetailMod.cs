@@ -108,8 +108,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// The pkid argument is ignored; the record is built from the whole table, the same as the
-        /// single-argument overload.
+        /// The pkid argument picks the row whose key matches it.
         /// </summary>
         public static DistributionTransInfoDetailMod CreateDistributionTransInfoDetailMod(DataTable dt, string pkid)
         {
@@ -119,7 +118,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
 
-            DistributionTransInfoDetailMod model = new DistributionTransInfoDetailMod(dt);
+            DistributionTransInfoDetailMod model = new DistributionTransInfoDetailMod(dt, pkid);
             return model;
         }
         public static DistributionTransInfoDetailMod CreateDistributionTransInfoDetailMod(DataTable dt)
@@ -212,8 +211,8 @@ namespace FENLARIA.Common
 
         public  override string ToString()
         {
-            // Throws when DetailID is null, as it is on a freshly constructed record.
-            return  DetailID.ToString();
+            // An empty string when DetailID is null, as it is on a freshly constructed record.
+            return  DetailID ?? string.Empty;
         }
     }
 }
