@@ -108,7 +108,7 @@ namespace FENLARIA.Common
 
 		/// <summary>
 		/// Returns null when the table is neither DocumentInfo nor V_DocumentInfo, or when it has
-		/// no rows. Only dt is passed on to the record.
+		/// no rows. pkid picks the row of the record.
 		/// </summary>
 		public static DocumentInfoMod CreateDocumentInfoMod(System.Data.DataTable dt,string pkid)
 		{
@@ -119,7 +119,7 @@ namespace FENLARIA.Common
 			else if(dt.Rows.Count == 0)
 				return null;
 
-			DocumentInfoMod obj = new DocumentInfoMod(dt);
+			DocumentInfoMod obj = new DocumentInfoMod(dt,pkid);
 			return obj;
 		}
 
@@ -371,11 +371,11 @@ namespace FENLARIA.Common
 		#endregion
 
 		/// <summary>
-		/// Uses DocumentId. A record whose id is still null throws NullReferenceException here.
+		/// Uses DocumentId. A record whose id is still null gives an empty string here.
 		/// </summary>
 		public override string ToString()
 		{
-			return DocumentId.ToString();
+			return DocumentId ?? string.Empty;
 		}
 
 	}
