@@ -102,8 +102,7 @@ namespace FENLARIA.Common
 			Init(dt, pkid);
 		}
 		/// <summary>
-		/// pkid is not used: the result is built from the whole table, exactly as by the
-		/// one-argument overload.
+		/// pkid picks the row whose key matches it.
 		/// </summary>
 		public static MeetingInfoMod CreateMeetingInfoMod(System.Data.DataTable dt, string pkid)
 		{
@@ -117,7 +116,7 @@ namespace FENLARIA.Common
 			 return null;
 			else
 			{
-			MeetingInfoMod t= new MeetingInfoMod(dt);
+			MeetingInfoMod t= new MeetingInfoMod(dt, pkid);
 			   return t;
 			   }
 		}
@@ -249,11 +248,11 @@ namespace FENLARIA.Common
 		    	set	{DataRow["ModifiedDate"]=value;ChangeFileds.Add("ModifiedDate");}
 			}
 		/// <summary>
-		/// Throws NullReferenceException when MeetingId is null or DBNull.
+		/// Returns an empty string when MeetingId is null or DBNull.
 		/// </summary>
 		public override string ToString()
 		{    	
-			return this.MeetingId.ToString();
+			return this.MeetingId ?? string.Empty;
 		}		
 	}
 }
