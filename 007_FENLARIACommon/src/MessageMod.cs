@@ -48,10 +48,10 @@ namespace FENLARIA.Common
 		public static MessageMod CreateMessageMod(System.Data.DataTable dt,string pkid)
 		{
 			// Returns null unless the table is named "Message" or "V_Message" and has at least one
-			// row. The pkid argument is not used.
+			// row. The pkid argument picks the row.
 			if(dt.TableName!= _TableName&&dt.TableName!= _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			MessageMod mod = new MessageMod(dt);
+			MessageMod mod = new MessageMod(dt,pkid);
 			return mod;
 		}
 
@@ -168,8 +168,8 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			// Returns MsgID unchanged. It throws NullReferenceException when MsgID is DBNull.
-			return MsgID.ToString();
+			// Returns MsgID unchanged, or an empty string when MsgID is DBNull.
+			return MsgID ?? string.Empty;
 		}
 
 		/// <summary>
