@@ -70,8 +70,7 @@ namespace FENLARIA.Common
         }
 
         /// <summary>
-        /// pkid is ignored, and the record wraps the table exactly as
-        /// CreatePayApplyInfoMod(DataTable) does.
+        /// pkid picks the row whose key matches it.
         /// </summary>
         public static PayApplyInfoMod CreatePayApplyInfoMod(DataTable dt, string pkid)
         {
@@ -79,7 +78,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0) return null;
 
  
-            PayApplyInfoMod mod = new PayApplyInfoMod(dt);
+            PayApplyInfoMod mod = new PayApplyInfoMod(dt, pkid);
             return mod;
         }
 
@@ -397,9 +396,8 @@ namespace FENLARIA.Common
   
         public override string ToString()
         {
-			// Throws NullReferenceException when ApplyCode is null, because calling ToString on a
-			// null string fails.
-			return ApplyCode.ToString();
+			// Returns an empty string when ApplyCode is null.
+			return ApplyCode ?? string.Empty;
         }
 
 		/// <summary>
