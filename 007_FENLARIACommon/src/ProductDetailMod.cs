@@ -75,7 +75,7 @@ namespace FENLARIA.Common
 		public ProductDetailMod(DataTable dt,string pkid){ base.Init(dt,pkid) ; }                
 		/// <summary>
 		/// Yields null for a table with a foreign name or zero rows. The wrapper is built from the
-		/// whole table, so pkid has no effect on the result.
+		/// row whose key is pkid.
 		/// </summary>
 		public static ProductDetailMod CreateProductDetailMod(DataTable dt,string pkid)                
 		{                
@@ -84,7 +84,7 @@ namespace FENLARIA.Common
 				return null;
 			}
 			if( dt.Rows.Count == 0 ) return null;                
-			ProductDetailMod dto = new ProductDetailMod(dt) ;                
+			ProductDetailMod dto = new ProductDetailMod(dt,pkid) ;                
 			return dto ;                
 		}                                
 		public static ProductDetailMod CreateProductDetailMod(DataTable dt)                
@@ -307,8 +307,8 @@ namespace FENLARIA.Common
 		}
 		public override string ToString()
 		{
-			// Throws NullReferenceException while ProdDetailId is still null.
-			return  ProdDetailId.ToString() ;
+			// An empty string while ProdDetailId is still null.
+			return  ProdDetailId ?? string.Empty ;
 		}
 		
 		#region Properties
