@@ -98,12 +98,12 @@ namespace FENLARIA.Common
 
 		public static ProductImageMod CreateProductImageMod(DataTable dt,string pkid)
 		{
-			// pkid is not used to pick a row.
+			// pkid picks the row.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			else if (dt.Rows.Count == 0) return null;
 			else 
 			{
-				ProductImageMod Mod = new ProductImageMod(dt);
+				ProductImageMod Mod = new ProductImageMod(dt,pkid);
 				return Mod;
 			}
 		}
@@ -231,8 +231,8 @@ ChangeFileds.Add("MinImageSize");
 		}
 		public override string ToString()
 		{
-			// Throws when ProdImageId is null.
-			return ProdImageId.ToString();
+			// An empty string when ProdImageId is null.
+			return ProdImageId ?? string.Empty;
 		}
 
 	}
