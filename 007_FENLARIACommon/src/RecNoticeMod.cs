@@ -71,7 +71,7 @@ namespace FENLARIA.Common
 		
 		/// <summary>
 		/// Returns null for a table that is named neither RecNotice nor V_RecNotice, or that has no
-		/// rows. Otherwise the instance is built from the whole table, and pkid is not consulted.
+		/// rows. Otherwise the instance is built from the row whose key is pkid.
 		/// </summary>
 		public static RecNoticeMod CreateRecNoticeMod(DataTable dt,string pkid)
 		{
@@ -81,7 +81,7 @@ namespace FENLARIA.Common
 				return null;
 			else
 			{
-				RecNoticeMod mod=new RecNoticeMod(dt);
+				RecNoticeMod mod=new RecNoticeMod(dt,pkid);
 				return mod;
 			}
 		}
@@ -348,12 +348,12 @@ namespace FENLARIA.Common
 
 		#region ToString Override
 		/// <summary>
-		/// RecCode is a string property, so a row with a DBNull key throws NullReferenceException
+		/// RecCode is a string property, so a row with a DBNull key gives an empty string
 		/// here.
 		/// </summary>
 		public override string ToString()
 		{
-			return RecCode.ToString();
+			return RecCode ?? string.Empty;
 		}
 		#endregion
 	}
