@@ -62,13 +62,13 @@ namespace FENLARIA.Common
 		}
 		/// <summary>
 		/// Same checks as the plain table overload: a wrong table name or an empty table returns
-		/// null. pkid is not consulted.
+		/// null. pkid picks the row.
 		/// </summary>
 		public  static ReceiveInfoMod CreateReceiveInfoMod(System.Data.DataTable dt,string pkid)
 		{
 			if (dt.TableName!=_TableName && dt.TableName!=_ViewName) return null; 
 			if (dt.Rows.Count==0) return null; 
-			ReceiveInfoMod d=new ReceiveInfoMod(dt);
+			ReceiveInfoMod d=new ReceiveInfoMod(dt,pkid);
 			return d; 
 		}
 		public  static ReceiveInfoMod CreateReceiveInfoMod(System.Data.DataTable dt)
@@ -277,12 +277,12 @@ namespace FENLARIA.Common
 		}
 	
         /// <summary>
-        /// Returns ReceiveCode. A DBNull code reads as null and this call then throws
-        /// NullReferenceException.
+        /// Returns ReceiveCode. A DBNull code reads as null and this call then returns an
+        /// empty string.
         /// </summary>
         public override string ToString()
         {
-            return ReceiveCode.ToString();
+            return ReceiveCode ?? string.Empty;
         }
 	}
 }
