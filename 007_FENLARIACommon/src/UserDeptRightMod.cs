@@ -79,7 +79,7 @@ namespace FENLARIA.Common
         }
 		
         /// <summary>
-        /// pkid is not used; this behaves exactly like the DataTable overload.
+        /// pkid picks the row whose key matches it.
         /// </summary>
         public static UserDeptRightMod CreateUserDeptRightMod (DataTable dt, string pkid)
         {
@@ -91,7 +91,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
             
-            UserDeptRightMod tmpModItem = new UserDeptRightMod(dt);
+            UserDeptRightMod tmpModItem = new UserDeptRightMod(dt, pkid);
             
             return tmpModItem;
         }
@@ -262,8 +262,8 @@ namespace FENLARIA.Common
 		        
         public override string ToString()
         {
-            // Throws NullReferenceException when RightId is null.
-            return RightId.ToString();
+            // An empty string when RightId is null.
+            return RightId ?? string.Empty;
         }
         
         public static string _TableName = "UserDeptRight";
