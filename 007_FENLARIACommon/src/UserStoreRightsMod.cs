@@ -98,8 +98,7 @@ namespace FENLARIA.Common
 		}
 		
 		/// <summary>
-		/// The pkid argument plays no part in which row is chosen. The result is the same as the
-		/// single-argument overload.
+		/// The pkid argument chooses the row whose key matches it.
 		/// </summary>
 		public static UserStoreRightsMod CreateUserStoreRightsMod(DataTable dt,string pkid)
 		{
@@ -110,7 +109,7 @@ namespace FENLARIA.Common
 				return null;
 			if(dt.Rows.Count==0)
 				return null;
-			UserStoreRightsMod mod=new UserStoreRightsMod(dt);
+			UserStoreRightsMod mod=new UserStoreRightsMod(dt,pkid);
 			return mod;
 		}
 		public static UserStoreRightsMod CreateUserStoreRightsMod(DataTable dt)
@@ -210,8 +209,8 @@ namespace FENLARIA.Common
 		
 		public override string ToString()
 		{
-			// Throws NullReferenceException when RightsID is DBNull or unset.
-			return RightsID.ToString();
+			// An empty string when RightsID is DBNull or unset.
+			return RightsID ?? string.Empty;
 		}
 		#endregion
 	}
