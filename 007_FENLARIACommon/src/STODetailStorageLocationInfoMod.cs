@@ -93,13 +93,12 @@ namespace FENLARIA.Common
 
 		public static STODetailStorageLocationInfoMod CreateSTODetailStorageLocationInfoMod(DataTable dt,string pkid)
 		{
-			// pkid plays no part in choosing the row; it behaves the same as the single-argument
-			// overload.
+			// pkid chooses the row whose key matches it.
 			if (dt.TableName != _TableName && dt.TableName != _ViewName) return null;
 			else if (dt.Rows.Count == 0) return null;
 			else 
 			{
-				STODetailStorageLocationInfoMod Mod = new STODetailStorageLocationInfoMod(dt);
+				STODetailStorageLocationInfoMod Mod = new STODetailStorageLocationInfoMod(dt,pkid);
 				return Mod;
 			}
 		}
@@ -201,9 +200,8 @@ ChangeFileds.Add("Qty");
 		}
 		public override string ToString()
 		{
-			// Safe to call only once ID holds a value, since the getter casts without checking for
-			// DBNull.
-			return ID.ToString();
+			// Reads the raw column, so an unset ID gives an empty string.
+			return DataRow["id"].ToString();
 		}
 
 	}
