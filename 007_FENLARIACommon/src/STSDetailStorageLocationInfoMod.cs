@@ -74,8 +74,7 @@ namespace FENLARIA.Common
 		
 		/// <summary>
 		/// Returns null when the table is named neither _TableName nor _ViewName, or when it has no
-		/// rows. Otherwise it builds the instance from the whole table through the DataTable
-		/// constructor, and pkid plays no part in that.
+		/// rows. Otherwise it builds the instance from the row whose key is pkid.
 		/// </summary>
 		public static STSDetailStorageLocationInfoMod CreateSTSDetailStorageLocationInfoMod(DataTable dt,string pkid)
 		{
@@ -85,7 +84,7 @@ namespace FENLARIA.Common
 				return null;
 			else
 			{
-				STSDetailStorageLocationInfoMod mod=new STSDetailStorageLocationInfoMod(dt);
+				STSDetailStorageLocationInfoMod mod=new STSDetailStorageLocationInfoMod(dt,pkid);
 				return mod;
 			}
 		}
@@ -185,11 +184,11 @@ namespace FENLARIA.Common
 
 		#region ToString Override
 		/// <summary>
-		/// The text form is only the numeric ID, so reading it on a row whose ID is DBNull throws.
+		/// The text form is only the numeric ID, read from the raw column; a DBNull ID gives an empty string.
 		/// </summary>
 		public override string ToString()
 		{
-			return ID.ToString();
+			return DataRow["id"].ToString();
 		}
 		#endregion
 	}
