@@ -80,7 +80,7 @@ namespace FENLARIA.Common
         }
 		
         /// <summary>
-        /// pkid is not used; this builds from the whole table like the overload below.
+        /// pkid picks the row whose key matches it.
         /// </summary>
         public static STSODetailStorageLocationInfoMod CreateSTSODetailStorageLocationInfoMod (DataTable dt, string pkid)
         {
@@ -91,7 +91,7 @@ namespace FENLARIA.Common
             if (dt.Rows.Count == 0)
                 return null;
             
-            STSODetailStorageLocationInfoMod tmpModItem = new STSODetailStorageLocationInfoMod(dt);
+            STSODetailStorageLocationInfoMod tmpModItem = new STSODetailStorageLocationInfoMod(dt, pkid);
             
             return tmpModItem;
         }
@@ -219,9 +219,8 @@ namespace FENLARIA.Common
 		        
         public override string ToString()
         {
-            // Unlike the string-keyed classes this never meets null, but it throws on a row whose
-            // ID is still DBNull.
-            return ID.ToString();
+            // Reads the raw column, so a row whose ID is still DBNull gives an empty string.
+            return DataRow["id"].ToString();
         }
         
         public static string _TableName = "STSODetailStorageLocationInfo";
