@@ -60,7 +60,7 @@ namespace FENLARIA.Common
 			// table with no rows. The pkid argument does not take part in either check.
 			if(dt.TableName!= _TableName&&dt.TableName!= _ViewName) return null;
 			if(dt.Rows.Count==0) return null;
-			UserRightMod mod = new UserRightMod(dt);
+			UserRightMod mod = new UserRightMod(dt,pkid);
 			return mod;
 		}
 
@@ -291,9 +291,9 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			// Returns the key as text, for example 42 becomes "42". It throws when RightId is
-			// DBNull.
-			return RightId.ToString();
+			// Returns the key as text, for example 42 becomes "42". It reads the raw column, so
+			// a DBNull RightId gives an empty string.
+			return DataRow["rightid"].ToString();
 		}
 
 		/// <summary>
