@@ -107,8 +107,8 @@ namespace FENLARIA.Common{
       }      
       /// <summary>
       /// Returns null, rather than throwing, when the table is neither QuotHeader nor V_QuotHeader,
-      /// or when it has no rows. Otherwise the record is built from the whole table through
-      /// Init(dt).
+      /// or when it has no rows. Otherwise the record is built through Init(dt), or through
+      /// Init(dt, pkid) for a non-empty pkid.
       /// </summary>
       public static QuotHeaderMod CreateQuotHeaderMod(DataTable dt,string pkid)
       {   
@@ -116,7 +116,7 @@ namespace FENLARIA.Common{
             return null;
         if (dt.Rows.Count == 0)
             return null; 
-        QuotHeaderMod tmpVar = new QuotHeaderMod(dt); 
+        QuotHeaderMod tmpVar = string.IsNullOrEmpty(pkid) ? new QuotHeaderMod(dt) : new QuotHeaderMod(dt, pkid); 
         return tmpVar;
       }
       
