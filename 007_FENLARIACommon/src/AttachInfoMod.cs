@@ -328,9 +328,9 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // AttachId returns null for an unset or DBNull column, so ToString throws
-            // NullReferenceException in that case.
-            return AttachId.ToString();
+            // AttachId returns null for an unset or DBNull column, so ToString gives
+            // an empty string in that case.
+            return AttachId ?? string.Empty;
         }
     
         /// <summary>
