@@ -323,8 +323,8 @@ namespace FENLARIA.Common
           
         public override string  ToString()
         {
-            // This calls ToString on PositionId, so it needs PositionId to be set.
-            return PositionId.ToString();
+            // An empty string while PositionId is not set.
+            return PositionId ?? string.Empty;
         }
         #endregion
 
