@@ -333,9 +333,9 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{
-			// Throws NullReferenceException when UserId is null or DBNull, because the as-string
+			// An empty string when UserId is null or DBNull, because the as-string
 			// getter then returns null.
-			return UserId.ToString();
+			return UserId ?? string.Empty;
 		}
 		#endregion
 	}
