@@ -302,9 +302,9 @@ namespace FENLARIA.Common
         /// <returns></returns>
         public override string ToString()
         {
-            // This gives the same text as Value, the distribution centre code. It also needs DCode
-            // to be set.
-            return this.DCode.ToString();
+            // This gives the same text as Value, the distribution centre code, or an empty string
+            // while DCode is not set.
+            return this.DCode ?? string.Empty;
         }
         #endregion
     }
