@@ -419,8 +419,8 @@ namespace FENLARIA.Common
         /// </summary>
         public override string ToString()
         {
-            // Throws NullReferenceException when the ID is null or DBNull.
-            return DistributionStatusID.ToString();
+            // An empty string when the ID is null or DBNull.
+            return DistributionStatusID ?? string.Empty;
         }
     }
 }
