@@ -97,7 +97,7 @@ namespace FENLARIA.Common
         }
         public override string ToString()
         {
-            return this.PositionId.ToString();
+            return this.PositionId ?? string.Empty;
         }
         #endregion
     }
