@@ -141,11 +141,11 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Calls ToString on RelationId, so it requires a non-null RelationId.
+		/// Returns RelationId, or an empty string while it is null.
 		/// </summary>
 		public override string ToString()
 		{
-			return RelationId.ToString();
+			return RelationId ?? string.Empty;
 		}
 	}
 }
