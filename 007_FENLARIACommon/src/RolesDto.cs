@@ -135,8 +135,8 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-			// Has the same null behaviour as Value, since it reads RoleCode.
-			return RoleCode.ToString();
+			// Unlike Value, a null RoleCode gives an empty string here.
+			return RoleCode ?? string.Empty;
         }
 
 	
