@@ -129,7 +129,7 @@ namespace FENLARIA.Common
 		public static string _TableName="SystemConfig";
 
 		public override string ToString(){
-			return CustCode.ToString();
+			return CustCode ?? string.Empty;
 		}
 
 	}
