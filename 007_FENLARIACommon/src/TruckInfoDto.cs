@@ -225,7 +225,7 @@ namespace FENLARIA.Common
 		#endregion
 		public override string ToString() 
 		{
-			return TruckId.ToString();
+			return TruckId ?? string.Empty;
 		}
 		
 		/// <summary>
