@@ -107,7 +107,7 @@ namespace FENLARIA.Common
 
 		public override string ToString()
 		{    	
-			return this.RightId.ToString();
+			return this.RightId ?? string.Empty;
 		}
 	}
 }
