@@ -233,11 +233,11 @@ namespace FENLARIA.Common
         public static string _TableName = "WorkPlan";
 
         /// <summary>
-        /// Throws NullReferenceException like Value when PlanID is null.
+        /// Unlike Value, gives an empty string when PlanID is null.
         /// </summary>
         public override string ToString()
         {
-            return PlanID.ToString();
+            return PlanID ?? string.Empty;
         }
     }
 }
