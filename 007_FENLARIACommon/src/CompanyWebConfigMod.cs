@@ -462,8 +462,8 @@ namespace FENLARIA.Common
 
         public override string ToString()
         {
-            // ToString reads Id, so it throws when Id has not been set.
-            return Id.ToString();
+            // Reads the raw column, so an Id not yet set gives an empty string.
+            return DataRow[@"id"].ToString();
         }
 
         #region 公共静态成员
