@@ -223,8 +223,8 @@ namespace FENLARIA.Common
           
         public override string  ToString()
         {
-            // This goes through the LCID getter, so it throws the same way when LCID is DBNull.
-            return LCID.ToString();
+            // Reads the raw column, so a DBNull LCID gives an empty string.
+            return DataRow["lcid"].ToString();
         }
         #endregion
 
