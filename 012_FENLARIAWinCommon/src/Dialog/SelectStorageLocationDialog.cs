@@ -363,7 +363,7 @@ namespace FENLARIA.Win.Common.Dialog
                         rowIns.Delete();
                         continue;
                     }
-                    if (decimal.Parse(row["Qty"].ToString()) == 0)
+                    if (Convert.ToDecimal((row["Qty"].ToString().Length > 0) ? row["Qty"] : 0) == 0)
                     {
                         rowIns.Delete();
                         continue;
