@@ -173,5 +173,40 @@ namespace FENLARIA.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // An approver picks the next level's approvers and then picks again to change them: the new pick
+        // replaces the drafts on that level and does not move them a level further.
+        [Fact]
+        public void AuditInfoList_ApproversPickedAgainInAudit_StayOnTheNextLevel()
+        {
+            string dir = StandIn.Connect();
+            try
+            {
+                StandIn.LogIn();
+                DataTable audit = new AuditInfoMod().DataTable.Clone();
+                audit.Rows.Add("015A02", "FL0001", "CarApply", "015CA02", "1", "王明", "1", "销售部", "1", "业务员", "WaitApprove", "Y", 1, 1);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(audit);
+                using (Form host = new Form())
+                {
+                    AuditInfoList list = new AuditInfoList { InfoType = "CarApply", RefCode = "015CA02" };
+                    host.Controls.Add(list);
+                    host.Show();
+                    list.Action = AuditInfoList.ActionEnum.Audit;
+                    list.DataSoure = ds;
+                    for (int pick = 0; pick < 2; pick++)
+                        Screens.Run(() => list.SelectApproveBy(), ("SelectEmployeeDialog", d =>
+                        {
+                            ((SelectEmployeeDialog)d).Data.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "王明")["IsSelect"] = true;
+                            ((DevExpress.XtraEditors.SimpleButton)d.Controls.Find("bntOK", true)[0]).PerformClick();
+                        }));
+                    Assert.Equal(new[] { 2 }, audit.Select("Status = 'New'").Select(r => (int)r["SNO"]).ToArray());
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
