@@ -27,6 +27,10 @@ namespace FENLARIA.Tests
         private readonly string dir;
         private readonly List<string> boxes = new List<string>();
         private readonly Timer closer;
+        // The dialog types a test waits for (WhenOpens). While one of them is open and not yet answered, the closer
+        // leaves every box alone, so a box such a dialog shows while it loads can't be closed first and take the
+        // dialog down with it.
+        private static readonly List<Type> awaited = new List<Type>();
 
         public FinanceTests()
         {
@@ -36,6 +40,7 @@ namespace FENLARIA.Tests
             closer = new Timer { Interval = 200 };
             closer.Tick += delegate
             {
+                if (Application.OpenForms.Cast<Form>().Any(f => (f.Visible || f.Modal) && awaited.Any(t => t.IsInstanceOfType(f)))) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmBase)).ToArray())
                 {
                     boxes.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
@@ -51,6 +56,7 @@ namespace FENLARIA.Tests
         public void Dispose()
         {
             closer.Dispose();
+            awaited.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
             // The periods cached from this test's data (a close moves them) go with it.
             DataCache.GetInstance().ClearBaseData();
@@ -101,13 +107,15 @@ namespace FENLARIA.Tests
         /// <summary>Answers the next dialog of type T that opens (a picker the screen shows modally).</summary>
         private static void WhenOpens<T>(Action<T> answer) where T : Form
         {
+            awaited.Add(typeof(T));
             Timer t = new Timer { Interval = 100 };
             t.Tick += delegate
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible || x.Modal);
                 if (f == null) return;
                 t.Stop();
                 t.Dispose();
+                awaited.Remove(typeof(T));
                 answer(f);
             };
             t.Start();
