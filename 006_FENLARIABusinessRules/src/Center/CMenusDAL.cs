@@ -79,10 +79,9 @@ namespace FENLARIA.BusinessRules.Center
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 DataRow dr= ds.Tables[0].Rows[i];
-                // An id counts as present only when it appears whole in RightIDs, bounded by
-                // non-alphanumeric characters. A null RightIDs throws here; an empty one removes every
-                // row with a non-empty SubMenuId.
-                if (!ContainsId(RightIDs, dr["SubMenuId"].ToString()))
+                // An id counts as present only when it appears whole in the comma-separated
+                // RightIDs. A null or empty RightIDs removes every row with a non-empty SubMenuId.
+                if (("," + RightIDs + ",").IndexOf("," + dr["SubMenuId"].ToString() + ",") < 0)
                 {
                     ds.Tables[0].Rows.Remove(dr);
                     // Removing a row shifts the rows after it down by one, so i is stepped back to
@@ -91,22 +90,6 @@ namespace FENLARIA.BusinessRules.Center
                 }
             }
             return ds;
-        }
-
-        private static bool ContainsId(string list, string id)
-        {
-            if (id.Length == 0)
-                return list != null;
-            int pos = list.IndexOf(id, StringComparison.Ordinal);
-            while (pos >= 0)
-            {
-                int end = pos + id.Length;
-                if ((pos == 0 || !char.IsLetterOrDigit(list[pos - 1]))
-                    && (end == list.Length || !char.IsLetterOrDigit(list[end])))
-                    return true;
-                pos = list.IndexOf(id, pos + 1, StringComparison.Ordinal);
-            }
-            return false;
         }
         /// <summary>
         /// 功能：UC-ES00204
