@@ -408,7 +408,11 @@ namespace FENLARIA.Win.Customers
             // Leaving the tab is refused when the user cancels or the save fails.
             e.Cancel = !(this.CheckSave() == 0);
             if (!e.Cancel && this.Data != null)
+            {
+                this.gv1.BeforeLeaveRow -= new RowAllowEventHandler(this.gv1_BeforeLeaveRow);
                 this.GC1.DataSource = this.Data.Tables[0].Clone();
+                this.gv1.BeforeLeaveRow += new RowAllowEventHandler(this.gv1_BeforeLeaveRow);
+            }
         }
 
         private void gv2_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
