@@ -459,6 +459,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
             {
                 this.btnAdd.Visible = false;
                 this.chkLedger.Visible = false;
+                this.chkActiveInd.Visible = false;
                 this.btnEdit.Visible = false;
                 this.dxTabData.TabPages.Clear();
                 this.ShowMessage("请先设置账户类型！", MsgType.Waring);
