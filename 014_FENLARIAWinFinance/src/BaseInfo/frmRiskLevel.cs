@@ -130,6 +130,15 @@ namespace FENLARIA.Win.Finance.BaseInfo
                 if (objTemp != null && !string.IsNullOrEmpty(objTemp.ToString())) dr["LevelMax"] = int.Parse(objTemp.ToString())-1;//小于
                 else dr["LevelMax"] = 360000;//大于或等于
             }
+            foreach (DataRow dr in dtChanges.Rows)
+            {
+                if (dr.RowState != DataRowState.Unchanged || tempDS.Tables[0].Select("RLID='" + dr["RLID"].ToString() + "'").Length > 0) continue;
+                object objTemp = dtChanges.Compute("Min(LevelMin)", "LevelMin>" + dr["LevelMin"].ToString());
+                int levelMax = (objTemp != null && !string.IsNullOrEmpty(objTemp.ToString())) ? int.Parse(objTemp.ToString()) - 1 : 360000;
+                if (dr["LevelMax"].ToString() == levelMax.ToString()) continue;
+                dr["LevelMax"] = levelMax;
+                tempDS.Tables[0].ImportRow(dr);
+            }
             #endregion
             // The table is renamed just before the changes are handed to UpdateRiskLevelData,
             // which receives only the changed rows, including the LevelMax values set above.
@@ -169,9 +178,10 @@ namespace FENLARIA.Win.Finance.BaseInfo
         }
         private void repositoryItemTextEdit1_Validating(object sender, CancelEventArgs e)
         {
+            int levelMin;
             if (gridView1.EditingValue == null || gridView1.EditingValue.ToString() == "")
             { SetGvValid(gridView1, string.Format("{0}不能为空！        ", gridView1.Columns["LevelMin"].Caption), frmBase.MsgType.Infomation); e.Cancel = true; }
-            else if (int.Parse(gridView1.EditingValue.ToString()) >= 360000)
+            else if (!int.TryParse(gridView1.EditingValue.ToString(), out levelMin) || levelMin >= 360000)
             {
                 this.ShowMessage("逾期天数不能大于或等于360000天！", frmBase.MsgType.Waring);
                 e.Cancel = true;
@@ -190,6 +200,13 @@ namespace FENLARIA.Win.Finance.BaseInfo
                         e.Cancel = true;
                         return;
                     }
+                }
+                foreach (DataRow hr in RiskLevel.GetRiskLevelDataList("").Tables[0].Select("LevelMin=" + levelMin))
+                {
+                    if (tempDS.Tables[0].Select("RLID='" + hr["RLID"].ToString() + "'", "", DataViewRowState.CurrentRows | DataViewRowState.Deleted).Length > 0) continue;
+                    this.ShowMessage("逾期天数已存在！", frmBase.MsgType.Error);
+                    e.Cancel = true;
+                    return;
                 }
                 #endregion
             }
@@ -230,9 +247,9 @@ namespace FENLARIA.Win.Finance.BaseInfo
                 if (!string.IsNullOrEmpty(dr["RLID"].ToString()))
                     RLID = int.Parse(dr["RLID"].ToString());
                 // Quotes are doubled so a name containing an apostrophe does not break the filter.
-                // A name matching another loaded row, or any unsaved row, is reported as a
+                // A name matching another loaded row, saved or unsaved, is reported as a
                 // duplicate.
-                if (tempDS.Tables[0].Select("RiskLevelName='" + dr["RiskLevelName"].ToString().Replace("'", "''") + "' And (RLID<>" + RLID + " Or RLID is null)").Length > 0)
+                if (Array.Exists(tempDS.Tables[0].Select("RiskLevelName='" + dr["RiskLevelName"].ToString().Replace("'", "''") + "' And (RLID<>" + RLID + " Or RLID is null)"), delegate(DataRow r) { return r != dr; }))
                 {
                     e.ErrorText = "当前风险等级名称已存在！";
                     e.Valid = false;
