@@ -388,7 +388,7 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
         {
             decimal Amount = 0;
             foreach (DataRow drw in ds.Tables["CarryOverStocksDetail"].Rows)
-                Amount = Amount + Convert.ToDecimal(drw["Amount"].ToString());
+                if (drw["Amount"].ToString() != "") Amount = Amount + Convert.ToDecimal(drw["Amount"].ToString());
             // A total of zero is rejected too, not only negative totals.
             if (Amount <= 0) ShowMessage("当前商品明细中总金额不能小于零！", MsgType.Error);
             else
