@@ -303,9 +303,9 @@ namespace FENLARIA.Win.Finance.Controls
         {
             get
             {
-                // Same rule as Text: while editable the box content is returned, and in ShowText
-                // mode that is the name, not the code.
-                if (!this.ReadOnly)
+                // While editable in ShowValue mode the box content is returned; otherwise the
+                // stored code is returned.
+                if (!this.ReadOnly && showtype == ShowType.Value)
                     return this.txtCUstCode.Text;
                 else
                     return base.Value;
