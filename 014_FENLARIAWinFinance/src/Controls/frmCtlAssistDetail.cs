@@ -15,6 +15,7 @@ namespace FENLARIA.Win.Finance.Controls
         DataSet MyVoucher;
         bool isEdit = false;
         int MinUnitRelation = 1;
+        System.Collections.Generic.Dictionary<DataRow, int> RowUnitRelation = new System.Collections.Generic.Dictionary<DataRow, int>();
         public frmCtlAssistDetail()
         {
             InitializeComponent();
@@ -396,19 +397,20 @@ namespace FENLARIA.Win.Finance.Controls
                     {
                         gridView.GetFocusedDataRow()["MinUnit"] = dr2["proMinUnit"];
                         gridView.GetFocusedDataRow()["TradeUnit"] = dr2["proUnitCode"];
-                        // The unit ratio is kept on the form and is used by every later quantity
-                        // conversion, not only by this row. It stays at its previous value when
+                        // The unit ratio is kept on the form and recorded for this row; rows with
+                        // no recorded ratio use the form value. It stays at its previous value when
                         // the picked product has none, and starts at 1.
                         if (dr2["ProMinUnitRelation"] != DBNull.Value)
                             this.MinUnitRelation = Convert.ToInt32(dr2["ProMinUnitRelation"].ToString());
+                        this.RowUnitRelation[gridView.GetFocusedDataRow()] = this.MinUnitRelation;
                     }
                 }
                 F.Close();
             }
         }
         /// <summary>
-        /// Looks for incomplete rows across the whole AccAssistItemDetail table, not only rows for
-        /// this DetailCode. GoodsStock also requires both quantities and both units.
+        /// Looks for incomplete rows in the AccAssistItemDetail table for this DetailCode only.
+        /// GoodsStock also requires both quantities and both units.
         /// </summary>
         private bool CheckData()
         {
@@ -441,7 +443,7 @@ namespace FENLARIA.Win.Finance.Controls
                 default:
                     break;
             }
-            DataRow[] DrArr = this.MyVoucher.Tables["AccAssistItemDetail"].Select(sWhere);
+            DataRow[] DrArr = this.MyVoucher.Tables["AccAssistItemDetail"].Select("DetailCode='" + this.DetailCode + "' and (" + sWhere + ")");
             if (DrArr.Length > 0)
             {
                 this.ShowMessage("请选择" + sName + "或正确输入" + sName + "信息！", MsgType.Error);
@@ -573,7 +575,10 @@ namespace FENLARIA.Win.Finance.Controls
                 DataRow Dr = this.gvGoodStock.GetFocusedDataRow();
                 decimal Qty = 0;
                 //换算要除倍数
-                Qty = Convert.ToDecimal((Convert.ToDecimal(this.gvGoodStock.EditingValue.ToString())) / this.MinUnitRelation);
+                int relation;
+                if (Dr == null || !this.RowUnitRelation.TryGetValue(Dr, out relation))
+                    relation = this.MinUnitRelation;
+                Qty = Convert.ToDecimal((Convert.ToDecimal(this.gvGoodStock.EditingValue.ToString())) / relation);
                 Dr["TradeQty"] = Math.Round(Qty, 2, MidpointRounding.ToEven);
             }
         }
