@@ -897,12 +897,12 @@ namespace FENLARIA.Win.Finance.Controls
                     {
                         int[] iRow = this.gv.GetSelectedRows();
                         dtData = this.Data.Tables[0];
-                        dt.Rows.Add(dtData.Rows[iRow[0]].ItemArray);
+                        dt.Rows.Add(this.gv.GetDataRow(iRow[0]).ItemArray);
                     }
                     else
                     {
                         int[] iRow = this.gvP.GetSelectedRows();
-                        dt.Rows.Add(dsPerson.Tables[0].Rows[iRow[0]].ItemArray);
+                        dt.Rows.Add(this.gvP.GetDataRow(iRow[0]).ItemArray);
                     }
                 }
                 this.Tag = dt;
