@@ -386,7 +386,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                         }
 
                         // On success the form closes with OK. On failure it stays open with
-                        // DialogResult.No so the user can retry.
+                        // DialogResult.None so the user can retry.
                         this.DialogResult = DialogResult.OK;
                         this.Close();// 处理事项全部完成，关闭窗体。
                     }
@@ -401,7 +401,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                             this.Message(SysMessageInfo.Custom, btnConfirm.Text + "失败！");
                         }
 
-                        this.DialogResult = DialogResult.No;
+                        this.DialogResult = DialogResult.None;
                     }
                 }
             }
