@@ -469,9 +469,9 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                 // strApplyCode keeps the code that was loaded.
                 if (rs != true.ToString())
                     strApplyCode = rs;
-                // After an edit this shows "True" in the code box. The guarded assignment below
-                // therefore never runs, because the box is already filled.
-                txtApplyCode.Text = rs;
+                // This shows the slip code in the code box, so the guarded assignment below does
+                // not run, because the box is already filled.
+                txtApplyCode.Text = strApplyCode;
                 this.btnAdff.Visible = false;
 
                 // 根据启用方式生成凭证提示按钮
