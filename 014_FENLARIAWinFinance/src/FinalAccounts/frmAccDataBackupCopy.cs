@@ -579,6 +579,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             }
             catch
             {
+                this.ShowMessage("导出报表失败！", MsgType.Error);
                 return false;
             }
         }
