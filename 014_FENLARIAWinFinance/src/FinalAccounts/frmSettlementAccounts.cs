@@ -108,7 +108,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
         {
 
             DataTable tableStat = DataCache.GetInstance().GetBaseData(BaseDataCache.FinanceSetup);
-            string AccountProcess = tableStat.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
+            FirstAccountPeriod = tableStat.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
             string a = tableStat.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
                        
             ColBindData();
