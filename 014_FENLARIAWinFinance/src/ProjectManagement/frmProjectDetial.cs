@@ -145,8 +145,12 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 				this.btnConfirm.Visible = false;
 
 				SubjectInfoMod subject = SubjectInfoMod.CreateSubjectInfoMod(PrjDAL.GetSubjectInfo(SubCode));
+				if(subject == null)
+				{
+					this.Close();
+					return;
+				}
 				this.Data = subject.DataSet;
-				if(subject == null) this.Close();
 				this.txtSubCode.Text = subject.SubCode;
 				this.txtSubjectName.Text = subject.SubjectName;
 				// Only "Confirmed" shows as in progress; any other stored status is shown as
@@ -344,6 +348,14 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 				txtSubCode.Text=result.Code.ToString();
 				txtSubCode.EditValue=result.Code;
 				SubCode=this.txtSubCode.Text;
+				SubjectInfoMod saved = SubjectInfoMod.CreateSubjectInfoMod(PrjDAL.GetSubjectInfo(SubCode));
+				if(saved != null)
+					this.Data = saved.DataSet;
+				// The executors are saved now, so Finish sends only the project row, as for a
+				// project opened again; the executor names stay shown.
+				string executors=this.employeeSelect1.Text;
+				this.employeeSelect1.Value="";
+				this.employeeSelect1.Text=executors;
 
 				this.panMain.Show();
 				// Falls back to 359, the designer height of panMain, when the panel reports zero
