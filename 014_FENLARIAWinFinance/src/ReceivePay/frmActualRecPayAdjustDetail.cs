@@ -106,6 +106,10 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         // A reselection replaces all previous outgoing rows rather than appending
                         // to them.
                         dtBalanceDetailOut.Clear();
+                        // Incoming rows depend on the outgoing currency, so they must be selected
+                        // again when it changes.
+                        if (dtBalanceDetailIn != null && OutCurrCode != dt.Rows[0]["CurrCode"].ToString())
+                            dtBalanceDetailIn.Clear();
                     }
                     // The outgoing currency is taken from the first selected item only.
                     OutCurrCode = dt.Rows[0]["CurrCode"].ToString();
