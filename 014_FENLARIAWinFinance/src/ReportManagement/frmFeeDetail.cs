@@ -85,8 +85,16 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 rd.Load(rptFilePath);
                 rd.Refresh();
                 rd.SetDataSource(ds);
+                ReportDocument oldRd = this.crystalReportViewer1.ReportSource as ReportDocument;
                 this.crystalReportViewer1.ReportSource = rd;
+                if (oldRd != null)
+                {
+                    oldRd.Close();
+                    oldRd.Dispose();
+                }
             }
+            else
+                rd.Dispose();
 
         }
         private void btnSearch_Click(object sender, EventArgs e)
