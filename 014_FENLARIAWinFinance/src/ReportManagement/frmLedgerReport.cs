@@ -127,12 +127,13 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 this.ShowMessage("开始会计期间不能大于结束会计期间！", MsgType.Waring);
                 return false;
             }
-            // Only the month of CurrAccountPeriod is compared, not the year: with a current period
-            // of "200905", an end month of 6 is refused for any chosen year, while an end month of
-            // 5 passes even for a later year.
+            // The chosen year and end month are compared with the year and month of
+            // CurrAccountPeriod: with a current period of "200905", 2009 month 6 or any later year
+            // is refused, while earlier years pass.
             if (!string.IsNullOrEmpty(CurrAccountPeriod))
             {
-                if (int.Parse(CurrAccountPeriod.Substring(4, 2)) < int.Parse(txtMonthTo.Text))
+                if (int.Parse(CurrAccountPeriod.Substring(0, 4)) * 100 + int.Parse(CurrAccountPeriod.Substring(4, 2))
+                    < int.Parse(txtYearfrom.Text) * 100 + int.Parse(txtMonthTo.Text))
                 {
                     this.ShowMessage("查询的会计期间不能大于当前记账期间！", MsgType.Waring);
                     return false;
