@@ -17,6 +17,8 @@ namespace FENLARIA.Win.Finance.ReportManagement
 
         private DataSet ds = new DataSet();
 
+        private DataTable balanceSheetTable = null;
+
         private string Rtype = string.Empty;
         private string RstrY = string.Empty;
         private string RstrM = string.Empty;
@@ -175,6 +177,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     return;
 
                 string reVal = cfrDAL.UpdateFinanceRptData(ds, this.Rtype, this.RstrY, this.RstrM , this.ReportType);
+                RestoreBalanceSheet();
 
                 // "True" and "False" close the window. Any other text is shown as a message and
                 // the window stays open.
@@ -209,16 +212,23 @@ namespace FENLARIA.Win.Finance.ReportManagement
             {
                 if (MessageBox.Show("确认后将不能再手工修改当前报表，您确认保存当前报表数据吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                 {
-                    if (!ValidData())
-                        return;
-
                     if (!ProcessBalanceSheet())
                         return;
 
+                    if (!ValidData())
+                    {
+                        RestoreBalanceSheet();
+                        return;
+                    }
+
                     // The status is set in the DataSet, so it is saved in the same update as the
                     // amounts.
+                    object oldStatus = ds.Tables["FinanceRptData"].Rows[0]["STATUS"];
                     ds.Tables["FinanceRptData"].Rows[0]["STATUS"] = "Confirmed";
                     string reVal = cfrDAL.UpdateFinanceRptData(ds, this.Rtype, this.RstrY, this.RstrM, this.ReportType);
+                    RestoreBalanceSheet();
+                    if (reVal != true.ToString())
+                        ds.Tables["FinanceRptData"].Rows[0]["STATUS"] = oldStatus;
 
                     // The DAL returns "True", "False" or an error text, so the result is compared
                     // with the strings of the bool values.
@@ -329,11 +339,17 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     }
                 }
 
-                // The helper table is removed before saving. Later calls then return true straight
-                // away.
+                // The helper table is removed before saving and added back after the save.
+                balanceSheetTable = ds.Tables["BalanceSheet"];
                 ds.Tables.Remove(ds.Tables["BalanceSheet"]);
                 return true;
             }
+        }
+
+        private void RestoreBalanceSheet()
+        {
+            if (balanceSheetTable != null && !ds.Tables.Contains("BalanceSheet"))
+                ds.Tables.Add(balanceSheetTable);
         }
 
         #endregion
