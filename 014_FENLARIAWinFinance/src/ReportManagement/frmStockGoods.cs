@@ -147,10 +147,13 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     // The report receives only the start date as a parameter; the end date is
                     // applied only through the data query.
                     rpt.SetParameterValue("StartDate", this.txtDateFrom.Text);//条件查询的起始时间
+                    ReportDocument oldRpt = crystalReportViewer1.ReportSource as ReportDocument;
                     crystalReportViewer1.ReportSource = rpt;//给CrystalReportViewer制定ReportDocument
+                    if (oldRpt != null) { oldRpt.Close(); oldRpt.Dispose(); }
                 }
                 else
                 {
+                    rpt.Dispose();
                     base.ShowMessage("StockGoods.rpt 文件不存在！", MsgType.Error);
                 }
             }
