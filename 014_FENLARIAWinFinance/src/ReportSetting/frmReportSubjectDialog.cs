@@ -354,7 +354,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             // the operator that sits at the caret in the display text.
                             string front_new_formula = "";
                             for (int i = 0; i < j - 1; i++)
-                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(Formula_split[i].ToString().Length, 1);
+                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(front_new_formula.Length + Formula_split[i].ToString().Length, 1);
                             front_new_formula = front_new_formula + "S_" + treeList1.FocusedNode.GetValue(treeListColumn2) + Text.Substring(SelStart, 1);
 
                             // f adds up each piece's length plus one for its operator, so f - 1
@@ -513,7 +513,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
 
                             string front_new_formula = "";
                             for (int i = 0; i < j - 1; i++)
-                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(Formula_split[i].ToString().Length, 1);
+                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(front_new_formula.Length + Formula_split[i].ToString().Length, 1);
 
                             front_new_formula = front_new_formula + "I_" + treeList2.FocusedNode.GetValue(treeListColumn3) + Text.Substring(SelStart, 1);
 
@@ -775,9 +775,9 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             t += ts_split[i].ToString().Length + 1; 
                         }
                         // When the first operand is removed, the next piece still starts with its
-                        // operator. TrimStart removes that operator from the display text only.
+                        // operator. TrimStart removes that operator from the display text and Formula.
                         txtFormula.Text = new_ts.Replace("‘&’", "‘-’").TrimStart(split);
-                        Formula = new_Formula;
+                        Formula = new_Formula.TrimStart(split);
                     }
                 }
                 else
