@@ -31,7 +31,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     xtraTabPage1.PageVisible = true;
                     CActualRecPay ActRecPay = new CActualRecPay();
                     DataSet DS = ActRecPay.GetActualRecPaybyCode(KeyCode);
-                    if (DS != null && DS.Tables.Count > 0)
+                    if (DS != null && DS.Tables.Count > 0 && DS.Tables["ActualRecPay"].Rows.Count > 0)
                     {
 
                         // OrderType is upper-cased so that "Receive", "receive" and "RECEIVE" all
@@ -131,9 +131,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         employeeSelect.Text = dtRemand.Rows[0]["EmployeeName"].ToString();
                         txtApplyDept.Text = dtRemand.Rows[0]["DeptName"].ToString();
                         txtApplyPon.Text = dtRemand.Rows[0]["PosName"].ToString();
-                        // MakeDate, UseDate and PayDate are parsed without an empty check here,
-                        // unlike the DrawMoney tab. A refund row with an empty date throws at
-                        // DateTime.Parse.
+                        // MakeDate and UseDate are parsed without an empty check here, unlike
+                        // the DrawMoney tab. A refund row with an empty MakeDate or UseDate throws
+                        // at DateTime.Parse.
                         txtMakeDate.Text = DateTime.Parse(dtRemand.Rows[0]["MakeDate"].ToString()).ToString("yyyy-MM-dd");
                         txtUseDate.Text = DateTime.Parse(dtRemand.Rows[0]["UseDate"].ToString()).ToString("yyyy-MM-dd");
                         RefOrderSelect.Text = dtRemand.Rows[0]["RefOrder"].ToString();
@@ -146,7 +146,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         txtUpperCase.Text = DataFormat.ToCHNMoney(dtRemand.Rows[0]["ClaimAmount"].ToString());
                         txtRePerson.Text = dtRemand.Rows[0]["REmployeeName"].ToString();
                         dxRadioGroup1.EditValue = dtRemand.Rows[0]["PayType"].ToString();
-                        txtBackDate.Text = DateTime.Parse(dtRemand.Rows[0]["PayDate"].ToString()).ToString("yyyy-MM-dd");
+                        if (dtRemand.Rows[0]["PayDate"].ToString() != "") txtBackDate.Text = DateTime.Parse(dtRemand.Rows[0]["PayDate"].ToString()).ToString("yyyy-MM-dd");
                     }
                     break;
                 case "DrawMoney":
@@ -319,10 +319,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                                 string overAmount = (-Convert.ToDecimal(row["OverAmount"])).ToString("0.00");
                                 txtBackOldAmt.Text = row["OldAmount"].ToString();
                                 txtRAmount.Text = row["CancelAmount"].ToString();
-                                txtBackUnWriteAmt.Text = row["CancelAmount"].ToString();
+                                txtBackUnWriteAmt.Text = row["OldAmount"].ToString();
                                 txtRCode.Text = txtRefundCode.Text;
-                                // Both operands come from CancelAmount, so this difference is
-                                // always zero.
+                                // This is the claim amount minus the original advance.
                                 txtLAnt.Text = (Convert.ToDecimal(txtRAmount.Text) - Convert.ToDecimal(txtBackUnWriteAmt.Text)).ToString();
                                 txtBackCode.Text = tableRow["ApplyCode"].ToString();
                                 if (!string.IsNullOrEmpty(tableRow["MakeDate"].ToString()))
@@ -472,16 +471,16 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                             txtPendingAmt.Text = Convert.ToString(Convert.ToDecimal(txtInOutAmt.Text) - Convert.ToDecimal(txtPaidAmt.Text));
                             txtTaxAmt.Text = Convert.ToDouble(row["TaxAmount"].ToString()).ToString("F2");
                             dxTextEdit27.Text = Convert.ToDouble(row["GoodsAmount"].ToString()).ToString("F2");
-                            // The rate shown is always the account-level rate times 100, formatted
-                            // F2. For example, 0.13 shows as "13.00". The row's own TaxRate only
-                            // decides whether an empty account rate falls back to "0.00".
+                            // The rate shown is the row's own TaxRate times 100, formatted F2, or
+                            // the account-level rate when the row's rate is empty or zero. For
+                            // example, 0.13 shows as "13.00".
                             if (string.IsNullOrEmpty(row["TaxRate"].ToString()) || row["TaxRate"].ToString() == "0.0000")
                                 if (string.IsNullOrEmpty(taxRate))
                                     txtRate.Text = "0.00";
                                 else
                                     txtRate.Text = Convert.ToDouble(Convert.ToDouble(taxRate) * 100).ToString("F2");
                             else
-                                txtRate.Text = Convert.ToDouble(Convert.ToDouble(taxRate) * 100).ToString("F2");
+                                txtRate.Text = Convert.ToDouble(Convert.ToDouble(row["TaxRate"].ToString()) * 100).ToString("F2");
                         }
 
                         // The detail grid is bound even when the header table has no rows, but it
