@@ -130,11 +130,11 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     {
                         if (strSign == "Audit")
                         {
-                            Message(SysMessageInfo.Custom, arReturn.Message + btnAuditReview.Text + "失败！");
+                            Message(SysMessageInfo.Custom, (arReturn != null ? arReturn.Message : string.Empty) + btnAuditReview.Text + "失败！");
                         }
                         else
                         {
-                            Message(SysMessageInfo.Custom, arReturn.Message + btnbookkeeping.Text + "失败！");
+                            Message(SysMessageInfo.Custom, (arReturn != null ? arReturn.Message : string.Empty) + btnbookkeeping.Text + "失败！");
                         }
                     }
                 }
