@@ -415,8 +415,8 @@ namespace FENLARIA.Win.OA.Attendance
         /// </summary>
         private void BindExcelSheetName()
         {
-            // A failure while listing sheets propagates out of btn1Next_Click after the page has
-            // already switched to step two.
+            // A failure while listing sheets is reported by GetExcelSheetName, which then returns
+            // no sheet names.
             string[] _GeneralSheetName = GetExcelSheetName();
             ImageComboBoxItem _GeneralSheet;
             List<ImageComboBoxItem> _ImageComboBoxItem = new List<ImageComboBoxItem>();
@@ -603,6 +603,10 @@ namespace FENLARIA.Win.OA.Attendance
                 DataRow dr;
                 foreach (DataRow drSource in dtXLS.Rows)
                 {
+                    if (dtXLS.Columns[0].ToString() == "F1" && drSource == dtXLS.Rows[0])
+                    {
+                        continue;
+                    }
                     dr = dt.NewRow();
                     foreach (DataRow drCol in dtcol.Rows)
                     {
@@ -678,11 +682,12 @@ namespace FENLARIA.Win.OA.Attendance
                 }
                 return excelSheets;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // The error is rethrown to the caller. The finally block still closes the
-                // connection.
-                throw ex;
+                // The error is reported and no sheet names are returned. The finally block still
+                // closes the connection.
+                MessageBox.Show("请检查文件格式是否正确！", "系统提示");
+                return new string[0];
             }
             finally
             {
