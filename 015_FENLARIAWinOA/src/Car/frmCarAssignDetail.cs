@@ -579,7 +579,7 @@ namespace FENLARIA.Win.OA.Car
                 this.btnCar.Focus();
                 return 1;
             }
-            else if (this.btnDriver.Tag == null)
+            else if (this.btnDriver.Tag == null || this.btnDriver.Tag.ToString() == "")
             {
                 this.Message(FENLARIA.Common.SysMessageInfo.Validate_NotNull, "驾 驶 员");
                 this.btnDriver.Focus();
@@ -677,8 +677,8 @@ namespace FENLARIA.Win.OA.Car
                     }
                     else
                     {
-                        // An empty string, not null, is stored in the Tag. CheckInput tests the
-                        // Tag for null only, so a car with no assigned driver still passes the
+                        // An empty string, not null, is stored in the Tag. CheckInput treats an
+                        // empty Tag as missing, so a car with no assigned driver fails the
                         // driver check.
                         this.btnDriver.Text = "";
                         this.btnDriver.Tag = "";
