@@ -64,8 +64,14 @@ namespace FENLARIA.Win.OA.Car
             if (!this.btnSearch.Enabled) return;
 
             this.btnSearch.Enabled = false;
-            this.BindGridData();
-            this.btnSearch.Enabled = true;
+            try
+            {
+                this.BindGridData();
+            }
+            finally
+            {
+                this.btnSearch.Enabled = true;
+            }
             this.btnSearch.Focus();
         }
         // 重置
