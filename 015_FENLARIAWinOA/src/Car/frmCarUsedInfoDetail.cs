@@ -75,7 +75,7 @@ namespace FENLARIA.Win.OA.Car
                     DataReadOnly(true); //设置字段不可改
                     
                     // A finished record keeps its readings and fees read only; otherwise they are
-                    // opened for editing and the road and park fees reset to zero.
+                    // opened for editing and the total is recomputed from the loaded fees.
                     if (dsCarApply.Tables["CarApply"].Rows[0]["Status"].Equals("Finished"))
                     {
                         txtGoMileCount.Properties.ReadOnly = true;
@@ -92,10 +92,9 @@ namespace FENLARIA.Win.OA.Car
                         //如果是燃油卡 Tag = true
                         txtParkFees.Tag = dsCarApply.Tables[0].Rows[0]["CarCostSet"].Equals("OilCost");
                         txtRoadFees.Tag = dsCarApply.Tables[0].Rows[0]["CarCostSet"].Equals("OilCost");
-                        // Setting Text here fires the TextChanged handlers, which recompute the
-                        // total, so the Tag values above must be set first.
-                        txtRoadFees.Text = "0.00";
-                        txtParkFees.Text = "0.00";
+                        // The total is recomputed from the loaded fees, so the Tag values above
+                        // must be set first.
+                        CalcTotalFees();
                     }
                 }
                 catch(Exception EX)
@@ -483,11 +482,11 @@ namespace FENLARIA.Win.OA.Car
         {
             int KeyChar = (int)e.KeyChar;
             // Only digits, backspace (8) and the dot (46) are allowed; a second dot is refused
-            // only when the sender is a plain TextBox.
+            // when the sender is a control that already holds one.
             if ((KeyChar >= 48 && KeyChar <= 57) || KeyChar == 8 || KeyChar == 46)
             {
                 if (sender != null)//如果是在TextBox中
-                    if ((sender is TextBox) && (KeyChar == 46) && (((TextBox)sender).Text.IndexOf(".") >= 0))
+                    if ((sender is Control) && (KeyChar == 46) && (((Control)sender).Text.IndexOf(".") >= 0))
                         e.Handled = true;//如果是“.”如果TEXTBOX中有“.”则终止，否则继续录入“.”
                     else
                         e.Handled = false;
