@@ -1564,6 +1564,7 @@ namespace FENLARIA.Win.OA.Car
 
             if (strCarCode != "")
             {
+                dr["CarCode"] = strCarCode;
                 dr["CarNo"] = txtCarNo.Text;
                 dr["CarName"] = txtCarName.Text;
                 dr["CarModel"] = txtCarModel.Text;
@@ -1582,6 +1583,7 @@ namespace FENLARIA.Win.OA.Car
                 dr["PosCode"] = txtApplyBy.PositionId;
             }
             dr["PosName"] = txtPosName.Text;
+            dr["MakeDate"] = txtMakeDate.Text;
             if (dtFeeApplyLending.Rows.Count > 0)
             {
                 dr["UseDate"] = dtFeeApplyLending.Rows[0]["UseDate"];
