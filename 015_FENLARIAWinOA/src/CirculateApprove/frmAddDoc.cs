@@ -220,9 +220,9 @@ namespace FENLARIA.Win.OA.CirculateApprove
 
         private void dxSimpleButton1_Click(object sender, EventArgs e)
         {
-            // A selected template id must be non-empty before its content is loaded. The cast
-            // assumes the selected item is a TextValue.
-            if (!string.IsNullOrEmpty(((Common.Controls.TextValue)dlTypeName.SelectedItem).Value.ToString()))
+            // A selected template id must be non-empty before its content is loaded. No
+            // selection, or an item that is not a TextValue, shows the prompt.
+            if (dlTypeName.SelectedItem is Common.Controls.TextValue && !string.IsNullOrEmpty(((Common.Controls.TextValue)dlTypeName.SelectedItem).Value.ToString()))
             {
                 string curTempleteId = ((Common.Controls.TextValue)dlTypeName.SelectedItem).Value.ToString();
                 FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL tempDAL = new FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL();
