@@ -526,8 +526,9 @@ namespace FENLARIA.Win.OA.CirculateApprove
                 // btnSend_Click replaces it with a copy of every row in ds.
                 dtDocumentSendInfo = ds.Tables["DocumentSendInfo"].Clone();
 
-                // Rows from an earlier selection stay in ds.Tables["DocumentSendInfo"]; only dt is
-                // emptied and replaced.
+                // Rows added by an earlier selection are dropped from ds.Tables["DocumentSendInfo"];
+                // dt is emptied and replaced.
+                ds.Tables["DocumentSendInfo"].RejectChanges();
                 dt.Clear();
                 dt = dialogCust.Tag as DataTable;
                 foreach (DataRow DrSelectedCust in dt.Rows)
