@@ -455,7 +455,7 @@ namespace FENLARIA.Win.OA.Conference
                     {
                         // The first time the current user opens the minutes, their read date is
                         // recorded. Only the first matching reader row is checked.
-                        DataRow[] rows = ds.Tables["ConferRecordReader"].Select("EmployeeID='" + UserInfo.EmployeeID + "'");
+                        DataRow[] rows = ds.Tables["ConferRecordReader"].Select("EmployeeID='" + UserInfo.EmployeeID + "' AND ActiveInd='Y'");
                         if (rows != null && rows.Length > 0)
                         {
                             if (string.IsNullOrEmpty(rows[0]["ReadDate"].ToString()))
