@@ -128,7 +128,8 @@ namespace FENLARIA.Win.OA.Conference
 					}
 					else
 					{
-						r["OnlyReader"] = "N";
+						if (string.IsNullOrEmpty(r["OnlyReader"].ToString()))
+							r["OnlyReader"] = "N";
 					}
 				}
 
