@@ -313,7 +313,8 @@ namespace FENLARIA.Win.OA.Conference
                      {
                          // The reader table is taken out of the data set before the save and stays
                          // out for the rest of this form's life.
-                         ds.Tables.Remove(ds.Tables["ConferRecordReader"]);
+                         if (ds.Tables["ConferRecordReader"] != null)
+                             ds.Tables.Remove(ds.Tables["ConferRecordReader"]);
                          if (!string.IsNullOrEmpty(confer.SaveConferInfo(ds)))
                          {
                              Message(SysMessageInfo.Confirm, string.Empty);
