@@ -441,9 +441,8 @@ namespace FENLARIA.Win.OA.FeeApply
         /// </summary>
         private void FillFeeApplyLending()
         {
-            // A new row is built and appended for every call, so calling this twice adds two
-            // request rows.
-            DataRow drFeeApplyLending = Data.Tables["FeeApplyLending"].NewRow();
+            // The first call builds and appends a new row; a later call refills that same row.
+            DataRow drFeeApplyLending = Data.Tables["FeeApplyLending"].Rows.Count > 0 ? Data.Tables["FeeApplyLending"].Rows[0] : Data.Tables["FeeApplyLending"].NewRow();
             drFeeApplyLending["CustCode"] = base.UserInfo.CustCode;
             drFeeApplyLending["ApplyBy"] = txtApplyBy.Value; //执行人
             drFeeApplyLending["DeptCode"] = txtApplyBy.DeptId; 
@@ -496,7 +495,10 @@ namespace FENLARIA.Win.OA.FeeApply
                     drFeeApplyLending["AccountInd"] = "Inactive";
                 }
             }
-            Data.Tables["FeeApplyLending"].Rows.Add(drFeeApplyLending);
+            if (drFeeApplyLending.RowState == DataRowState.Detached)
+            {
+                Data.Tables["FeeApplyLending"].Rows.Add(drFeeApplyLending);
+            }
             
         }
 
@@ -686,7 +688,11 @@ namespace FENLARIA.Win.OA.FeeApply
                         // already at two decimals and does not round it further. Math.Round rounds
                         // midpoints to the even digit, so 12.345 becomes 12.34 and 12.355 becomes
                         // 12.36.
-                        txtAmount.Text = Convert.ToString(Math.Round(Convert.ToDecimal(txtAmount.Text), 2));
+                        decimal decAmount = Convert.ToDecimal(txtAmount.Text);
+                        if (Math.Round(decAmount, 2) != decAmount)
+                        {
+                            txtAmount.Text = Convert.ToString(Math.Round(decAmount, 2));
+                        }
                     }
                 }
                 else
