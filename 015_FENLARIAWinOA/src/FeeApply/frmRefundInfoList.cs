@@ -91,10 +91,11 @@ namespace FENLARIA.Win.OA.FeeApply
                 BindData();
                 this.BtnSearch.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 //将查询按钮激活
                 this.BtnSearch.Enabled = true;
+                ShowMessage(ex.Message, MsgType.Error);
             }
         }
 
