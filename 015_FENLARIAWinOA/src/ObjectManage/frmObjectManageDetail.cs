@@ -146,9 +146,9 @@ namespace FENLARIA.Win.OA.ObjectManage
         private void txtObjectCode_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             int records = 0;
-            // The picker starts from an unfiltered list. dialog_OnSearch later reloads it for the
-            // current employee.
-            DataSet ds = objectInfoDal.GetObjectList("", null, 0, 0, out records);
+            // The picker starts from the current employee's list, kept in objectinfods so that
+            // btnSend can import the picked row. dialog_OnSearch later reloads it.
+            DataSet ds = objectinfods = objectInfoDal.GetObjectList(UserInfo.EmployeeID, null, 0, 0, out records);
             GeneralDialog dialog = new GeneralDialog("物件选择", ds.Tables[0]
                            , "ObjectCode", "物件编码", "Y",
                             "ObjectTitle", "物件名称", "Y", 
@@ -267,8 +267,8 @@ namespace FENLARIA.Win.OA.ObjectManage
                 DataSet sendDataSet = objectInfoDal.GetObjectByCode(assignID, objectCode);
                 if (sendDataSet != null)
                 {
-                    // objectinfods is set only by a search in the object picker. Without a search,
-                    // no picked object row is imported.
+                    // objectinfods holds the object picker's last list, so the picked row is
+                    // imported. Without the picker, no object row is imported.
                     if (objectinfods != null && objectinfods.Tables[0].Rows.Count > 0 && ddlObjectCode.Text != "")
                     {
                         // Single quotes are doubled for the DataTable.Select filter. For example,
@@ -1016,12 +1016,13 @@ namespace FENLARIA.Win.OA.ObjectManage
                     {
 
                         // A waiting item is signed by the current user. The signer fields and sign
-                        // time are filled here, and the signer's company is copied from the sender
+                        // time are filled here, and the signer's company is the user's own
                         // company.
                         case "WaitAccept":
                             ddlAcceptId.Value = UserInfo.EmployeeID;
                             ddlAcceptId.Text = UserInfo.EmployeeName;
-                            ddlAcceptCustCode.CustCode = ddlCustCode.CustCode;
+                            ddlAcceptCustCode.CustCode = UserInfo.CustCode;
+                            ddlAcceptCustCode.Text = UserInfo.CustomerName;
                             ddlAcceptDeptId.Value = UserInfo.DeptId;
                             txtAcceptDeptName.Text = UserInfo.DeptName;
                             ddlReceivedDate.Text = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm");
