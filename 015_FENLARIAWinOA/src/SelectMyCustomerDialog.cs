@@ -145,11 +145,11 @@ namespace FENLARIA.Win.OA
 					int[] r = gv.GetSelectedRows();
 					
 					DataTable dtTemp = Data.Tables[0];
-					// In single mode this takes the first selected row handle as an index into
-					// Data.Tables[0], so the row handle has to match the table row order. r[0] is
+					// In single mode this takes the data row behind the first selected row handle,
+					// so grid sorting and filtering do not change which row is returned. r[0] is
 					// read without a count check; bntOK is only enabled when exactly one row is
 					// selected.
-					dtResult.Rows.Add(dtTemp.Rows[r[0]].ItemArray);
+					dtResult.Rows.Add(gv.GetDataRow(r[0]).ItemArray);
 				}
                 
                 // The caller reads the chosen rows from Tag once DialogResult is OK.
