@@ -90,6 +90,10 @@ namespace FENLARIA.Win.OA.Visit
 			// LoadData must run first.
 			this.txtVisiter.Focus();
 			LoadData();
+			if (ds.Tables.Count == 0)
+			{
+				return;
+			}
 			SetControlsStatus();
 			BindControls();
 
@@ -138,6 +142,7 @@ namespace FENLARIA.Win.OA.Visit
 				ErrMessage = ex.Message;
 				this.ShowMessage(ErrMessage, MsgType.Error);
 				this.Close();
+				return;
 			}
 			// Everything below uses only the first table, and the form edits row 0 alone.
 			dt = ds.Tables[0];
@@ -281,6 +286,11 @@ namespace FENLARIA.Win.OA.Visit
 				// After a failed save the data is reloaded from its source, and the form stays
 				// open.
 				LoadData();
+				foreach (Control con in this.panMain.Controls)
+				{
+					con.DataBindings.Clear();
+				}
+				BindControls();
 				return;
 			}
 			if (isSuccess)
