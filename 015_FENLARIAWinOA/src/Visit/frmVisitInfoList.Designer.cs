@@ -244,7 +244,7 @@ namespace FENLARIA.Win.OA.Visit
             this.grdVisitInfo.EmbeddedNavigator.Buttons.CancelEdit.ImageIndex = 3;
             this.grdVisitInfo.EmbeddedNavigator.Buttons.EndEdit.ImageIndex = 2;
             this.grdVisitInfo.EmbeddedNavigator.Buttons.Remove.ImageIndex = 1;
-            this.grdVisitInfo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Strikeout, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.grdVisitInfo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.grdVisitInfo.Location = new System.Drawing.Point(2, 2);
             this.grdVisitInfo.MainView = this.gvVisitInfo;
             this.grdVisitInfo.Name = "grdVisitInfo";
