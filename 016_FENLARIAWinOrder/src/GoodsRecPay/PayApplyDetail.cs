@@ -1439,7 +1439,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				// A new request starts with its whole amount as the outstanding balance.
 				orderRecPayApply.Balanceamount=orderRecPayApply.ApplyAmout;
 			}
-			else if(operation=="Edit")
+			else if(operation=="Edit" || sign == "Cancel")
 			{
 				 orderRecPayApply = new FENLARIA.Common.OrderRecPayApplyMod(Data);
 
