@@ -690,9 +690,9 @@ namespace FENLARIA.Win.Order.PersionCustomer
                 }
                 else
                 {
-                    // The bool tick column matches "Sel = 1" only for ticked rows. Unticked and
+                    // The bool tick column matches "Sel = true" only for ticked rows. Unticked and
                     // DBNull rows are left out.
-                    selRows = this.Data.Tables[0].Select(string.Format("{0} = 1", this.gvCustomer.Columns[0].FieldName));
+                    selRows = this.Data.Tables[0].Select(string.Format("{0} = true", this.gvCustomer.Columns[0].FieldName));
                 }
                 if (selRows.Length == 0)
                 {
