@@ -101,9 +101,11 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             this.txtEmployeeName.Text = DConsigneeInfoRow["EmployeeName"].ToString();
             this.txtIdCard.Text = DConsigneeInfoRow["IdCard"].ToString();
             this.txtTel.Text = DConsigneeInfoRow["Tel"].ToString();
-            // Unlike SetData, there is no empty check here. An empty or DBNull ConsignDate makes
-            // Convert.ToDateTime throw.
-            this.txtConsignDate.Text = Convert.ToDateTime(DConsigneeInfoRow["ConsignDate"].ToString()).ToString("yyyy-MM-dd");
+            // As in SetData, an empty or DBNull ConsignDate keeps the date already shown.
+            if (DConsigneeInfoRow["ConsignDate"].ToString().Length > 0)
+            {
+                this.txtConsignDate.Text = Convert.ToDateTime(DConsigneeInfoRow["ConsignDate"].ToString()).ToString("yyyy-MM-dd");
+            }
             this.txtRemarks.Text = DConsigneeInfoRow["Remarks"].ToString();
             this.txtTruckPlate.Text = DConsigneeInfoRow["TruckPlate"].ToString();
             // The plate is assigned first so GetValue sees the new plate when the photo is looked
@@ -297,9 +299,12 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                             using (MemoryStream stream = new MemoryStream(ds.Tables[0].Rows[0]["EmpImage"] as byte[]))
                             {
                                 // Image.FromStream normally needs its stream to stay open for the
-                                // image's lifetime. Disposing it here relies on the image having
-                                // been fully decoded already.
-                                picEmployee.Image = Image.FromStream(stream);
+                                // image's lifetime, so a copy that does not depend on the stream
+                                // is shown instead.
+                                using (Image image = Image.FromStream(stream))
+                                {
+                                    picEmployee.Image = new Bitmap(image);
+                                }
                             }
                         }
 
