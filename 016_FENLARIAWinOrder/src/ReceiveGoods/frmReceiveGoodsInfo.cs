@@ -327,6 +327,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                     RGSelf.SelectedIndex = 1;
                 }
                 NewRelatedCode = DeliveryBillInfo.Tables["DeliveryBill"].Rows[0]["RelatedCode"].ToString();
+                OldRelatedCode = NewRelatedCode;
                 // For an existing note the first quantity column shows the order quantity field
                 // instead of the received quantity.
                 Quantity.FieldName = "OrderQty";
