@@ -49,6 +49,7 @@ namespace FENLARIA.Win.Product.Common
             // Turning the button off during the query stops a second click from running BindData
             // again, but if BindData throws the button stays off.
             btnSearch.Enabled = false;
+            WriteSelectProduct();
             BindData();
             btnSearch.Enabled = true;
         }
@@ -115,7 +116,7 @@ namespace FENLARIA.Win.Product.Common
                         if (!String.IsNullOrEmpty(SelectType) && SelectType.Equals("StorageCustTake")) //客户提货
                         {
                             String DetailCode = Data.Tables[0].Rows[i]["DetailCode"].ToString();
-                            if (DetailCodes.Contains(DetailCode))
+                            if (("," + DetailCodes + ",").Contains("," + DetailCode + ","))
                             {
                                 Data.Tables[0].Rows[i]["IsSelect"] = true;
                             }
@@ -152,14 +153,13 @@ namespace FENLARIA.Win.Product.Common
                         if (!String.IsNullOrEmpty(SelectType) && SelectType.Equals("StorageCustTake")) //客户提货
                         {
                             String DetailCode = d.Tables[0].Rows[i]["DetailCode"].ToString();
-                            // Contains is a substring test, so a code that is part of a longer
-                            // listed code also counts as present; the Replace below only strips a
-                            // code that has a comma in front of it.
-                            if (DetailCodes.Contains(DetailCode))
+                            // The list is wrapped in commas so only a whole listed code counts as
+                            // present, and removal drops only the entries equal to the code.
+                            if (("," + DetailCodes + ",").Contains("," + DetailCode + ","))
                             {
                                 if (!(Boolean)d.Tables[0].Rows[i]["IsSelect"])//查询结果集中取消
                                 {
-                                    DetailCodes = DetailCodes.Replace("," + DetailCode, "");
+                                    DetailCodes = String.Join(",", DetailCodes.Split(',').Where(c => c != DetailCode).ToArray());
                                 }
                             }
                             else
