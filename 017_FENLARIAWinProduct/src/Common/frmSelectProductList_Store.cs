@@ -67,6 +67,7 @@ namespace FENLARIA.Win.Product.Common
             // Disabled during the reload so a second click cannot start another query over the
             // same data.
             btnSearch.Enabled = false;
+            WriteSelectProduct();
             BindData();
             btnSearch.Enabled = true;
 		}
