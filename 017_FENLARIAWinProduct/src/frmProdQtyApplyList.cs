@@ -94,7 +94,7 @@ namespace FENLARIA.Win.Product
             dtEndDate.DateTime = DateTime.Now;
             dtBeginDate.DateTime = dtEndDate.DateTime.AddMonths(-1);
             //申请
-            btnEmployeeName.Text = this.UserInfo.EmployeeName;
+            btnEmployeeName.Text = string.Empty;
         }
 
         void btnApply_Click(object sender, EventArgs e)
