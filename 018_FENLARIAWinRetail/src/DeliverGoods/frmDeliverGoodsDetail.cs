@@ -283,6 +283,9 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             {
                 if (strAction == "New")
                 {
+                    this.dsDeliverGoods.Tables["DeliveryBill"].Clear();
+                    this.dsDeliverGoods.Tables["TransferHeader"].Clear();
+                    this.dsDeliverGoods.Tables["DConsigneeInfo"].Clear();
                     this.FillDeliverGoods();
                     switch (Action)
                     {
