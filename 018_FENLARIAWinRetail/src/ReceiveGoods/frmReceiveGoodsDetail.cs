@@ -38,14 +38,19 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             strSTCode = STCode;
             if (strAction == "New")
                 btnCancel.Visible = false;
-            // Any load failure is swallowed, so the form can open with empty or partly filled
-            // fields.
+            // A load failure is reported and saving is disabled, so a partly filled form cannot
+            // be saved.
             try
             {
                 LoadData();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnSave.Enabled = false;
+                btnSend.Enabled = false;
+                btnCancel.Enabled = false;
+            }
         }
 
         #endregion
@@ -369,6 +374,9 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
         //新建赋值操作
         private void FillReceiveGoods()
         {
+            dsReceiveGoods.Tables["DeliveryBill"].Clear();
+            dsReceiveGoods.Tables["TransferHeader"].Clear();
+            dsReceiveGoods.Tables["DConsigneeInfo"].Clear();
             DataRow dr = dsReceiveGoods.Tables["DeliveryBill"].NewRow();
 
             #region DeliveryBill
