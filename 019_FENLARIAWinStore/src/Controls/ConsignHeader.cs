@@ -626,11 +626,10 @@ namespace FENLARIA.Win.Store.Controls
                                         }
                                         // The Store table's address replaces the order address
                                         // only when the receiving warehouse differs from the
-                                        // order's warehouse. The Store table must then contain a
-                                        // row.
+                                        // order's warehouse and the Store table contains a row.
                                         if (StorstoreCode != StorstoreCode_S)
                                         {
-                                            if (ds.Tables.Contains("Store"))
+                                            if (ds.Tables.Contains("Store") && ds.Tables["Store"].Rows.Count > 0)
                                                 fromaddr = Convert.ToString(ds.Tables["Store"].Rows[0]["StoreAdd"]);
                                         }
                                     }
