@@ -219,8 +219,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
 
                 string strGoodsOwner = "RealOut";
 
-                // The arguments are positional, so their order must match GetStoreDeliverList. The
-                // status and one other filter are always sent empty, and "Send" is fixed for this
+                // The arguments are positional, so their order must match GetStoreDeliverList. One
+                // filter is always sent empty, and "Send" is fixed for this
                 // list.
                 Data = cSTODAL.GetStoreDeliverList(
                     ConMyStores.Value
@@ -230,8 +230,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
                     , txtDCodeName.Text         //承运人名称
                     , txtTransCode.Text         //托运单号
                     , txtSTCode.Text
-                    , ""        //status
-                    , conArea.Value, ""
+                    , ""        //DeliveryCode
+                    , conArea.Value, conStatus.Value        //status
                     , dtFmDate.Text, dtToDate.Text
                     , "Send"
                     , PageNo, pageSize, out totCount);
