@@ -364,7 +364,7 @@ namespace FENLARIA.Win.Store.DeliverGoods {
             this.NetWeight.Caption = "净重(kg)";
             this.NetWeight.FieldName = "NetWeight";
             this.NetWeight.Name = "NetWeight";
-            this.NetWeight.SummaryItem.FieldName = "GrossWeight";
+            this.NetWeight.SummaryItem.FieldName = "NetWeight";
             this.NetWeight.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.NetWeight.Width = 56;
             // 
@@ -373,7 +373,7 @@ namespace FENLARIA.Win.Store.DeliverGoods {
             this.GrossWeight.Caption = "毛重(kg)";
             this.GrossWeight.FieldName = "GrossWeight";
             this.GrossWeight.Name = "GrossWeight";
-            this.GrossWeight.SummaryItem.FieldName = "NetWeight";
+            this.GrossWeight.SummaryItem.FieldName = "GrossWeight";
             this.GrossWeight.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.GrossWeight.Visible = true;
             this.GrossWeight.VisibleIndex = 8;
