@@ -87,7 +87,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             DeliveryInfods = cstoheaderdal.GetDeliveryBillInfoToStore(STCode, DeliveryCode, TransCode, ActionStatus);
             if (DeliveryInfods.Tables["DConsigneeInfo"].Rows.Count == 0 && DeliveryInfods.Tables["DeliveryBill"].Rows.Count == 0)
             {
-
+                return;
             }
             else
             {
