@@ -232,7 +232,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             {
                 case "YY":
                 case "YN":
-                    PickInfo.PageVisible = false;
+                    PickInfo.PageVisible = true;
                     this.SendInfo.PageVisible = true;
                     break;
                 case "NY":
@@ -389,6 +389,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private void btnDelProduct_Click(object sender, EventArgs e)
         {
+            if (SelectProductDetail == null) return;
             for (int i = 0; i < SelectProductDetail.Tables["STIDetail"].Rows.Count; i++)
             {
                 // i is decremented after a removal because the rows that follow shift down one
