@@ -246,21 +246,21 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 string strTransCode = this.txtTransCode.Text; 
                 
                 //状态
-                string strStatus = "";
+                string strStatus = this.conStatus.Value;
                 string strDType = "";
                 //计划时间
                 string strFDate = this.dtFmDate.Text;
                 string strTDate = this.dtToDate.Text;
 
                // Both dates are passed as the text shown in the editors, in yyyy-MM-dd format, or
-               // as empty strings when cleared. Status and type are always sent empty, and the
-               // value picked in conStatus is not read here. The last argument is always "Sign",
+               // as empty strings when cleared. Status is the value picked in conStatus, and type
+               // is always sent empty. The last argument is always "Sign",
                // whatever ActionStatus is.
                Data = clDAL.GetStoreReceiveList(strStoresCode,
                                         strCode, strName,
                                         strDCode, strDCName,
                                         strTransCode,"",
-                                        strStatus, strDType, strFDate, strTDate,"Sign");
+                                        strDType, strStatus, strFDate, strTDate,"Sign");
                // Only the first table of the returned set is bound; the grid columns expect
                // STCode, GoodsOwner, CustomerName, DCode, DeliveryName, DeliveryDate and TransCode
                // in it.
