@@ -241,6 +241,8 @@ namespace FENLARIA.Win.Store.STISTO
             // 删除当前明细中部分当前已选产品
             for (int i = 0; i < Data.Tables[STDetail].Rows.Count; i++)
             {
+                if (Data.Tables[STDetail].Rows[i].RowState == DataRowState.Deleted) continue;
+
                 // Keeps only lines whose ProdDetailID is still among the newly chosen products;
                 // every other line is deleted. The index is stepped back after each delete so the
                 // row that takes its place is not skipped, as happens when a delete removes the
