@@ -72,7 +72,7 @@ namespace FENLARIA.Win.Store.STISTO
                         Tools<DXTextEdit>.GetControl(layDetail, MenuType.Equals("PurchaseReturnSTO") || MenuType.Equals("PurchaseSTI") ? "txtSuppName" : "txtCustomerName").Text = Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.GetFocusedDataRow()[Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.Columns[2].FieldName].ToString();
                     }
 
-                    if (!Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue.Equals(Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.GetFocusedDataRow()[Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.Columns[3].FieldName]))
+                    if (!object.Equals(Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue, Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.GetFocusedDataRow()[Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.Columns[3].FieldName]))
                     {
                         Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode").EditValue = Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.GetFocusedDataRow()[Tools<DXGridLookUpEdit>.GetControl(layDetail, "cboOrderNo").Properties.View.Columns[3].FieldName].ToString();
                     }
