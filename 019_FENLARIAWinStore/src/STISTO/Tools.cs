@@ -138,9 +138,10 @@ namespace FENLARIA.Win.Store.STISTO
                 propValue = propInfo.GetValue(objValue, null);
                 // Every value read along the path, including the last one, must be non-null,
                 // because its type is inspected here.
-                if (propValue.GetType().GetProperty("Item") != null) //索引
+                PropertyInfo itemInfo = GetItemProperty(propValue.GetType(), PropertyName_Index[Step + 1] as object[]);
+                if (itemInfo != null) //索引
                 {
-                    propInfo = propValue.GetType().GetProperty("Item");
+                    propInfo = itemInfo;
                     // On the last pair the collection itself is kept, so the setter below writes
                     // through the indexer. On earlier pairs the indexed element becomes the next
                     // target.
@@ -203,9 +204,10 @@ namespace FENLARIA.Win.Store.STISTO
             if (propInfo != null)
             {
                 propValue = propInfo.GetValue(objValue, null);
-                if (propValue.GetType().GetProperty("Item") != null) //索引
+                PropertyInfo itemInfo = GetItemProperty(propValue.GetType(), PropertyName_Index[Step + 1] as object[]);
+                if (itemInfo != null) //索引
                 {
-                    propInfo = propValue.GetType().GetProperty("Item");
+                    propInfo = itemInfo;
                     objValue = PropertyName_Index.Length == Step + 2 ? propValue : propInfo.GetValue(propValue, (object[])PropertyName_Index[Step + 1]);
                 }
                 if (PropertyName_Index.Length == Step + 2)
@@ -223,6 +225,26 @@ namespace FENLARIA.Win.Store.STISTO
             // Null here means that a name on the path was not found. A property whose value is
             // null also gives null.
             return null;
+        }
+
+        /// <summary>
+        /// 获取与下标参数匹配的索引器
+        /// </summary>
+        private static PropertyInfo GetItemProperty(Type type, object[] index)
+        {
+            PropertyInfo found = null;
+            foreach (PropertyInfo p in type.GetProperties())
+            {
+                if (p.Name != "Item") continue;
+                if (found == null) found = p;
+                ParameterInfo[] ps = p.GetIndexParameters();
+                if (index == null || ps.Length != index.Length) continue;
+                bool match = true;
+                for (int i = 0; i < ps.Length; i++)
+                    if (index[i] != null && !ps[i].ParameterType.IsInstanceOfType(index[i])) { match = false; break; }
+                if (match) return p;
+            }
+            return found;
         }
     }
 }
