@@ -76,6 +76,7 @@ namespace FENLARIA.Win.Store.STISTO
         public frmSTIHeaderList(string MenuType, string ActionType)
             : base(MenuType, ActionType)
         {
+            InitializeComponent();
             // The base constructor runs first, so these two fields are not yet set while it runs.
             STHeader = "STIHeader";
             CSTHeaderDAL = new CSTIHeaderDAL();
