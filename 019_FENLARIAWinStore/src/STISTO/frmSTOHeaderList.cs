@@ -19,6 +19,7 @@ namespace FENLARIA.Win.Store.STISTO
             // runs.
             STHeader = "STOHeader";
             CSTHeaderDAL = new FENLARIA.BusinessRules.Storehouse.CSTOHeaderDAL();
+            InitializeComponent();
         }
 
         #endregion
