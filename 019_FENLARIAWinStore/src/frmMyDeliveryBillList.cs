@@ -16,7 +16,7 @@ namespace FENLARIA.Win.Store
         /// <summary>
         /// Set only by the string constructor to "Deliver" or "Receive". The parameterless
         /// constructor leaves it empty, so BindData runs the deliver query and NextPage opens the
-        /// receive form.
+        /// deliver form.
         /// </summary>
         private string Type = string.Empty;
         public frmMyDeliveryBillList()
@@ -166,7 +166,7 @@ namespace FENLARIA.Win.Store
                     string DeliveryCode = dr["DeliveryCode"].ToString();
 
 					string TransCode = dr["TransCode"].ToString();
-                    if (Type.Equals("Deliver"))
+                    if (!Type.Equals("Receive"))
                     {
                         frmStoreDeliveryGoods foo = new frmStoreDeliveryGoods("R", "Sign", STCode, DeliveryCode, TransCode);
                         foo.OperationType = "Query";
