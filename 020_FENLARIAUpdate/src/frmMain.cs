@@ -255,7 +255,7 @@ namespace FENLARIAUpdate
                     while (!row.Cells["Status"].Value.ToString().Equals("已下载"))
                     {
                         ewHandle.Reset();
-                        ewHandle.WaitOne();
+                        if (!row.Cells["Status"].Value.ToString().Equals("已下载")) ewHandle.WaitOne();
                         if (UpdateCancel("Install") > 10) return;
                     }
                     Thread.Sleep(500);
@@ -490,7 +490,7 @@ namespace FENLARIAUpdate
                 }
                 catch { }
                 Thread.Sleep(0);
-                btnO_Click(btnO, null);
+                if (UpdateSign == 10) btnO_Click(btnO, null);
             }
 
             #endregion UpdateEnd
@@ -788,6 +788,7 @@ namespace FENLARIAUpdate
                 if (MessageBox.Show(this, "确定要取消升级吗？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     ExOper("CancelUpdate");
+                    UpdateSign = 20;
                 }
                 else
                 {
@@ -838,7 +839,10 @@ namespace FENLARIAUpdate
                 proc.StartInfo.UseShellExecute = false;
                 proc.StartInfo.CreateNoWindow = false;
                 proc.Start();
-                return 0;
+                proc.WaitForExit();
+                int exitCode = proc.ExitCode;
+                proc.Dispose();
+                return exitCode;
             }
             catch
             {
