@@ -1058,5 +1058,73 @@ namespace FENLARIA.Tests
                 Assert.Equal("库存商品", Get<Control>(f, "txtSubName").Text);
             }
         }
+
+        [Fact]
+        public void RiskLevel_SavingANewLevelWhileTheListIsFilteredByName_AlsoMovesTheHiddenLevelsUpperBound()
+        {
+            using (RiskLevel f = Shown(new RiskLevel()))
+            {
+                Get<Control>(f, "txtRiskLevelName").Text = "高风险";
+                Click(f, "btnSearch_Click");
+                DataTable levels = Get<DataSet>(f, "tempDS").Tables[0];
+                DataRow added = levels.NewRow();
+                added["RiskLevelName"] = "较高风险";
+                added["LevelMin"] = 60;
+                levels.Rows.Add(added);
+                Click(f, "btnSave_Click");
+            }
+            DataTable saved = new CRiskLevelDAL().GetRiskLevelDataList("").Tables[0];
+            Assert.Equal(new[] { "0-29", "30-59", "60-89", "90-360000" },
+                saved.Rows.Cast<DataRow>().OrderBy(r => (int)r["LevelMin"]).Select(r => r["LevelMin"] + "-" + r["LevelMax"]).ToArray());
+        }
+
+        class AssistDetail : frmCtlAssistDetail
+        {
+            public readonly List<string> Said = new List<string>();
+            public AssistDetail(DataSet voucher, string detailCode) : base("GoodsStock", voucher, null, "1405", detailCode, "") { }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        [Fact]
+        public void GoodsStockDetail_IsConfirmed_WhenAnotherLineOfTheVoucherHasItsCustomerDetail()
+        {
+            DataSet voucher = new CAccVoucherDAL().GetAccVoucherDataByCode("014AV0001", true);
+            DataTable details = voucher.Tables["AccAssistItemDetail"];
+            DataRow customer = details.NewRow();
+            customer["DetailCode"] = "014VD0002";
+            customer["AssistCalculate"] = "InterCourseCust";
+            customer["AssistValue1"] = "C0001";
+            customer["AssistName1"] = "华东百货有限公司";
+            customer["Amount"] = 800;
+            details.Rows.Add(customer);
+            DataRow goods = details.NewRow();
+            goods["DetailCode"] = "1";
+            goods["AssistCalculate"] = "GoodsStock";
+            goods["AssistValue1"] = "P0001";
+            goods["MinUnit"] = goods["TradeUnit"] = "件";
+            goods["MinQty"] = goods["TradeQty"] = 10;
+            goods["Amount"] = 500;
+            details.Rows.Add(goods);
+            using (AssistDetail f = Shown(new AssistDetail(voucher, "1")))
+            {
+                Click(f, "btnaffirm_Click");
+                Assert.Empty(f.Said);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void OffsetList_SearchedByTheCustomerPicked_ListsItsOffset()
+        {
+            using (Form f = Screens.FromMenu("应收应付对冲"))
+            {
+                MyCustomerSelect customer = Get<MyCustomerSelect>(f, "myCustomerSelect1");
+                customer.CustCode = "C0001";
+                customer.CustName = "华东百货有限公司";
+                Click(f, "btnSearch_Click");
+                DataView list = (DataView)Get<DXGridControl>(f, "gcList").DataSource;
+                Assert.Equal(new[] { "014BH0001" }, list.Cast<DataRowView>().Select(r => (string)r["BalanceCode"]).ToArray());
+            }
+        }
     }
 }
