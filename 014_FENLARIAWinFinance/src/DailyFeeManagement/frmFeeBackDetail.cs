@@ -556,7 +556,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                 }
 
                 // On success the form closes with OK so the caller can refresh. On failure it
-                // stays open with DialogResult.No.
+                // stays open with DialogResult.None.
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -571,7 +571,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
                 {
                     this.Message(SysMessageInfo.Custom, this.btnConfirm.Text + "失败！");
                 }
-                this.DialogResult = DialogResult.No;
+                this.DialogResult = DialogResult.None;
             }
         }
 
