@@ -419,7 +419,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
                 ReturnValueDataSet rvDs = ReturnValueDataSet.GetReturnValueDataSet(dsRt);
 
-                // Success closes the form with OK; failure keeps it open with DialogResult.No so
+                // Success closes the form with OK; failure keeps it open with DialogResult.None so
                 // the user can retry.
                 if (rvDs != null && rvDs.ReturnValue)
                 {
@@ -436,7 +436,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         this.Message(SysMessageInfo.Custom, btnSubmt.Text + "失败！");
                     else
                         this.Message(SysMessageInfo.Custom, btnConfirm.Text + "失败！");
-                    DialogResult = DialogResult.No;
+                    DialogResult = DialogResult.None;
                 }
             }
         }
