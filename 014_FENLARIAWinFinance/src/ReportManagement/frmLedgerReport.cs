@@ -224,10 +224,13 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     // QueryCondition parameter after the data source.
                     crReportDocument.SetDataSource(ds);
                     crReportDocument.SetParameterValue("QueryCondition", QueryCondition);
+                    ReportDocument oldReport = crystalReportViewer1.ReportSource as ReportDocument;
                     crystalReportViewer1.ReportSource = crReportDocument;
+                    if (oldReport != null) { oldReport.Close(); oldReport.Dispose(); }
                 }
                 else
                 {
+                    crReportDocument.Dispose();
                     base.ShowMessage("LedgerReport.rpt 文件不存在！", MsgType.Waring);
                     return;
                 }
