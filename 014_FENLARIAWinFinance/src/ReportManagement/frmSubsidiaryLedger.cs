@@ -91,10 +91,13 @@ namespace FENLARIA.Win.Finance.ReportManagement
                     // viewer shows.
                     reportDocument.Refresh();
                     reportDocument.SetDataSource(subsidiaryLedgerData);
+                    ReportDocument oldReport = this.crystalReportViewer1.ReportSource as ReportDocument;
                     this.crystalReportViewer1.ReportSource = reportDocument;
+                    if (oldReport != null) { oldReport.Close(); oldReport.Dispose(); }
                 }
                 else
                 {
+                    reportDocument.Dispose();
                     base.ShowMessage("SubsidiaryLedger.rpt 文件不存在！", frmBase.MsgType.Error);
                 }
             }
