@@ -129,7 +129,9 @@ namespace FENLARIA.Win.Finance.ReportManagement
                         string currencyunit = dsReportSource.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
                         rptReport.SetParameterValue("RUnit", currencyunit);
                     }
+                    ReportDocument oldReport = this.crystalReportViewer1.ReportSource as ReportDocument;
                     this.crystalReportViewer1.ReportSource = rptReport;
+                    if (oldReport != null) { oldReport.Close(); oldReport.Dispose(); }
                     #endregion
 
                     #region 数据校验
@@ -153,6 +155,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 }
                 else
                 {
+                    rptReport.Dispose();
                     ShowMessage("BalanceSheet.rpt 文件不存在！", MsgType.Waring);
                 }
             }
