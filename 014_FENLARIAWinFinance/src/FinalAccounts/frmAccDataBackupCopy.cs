@@ -455,7 +455,9 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                         reportDocument.SetParameterValue("StartDate", Parameter[0]);
                         break;
                 }
+                ReportDocument oldReport = crystalReportViewer1.ReportSource as ReportDocument;
                 crystalReportViewer1.ReportSource = reportDocument;
+                if (oldReport != null) { oldReport.Close(); oldReport.Dispose(); }
             }
             else
             {
