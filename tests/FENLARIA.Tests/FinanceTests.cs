@@ -1126,5 +1126,56 @@ namespace FENLARIA.Tests
                 Assert.Equal(new[] { "014BH0001" }, list.Cast<DataRowView>().Select(r => (string)r["BalanceCode"]).ToArray());
             }
         }
+
+        [Fact]
+        public void NewProject_FinishedRightAfterConfirm_IsStoredAsFinished()
+        {
+            string code;
+            using (Project f = Shown(new Project("")))
+            {
+                FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
+                customer.Value = "C0002";
+                customer.CustName = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
+                Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
+                Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
+                Click(f, "btnConfirm_Click");
+                code = Get<string>(f, "SubCode");
+                Click(f, "btnFinish_Click");
+                Assert.Contains("项目已完成！", f.Said);
+            }
+            Assert.Equal("Finished", SubjectInfoMod.CreateSubjectInfoMod(new CProjectManageDAL().GetSubjectInfo(code)).SubjectStatus);
+            Assert.Single(new CProjectManageDAL().GetExcute(code).Tables[1].Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void ReportItem_SubjectInsertedAfterTheSecondOperand_KeepsTheOperatorsOfTheFormula()
+        {
+            using (ReportItem f = Shown(new ReportItem()))
+            {
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "treeList1");
+                Func<IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode>, IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode>> all = null;
+                all = nodes => nodes.SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                tree.FocusedNode = all(tree.Nodes).Single(n => (string)n.GetValue("SubjectSetCode") == "1122");
+                // A sign typed between the second and third operand, and the caret left after it.
+                DXMemoEdit box = Get<DXMemoEdit>(f, "txtFormula");
+                box.Text = "[库存现金]-[银行存款]++[库存商品]";
+                Set(f, "Formula", "S_1001-S_1002+S_1405");
+                box.SelectionStart = "[库存现金]-[银行存款]+".Length;
+                Click(f, "treeList1_DoubleClick");
+                Assert.Equal("S_1001-S_1002+S_1122+S_1405", Get<string>(f, "Formula"));
+            }
+        }
+
+        [Fact]
+        public void VoucherAttachment_OfAReceiptNoLongerOnFile_OpensWithItsTabEmpty()
+        {
+            using (FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment f = new FENLARIA.Win.Finance.VoucherEntryManagement.frmVoucherAttachment("014RP0099", "ActualRecPay"))
+            {
+                // What Load runs, called directly: an exception thrown in Load is only printed here.
+                Call(f, "DataBind");
+                Assert.Equal("", Get<Control>(f, "txtCode").Text);
+            }
+        }
     }
 }
