@@ -186,8 +186,14 @@ namespace FENLARIA.Win.OA.Car
             // Disabled for the duration of the synchronous query. The Enter-key path and Reset
             // check this flag.
             this.btnSearch.Enabled = false;
-            this.BindGridData(1, this.GC.PageInfo.PageSize);
-            this.btnSearch.Enabled = true;
+            try
+            {
+                this.BindGridData(1, this.GC.PageInfo.PageSize);
+            }
+            finally
+            {
+                this.btnSearch.Enabled = true;
+            }
             this.btnSearch.Focus();
         }
 
