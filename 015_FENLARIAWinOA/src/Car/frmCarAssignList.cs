@@ -824,8 +824,14 @@ namespace FENLARIA.Win.OA.Car
             }
             // The button is disabled for the duration of the query and re-enabled afterwards.
             btnSearch.Enabled = false;
-            BindGridData(1, GC.PageInfo.PageSize);
-            btnSearch.Enabled = true;
+            try
+            {
+                BindGridData(1, GC.PageInfo.PageSize);
+            }
+            finally
+            {
+                btnSearch.Enabled = true;
+            }
             btnSearch.Focus();
         }
 
