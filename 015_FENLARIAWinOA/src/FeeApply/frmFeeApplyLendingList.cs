@@ -82,9 +82,10 @@ namespace FENLARIA.Win.OA.FeeApply
                 BindData();
                 btnSearch.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 btnSearch.Enabled = true;
+                ShowMessage(ex.Message, MsgType.Error);
             }
         }
         private void btnReset_Click(object sender, EventArgs e)
