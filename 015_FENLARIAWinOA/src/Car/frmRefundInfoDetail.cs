@@ -1910,9 +1910,9 @@ namespace FENLARIA.Win.OA.Car
             int keyAscii = (int)e.KeyChar;
             if ((keyAscii >= 48 && keyAscii <= 57) || keyAscii == 8 || keyAscii == 46)
             {
-                if (sender != null && sender is TextBox && keyAscii == 46)
+                if (sender != null && sender is Control && keyAscii == 46)
                 {
-                    if (((TextBox)sender).Text.IndexOf(".") < 0)
+                    if (((Control)sender).Text.IndexOf(".") < 0)
                         e.Handled = false;
                     else
                         e.Handled = true;
