@@ -1002,12 +1002,12 @@ namespace FENLARIA.Win.OA.FeeApply
             //46点
             int charValue = Convert.ToInt32(e.KeyChar);
             // Only digits 0-9, backspace and the decimal point pass; a second point is blocked
-            // only when the sender is a plain TextBox.
+            // when the sender already holds one.
             if ((charValue >= 0X30 && charValue <= 0X39) || charValue == 8 || charValue == 0X2E)
             {
-                if (sender != null && sender is TextBox && charValue == 0X2E)
+                if (sender != null && sender is Control && charValue == 0X2E)
                 {
-                    if (((TextBox)sender).Text.IndexOf(".") >= 0)
+                    if (((Control)sender).Text.IndexOf(".") >= 0)
                         e.Handled = true;
                     else
                         e.Handled = false;
