@@ -300,6 +300,23 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CarUse_SavedWithRoadAndParkFees_ShowsThemWhenReopened()
+        {
+            using (frmCarUsedInfoDetail use = new frmCarUsedInfoDetail("Edit", "015CA01"))
+            {
+                use.Show();
+                Set(use, "txtRoadFees", "30");
+                Set(use, "txtParkFees", "10");
+                Assert.Contains(Run(() => Click(use, "btnSaveNew")), b => b.Contains("保存成功"));
+            }
+            using (frmCarUsedInfoDetail use = new frmCarUsedInfoDetail("Edit", "015CA01"))
+            {
+                use.Show();
+                Assert.Equal(new[] { 30m, 10m }, new[] { "txtRoadFees", "txtParkFees" }.Select(t => decimal.Parse(F<Control>(use, t).Text)).ToArray());
+            }
+        }
+
+        [Fact]
         public void CarRecords_ListOneKindPerTab_WithTheirTotal_AndAStartAfterTheEndIsRefused()
         {
             using (frmCarsInfoDetailSearch search = new frmCarsInfoDetailSearch())
@@ -409,6 +426,19 @@ namespace FENLARIA.Tests
                 Click(costs, "btnSearch");
                 Assert.Equal(2, Rows(costs, "GC").Rows.Count);
             }
+        }
+
+        [Fact]
+        public void CarRefund_EditedWithAnotherCarAndDate_IsStoredWithThem()
+        {
+            using (FENLARIA.Win.OA.Car.frmRefundInfoDetail refund = new FENLARIA.Win.OA.Car.frmRefundInfoDetail("Edit", "015R01"))
+            {
+                refund.Show();
+                Set(refund, "txtMakeDate", new DateTime(2026, 12, 12));
+                SaveCarRefund(refund, "沪B20002");
+            }
+            DataRow saved = new CFeeApplyDAL().GetRefundInfoByCode("015R01").Tables[0].Rows[0];
+            Assert.Equal(new object[] { "015C02", "沪B20002", new DateTime(2026, 12, 12) }, new[] { saved["CarCode"], saved["CarNo"], Convert.ToDateTime(saved["MakeDate"]).Date });
         }
 
         [Fact]
@@ -580,6 +610,21 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ConferenceMinutes_SentToAnAddedReader_AndSavedAgain_KeepHimOutOfTheAttendees()
+        {
+            using (Form record = MinutesWithALine())
+                Assert.Contains(Run(() => Click(record, "btnSendRecord"), ("frmConferNotice", d =>
+                {
+                    Run(() => Click(d, "btnAddReader"), Choose("赵敏"));
+                    Click(d, "bntOK");
+                })), b => b.Contains("发送成功"));
+            using (Form record = Screens.FromMenu("会议记录", "OA."))
+                Assert.Contains(Run(() => Click(record, "btnSave")), b => b.Contains("保存成功"));
+            DataTable attend = new CConferManagerDAL().GetConferInfoByConferCode("015M01").Tables["ConferAttend"];
+            Assert.Equal("Y", attend.Rows.Cast<DataRow>().Single(r => (string)r["EmployeeName"] == "赵敏")["OnlyReader"]);
+        }
+
+        [Fact]
         public void Conference_AnEmployeeWithoutDepartment_IsAddedAsAttendeeAndAsReader_WithEmptyDepartmentAndPosition()
         {
             using (Form add = Screens.FromMenu("新建会议", "OA."))
@@ -651,6 +696,40 @@ namespace FENLARIA.Tests
             DataRow sending = sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "C0001", "NYN", "WaitAccept" }, new[] { "AccCustCode", "SendInd", "SendStatus" }.Select(c => sending[c]).ToArray());
             Assert.Equal("Sent", sent.Tables["DocumentInfo"].Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void Document_ItsReceiverChangedBeforeSending_IsSentToTheLastChosenCompanyOnly()
+        {
+            using (Form send = Screens.FromMenu("发送文档", "OA."))
+            {
+                foreach (string company in new[] { "C0001", "C0002" })
+                    Run(() => Click(send, "btnSelectReceiver"), ("SelectMyCustomerDialog", d =>
+                    {
+                        int i = ((FENLARIA.Win.OA.SelectMyCustomerDialog)d).Data.Tables[0].Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["CustCode"] == company);
+                        F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").FocusedRowHandle = i;
+                        F<DevExpress.XtraGrid.Views.Grid.GridView>(d, "gv").SelectRow(i);
+                        Click(d, "bntOK");
+                    }));
+                Assert.Contains(Run(() => Click(send, "btnSend")), b => b.Contains("发送成功"));
+            }
+            DataSet sent = new DocumentInfoDAL().GetDocumentAllInfoByDocumentID("015DOC2", "", "SEND");
+            Assert.Equal("C0002", sent.Tables["DocumentSendInfo"].Rows.Cast<DataRow>().Single()["AccCustCode"]);
+        }
+
+        [Fact]
+        public void CompanyPicker_SortedByCode_HandsBackTheCompanyInTheChosenRow()
+        {
+            using (FENLARIA.Win.OA.SelectMyCustomerDialog picker = new FENLARIA.Win.OA.SelectMyCustomerDialog(FENLARIA.Win.Common.SelectType.Radio, new FENLARIA.Common.CustomerType(""), "", "L", ""))
+            {
+                picker.Show();
+                DataView shown = (DataView)F<DXGridControl>(picker, "gc").DataSource;
+                shown.Sort = "CustCode DESC";
+                F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gv").FocusedRowHandle = 0;
+                F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gv").SelectRow(0);
+                Click(picker, "bntOK");
+                Assert.Equal(shown[0]["CustCode"], ((DataTable)picker.Tag).Rows.Cast<DataRow>().Single()["CustCode"]);
+            }
         }
 
         [Fact]
