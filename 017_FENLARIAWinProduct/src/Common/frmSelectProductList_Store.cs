@@ -118,9 +118,8 @@ namespace FENLARIA.Win.Product.Common
                         {
                             //包含在明细编码中或者传递过去的参数中
                             string detailcode = this.Data.Tables[0].Rows[i]["DetailCode"].ToString();
-                            // Substring test, not a list lookup: with "A12" already picked, a row
-                            // coded "A1" also counts as picked.
-                            if (DetailCodes.Contains(detailcode))
+                            // Only a whole listed code counts as picked.
+                            if (("," + DetailCodes + ",").Contains("," + detailcode + ","))
                             {
                                 this.Data.Tables[0].Rows[i]["IsSelect"] = true;
                             }
@@ -163,13 +162,12 @@ namespace FENLARIA.Win.Product.Common
                         {
                             //包含在明细编码中或者传递过去的参数中
                             string detailcode = data.Tables[0].Rows[i]["DetailCode"].ToString();
-                            if (DetailCodes.Contains(detailcode))
+                            if (("," + DetailCodes + ",").Contains("," + detailcode + ","))
                             {
                                 if ((bool)data.Tables[0].Rows[i]["IsSelect"] == false)//从已选择得到还给取消后的
                                 {
-                                    // Removes only the ",code" form, so a code standing first in
-                                    // the list without a leading comma stays in it.
-                                    DetailCodes = DetailCodes.Replace("," + detailcode, "");//去逗号防止最后多一个
+                                    // Removes only the entries equal to the code.
+                                    DetailCodes = string.Join(",", Array.FindAll(DetailCodes.Split(','), c => c != detailcode));//去逗号防止最后多一个
                                 }
                             }
                             else
