@@ -648,7 +648,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                                     }
                                     if (storeCode != storeId)
                                     {
-                                        if (ds.Tables.Contains("Store")) toAdd = Convert.ToString(ds.Tables["Store"].Rows[0]["StoreAdd"]);
+                                        if (ds.Tables.Contains("Store") && ds.Tables["Store"].Rows.Count > 0) toAdd = Convert.ToString(ds.Tables["Store"].Rows[0]["StoreAdd"]);
                                     }
                                     break;
                                 case "S":
