@@ -57,14 +57,18 @@ namespace FENLARIA.Win.Retail.DeliverGoods
             {
                 this.btnCancel.Visible = false;
             }
-            // Any exception during loading is swallowed. The form still opens, showing only the
-            // fields filled before the failure.
+            // A load failure is reported and saving is disabled, so a partly filled form cannot
+            // be saved.
             try
             {
                 this.LoadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.btnSave.Enabled = false;
+                this.btnSend.Enabled = false;
+                this.btnCancel.Enabled = false;
             }
         }
         #endregion
@@ -89,7 +93,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
                 dsDeliverGoods.Tables.Add(ds.Tables["RationingDetail"].Copy());
 
                 // This assumes the rationing lookup returned at least one header row. An unknown
-                // code throws here, and the constructor's catch leaves a half-filled form open.
+                // code throws here, and the constructor reports it and disables saving.
                 this.txtShopCode.Text = ds.Tables[0].Rows[0]["StoreCode"].ToString();
                 this.txtShopName.Text = ds.Tables[0].Rows[0]["StoreName"].ToString();
                 this.txtOrderNo.Text = ds.Tables[0].Rows[0]["RationingCode"].ToString();
@@ -136,7 +140,7 @@ namespace FENLARIA.Win.Retail.DeliverGoods
                 // fill it differently.
                 this.consignHeader2.SetData(dsDeliverGoods, dsDeliverGoods.Tables["DeliveryBill"].Rows[0]["IsSelf"].ToString(), "CX");
                 // This assumes the bill has a DConsigneeInfo row. A missing row throws and is
-                // swallowed by the constructor.
+                // reported by the constructor.
                 this.carryGoodsPersonInfo1.SetDate(dsDeliverGoods.Tables["DConsigneeInfo"].Rows[0]);
 
                 // The line items are always reloaded from the rationing by order number, not from
