@@ -307,6 +307,26 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ReceivingNote_ReopenedWithItsPickupSwitchedAndBack_KeepsTheShippingNoteItTook()
+        {
+            using (frmReceiveGoodsInfo note = new frmReceiveGoodsInfo("WH", "Purchase", "016DB01"))
+            {
+                note.Show();
+                Screens.Run(() => Click(note, "btnSelectDel"), ("frmSelectRecOrDelList", picker => Click(picker, "btnConfirm")));
+                Screens.Run(() => Click(note, "btnSave"));
+            }
+            using (frmReceiveGoodsInfo note = new frmReceiveGoodsInfo("WH", "Purchase", "016DB01"))
+            {
+                note.Show();
+                Field<DXRadioGroup>(note, "RGSelf").SelectedIndex = 1;
+                Field<DXRadioGroup>(note, "RGSelf").SelectedIndex = 0;
+                Assert.Contains(Screens.Run(() => Click(note, "btnSave")), b => b.Contains("保存成功"));
+            }
+
+            Assert.Equal("016DB03", new CDeliveryBillDAL().GetDeliveryBillInfo("016DB01", "R", "WH").Tables["DeliveryBill"].Rows[0]["RelatedCode"]);
+        }
+
+        [Fact]
         public void DeliveryNote_CreatedFromTheShippingOrderList_OpensForMaintenanceWithItsLines()
         {
             using (Form list = (Form)Activator.CreateInstance(typeof(frmCreateDeliverInfo), new object[] { "Sell" }))
