@@ -276,6 +276,25 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void SelectProduct_KeepsATickMadeBeforeAnotherSearch()
+        {
+            DataSet picked = null;
+            using (Dialogs dialogs = new Dialogs())
+            {
+                dialogs.On<frmSelectProductList_Self>(d =>
+                {
+                    Grid(d, "gv").Rows[0]["IsSelect"] = true;
+                    Find<DXTextEdit>(d, "txtStyleNo").Text = "BZ-01";
+                    Click(d, "btnSearch");
+                    Grid(d, "gv").Rows[0]["IsSelect"] = true;
+                    Click(d, "btnConfirm");
+                });
+                Assert.Equal(DialogResult.OK, new ProductInfoDAL().SelectProduct(ref picked, "FL0001", "FL0001", "", "", "", "", "InnerInStore", "ProductDetail"));
+                Assert.Equal(new[] { "P0001-01", "P1901-01" }, picked.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["DetailCode"]));
+            }
+        }
+
+        [Fact]
         public void StorePicker_FiltersTheList_AndCopiesTheStockForACustomerStoreOut()
         {
             DataSet picked = DataCache.GetInstance().GetBlankData("ProductDetail");
