@@ -353,6 +353,18 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Notes_OfAnOrderThatCannotBeLoaded_SaySoAndCannotBeSaved()
+        {
+            Form receive = null, deliver = null;
+            Run(() => receive = Open("ReceiveGoods.frmReceiveGoodsDetail,New,018RP09,"));
+            Run(() => deliver = Open("DeliverGoods.frmDeliverGoodsDetail,New,018RA09"));
+
+            Assert.Equal(2, boxes.Count);
+            Assert.False(Field<Control>(receive, "btnSave").Enabled);
+            Assert.False(Field<Control>(deliver, "btnSave").Enabled);
+        }
+
+        [Fact]
         public void NoteLists_RefuseADeliveryDateRangeEndingBeforeItStarts_AndFilterByAValidOne()
         {
             foreach (string page in new[] { "ReceiveGoods.frmReceiveGoodsList,Retail,CX", "DeliverGoods.frmDeliverGoodsList,Retail,CX" })
