@@ -664,7 +664,7 @@ namespace FENLARIA.Win.Store.Controls
                                     }
                                     if (StorstoreCode != StorstoreCode_S)
                                     {
-                                        if (ds.Tables.Contains("Store"))
+                                        if (ds.Tables.Contains("Store") && ds.Tables["Store"].Rows.Count > 0)
                                             fromaddr = Convert.ToString(ds.Tables["Store"].Rows[0]["StoreAdd"]);
                                     }
                                     break;
