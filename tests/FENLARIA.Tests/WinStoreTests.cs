@@ -364,6 +364,23 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void StatusPicked_InTheReceiveAndDeliverLists_ListsTheBillsOfThatStatusOnly()
+        {
+            foreach (string[] row in new[] { new[] { "仓储收货查询列表", "WaitOut", "New", "019DB01" }, new[] { "仓储发货查询列表", "Arranged", "RealOut", "019DB02" } })
+                using (User user = new User())
+                using (Form list = Screens.FromMenu(row[0]))
+                {
+                    Find<FENLARIA.Win.Common.Controls.SysStatusInfoSelect>(list, "conStatus").SetValue(row[1]);
+                    Click(list, "btnSearch");
+                    Assert.Empty(Grid(list, "grdList").Rows);
+                    Find<FENLARIA.Win.Common.Controls.SysStatusInfoSelect>(list, "conStatus").SetValue(row[2]);
+                    Click(list, "btnSearch");
+                    Assert.Equal(row[3], Assert.Single(Grid(list, "grdList").Rows.Cast<DataRow>())["DeliveryCode"]);
+                    Assert.Empty(user.Messages);
+                }
+        }
+
+        [Fact]
         public void GoodsSent_FromMyDeliverList_AreConfirmedAndListedInTheDeliverHistory()
         {
             using (User user = new User())
