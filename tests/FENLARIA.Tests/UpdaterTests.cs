@@ -113,6 +113,32 @@ namespace FENLARIA.Tests
             Assert.False(File.Exists(Path.Combine(AppDir, "readme.txt")));
         }
 
+        [Fact]
+        public void FileInUse_CancelledAtItsPrompt_EndsTheUpdateWithTheItemFailed_InsteadOfStartingAgain()
+        {
+            byte[] readme = Encoding.UTF8.GetBytes("update notes 2.0.1");
+            Describe(new UpdateFile("readme.txt.rar", "readme.txt", @"\readme.txt", readme));
+            File.WriteAllText(Path.Combine(AppDir, "readme.txt"), "old notes");
+            server.Open.Reset(); // the program folder is backed up before the download starts
+
+            UpdaterHost host = StartInOwnDomain();
+            for (int i = 0; i < 100 && server.Requests.Count == 0; i++) Thread.Sleep(100);
+            using (new FileStream(Path.Combine(AppDir, "readme.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                server.Open.Set();
+                host.Answer(DialogResult.Cancel);
+                for (int i = 0; i < 100 && !host.Caption("lblTip").StartsWith("系统项目升级完毕"); i++) Thread.Sleep(100);
+
+                Assert.Equal("系统项目升级完毕(2.0.1)。 成功：0。 失败：1。", host.Caption("lblTip").Trim());
+                Assert.Equal("已取消", host.Rows().Single()[4]);
+                Assert.Equal("继续升级(&R)", host.Caption("btnO"));
+                Thread.Sleep(1000);
+                Assert.Equal(new[] { "/2.0.1/readme.txt.rar" }, server.Requests);
+            }
+            host.Click("btnC");
+            Assert.True(host.WaitClosed(10000));
+        }
+
         private UpdaterHost StartInOwnDomain()
         {
             // The updater installs into its own folder (AppDomain base), so it runs in a domain based on the test's program folder.
