@@ -1076,6 +1076,8 @@ namespace DevExpress.XtraEditors
         internal override object PopupResult()
         {
             List<string> values = new List<string>();
+            // The items keep the ticks the user left, as their CheckState.
+            for (int n = 0; n < list.Items.Count; n++) ((CheckedListBoxItem)list.Items[n]).CheckState = list.GetItemCheckState(n);
             foreach (CheckedListBoxItem i in list.CheckedItems) values.Add(Convert.ToString(i.Value));
             return values.Count == 0 ? null : string.Join(Separator, values.ToArray());
         }
