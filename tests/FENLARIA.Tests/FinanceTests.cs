@@ -463,19 +463,25 @@ namespace FENLARIA.Tests
             public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
         }
 
+        // Fills a new project for customer C0002 and confirms it.
+        static void ConfirmNewProject(Project f)
+        {
+            FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
+            customer.Value = "C0002";
+            customer.CustName = "南方连锁超市";
+            Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
+            Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
+            Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
+            Click(f, "btnConfirm_Click");
+        }
+
         [Fact]
         public void NewProject_ConfirmGivesItACodeWithItsExecutor_AndAWorkRecordSavedForItIsListed()
         {
             string code;
             using (Project f = Shown(new Project("")))
             {
-                FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
-                customer.Value = "C0002";
-                customer.CustName = "南方连锁超市";
-                Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
-                Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
-                Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
-                Click(f, "btnConfirm_Click");
+                ConfirmNewProject(f);
                 Assert.Contains("确认已成功！", f.Said);
                 code = Get<string>(f, "SubCode");
             }
@@ -1133,13 +1139,7 @@ namespace FENLARIA.Tests
             string code;
             using (Project f = Shown(new Project("")))
             {
-                FENLARIA.Win.Common.Controls.MyCustomerSelect customer = Get<FENLARIA.Win.Common.Controls.MyCustomerSelect>(f, "txtCustCode");
-                customer.Value = "C0002";
-                customer.CustName = "南方连锁超市";
-                Get<DXTextEdit>(f, "txtCustName").Text = "南方连锁超市";
-                Get<DXTextEdit>(f, "txtSubjectName").Text = "南方超市年度促销";
-                Get<DXTextEdit>(f, "txtAddress").Text = "广州市天河区";
-                Click(f, "btnConfirm_Click");
+                ConfirmNewProject(f);
                 code = Get<string>(f, "SubCode");
                 Click(f, "btnFinish_Click");
                 Assert.Contains("项目已完成！", f.Said);
