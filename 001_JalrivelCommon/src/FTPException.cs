@@ -10,8 +10,8 @@ namespace Jalrivel.Common
     /// <summary>
     /// Create an Exception with the given string
     /// </summary>
-    public FtpException(string m_Msgsage)
-      : base(m_Msgsage)
+    public FtpException(string message)
+      : base(message)
     {
     }
   }
