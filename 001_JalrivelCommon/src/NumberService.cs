@@ -40,8 +40,8 @@ namespace Jalrivel.Common
 		public static bool IsDecimal(string TBstr0)
 		{
 			bool flag;
-			string str0 = "1234567890";
-			string str,tmp1,tmp2;
+			string digits = "1234567890";
+			string str,integerPart,fractionPart;
 			int err_code,posi,TBstr0_len;
 			int err = 0;	//错误标记
 			int i = 0;
@@ -59,7 +59,7 @@ namespace Jalrivel.Common
 				posi = TBstr0.IndexOf(".");	//求出"."的位置
 				if(posi != -1)			//如果找到了"."
 				{
-					bool tmp1_flag,tmp2_flag;
+					bool integerPartValid,fractionPartValid;
 					string tmp_str1 = ".";
 					char[] ch=tmp_str1.ToCharArray();
 					string[] tmp=TBstr0.Split(ch);
@@ -72,30 +72,30 @@ namespace Jalrivel.Common
 					}
 					else
 					{
-						tmp1 = tmp[0].ToString();
-						tmp2 = tmp[1].ToString();
-						if(tmp1.Length > 0)
+						integerPart = tmp[0].ToString();
+						fractionPart = tmp[1].ToString();
+						if(integerPart.Length > 0)
 						{
-							if(tmp1.Length == 1)	//只含有一位
+							if(integerPart.Length == 1)	//只含有一位
 							{
-								// Only the ASCII digits in str0 count, unlike the \d patterns in
+								// Only the ASCII digits listed in digits count, unlike the \d patterns in
 								// this class.
-								err_code = str0.IndexOf(tmp1);
+								err_code = digits.IndexOf(integerPart);
 								if(err_code != -1)
 								{
-									tmp1_flag = true;
+									integerPartValid = true;
 								}
 								else
 								{
-									tmp1_flag = false;
+									integerPartValid = false;
 								}
 							}
 							else	//多于一位，需判断每一位
 							{
-								for(int j=0;j <= tmp1.Length-1;j++)
+								for(int j=0;j <= integerPart.Length-1;j++)
 								{
-									str = tmp1.Substring(j,1).ToString();
-									err_code = str0.IndexOf(str);
+									str = integerPart.Substring(j,1).ToString();
+									err_code = digits.IndexOf(str);
 									if(err_code != -1)
 									{
 										err = err;	//如果正确
@@ -108,25 +108,25 @@ namespace Jalrivel.Common
 								}
 								if(err == 0)
 								{
-									tmp1_flag = true;
+									integerPartValid = true;
 								}
 								else
 								{
-									tmp1_flag = false;
+									integerPartValid = false;
 								}
 							}
 						}
 						else
 						{
 							// An empty integer part is allowed, so ".25" passes.
-							tmp1_flag = true;
+							integerPartValid = true;
 						}
-						if(tmp2.Length > 0)
+						if(fractionPart.Length > 0)
 						{
-							for(int j=0;j <= tmp2.Length-1;j++)
+							for(int j=0;j <= fractionPart.Length-1;j++)
 							{
-								str = tmp2.Substring(j,1).ToString();
-								err_code = str0.IndexOf(str);
+								str = fractionPart.Substring(j,1).ToString();
+								err_code = digits.IndexOf(str);
 								if(err_code != -1)
 								{
 									err = err;	//如果正确
@@ -139,19 +139,19 @@ namespace Jalrivel.Common
 							}
 							if(err == 0)
 							{
-								tmp2_flag = true;
+								fractionPartValid = true;
 							}
 							else
 							{
-								tmp2_flag = false;
+								fractionPartValid = false;
 							}
 						}
 						else
 						{
 							// An empty fraction fails, so "12." returns false while "12" passes.
-							tmp2_flag = false;
+							fractionPartValid = false;
 						}
-						if((tmp1_flag == true) && (tmp2_flag == true))
+						if((integerPartValid == true) && (fractionPartValid == true))
 						{
 							err = 0;
 						}
