@@ -60,9 +60,9 @@ namespace Jalrivel.Common
             string regularExpression = "^([0-9]+)-([0-9]{1,2})-([0-9]{1,2})$";
             // One or more digits for the year, one or two for month and day, so "2024-2-5" passes
             // but "2024/02/05" does not.
-            Regex m_exr = new Regex(regularExpression);
+            Regex dateRegex = new Regex(regularExpression);
 
-            Match match = m_exr.Match(strDate);
+            Match match = dateRegex.Match(strDate);
             if (match.Success)
             {
                 // The year group has no length limit, so a very long digit run makes Int32.Parse
