@@ -35,8 +35,7 @@ namespace Jalrivel.Common
             System.IO.Stream s = new BZip2OutputStream(ms);
             s.Write(bData, 0, bData.Length);
             s.Close();
-            byte[] compressedData = ms.ToArray();
-            return compressedData;
+            return ms.ToArray();
         }
 
         /// <summary>
