@@ -574,11 +574,11 @@ namespace Jalrivel.DataAccess
 
             try
             {
-                foreach (object OSender in this.UpdateList)
+                foreach (object item in this.UpdateList)
                 {
-                    if (OSender is DataSet)
+                    if (item is DataSet)
                     {
-                        DataSet ds = OSender as DataSet;
+                        DataSet ds = item as DataSet;
                         foreach (DataTable dtUpdate in ds.Tables)
                         {
                             updateSql = "";
@@ -602,23 +602,23 @@ namespace Jalrivel.DataAccess
                         }
                         if (!bResult) break;
                     }
-                    else if (OSender is string)
+                    else if (item is string)
                     {
-                        updateSql = OSender as string;
+                        updateSql = item as string;
                         if (!string.IsNullOrEmpty(updateSql))
                         {
                             dbService.ExecuteNonQuery(tran, CommandType.Text, updateSql);
                         }
                     }
-                    else if (OSender is DbCommand)
+                    else if (item is DbCommand)
                     {
                         // This command runs without the transaction, so it is not rolled back when
                         // a later item fails.
-                        dbService.ExecuteNonQuery(OSender as DbCommand);
+                        dbService.ExecuteNonQuery(item as DbCommand);
                     }
                     else
                     {
-                        throw new Exception("类型" + OSender.GetType().FullName + "无法处理，哈哈！");
+                        throw new Exception("类型" + item.GetType().FullName + "无法处理，哈哈！");
                     }
                 }
             }
