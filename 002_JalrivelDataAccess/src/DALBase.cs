@@ -435,9 +435,9 @@ namespace Jalrivel.DataAccess
             }
             else
             {
-                int itempvalue = int.Parse(maxValue.Substring(maxValue.IndexOf("-") + 1)) + 1;
+                int nextSuffix = int.Parse(maxValue.Substring(maxValue.IndexOf("-") + 1)) + 1;
                 maxValue = maxValue.Substring(0, maxValue.IndexOf("-") + 1);
-                maxValue += (itempvalue < 10 ? "0" + itempvalue.ToString() : itempvalue.ToString());
+                maxValue += (nextSuffix < 10 ? "0" + nextSuffix.ToString() : nextSuffix.ToString());
             }
             return maxValue;
         }
@@ -454,13 +454,13 @@ namespace Jalrivel.DataAccess
                 CodeType = dto.TableName + "_" + CodeType;
             }
 
-            string[] temp = GetIDCode(CustCode, CodeType, 1);
-            string code = temp[0];
+            string[] codes = GetIDCode(CustCode, CodeType, 1);
+            string code = codes[0];
             if (string.IsNullOrEmpty(code))
             {
                 throw new Exception("没有在 IDRules 表中配送" + CodeType + ",哈哈!");
             }
-            return temp[0];
+            return codes[0];
         }
 
         protected string GetCustCode()
