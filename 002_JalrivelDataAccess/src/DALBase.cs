@@ -469,11 +469,10 @@ namespace Jalrivel.DataAccess
             string[] strCommandParms = new string[] { "@CustCode", "@CodeType", "@Code", "@len" };
             // A code length of 12 is passed to the GetCode procedure for customer codes.
             object[] ParmValues = new object[] { CustCode, "CUSTOMER", strResult, 12 };
-            DataSet ds = new DataSet();
             try
             {
                 DbCommand selectCommand = daService.GetCommand("GetCode", CommandType.StoredProcedure, strCommandParms, ref ParmValues);
-                ds = dbService.ExecuteDataSet(selectCommand);
+                DataSet ds = dbService.ExecuteDataSet(selectCommand);
                 strResult = ds.Tables[0].Rows[0][0].ToString();
             }
             catch (Exception e)
