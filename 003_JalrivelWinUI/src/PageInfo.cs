@@ -544,8 +544,8 @@ namespace Jalrivel.WinUI
                 }
             }
             // Saved so the rollback below can undo the PageNo change made for the event handlers.
-            int PageNo = this.PageNo;
-            int TotalSize = this.TotalSize;
+            int oldPageNo = this.PageNo;
+            int oldTotalSize = this.TotalSize;
             try
             {
                 if (GoPageNo.GoPage.ButtonPage.Equals(sender))
@@ -589,8 +589,8 @@ namespace Jalrivel.WinUI
             // handler returned true. That covers a cancelled PageClicking, no PageClicked
             // subscriber, a handler returning false, or an exception. Only a true return leaves
             // the new PageNo in place and skips the button refresh.
-            this.PageNo = PageNo;
-            this.TotalSize = TotalSize;
+            this.PageNo = oldPageNo;
+            this.TotalSize = oldTotalSize;
             SetPageButtonStatus(this.PageNo, this.TotalSize);
         }       
         void GoPageSize_KeyDown(object sender, KeyEventArgs e)
