@@ -566,18 +566,18 @@ namespace Jalrivel.WinUI
                 bool handled = false;
                 if (this.PageClicking != null)
                 {
-                    PageClickingEventArgs ecg = new PageClickingEventArgs(this);
-                    this.PageClicking(sender, ecg);
+                    PageClickingEventArgs clickingArgs = new PageClickingEventArgs(this);
+                    this.PageClicking(sender, clickingArgs);
                     // When Handled is set, PageClicked is not raised and the page change is rolled
                     // back.
-                    handled = ecg.Handled;//是否已经处理
+                    handled = clickingArgs.Handled;//是否已经处理
                 }
                 if (!handled && this.PageClicked != null)
                 {
-                    PageClickedEventArgs ecd = new PageClickedEventArgs(this);
+                    PageClickedEventArgs clickedArgs = new PageClickedEventArgs(this);
                     // Returning true keeps the new page and skips SetPageButtonStatus, so the
                     // handler has to refresh the buttons and page text itself.
-                    if (this.PageClicked(sender, ecd))
+                    if (this.PageClicked(sender, clickedArgs))
                         return;
                 }
             }
