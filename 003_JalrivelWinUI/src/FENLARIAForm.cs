@@ -13,7 +13,7 @@ namespace Jalrivel.WinUI
             // Cleared first so the list holds only failures from this run; the base result is
             // ignored and success means nothing was added during validation.
             ValidateControls.Clear();
-            bool resutl = base.ValidateChildren(validationConstraints);
+            base.ValidateChildren(validationConstraints);
 
             return ValidateControls.Count==0;
         }
