@@ -20,8 +20,8 @@ namespace FENLARIAUpdate
         #region ---------------- private 变量 ----------------
 
         private string[] args = null;
-        private EventWaitHandle ewHandle = new EventWaitHandle(false, EventResetMode.ManualReset);/*UpdateSign = 6*/
-        private EventWaitHandle ew_Handle = new EventWaitHandle(false, EventResetMode.ManualReset);/*UpdateSign = 8*/
+        private EventWaitHandle installWaitHandle = new EventWaitHandle(false, EventResetMode.ManualReset);/*UpdateSign = 6*/
+        private EventWaitHandle downloadWaitHandle = new EventWaitHandle(false, EventResetMode.ManualReset);/*UpdateSign = 8*/
 
         private DataSet ds_Update = new DataSet();
         private int UpdateSign = 0;/*0:初始状态 6:开始升级 7:已下载完毕 8:要求取消升级 9:确认取消升级（对话框）10：升级完成（成功或失败） 20:异常*/
@@ -214,7 +214,7 @@ namespace FENLARIAUpdate
                     }
 
                     Invoke((MethodInvoker)delegate { row.Cells["Num"].Value = "→"; row.Cells["Status"].Value = "已下载"; });
-                    ewHandle.Set();
+                    installWaitHandle.Set();
                 }
             }
             catch (Exception ex)
@@ -254,8 +254,8 @@ namespace FENLARIAUpdate
                 {
                     while (!row.Cells["Status"].Value.ToString().Equals("已下载"))
                     {
-                        ewHandle.Reset();
-                        if (!row.Cells["Status"].Value.ToString().Equals("已下载")) ewHandle.WaitOne();
+                        installWaitHandle.Reset();
+                        if (!row.Cells["Status"].Value.ToString().Equals("已下载")) installWaitHandle.WaitOne();
                         if (UpdateCancel("Install") > 10) return;
                     }
                     Thread.Sleep(500);
@@ -521,7 +521,7 @@ namespace FENLARIAUpdate
             else if (ExCode == "ExitUpdate")//强制退出
             {
                 UpdateSign = 20;
-                ewHandle.Set(); ew_Handle.Set();//唤醒等待中的下载、安装线程，使其结束
+                installWaitHandle.Set(); downloadWaitHandle.Set();//唤醒等待中的下载、安装线程，使其结束
                 this.Close();
             }
             else if (ExCode == "UpdateCancel")//取消升级
@@ -793,21 +793,21 @@ namespace FENLARIAUpdate
                 else
                 {
                     UpdateSign = 6;
-                    ew_Handle.Set();
+                    downloadWaitHandle.Set();
                 }
             }
             else
             {
                 if (UpdateType == "Down")
                 {
-                    this.ew_Handle.Reset();
-                    this.ew_Handle.WaitOne();
+                    this.downloadWaitHandle.Reset();
+                    this.downloadWaitHandle.WaitOne();
                 }
                 else
                 {
-                    this.ewHandle.Set();
-                    this.ewHandle.Reset();
-                    this.ewHandle.WaitOne();
+                    this.installWaitHandle.Set();
+                    this.installWaitHandle.Reset();
+                    this.installWaitHandle.WaitOne();
                 }
             }
 
