@@ -627,19 +627,19 @@ namespace FENLARIAUpdate
             try
             {
                 string tsrcPath = srcPath;
-                string tdestPath = destPath;
+                string destDir = destPath;
                 List<string> lstSrcPath = new List<string>();
                 bool isExist = false;
 
                 if (Directory.Exists(tsrcPath))
                 {
-                    if (!Directory.Exists(tdestPath)) Directory.CreateDirectory(tdestPath);
+                    if (!Directory.Exists(destDir)) Directory.CreateDirectory(destDir);
                     lstSrcPath.AddRange(Directory.GetFiles(tsrcPath));
                 }
                 else
                 {
-                    tdestPath = new FileInfo(destPath).DirectoryName + @"\";
-                    if (!Directory.Exists(tdestPath)) Directory.CreateDirectory(tdestPath);
+                    destDir = new FileInfo(destPath).DirectoryName + @"\";
+                    if (!Directory.Exists(destDir)) Directory.CreateDirectory(destDir);
                     lstSrcPath.Add(tsrcPath);
                 }
 
@@ -649,7 +649,7 @@ namespace FENLARIAUpdate
                 foreach (string file in lstSrcPath)
                 {
                     srcPath = file;
-                    destPath = tdestPath + new FileInfo(srcPath).Name;
+                    destPath = destDir + new FileInfo(srcPath).Name;
                     fi = new FileInfo(destPath);
 
                     if (fi.Name.ToLower().Equals(AppDomain.CurrentDomain.FriendlyName.ToLower()) 
