@@ -214,9 +214,9 @@ namespace FENLARIA.BusinessRules.Common
                 string FilePathAndName = FileDictionary + FileName;
                 if (File.Exists(FilePathAndName))
                 {
-                    FileInfo file_ret = new FileInfo(FilePathAndName);
+                    FileInfo fileInfo = new FileInfo(FilePathAndName);
                     // Empty files are left untouched, with the row unchanged.
-                    if (file_ret.Length > 0)
+                    if (fileInfo.Length > 0)
                     {
                         DateTime NewLastWriteTime = File.GetLastWriteTime(FilePathAndName);
                         // Only the first row of the table is read and written.
@@ -306,8 +306,8 @@ namespace FENLARIA.BusinessRules.Common
             string outputfilepathName = originalFilePathName.Replace(".doc", ".pdf");
             if (outputfilepathName == originalFilePathName)
                 outputfilepathName = originalFilePathName + ".pdf";
-            WPSDOCtoPDF.ConvertToPDF abc = new ConvertToPDF();
-            if (abc.ConvertDocToPDF(originalFilePathName, outputfilepathName))
+            WPSDOCtoPDF.ConvertToPDF converter = new ConvertToPDF();
+            if (converter.ConvertDocToPDF(originalFilePathName, outputfilepathName))
                 return outputfilepathName;
             else
                 return "";
