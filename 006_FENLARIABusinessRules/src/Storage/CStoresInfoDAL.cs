@@ -89,7 +89,7 @@ namespace FENLARIA.BusinessRules.Storage
             CCustomerDAL SCMCCustomerDAL = new CCustomerDAL();
             DataSet retDsCust = SCMCCustomerDAL.GetCustomerListForApply("", Type, "", CustCode, CustName, AreaId, Custtrade, CustType);
 
-            string CustCodeListIn = "";
+            string storeCodeList = "";
 
             CStoreApplyDAL SCMCStoreApplyDAL = new CStoreApplyDAL();
             DataSet retDsStoreApply = SCMCStoreApplyDAL.GetStoreApplyList("", "", this.CustCode, "", "CS", "", ",W,Y");
@@ -97,34 +97,34 @@ namespace FENLARIA.BusinessRules.Storage
             foreach (DataRow dr1 in retDsStoreApply.Tables[0].Rows)
             {
                 dr=dr1;
-                CustCodeListIn = CustCodeListIn + "," + dr["StoreCode"].ToString();
+                storeCodeList = storeCodeList + "," + dr["StoreCode"].ToString();
             }
             retDsStoreApply = SCMCStoreApplyDAL.GetStoreApplyList("", "", "", this.CustCode, "SC", "", ",W,Y");
             foreach (DataRow dr1 in retDsStoreApply.Tables[0].Rows)
             {
                 dr=dr1;
-                CustCodeListIn = CustCodeListIn + "," + dr["StoreCode"].ToString();
+                storeCodeList = storeCodeList + "," + dr["StoreCode"].ToString();
             }
             DataTable tableTmp = retDsCust.Tables[1];
-            DataRow[] dr2 = tableTmp.Select("StoreCode in ('" + CustCodeListIn.Replace("'", "''").Replace(",", "','") + "') ");
+            DataRow[] dr2 = tableTmp.Select("StoreCode in ('" + storeCodeList.Replace("'", "''").Replace(",", "','") + "') ");
             for (int j = 0; j < dr2.Length; j++)
             {
                 dr = dr2[j];
                 tableTmp.Rows.Remove(dr);
             }
 
-            string storecodelist = "";
+            string custCodeList = "";
             foreach (DataRow dr1 in tableTmp.Rows)
             {
                 dr = dr1;
                 string custcode = dr["CustCode"].ToString();
-                if ((storecodelist + ",").IndexOf("," + custcode + ",") < 0)
+                if ((custCodeList + ",").IndexOf("," + custcode + ",") < 0)
                 {
-                    storecodelist = storecodelist + "," + custcode;
+                    custCodeList = custCodeList + "," + custcode;
                 }
             }
 
-            dr2 = retDsCust.Tables[0].Select("CustCode not in ('" + storecodelist.Replace("'", "''").Replace(",", "','") + "') ");
+            dr2 = retDsCust.Tables[0].Select("CustCode not in ('" + custCodeList.Replace("'", "''").Replace(",", "','") + "') ");
             for (int j = 0; j < dr2.Length; j++)
             {
                 dr = dr2[j];
@@ -139,7 +139,7 @@ namespace FENLARIA.BusinessRules.Storage
         {
             Center.CStoresInfoDAL SCMCStoresInfoDAL = new Center.CStoresInfoDAL();
             DataSet retDs = SCMCStoresInfoDAL. GetStoresInfoListByCustCode(CustCode);
-            string CustCodeListIn = "";
+            string storeCodeList = "";
 
             CStoreApplyDAL SCMCStoreApplyDAL = new CStoreApplyDAL();
             DataSet retDsStoreApply = SCMCStoreApplyDAL.GetStoreApplyList("", "", this.CustCode,CustCode, "CS", "", ",W,Y");
@@ -147,16 +147,16 @@ namespace FENLARIA.BusinessRules.Storage
             foreach (DataRow dr1 in retDsStoreApply.Tables[0].Rows)
             {
                 dr = dr1;
-                CustCodeListIn = CustCodeListIn + "," + dr["StoreCode"].ToString();
+                storeCodeList = storeCodeList + "," + dr["StoreCode"].ToString();
             }
             retDsStoreApply = SCMCStoreApplyDAL.GetStoreApplyList("", "", CustCode , this.CustCode, "SC", "", ",W,Y");
             foreach (DataRow dr1 in retDsStoreApply.Tables[0].Rows)
             {
                 dr = dr1;
-                CustCodeListIn = CustCodeListIn + "," + dr["StoreCode"].ToString();
+                storeCodeList = storeCodeList + "," + dr["StoreCode"].ToString();
             }
             DataTable tableTmp = retDs.Tables[0];
-            DataRow[] dr2 = tableTmp.Select("StoreCode in ('" + CustCodeListIn.Replace("'", "''").Replace(",", "','") + "') ");
+            DataRow[] dr2 = tableTmp.Select("StoreCode in ('" + storeCodeList.Replace("'", "''").Replace(",", "','") + "') ");
             for (int j = 0; j < dr2.Length; j++)
             {
                 dr = dr2[j];
@@ -266,8 +266,8 @@ namespace FENLARIA.BusinessRules.Storage
         /// <returns>ReturnValue</returns>
         public ReturnValue AddStoresInfoDto(StoresInfoDto storesinfodto,string CurrCustCode, string CurrUserName, string CurrLanguage)
         {
-            string dtosream = storesinfodto.ToSerialize();
-            return ReturnValue.Deserialize((string)BS.GetObject("StoresInfoDAL", "_AddStoresInfoDto", dtosream,
+            string xml = storesinfodto.ToSerialize();
+            return ReturnValue.Deserialize((string)BS.GetObject("StoresInfoDAL", "_AddStoresInfoDto", xml,
                 CurrCustCode, CurrUserName, CurrLanguage));
         }
 
@@ -298,9 +298,9 @@ namespace FENLARIA.BusinessRules.Storage
         /// <returns>StoresInfoDto</returns>
         public StoresInfoDto GetStoresInfoDto(string CurrCustCode, string StoreCode)
         {
-            string storestreadm = (string)BS.GetObject("StoresInfoDAL", "GetStoresInfoDto",
+            string xml = (string)BS.GetObject("StoresInfoDAL", "GetStoresInfoDto",
                 CurrCustCode, StoreCode);
-            return (StoresInfoDto)Dto.Deserialize(storestreadm);
+            return (StoresInfoDto)Dto.Deserialize(xml);
         }
         #endregion
 
