@@ -74,8 +74,8 @@ namespace FENLARIA.BusinessRules.Security
         /// <returns>ReturnValue</returns>
         public ReturnValue AddSystemConfigDto(SystemConfigDto systemconfigdto, string CurrCustCode, string CurrUserName, string CurrLanguage)
         {
-            string dtosream = systemconfigdto.ToSerialize();
-            return ReturnValue.Deserialize((string)BS.GetObject("SystemConfigDAL", "_AddSystemConfigDto", dtosream,
+            string xml = systemconfigdto.ToSerialize();
+            return ReturnValue.Deserialize((string)BS.GetObject("SystemConfigDAL", "_AddSystemConfigDto", xml,
                 CurrCustCode, CurrUserName, CurrLanguage));
         }
 
