@@ -55,9 +55,9 @@ namespace FENLARIA.BusinessRules.Security
                 ds.Tables[0].Columns.Add("userid",typeof(System.String));
 
 
-                DataSet ds2 = this.BS.GetData("UserRightDAL", "GetUserRightList", new object[] { CurrCustCode, UserID, AppCode, menuid1 });
+                DataSet userRights = this.BS.GetData("UserRightDAL", "GetUserRightList", new object[] { CurrCustCode, UserID, AppCode, menuid1 });
                 string presubvalue = "";
-                foreach (DataRow row in ds2.Tables[0].Rows)
+                foreach (DataRow row in userRights.Tables[0].Rows)
                 {
                     // Builds a list with a leading comma, for example rows 3 and 7 give ",3,7".
                     presubvalue = presubvalue + "," + row["SubMenuid"];                 
@@ -66,8 +66,8 @@ namespace FENLARIA.BusinessRules.Security
                 // Replacing commas turns ",3,7" into "','3','7", so the filter reads in
                 // ('','3','7'); the leading empty entry matches no real id. With no rights the
                 // filter is in ('') and nothing is marked.
-                DataRow[] ths = ds.Tables[0].Select(" SubMenuid in ('" + presubvalue.Replace(",","','") + "') ");
-                foreach (DataRow row in ths) row["userid"] = UserID;
+                DataRow[] heldRows = ds.Tables[0].Select(" SubMenuid in ('" + presubvalue.Replace(",","','") + "') ");
+                foreach (DataRow row in heldRows) row["userid"] = UserID;
                 return ds;
             }
             catch (Exception)
@@ -99,13 +99,13 @@ namespace FENLARIA.BusinessRules.Security
                 // keep DBNull.
                 ds.Tables[0].Columns.Add("RightType", typeof(System.String)); 
 
-                DataSet ds2 = this.BS.GetData("UserRightDAL", "GetUserRightList", new object[] { CurrCustCode, UserID, AppCode, menuid1, PositionId });
+                DataSet userRights = this.BS.GetData("UserRightDAL", "GetUserRightList", new object[] { CurrCustCode, UserID, AppCode, menuid1, PositionId });
                 string presubvalue = "";//该用户到底有那些权限
 
                 string presubroleidvalue = "";//该用户从角色拥有的权限，用于表示角色权限
                 string predeprohibititemsvalue = "";//该用户按部门禁止的权限，用于表示被禁止的权限
 
-                foreach (DataRow row in ds2.Tables[0].Rows)
+                foreach (DataRow row in userRights.Tables[0].Rows)
                 {
                     presubvalue = presubvalue + "," + row["SubMenuid"];
                     if (row["IsFromRole"].ToString() == "Y")//该权限从角色获得
@@ -119,8 +119,8 @@ namespace FENLARIA.BusinessRules.Security
                 }
                 // Same quoted IN list trick as the overload above; every right row, whether from a
                 // role or denied, is in presubvalue.
-                DataRow[] ths = ds.Tables[0].Select(" SubMenuid in ('" + presubvalue.Replace(",", "','") + "') ");
-                foreach (DataRow row in ths)
+                DataRow[] heldRows = ds.Tables[0].Select(" SubMenuid in ('" + presubvalue.Replace(",", "','") + "') ");
+                foreach (DataRow row in heldRows)
                 {
                     row["userid"] = UserID;
                     // Adding a comma on each side makes the match exact, so ",3," matches 3 but
