@@ -239,30 +239,30 @@ string CustCode, string AreaInfo, string Custtrade, string Status, string BeginD
 
             //去重,处理现存关系客户
             //检索对应的客户列表	i) 如果检索"客户查询"界面：现存的申请客户、已有关系客户过滤掉，不显示在清单中；
-            string sCurrMyCustomer = CurrCustCode;
+            string excludedCustCodes = CurrCustCode;
             CMyCustomerDAL myCustDal = new CMyCustomerDAL();
             // Empty strings are passed for the unused filters of the existing relation lookup.
             DataSet dsMyCustomer = myCustDal.GetMyCustomerList("", LinkType, CustomerType, Custtrade, CustType, AreaInfo, "", "");
             foreach (DataRow dr in dsMyCustomer.Tables[0].Rows)
             {
-                sCurrMyCustomer += "," + dr["CustCode"].ToString();
+                excludedCustCodes += "," + dr["CustCode"].ToString();
             }
             //排除未审批记录，已审批通过的记录
             DataSet dsRaHistory = GetRelationApplyList(CurrCustCode, "", CustomerType, "N,A,S");
             foreach (DataRow dr in dsRaHistory.Tables[0].Rows)
             {
-                sCurrMyCustomer += "," + dr["Cus_CustCode"].ToString();
+                excludedCustCodes += "," + dr["Cus_CustCode"].ToString();
             }
             //防止被对方已请求申请的情况
             dsRaHistory = GetRelationApplyList("", CurrCustCode, CustomerType.Substring(1)+CustomerType.Substring(0,1), "N,A,S");
             foreach (DataRow dr in dsRaHistory.Tables[0].Rows)
             {
-                sCurrMyCustomer += "," + dr["CustCode"].ToString();
+                excludedCustCodes += "," + dr["CustCode"].ToString();
             }
             
             // Each comma becomes quote-comma-quote, so "C1,C2" yields CustCode in ('C1','C2'); a
             // code containing a quote would break this filter expression.
-            DataRow[] drs = ds.Tables[0].Select(" CustCode in ('" + sCurrMyCustomer.Replace(",", "','") + "') ");
+            DataRow[] drs = ds.Tables[0].Select(" CustCode in ('" + excludedCustCodes.Replace(",", "','") + "') ");
             foreach (DataRow dr in drs)
             {
                 // Rows from Select are removed after the query rather than while enumerating the
@@ -275,19 +275,19 @@ string CustCode, string AreaInfo, string Custtrade, string Status, string BeginD
 
             
             //口岸---客户和供应商关系
-            string cirarea = myCustDal.GetRightArea(EmployeeId, CustomerType);
+            string rightAreas = myCustDal.GetRightArea(EmployeeId, CustomerType);
             // An empty area setting leaves the list unrestricted; the literal "none", in any case,
             // empties the whole DataSet.
-            if (!string.IsNullOrEmpty(cirarea))
+            if (!string.IsNullOrEmpty(rightAreas))
             {
-                if (cirarea.ToLower().Equals("none"))
+                if (rightAreas.ToLower().Equals("none"))
                 {
                     ds.Clear();
 
                 }
                 else
                 {
-                    string[] rightareaid = cirarea.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                    string[] rightareaid = rightAreas.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                     DataRow dr = null;
                     // An area matches by prefix, so area "31" keeps rows whose AreaId is "3101"; i
                     // is decremented after a removal because the following rows shift down by one.
@@ -302,16 +302,16 @@ string CustCode, string AreaInfo, string Custtrade, string Status, string BeginD
                         }
                      
                         
-                        bool flag = true;
+                        bool outsideRightAreas = true;
                         foreach (string s in rightareaid)
                         {
                             if (dr["AreaId"].ToString().StartsWith(s))
                             {
-                                flag = false;
+                                outsideRightAreas = false;
                                 break;
                             }
                         }
-                        if (flag)
+                        if (outsideRightAreas)
                         {
                             ds.Tables[0].Rows.Remove(dr);
                             i--;
