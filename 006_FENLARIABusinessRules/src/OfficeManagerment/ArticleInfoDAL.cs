@@ -142,16 +142,16 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 				if(needToSave )
 				{
 					// The false flag asks for the Word content; the PDF path passes true.
-					DataSet tmds = BS.GetData( "ArticleInfo" , "GetArticleInfoBinContentbyArticleID" , ArticleID , false);
+					DataSet contentData = BS.GetData( "ArticleInfo" , "GetArticleInfoBinContentbyArticleID" , ArticleID , false);
 					byte[] bContent;
-					if(tmds.Tables[0].Rows.Count > 0)
+					if(contentData.Tables[0].Rows.Count > 0)
 					{
 						bContent = null;
 						// An empty or DBNull binContent converts to an empty string, so nothing is
 						// written, yet the method still reports success.
-						if(!string.IsNullOrEmpty(tmds.Tables[0].Rows[0]["binContent"].ToString() ))
+						if(!string.IsNullOrEmpty(contentData.Tables[0].Rows[0]["binContent"].ToString() ))
 						{
-							bContent = (byte[])tmds.Tables[0].Rows[0]["binContent"];
+							bContent = (byte[])contentData.Tables[0].Rows[0]["binContent"];
 							FileDataDAL.GetInstance().WriteByteToFile(bContent,SaveFile);		
 						}
 					}
@@ -185,14 +185,14 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 	
 				if(needToSave)
 				{
-					DataSet tmds = BS.GetData( "ArticleInfo" , "GetArticleInfoBinContentbyArticleID" , ArticleID , true );
+					DataSet contentData = BS.GetData( "ArticleInfo" , "GetArticleInfoBinContentbyArticleID" , ArticleID , true );
 					byte[] bContent;
-					if(tmds.Tables[0].Rows.Count > 0)
+					if(contentData.Tables[0].Rows.Count > 0)
 					{
 						bContent = null;
-						if( !string.IsNullOrEmpty(tmds.Tables[0].Rows[0]["binContentPDF"].ToString()) )
+						if( !string.IsNullOrEmpty(contentData.Tables[0].Rows[0]["binContentPDF"].ToString()) )
 						{
-							bContent = (byte[])tmds.Tables[0].Rows[0]["binContentPDF"];
+							bContent = (byte[])contentData.Tables[0].Rows[0]["binContentPDF"];
 							FileDataDAL.GetInstance().WriteByteToFile(bContent,SaveFile);								
 						}
 					}	
