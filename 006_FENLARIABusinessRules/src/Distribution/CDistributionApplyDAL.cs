@@ -74,7 +74,7 @@ namespace FENLARIA.BusinessRules.Distribution
         public DataSet Get_P_find_C_List(string CurrCustCode, string CustomerType, string DCode, string CustTrade, string CustType, string AreaId, string CustCode, string CustName)
         {
             CCustomerDAL custdac = new CCustomerDAL();
-            DataSet DsO = custdac.GetCustomerListForApply("", CustomerType, "", CustCode, CustName, AreaId, CustTrade, CustType);
+            DataSet customers = custdac.GetCustomerListForApply("", CustomerType, "", CustCode, CustName, AreaId, CustTrade, CustType);
             string CustCodes = CurrCustCode;
             // Calls the six-argument overload, so the values bind as CustCode=CurrCustCode,
             // CustDCode=DCode, LinkCode="", LinkDCode="", ApplyType=CustomerType,
@@ -98,14 +98,14 @@ namespace FENLARIA.BusinessRules.Distribution
             // Builds an IN list from the comma-joined codes, for example "A,B" becomes ('A','B').
             // The current customer is always in the list, so it is excluded along with every
             // customer already linked or pending.
-            DataRow[] rows = DsO.Tables[0].Select(" CustCode in ('" + CustCodes.Replace(",", "','") + "') ");
+            DataRow[] rows = customers.Tables[0].Select(" CustCode in ('" + CustCodes.Replace(",", "','") + "') ");
             foreach (DataRow row in rows)
             {
                 // Rows are removed from the array returned by Select, not while enumerating the
                 // table, so changing the table during the loop does not break the iteration.
-                DsO.Tables[0].Rows.Remove(row);
+                customers.Tables[0].Rows.Remove(row);
             }
-            return DsO;
+            return customers;
         }
 
         public DataSet GetFindDistributionInfoList(string CurrCustCode, string Type, string CustName, string CustCode, string AreaId, string Custtrade, string CustType)
@@ -121,7 +121,7 @@ namespace FENLARIA.BusinessRules.Distribution
         public DataSet Get_P_find_P_List(string CurrCustCode, string Type, string DCode, string CustTrade, string CustomerType, string AreaInfo, string CustCode, string CustName)
         {
             CDistributionInfoDAL distributiondac = new CDistributionInfoDAL();
-            DataSet DsO = distributiondac.GetDistributionInfoList("", "", "", "");
+            DataSet distributors = distributiondac.GetDistributionInfoList("", "", "", "");
             string CustCodes = "";
             // Codes are collected with a leading comma, so the IN list includes an empty string
             // entry, for example ",X" becomes ('','X').
@@ -138,20 +138,20 @@ namespace FENLARIA.BusinessRules.Distribution
             }
             // Drops the distributors that are already linked or pending in either direction,
             // matched on DCode.
-            DataRow[] rows = DsO.Tables[0].Select(" DCode in ('" + CustCodes.Replace(",", "','") + "') ");
+            DataRow[] rows = distributors.Tables[0].Select(" DCode in ('" + CustCodes.Replace(",", "','") + "') ");
             foreach (DataRow row in rows)
             {
-                DsO.Tables[0].Rows.Remove(row);
+                distributors.Tables[0].Rows.Remove(row);
             }
 
             // Then drops the distributors that belong to the current customer. CurrCustCode may
             // itself be a comma list.
-            rows = DsO.Tables[0].Select(" CustCode in ('" + CurrCustCode.Replace(",", "','") + "') ");
+            rows = distributors.Tables[0].Select(" CustCode in ('" + CurrCustCode.Replace(",", "','") + "') ");
             foreach (DataRow row in rows)
             {
-                DsO.Tables[0].Rows.Remove(row);
+                distributors.Tables[0].Rows.Remove(row);
             } 
-            return DsO;
+            return distributors;
         }
         /// <summary>
         /// 添加关系申请信息
@@ -233,7 +233,7 @@ namespace FENLARIA.BusinessRules.Distribution
         public DataSet GetFindDistributionInfoListByCustCode(string CurrCustCode, string CustCode)
         {
             CDistributionInfoDAL distributiondac = new CDistributionInfoDAL();
-            DataSet DsO = distributiondac.GetDistributionInfoList("", CustCode, "", "");
+            DataSet distributors = distributiondac.GetDistributionInfoList("", CustCode, "", "");
             string CustCodes = "";
             // "CP" and "PC" are the two directions of relationship. The first is applications
             // raised by this customer, the second is those where it is the linked party.
@@ -247,14 +247,14 @@ namespace FENLARIA.BusinessRules.Distribution
             {
                 CustCodes = CustCodes + "," + row["CustDCode"].ToString();
             }
-            DataRow[] rows = DsO.Tables[0].Select(" DCode in ('" + CustCodes.Replace(",", "','") + "') ");
+            DataRow[] rows = distributors.Tables[0].Select(" DCode in ('" + CustCodes.Replace(",", "','") + "') ");
             foreach (DataRow row in rows)
             {
                 // Matching rows are kept but their CustCode is blanked, which marks the
                 // distributor as already related instead of hiding it.
                 row["CustCode"] = "";
             }
-            return DsO;
+            return distributors;
         }
         #endregion
     }
