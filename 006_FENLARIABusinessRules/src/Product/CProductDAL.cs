@@ -163,8 +163,7 @@ namespace FENLARIA.BusinessRules.Product
 
         public DataSet GetAllCProductGroup(string CustCode, string GroupCode, string GroupName, string ParentCode)
         {
-            DataSet ds = new DataSet();
-            ds = null;
+            DataSet ds = null;
 
             if (Tools.isNotEmpty(CustCode))
             {
@@ -178,32 +177,24 @@ namespace FENLARIA.BusinessRules.Product
 
         public DataSet GetLeadProductQuery(string[] Condition)
         {
-            DataSet ds = new DataSet();
-            ds = this.BS.GetData("ProductDAL", "GetLeadProductQuery", Condition);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetLeadProductQuery", Condition);
         }
 
         public DataSet ReadImage(string productID)
         {
-            DataSet ds = new DataSet();
-            ds = this.BS.GetData("ProductDAL", "ReadImage", productID);
-            return ds;
+            return this.BS.GetData("ProductDAL", "ReadImage", productID);
         }
 
         public DataSet GetProductByProductId(string ProductId, string MainId,string Language)
         {
-            DataSet ds = new DataSet();
-            ds = this.BS.GetData("ProductDAL", "GetProductByProductId", ProductId, MainId,Language);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductByProductId", ProductId, MainId,Language);
         }
 
         #region GroupUpdate - 更新一条商品分类资料
         public bool GroupUpdate(string CustCode, string GroupCode, string GroupName, string EnglishGroupName)
         {
-            object obj = null;
-            obj = this.BS.GetObject("ProductDAL", "UpdateCProductGroup", CustCode
+            return (bool)this.BS.GetObject("ProductDAL", "UpdateCProductGroup", CustCode
                     , GroupCode, GroupName, EnglishGroupName);
-            return (bool)obj;
         }
         #endregion
 
@@ -217,19 +208,15 @@ namespace FENLARIA.BusinessRules.Product
         #region CheckInput - 检查输入的合法性
         public bool CheckInput(string CustCode, string GroupCode, string GroupName)
         {
-            object obj = null;
-            obj = this.BS.GetObject("ProductDAL", "CheckCProductGroup", CustCode, GroupCode
+            return (bool)this.BS.GetObject("ProductDAL", "CheckCProductGroup", CustCode, GroupCode
                     , GroupName);
-            return (bool)obj;
         }
         #endregion
 
         #region ProductLead - 修改商品为导入状态
         public bool ProductLead(DataSet ds, string sql1, string sql2, string sql3, string sql4)
         {
-            bool is_true = false;
-            is_true = this.BS.UpdateData("ProductDAL", "ProductLead", ds, sql1, sql2, sql3, sql4);
-            return is_true;
+            return this.BS.UpdateData("ProductDAL", "ProductLead", ds, sql1, sql2, sql3, sql4);
         }
         #endregion
 
@@ -239,8 +226,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns></returns>
         public DataSet GetProductStyle()
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductStyle");
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductStyle");
         }
 
         /// <summary>
@@ -259,8 +245,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns></returns>
         public DataSet GetProductDetailStyle()
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductDetailStyle");
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductDetailStyle");
         }
 
         /// <summary>
@@ -270,9 +255,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>单笔产品详细信息</returns>
         public DataSet GetProductDetailByProductId(string ProductId,string LanguageType)
         {
-            DataSet ds = new DataSet();
-            ds = this.BS.GetData("ProductDAL", "GetProductDetail", ProductId, LanguageType);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductDetail", ProductId, LanguageType);
         }
 
         /// <summary>
@@ -282,9 +265,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>查询后的商品列表</returns>
         public DataSet GetProductInfo(string[] Condition)
         {
-            DataSet ds = new DataSet();
-            ds = this.BS.GetData("ProductDAL", "GetProductInfo", Condition);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductInfo", Condition);
         }
 
         /// <summary>
@@ -295,8 +276,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>更新结果</returns>
         public bool ProductAudit(DataSet ds, string sql)
         {
-            bool is_true = this.BS.UpdateData("ProductDAL", "UpdateProductAudit", ds, sql);
-            return is_true;
+            return this.BS.UpdateData("ProductDAL", "UpdateProductAudit", ds, sql);
         }
 
         /// <summary>
@@ -307,8 +287,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>更新结果</returns>
         public bool ProductAccredit(DataSet ds, string sql)
         {
-            bool is_true = this.BS.UpdateData("ProductDAL", "UpdateProductAccredit", ds, sql);
-            return is_true;
+            return this.BS.UpdateData("ProductDAL", "UpdateProductAccredit", ds, sql);
         }
 
         /// <summary>
@@ -318,8 +297,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>产品列表</returns>
         public DataSet GetProductListByID(string sql)
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductListByID", sql);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductListByID", sql);
         }
         public DataSet GetProductListCom(params object[] parms)
         {
@@ -333,8 +311,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns></returns>
         public DataSet GetProductAuditInfo(string CustCode,string ProductId)
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductAuditInfo", CustCode, ProductId);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductAuditInfo", CustCode, ProductId);
         }
 
         /// <summary>
@@ -344,8 +321,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns></returns>
         public DataSet GetProductQuery(string[] Tag)
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductQuery", Tag);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetProductQuery", Tag);
         }
 
         /// <summary>
@@ -373,10 +349,9 @@ namespace FENLARIA.BusinessRules.Product
             string ActiveInd,string ApprovedInd,string ApprInd,string CreateType,string ProductId,string PSInd,
             string Type,string LangugeCode)
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetProductList", CustCode, SuppName, SuppCode, ProdName,
+            return this.BS.GetData("ProductDAL", "GetProductList", CustCode, SuppName, SuppCode, ProdName,
                 ProdCode, StyleNo, GroupCode, StartTime, EndTime, StartSno, EndSno, ActiveInd, ApprovedInd, ApprInd,
                 CreateType, ProductId,PSInd,Type,LangugeCode);
-            return ds;
         }
 
         /// <summary>
@@ -398,9 +373,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>授权信息</returns>
         public bool InsertProductAccreditCust(DataSet ds, string sql)
         {
-            bool is_true = false;
-            is_true = this.BS.UpdateData("ProductDAL", "InsertProductAccreditCust", ds, sql);
-            return is_true;
+            return this.BS.UpdateData("ProductDAL", "InsertProductAccreditCust", ds, sql);
         }
 
         /// <summary>
@@ -410,8 +383,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>自动生成的分类编码</returns>
         public string GetGroupCode(string CustCode)
         {
-            string code = (string)this.BS.GetObject("ProductDAL", "GetGroupCode", CustCode);
-            return code;
+            return (string)this.BS.GetObject("ProductDAL", "GetGroupCode", CustCode);
         }
 
         /// <summary>
@@ -420,8 +392,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>自动生成的商品编号</returns>
         public string GetProdCode()
         {
-            string code = (string)this.BS.GetObject("ProductDAL", "GetProdCode","");
-            return code;
+            return (string)this.BS.GetObject("ProductDAL", "GetProdCode","");
         }
 
         /// <summary>
@@ -583,8 +554,7 @@ namespace FENLARIA.BusinessRules.Product
         /// <returns>商品分类</returns>
         public DataSet GetCustProductGroup(string CustCode, string GroupCode, string ParentCode)
         {
-            DataSet ds = this.BS.GetData("ProductDAL", "GetCustProductGroup", CustCode, GroupCode,ParentCode);
-            return ds;
+            return this.BS.GetData("ProductDAL", "GetCustProductGroup", CustCode, GroupCode,ParentCode);
         }
 
         /// <summary>
