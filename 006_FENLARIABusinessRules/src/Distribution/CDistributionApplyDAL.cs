@@ -113,8 +113,7 @@ namespace FENLARIA.BusinessRules.Distribution
             CCustomerDAL custdac = new CCustomerDAL();
             // CurrCustCode is not used. The list is not filtered against existing applications
             // here.
-            DataSet DsO = custdac.GetCustomerListForApply("", Type, "", CustCode, CustName, AreaId, Custtrade, CustType);
-            return DsO;
+            return custdac.GetCustomerListForApply("", Type, "", CustCode, CustName, AreaId, Custtrade, CustType);
 
         }
 

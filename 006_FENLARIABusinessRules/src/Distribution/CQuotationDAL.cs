@@ -751,10 +751,9 @@ namespace FENLARIA.BusinessRules.Distribution
             Random random = new Random();
             // Tables are matched by index, so ds2 has the same table order as the source.
             DataSet ds1 = BS.GetData("QuotationDAL", "GetQuotHeaderByCode", parms);
-            DataSet ds2 = new DataSet();
             // Clone copies the schema only. Rows are then rebuilt value by value, so every copied
             // row is new (Added) and gets inserted when saved.
-            ds2 = ds1.Clone();
+            DataSet ds2 = ds1.Clone();
             for (int k = 0; k < ds1.Tables.Count; k++)
             {
                 for (int i = 0; i < ds1.Tables[k].Rows.Count; i++)

@@ -24,26 +24,22 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 
         public DataSet GetAttdStatistics(string DeptID,string intYear,string intMonth)
         {
-            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdStatistics", new object[] { DeptID, intYear, intMonth });
-            return ds;
+            return BS.GetData("AttendanceManagentDAL", "GetAttdStatistics", new object[] { DeptID, intYear, intMonth });
         }
 
         public DataSet GetAttdStatisticsDetail(string EmployeeID, string Year, string Month,string Type)
         {
-            DataSet ds = BS.GetData("AttendanceManagentDAL", "GetAttdStatisticsDetail", new object[] { EmployeeID, Year, Month, Type });
-            return ds;
+            return BS.GetData("AttendanceManagentDAL", "GetAttdStatisticsDetail", new object[] { EmployeeID, Year, Month, Type });
         }
 
         public object GenAttdStatisticsData(string DeptID, string Year, string Month, string Opby)
         {
-            object ObjD = BS.GetObject("AttendanceManagentDAL", "GenAttdStatisticsData", new object[] { DeptID, Year, Month, Opby });
-            return ObjD;
+            return BS.GetObject("AttendanceManagentDAL", "GenAttdStatisticsData", new object[] { DeptID, Year, Month, Opby });
         }
 
         public object CheckhasGenStatisticsData(string DeptID, string Year, string Month)
         {
-            object ObjD = BS.GetObject("AttendanceManagentDAL", "CheckhasGenStatisticsData", new object[] { DeptID, Year, Month });
-            return ObjD;
+            return BS.GetObject("AttendanceManagentDAL", "CheckhasGenStatisticsData", new object[] { DeptID, Year, Month });
         }
 
         /// <summary>
