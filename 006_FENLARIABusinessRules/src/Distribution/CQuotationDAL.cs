@@ -749,70 +749,70 @@ namespace FENLARIA.BusinessRules.Distribution
             // One Random instance serves the whole copy. Instances created quickly one after
             // another can share a seed and then produce the same keys.
             Random random = new Random();
-            // Tables are matched by index, so ds2 has the same table order as the source.
-            DataSet ds1 = BS.GetData("QuotationDAL", "GetQuotHeaderByCode", parms);
+            // Tables are matched by index, so copyData has the same table order as the source.
+            DataSet sourceData = BS.GetData("QuotationDAL", "GetQuotHeaderByCode", parms);
             // Clone copies the schema only. Rows are then rebuilt value by value, so every copied
             // row is new (Added) and gets inserted when saved.
-            DataSet ds2 = ds1.Clone();
-            for (int k = 0; k < ds1.Tables.Count; k++)
+            DataSet copyData = sourceData.Clone();
+            for (int k = 0; k < sourceData.Tables.Count; k++)
             {
-                for (int i = 0; i < ds1.Tables[k].Rows.Count; i++)
+                for (int i = 0; i < sourceData.Tables[k].Rows.Count; i++)
                 {
-                    DataRow dr = ds2.Tables[k].NewRow();
-                    for (int j = 0; j < ds1.Tables[k].Columns.Count; j++)
+                    DataRow dr = copyData.Tables[k].NewRow();
+                    for (int j = 0; j < sourceData.Tables[k].Columns.Count; j++)
                     {
                         // DBNull values and byte-array columns are not copied, so those columns
                         // stay at their default in the new rows.
-                        if (ds1.Tables[k].Rows[i][j] != System.DBNull.Value && ds1.Tables[k].Columns[j].DataType.ToString() != "System.Byte[]")
+                        if (sourceData.Tables[k].Rows[i][j] != System.DBNull.Value && sourceData.Tables[k].Columns[j].DataType.ToString() != "System.Byte[]")
                         {
-                            if (ds1.Tables[k].Columns[j].DataType.ToString() == "System.DateTime")
-                                dr[j] = Convert.ToDateTime(ds1.Tables[k].Rows[i][j].ToString());
-                            else if (ds1.Tables[k].Columns[j].DataType.ToString() == "System.Decimal")
-                                dr[j] = Convert.ToDecimal(ds1.Tables[k].Rows[i][j].ToString());
-                            else if (ds1.Tables[k].Columns[j].DataType.ToString() == "System.Int32")
-                                dr[j] = Convert.ToInt32(ds1.Tables[k].Rows[i][j].ToString());
+                            if (sourceData.Tables[k].Columns[j].DataType.ToString() == "System.DateTime")
+                                dr[j] = Convert.ToDateTime(sourceData.Tables[k].Rows[i][j].ToString());
+                            else if (sourceData.Tables[k].Columns[j].DataType.ToString() == "System.Decimal")
+                                dr[j] = Convert.ToDecimal(sourceData.Tables[k].Rows[i][j].ToString());
+                            else if (sourceData.Tables[k].Columns[j].DataType.ToString() == "System.Int32")
+                                dr[j] = Convert.ToInt32(sourceData.Tables[k].Rows[i][j].ToString());
                             else
-                                dr[j] = ds1.Tables[k].Rows[i][j].ToString();
+                                dr[j] = sourceData.Tables[k].Rows[i][j].ToString();
                         }
                     }
-                    ds2.Tables[k].Rows.Add(dr);
+                    copyData.Tables[k].Rows.Add(dr);
                 }
             }
-            for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < copyData.Tables[0].Rows.Count; i++)
             {
                 // An empty QuotID makes QuotHeaderSave treat the copy as a new header and generate
                 // its code.
-                ds2.Tables[0].Rows[i]["QuotID"] = string.Empty;
-                ds2.Tables[0].Rows[i]["Status"] = "Y";
+                copyData.Tables[0].Rows[i]["QuotID"] = string.Empty;
+                copyData.Tables[0].Rows[i]["Status"] = "Y";
                 // The copy begins the day after the source quote's EndDate, for example EndDate
                 // 2024-06-30 gives StartDate 2024-07-01. If there is no EndDate, it begins on the
                 // server date. The copy's own EndDate is left open.
-                ds2.Tables[0].Rows[i]["StartDate"] = !string.IsNullOrEmpty(ds1.Tables[0].Rows[i]["EndDate"].ToString()) ? Convert.ToDateTime(ds1.Tables[0].Rows[i]["EndDate"]).AddDays(1).ToString() : ServerDate.ToString("yyyy-MM-dd");
-                ds2.Tables[0].Rows[i]["EndDate"] = System.DBNull.Value;
+                copyData.Tables[0].Rows[i]["StartDate"] = !string.IsNullOrEmpty(sourceData.Tables[0].Rows[i]["EndDate"].ToString()) ? Convert.ToDateTime(sourceData.Tables[0].Rows[i]["EndDate"]).AddDays(1).ToString() : ServerDate.ToString("yyyy-MM-dd");
+                copyData.Tables[0].Rows[i]["EndDate"] = System.DBNull.Value;
             }
-            for (int i = 0; i < ds2.Tables[1].Rows.Count; i++)
+            for (int i = 0; i < copyData.Tables[1].Rows.Count; i++)
             {
-                ds2.Tables[1].Rows[i]["QuotID"] = string.Empty;
+                copyData.Tables[1].Rows[i]["QuotID"] = string.Empty;
                 // Temporary key: "$#@" followed by up to 9 + 8 random digits. QuotHeaderSave
                 // recognises this prefix and swaps in a real code.
                 string c = "$#@" + random.Next(1000000000).ToString() + random.Next(100000000).ToString();
                 // Details that belonged to the source category are moved to its temporary key, so
                 // category and details stay linked in the copy.
-                DataRow[] arrDataRow = ds2.Tables[2].Select("QuotCateID='" + ds2.Tables[1].Rows[i]["QuotCateID"].ToString() + "'");
-                foreach (DataRow var in arrDataRow)
+                DataRow[] arrDataRow = copyData.Tables[2].Select("QuotCateID='" + copyData.Tables[1].Rows[i]["QuotCateID"].ToString() + "'");
+                foreach (DataRow detailRow in arrDataRow)
                 {
-                    var["QuotCateID"] = c;
+                    detailRow["QuotCateID"] = c;
                 }
-                ds2.Tables[1].Rows[i]["QuotCateID"] = c;
+                copyData.Tables[1].Rows[i]["QuotCateID"] = c;
             }
-            for (int i = 0; i < ds2.Tables[2].Rows.Count; i++)
+            for (int i = 0; i < copyData.Tables[2].Rows.Count; i++)
             {
                 // Each detail gets its own temporary key, and QuotID is cleared so that saving
                 // fills in the new header's ID.
-                ds2.Tables[2].Rows[i]["DetailID"] = "$#@" + random.Next(1000000000).ToString() + random.Next(100000000).ToString();
-                ds2.Tables[2].Rows[i]["QuotID"] = string.Empty;
+                copyData.Tables[2].Rows[i]["DetailID"] = "$#@" + random.Next(1000000000).ToString() + random.Next(100000000).ToString();
+                copyData.Tables[2].Rows[i]["QuotID"] = string.Empty;
             }
-            return ds2;
+            return copyData;
         }
 
         ///<summary>
