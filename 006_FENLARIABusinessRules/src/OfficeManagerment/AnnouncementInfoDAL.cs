@@ -181,7 +181,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 			string FileNameFor2010 = dictionary + FileName;
 			
 			//指向目录文件夹的路径
-			string DataSetReturn = string.Empty;
+			string pkCode = string.Empty;
 
 
             //-将二进制写入相应的文件路径下,先处理2010年的；但阅读浏览还是保持问题不变
@@ -189,9 +189,9 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
             {
                 //完成上述任务后，在目录里面生成了对应的文件，这个时候的服务器主目录里面还没有这个文件，所以需要重命名一下这个文件
                 //进行重命名实际上是将多个任务转变成为了一个比较单一的任务，若这个时候出现了内部数据库保存的问题，系统能够能够进行回退
-                DataSetReturn = BS.SaveData("AnnouncementInfoDAL", "UpdateAnnouncementInfo", ds);
+                pkCode = BS.SaveData("AnnouncementInfoDAL", "UpdateAnnouncementInfo", ds);
                 //将文件重命名成需要的名称
-                FileDataDAL.GetInstance().ReNameTheSavedFile(FileNameFor2010, DataSetReturn, dictionary, FileName);
+                FileDataDAL.GetInstance().ReNameTheSavedFile(FileNameFor2010, pkCode, dictionary, FileName);
             }
             else
             {
@@ -204,7 +204,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 			
 			// On success this is the string returned by SaveData, which is also used when renaming
 			// the file.
-			return DataSetReturn;
+			return pkCode;
 		}
 		#endregion
 

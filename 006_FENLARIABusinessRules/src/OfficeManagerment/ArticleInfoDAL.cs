@@ -88,16 +88,16 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 				// must be set before saving.
 				string  FilePath = FileDataDAL.GetInstance().GetFileDictionary(DocumentFileType, ds.Tables[tablename].Rows[0]["CreatedDate"].ToString()) ;
 				string saveFile = FilePath + FileName;
-				string copyFile = String.Empty;
+				string pkCode = String.Empty;
 				//处理ds
 				if(FileDataDAL.GetInstance().ProcessBinContent(tablename, ds, FileName, FilePath, operation))
 				{
 
-					copyFile = BS.SaveData( tablename , "UpdateArticleInfo" , ds );
+					pkCode = BS.SaveData( tablename , "UpdateArticleInfo" , ds );
 					
 					// The local file is renamed only after the save, because it needs the value
 					// the service returns.
-					FileDataDAL.GetInstance().ReNameTheSavedFile(saveFile,copyFile ,FilePath,FileName);	
+					FileDataDAL.GetInstance().ReNameTheSavedFile(saveFile,pkCode ,FilePath,FileName);	
 
 				}
 				else
@@ -105,7 +105,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 					return "";
 				}
 
-				return copyFile;
+				return pkCode;
 			}
 		}
 

@@ -73,7 +73,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 		public string UpdateDocumentTemplete(DataSet ds, string operation, string FileName, string DocumentFileType)
 		{
             string table = "DocumentTemplete";
-            string writeFileDate = string.Empty;
+            string pkCode = string.Empty;
             string filePath_Write;
             // A null DataSet or an empty "DocumentTemplete" table returns an empty string before
             // any file work. A DataSet with no table of that name throws instead.
@@ -91,16 +91,16 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
             {
                 // The save returns a string that is used as the new file name suffix and as this
                 // method's result, so the rename has to wait until the save has returned.
-                writeFileDate = BS.SaveData("DocumentTempleteDAL", "UpdateDocumentTemplete", ds);
+                pkCode = BS.SaveData("DocumentTempleteDAL", "UpdateDocumentTemplete", ds);
                 // 写进文件夹的时候 改一下文件名 
-                FileDataDAL.GetInstance().ReNameTheSavedFile(tmpWriteFileName, writeFileDate, filePath_Write, FileName);
+                FileDataDAL.GetInstance().ReNameTheSavedFile(tmpWriteFileName, pkCode, filePath_Write, FileName);
             }
             else
             {
                 return "";
             }
 
-            return writeFileDate;
+            return pkCode;
 
 		}
 
