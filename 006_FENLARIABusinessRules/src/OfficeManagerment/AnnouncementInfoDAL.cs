@@ -180,7 +180,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
 			//组合指定目录下的文件
 			string FileNameFor2010 = dictionary + FileName;
 			
-			//指向目录文件夹的路径
+			// The key SaveData returns; the saved file is renamed to it.
 			string pkCode = string.Empty;
 
 

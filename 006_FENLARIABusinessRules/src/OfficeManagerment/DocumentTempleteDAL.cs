@@ -89,7 +89,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
             // succeeds; otherwise the caller gets an empty string and nothing is sent.
             if (FileDataDAL.GetInstance().ProcessBinContent(table,ds, FileName, filePath_Write, operation))
             {
-                // The save returns a string that is used as the new file name suffix and as this
+                // The save returns a string that is used as the new file name and as this
                 // method's result, so the rename has to wait until the save has returned.
                 pkCode = BS.SaveData("DocumentTempleteDAL", "UpdateDocumentTemplete", ds);
                 // 写进文件夹的时候 改一下文件名 
