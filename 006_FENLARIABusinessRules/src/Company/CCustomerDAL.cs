@@ -128,32 +128,32 @@ namespace FENLARIA.BusinessRules.Company
                 // method removes the current customer and every customer already linked to it for
                 // the given warehouse.
                 ds = cudal.GetCustomer_SFindC_List(CurrCustCode, CustName, CustCode, AreaInfo, Custtrade, CustType, StoreCode);
-                string CustCode_Site;
-                DataSet ds1;
+                string hiddenCustCodes;
+                DataSet storeLinks;
 
                 // The list of codes to hide starts with the current customer's own code. If both
                 // lookups below return no rows, only the current customer is removed.
-                CustCode_Site = this.CustCode;
+                hiddenCustCodes = this.CustCode;
 
 
                 CStoreApplyDAL ssadal = new CStoreApplyDAL();
 
                 // These are links where the current customer is on the Cust_CustCode side with
                 // type "SC". The ",Y" value is passed to the store-apply query exactly as written.
-                ds1 = ssadal.GetStoreApplyList(StoreCode, "", this.CustCode, "", "SC", "", ",Y");
+                storeLinks = ssadal.GetStoreApplyList(StoreCode, "", this.CustCode, "", "SC", "", ",Y");
                 // Codes are joined with commas because the string is later split on commas into an
                 // IN list. A code that itself contains a comma would be split into two values.
-                foreach (DataRow dr in ds1.Tables[0].Rows)
+                foreach (DataRow dr in storeLinks.Tables[0].Rows)
                 {
-                    CustCode_Site = CustCode_Site + "," + dr["Cust_CustCode"].ToString();
+                    hiddenCustCodes = hiddenCustCodes + "," + dr["Cust_CustCode"].ToString();
                 }
 
                 // This is the reverse direction: links where the current customer is the applicant
                 // ("CS"), so the partner code is read from the CustCode column instead.
-                ds1 = ssadal.GetStoreApplyList(StoreCode, "", "", this.CustCode, "CS", "", ",Y"); ;
-                foreach (DataRow dr in ds1.Tables[0].Rows)
+                storeLinks = ssadal.GetStoreApplyList(StoreCode, "", "", this.CustCode, "CS", "", ",Y"); ;
+                foreach (DataRow dr in storeLinks.Tables[0].Rows)
                 {
-                    CustCode_Site = CustCode_Site + "," + dr["CustCode"].ToString();
+                    hiddenCustCodes = hiddenCustCodes + "," + dr["CustCode"].ToString();
                 }
 
                 DataRow[] drs;
@@ -161,7 +161,7 @@ namespace FENLARIA.BusinessRules.Company
                 // the quotes inserted around each code would be doubled too and the filter would
                 // break. Example: "A01,B02,C03" becomes CustCode in ( 'A01','B02','C03' ). A
                 // duplicate code in the list does no harm.
-                drs = ds.Tables[0].Select(" CustCode in ( '" + CustCode_Site.Replace("'", "''").Replace(",", "','") + "' )");
+                drs = ds.Tables[0].Select(" CustCode in ( '" + hiddenCustCodes.Replace("'", "''").Replace(",", "','") + "' )");
                 // Select returns a separate array, so removing rows while looping over it does not
                 // change the collection being enumerated. Looping over Rows directly and removing
                 // from it would throw.
