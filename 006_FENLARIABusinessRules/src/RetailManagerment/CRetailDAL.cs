@@ -583,9 +583,7 @@ namespace FENLARIA.BusinessRules.RetailManagerment
         #region 店员门店连接关系 saveEmpByStore
         public bool SaveEmpByStore(DataSet ds)
         {
-            bool Result = false;
-            Result = BS.UpdateData("RetailDAL", "SaveEmpByStore", ds, null);
-            return Result;
+            return BS.UpdateData("RetailDAL", "SaveEmpByStore", ds, null);
         }
         #endregion
     }
