@@ -88,7 +88,7 @@ namespace FENLARIA.Common
             int i小零次数 = 0;
 
             // The sign is dropped, so negative amounts print the same as positive ones. The value
-            // is rounded to cents and then scaled to whole fen. For example, -12.345 becomes
+            // is rounded to cents and then scaled to whole fen. For example, -12.346 becomes
             // 12.35, then 1235.
             Money = System.Math.Round(System.Math.Abs(Money), 2);
             s临时 = ((long)System.Math.Round(Money * 100)).ToString();
