@@ -50,7 +50,7 @@ namespace System
         public StoreException(string  message,string StorageLocationId,string DetailCode)
             : base(message)
         { 
-            // Without this constructor overload, ProdDetailId keeps its default of an empty
+            // This overload does not set ProdDetailId, so it keeps its default of an empty
             // string.
             this.StorageLocationId = StorageLocationId;
             this.DetailCode = DetailCode;
