@@ -36,8 +36,8 @@ namespace FENLARIA.Common
 
 			/// <summary>
 			/// Parse never validates and never returns one of the static instances. Any string,
-			/// unknown or null, yields a new Status carrying that text, so reference comparison
-			/// with Finish or New fails unless EnumClass overrides equality.
+			/// unknown or null, yields a new Status carrying that text, so it equals Finish or New
+			/// only through EnumClass's == operator, which compares the text; Equals compares references.
 			/// </summary>
 			public static Status Parse(string s)
 			{
