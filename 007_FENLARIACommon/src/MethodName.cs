@@ -488,8 +488,8 @@ namespace FENLARIA.Common
         #region ProductInfo
 
         /// <summary>
-        /// Operation names for product records. The same product-group names also exist in
-        /// ProductDAL with the same text.
+        /// Operation names for product records. DeleteProductGroup also exists in ProductDAL with
+        /// the same text.
         /// </summary>
         public class ProductInfoDAL
         {
