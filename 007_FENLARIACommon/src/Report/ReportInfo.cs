@@ -33,7 +33,7 @@ namespace FENLARIA.Common.Report
 		public const string EA_ReportPrinted = "ReportPrinted"; //字段名称
 
 		/// <summary>
-		/// 报表打印报表完成事件
+		/// 报表输出方式事件
 		/// </summary>
 		public const string EA_ReportActionType = "ReportActionType"; //字段名称
 		#endregion
