@@ -75,9 +75,9 @@ namespace System
             formatter.Serialize(ms, this);
             ms.Position = 0;
             System.IO.StreamReader sr = new System.IO.StreamReader(ms);
-            string strDataDesc = sr.ReadToEnd();
+            string xml = sr.ReadToEnd();
             ms.Close();
-            return strDataDesc;
+            return xml;
         }
     }
 }
