@@ -658,14 +658,13 @@ namespace FENLARIA.Win
                     if (tableNew == null)
                         continue;
 
-                    DataTable dtDel = null,dtAdd=null,d1 = null,d2 = null;
-                   // The out parameters are declared as (add, dif1, dif2, del). The variable named
-                   // dtDel therefore receives the rows whose keyid is in the new snapshot but not
-                   // in the old one, and those rows are the ones announced.
-                   CompareDataTable(tableTemp, tableNew,"keyid",out dtDel, out dtAdd, out d1, out d2);
-                    if (dtDel.Rows.Count > 0)
+                    DataTable dtAdd = null,dtDif1=null,dtDif2 = null,dtDel = null;
+                   // The out parameters are (add, dif1, dif2, del). Only the added rows, whose keyid
+                   // is in the new snapshot but not in the old one, are announced.
+                   CompareDataTable(tableTemp, tableNew,"keyid",out dtAdd, out dtDif1, out dtDif2, out dtDel);
+                    if (dtAdd.Rows.Count > 0)
                     {
-                        foreach (DataRow dr in dtDel.Rows)
+                        foreach (DataRow dr in dtAdd.Rows)
                         {
                             DataRow[] drs = dt_Menu.Select("SubMenuId='" + dr["SubMenuId"].ToString() + "' and AppCode='" + UserInfo.AppCode + "'");
 
@@ -679,21 +678,21 @@ namespace FENLARIA.Win
                             // The panel type is inferred from which V_ columns the table carries.
                             // Notices are checked first because they require both the title and
                             // the department columns.
-                            if (dtDel.Columns.Contains("V_标题名称")&&dtDel.Columns.Contains("V_发布部门"))
+                            if (dtAdd.Columns.Contains("V_标题名称")&&dtAdd.Columns.Contains("V_发布部门"))
                                 s="最新公告："+dr["V_标题名称"];
-                            else if (dtDel.Columns.Contains("V_计划主题"))
+                            else if (dtAdd.Columns.Contains("V_计划主题"))
                                 s = "最新_计划：" + dr["V_计划主题"];
-                            else if (dtDel.Columns.Contains("V_任务主题"))
+                            else if (dtAdd.Columns.Contains("V_任务主题"))
                                 s = "最新任务：" + dr["V_任务主题"];
-                            else if (dtDel.Columns.Contains("V_会议主题"))
+                            else if (dtAdd.Columns.Contains("V_会议主题"))
                                 s = "会议通知：" + dr["V_会议主题"];
-                             else if (dtDel.Columns.Contains("V_文档名称"))
+                             else if (dtAdd.Columns.Contains("V_文档名称"))
                                 s = "最新文档：" + dr["V_文档名称"];
-                             else if (dtDel.Columns.Contains("V_单据名称"))
+                             else if (dtAdd.Columns.Contains("V_单据名称"))
                                 s = "最新单据：" + dr["V_单据名称"];
-                             else if (dtDel.Columns.Contains("V_信息内容"))
+                             else if (dtAdd.Columns.Contains("V_信息内容"))
                                 s = "最新消息：" + dr["V_信息内容"];
-                             else if (dtDel.Columns.Contains("V_单据编号"))
+                             else if (dtAdd.Columns.Contains("V_单据编号"))
                                 s = (dr["V_单据类型"] as string) + "：" + dr["V_单据编号"];
                             (this.MdiParent as FormMain).AddBalloonTip(dr["keyid"].ToString(), s, dr["SubMenuId"].ToString(), drs[0]["MenuName"].ToString(), drs[0]["PageName"].ToString(), drs[0]["MenuTypes"].ToString(), "");
                             }
