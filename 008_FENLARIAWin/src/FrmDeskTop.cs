@@ -271,17 +271,17 @@ namespace FENLARIA.Win
                 case 1:
                     txtTopleftCorner.Text = TopTitle;
                     this.gridView2.Columns.Clear();
-                    ridViewColumns(dt, this.gridView2, this.gdTopleftCorner, false);
+                    BindGridViewColumns(dt, this.gridView2, this.gdTopleftCorner, false);
                     break;
                 case 2:
                     txtTopRightCorner.Text = TopTitle;
                     this.gridView.Columns.Clear();
-                    ridViewColumns(dt, this.gridView, this.gdTopRightCorner, false);
+                    BindGridViewColumns(dt, this.gridView, this.gdTopRightCorner, false);
                     break;
                 case 3:
                     txtBottomLeftCorner.Text = TopTitle;
                     this.gridView1.Columns.Clear();
-                    ridViewColumns(dt, this.gridView1, this.gdBottomLeftCorner, false); 
+                    BindGridViewColumns(dt, this.gridView1, this.gdBottomLeftCorner, false); 
                     break;
             }
         }
@@ -291,7 +291,7 @@ namespace FENLARIA.Win
         /// characters, so V_任务主题 shows as 任务主题. IsVisible is false for the corner grids, which
         /// hides the detail columns listed below, and true for the bottom tabs.
         /// </summary>
-        private void ridViewColumns(DataTable dt, DXGridView vC, DXGridControl Grid, bool IsVisible)
+        private void BindGridViewColumns(DataTable dt, DXGridView vC, DXGridControl Grid, bool IsVisible)
         {
             DevExpress.XtraGrid.Columns.GridColumn gridCol;
             List<DevExpress.XtraGrid.Columns.GridColumn> GColumns = new List<GridColumn>();
@@ -373,7 +373,7 @@ namespace FENLARIA.Win
             this.gdGridBottom.Parent = e.Page;
             this.gdGridBottom.Dock = DockStyle.Fill;
             if (tempDS != null && tempDS.Tables.Contains(e.Page.Name))
-                ridViewColumns(tempDS.Tables[e.Page.Name], gridView4, gdGridBottom, true);
+                BindGridViewColumns(tempDS.Tables[e.Page.Name], gridView4, gdGridBottom, true);
         }
         #region 点击函数定义
         private void gdTopleftCorner_DoubleClick(object sender, EventArgs e)
