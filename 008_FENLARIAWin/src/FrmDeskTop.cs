@@ -444,12 +444,12 @@ namespace FENLARIA.Win
             if (gr != null)
             {
                
-                string trimID = gr["SubMenuId"].ToString();
-                DataRow[] drs = dt_Menu.Select("SubMenuId='" + trimID + "'" + "  and AppCode='" + UserInfo.AppCode + "'");
+                string subMenuId = gr["SubMenuId"].ToString();
+                DataRow[] drs = dt_Menu.Select("SubMenuId='" + subMenuId + "'" + "  and AppCode='" + UserInfo.AppCode + "'");
 
                 if (drs.Length == 0)
                 { 
-                    drs = dt_Menu.Select("MenuId='" + trimID + "'" + "  and AppCode='" + UserInfo.AppCode + "'");
+                    drs = dt_Menu.Select("MenuId='" + subMenuId + "'" + "  and AppCode='" + UserInfo.AppCode + "'");
                 } 
                 if (drs.Length > 0)
                 {
@@ -499,21 +499,21 @@ namespace FENLARIA.Win
                 {
                     try
                     {
-                        string[] strv = PageName.Split(',');
-                        string filepath = strv[0];
-                        string[] fn = filepath.Split('.');
+                        string[] pageParts = PageName.Split(',');
+                        string classname = pageParts[0];
+                        string[] classParts = classname.Split('.');
                         // With at least four dot parts, the first three are appended as the
                         // assembly name. For example, A.B.C.FrmX becomes "A.B.C.FrmX,A.B.C" for
                         // Type.GetType.
-                        if (fn.Length >= 4)
+                        if (classParts.Length >= 4)
                         {
-                            filepath = filepath + "," + fn[0] + "." + fn[1] + "." + fn[2];
+                            classname = classname + "," + classParts[0] + "." + classParts[1] + "." + classParts[2];
                         }
-                        object[] oo = new object[strv.Length - 1];
-                        Array.Copy(strv, 1, oo, 0, strv.Length - 1);
+                        object[] constructorParams = new object[pageParts.Length - 1];
+                        Array.Copy(pageParts, 1, constructorParams, 0, pageParts.Length - 1);
                         try
                         {
-                            frm = Activator.CreateInstance(Type.GetType(filepath, true), oo) as FENLARIA.Win.Common.frmMDIChild;
+                            frm = Activator.CreateInstance(Type.GetType(classname, true), constructorParams) as FENLARIA.Win.Common.frmMDIChild;
                         }
                         catch(Exception ex)
                         {
