@@ -220,10 +220,10 @@ namespace FENLARIA.Win
             int menucount = FormSystemSet.GetMenuCount(UserInfo.CustCode, UserInfo.UserId);
             if (menucount == 0) menucount = 10; //默认 10
 
-            ToolStripMenuItem tiOPC = new ToolStripMenuItem("更多功能");
-            tiOPC.Tag = "More";
-            tiOPC.Image = this.LoadIcon("More.png");
-            tiOPC.ImageScaling = ToolStripItemImageScaling.SizeToFit;
+            ToolStripMenuItem tiMore = new ToolStripMenuItem("更多功能");
+            tiMore.Tag = "More";
+            tiMore.Image = this.LoadIcon("More.png");
+            tiMore.ImageScaling = ToolStripItemImageScaling.SizeToFit;
 
             foreach (DataRow dr in list)
             {
@@ -287,14 +287,14 @@ namespace FENLARIA.Win
                             else
                             {
                                 ti.ImageScaling = ToolStripItemImageScaling.None;
-                                this.menuMain.Items.Insert(tag++, tiOPC);
-                                tiOPC.DropDownItems.Add(ti);
+                                this.menuMain.Items.Insert(tag++, tiMore);
+                                tiMore.DropDownItems.Add(ti);
                                 ti.Click += new EventHandler(Menu_Click);
                             }
                         }
                         else
                         {
-                            tiOPC.DropDownItems.Add(ti);
+                            tiMore.DropDownItems.Add(ti);
                             ti.ImageScaling = ToolStripItemImageScaling.None;
                             ti.Click += new EventHandler(Menu_Click);
                         }
@@ -311,9 +311,9 @@ namespace FENLARIA.Win
             return true;
         }
 
-        private void LoadMenuItem(DataTable dt, ToolStripMenuItem ti, string parentid, string menuid1)
+        private void LoadMenuItem(DataTable dt, ToolStripMenuItem ti, string parentid, string topMenuid)
         {
-            // Builds the drop-down recursively from parentid links. Each child keeps menuid1, the
+            // Builds the drop-down recursively from parentid links. Each child keeps topMenuid, the
             // top-level id, in tag slot 5 so a click can rebuild the right tree. A cycle in
             // parentid would recurse without end.
             DataRow[] drs = dt.Select("parentid = '" + parentid + "'");
@@ -327,14 +327,14 @@ namespace FENLARIA.Win
                 string menuTypes = dr["MenuTypes"] as string;
                 string menuLevel = dr["MenuLevel"].ToString();
                 // Tag layout shared with Menu_Click is id, name, page, type, level, top-level id.
-                string[] tag1 = new string[] { menuid, menuName, pageName, menuTypes, menuLevel,menuid1 };
+                string[] tag1 = new string[] { menuid, menuName, pageName, menuTypes, menuLevel,topMenuid };
                 ti1.Tag = tag1;
 
                 ti1.Click += new EventHandler(Menu_Click);
 
                 ti.DropDownItems.Add(ti1);
 
-                LoadMenuItem(dt, ti1, dr["SubMenuid"].ToString(), menuid1);
+                LoadMenuItem(dt, ti1, dr["SubMenuid"].ToString(), topMenuid);
             }
         }
 
@@ -349,7 +349,7 @@ namespace FENLARIA.Win
                 string pageName = tag[2];
                 string menuTypes = tag[3];
                 string menuLevel = tag[4];
-                string menuid1 = tag[5];
+                string topMenuid = tag[5];
 
                 // A non-level-1 item with no page does nothing. Both branches below make the same
                 // call.
@@ -360,11 +360,11 @@ namespace FENLARIA.Win
                 {
                     if (menuLevel == "1")
                     {
-                        LoadLeftMenu(menuid, int.Parse(menuLevel), menuid1);
+                        LoadLeftMenu(menuid, int.Parse(menuLevel), topMenuid);
                     }
                     else
                     {
-                        LoadLeftMenu(menuid, int.Parse(menuLevel), menuid1);
+                        LoadLeftMenu(menuid, int.Parse(menuLevel), topMenuid);
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace FENLARIA.Win
         }
 
         // 加载树形菜单
-        private void LoadLeftMenu(string menuid,int menulevel,string Menuid1)
+        private void LoadLeftMenu(string menuid,int menulevel,string topMenuid)
         {
             Console.WriteLine("【" + DateTime.Now.ToString("HH:mm:ss.fff") + "】加载左边树形菜单开始");
             if (ProgressText != null)
@@ -502,24 +502,24 @@ namespace FENLARIA.Win
                 Application.DoEvents();
             }
 
-            // Heading and icon come from the top-level row Menuid1. That row must exist, or the
+            // Heading and icon come from the top-level row topMenuid. That row must exist, or the
             // [0] index throws.
-            labMenuName.Text = dt_Menu.Select(" subMenuid = '" + Menuid1 + "' ")[0]["MenuName"].ToString();
-            string icon = dt_Menu.Select(" subMenuid = '" + Menuid1 + "' ")[0]["ICON"].ToString();
-            if (string.IsNullOrEmpty(icon)) icon = dt_Menu.Select(" subMenuid = '" + Menuid1 + "' ")[0]["MenuName"].ToString() + ".png";
+            labMenuName.Text = dt_Menu.Select(" subMenuid = '" + topMenuid + "' ")[0]["MenuName"].ToString();
+            string icon = dt_Menu.Select(" subMenuid = '" + topMenuid + "' ")[0]["ICON"].ToString();
+            if (string.IsNullOrEmpty(icon)) icon = dt_Menu.Select(" subMenuid = '" + topMenuid + "' ")[0]["MenuName"].ToString() + ".png";
             imgLeftMenu.Image = this.LoadIcon(icon);
 
             if (leftMenu.Tag == null) leftMenu.Tag = "";
 
             // The tree is rebuilt only when the top-level menu changes. menus maps every SubMenuid
             // in the current tree to its node, and Add throws on a duplicate id.
-            if (leftMenu.Tag.ToString() != Menuid1)
+            if (leftMenu.Tag.ToString() != topMenuid)
             {
-                leftMenu.Tag = Menuid1;
+                leftMenu.Tag = topMenuid;
                 leftMenu.Nodes.Clear();
                 menus.Clear();
 
-                DataRow[] drs = dt_Menu.Select(" Parentid = '" + Menuid1 + "' ");
+                DataRow[] drs = dt_Menu.Select(" Parentid = '" + topMenuid + "' ");
                 foreach (DataRow dr in drs)
                 {
                     string childid = dr["SubMenuid"] as string;
