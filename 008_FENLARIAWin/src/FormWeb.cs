@@ -272,7 +272,7 @@ namespace FENLARIA.Win
                 if (frmRPTReport == null) this.ShowMessage(string.Format("{0} 报表未实现！", url), frmBase.MsgType.Infomation); 
                 else
                 {
-                    try { frmRPTReport.Show((IWin32Window)this); }
+                    try { frmRPTReport.Show(this); }
                     catch { }
                 }
             }
