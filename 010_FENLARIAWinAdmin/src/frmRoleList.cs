@@ -283,23 +283,23 @@ namespace FENLARIA.Win.Admin
 
         private void tree_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Syncing on select runs with AfterCheck detached, so only AsyncNode's rules apply:
+            // Syncing on select runs with AfterCheck detached, so only SyncNode's rules apply:
             // children copy the node, then each parent is ticked while any of its children remain
             // ticked.
             tree.AfterCheck -= new TreeViewEventHandler(tree_AfterCheck);
-            AsyncNode(e.Node, 0);
-            AsyncNode(e.Node, 1);
+            SyncNode(e.Node, 0);
+            SyncNode(e.Node, 1);
             tree.AfterCheck += new TreeViewEventHandler(tree_AfterCheck);
         }
 
-        private void AsyncNode(TreeNode node, int flag)
+        private void SyncNode(TreeNode node, int flag)
         {
             if (flag == 0)
             {
                 foreach (TreeNode tn in node.Nodes)
                 {
                     tn.Checked = node.Checked;
-                    AsyncNode(tn, flag);
+                    SyncNode(tn, flag);
                 }
             }
             else
@@ -309,7 +309,7 @@ namespace FENLARIA.Win.Admin
                     if (node.Checked)
                     {
                         node.Parent.Checked = node.Checked;
-                        AsyncNode(node.Parent, flag);
+                        SyncNode(node.Parent, flag);
                     }
                     else
                     {
@@ -318,12 +318,12 @@ namespace FENLARIA.Win.Admin
                             if (tn.Checked)
                             {
                                 node.Parent.Checked = tn.Checked;
-                                AsyncNode(node.Parent, flag);
+                                SyncNode(node.Parent, flag);
                                 return;
                             }
                         }
                         node.Parent.Checked = false;
-                        AsyncNode(node.Parent, flag);
+                        SyncNode(node.Parent, flag);
                     }
                 }
             }

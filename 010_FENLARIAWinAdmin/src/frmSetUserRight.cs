@@ -205,9 +205,9 @@ namespace FENLARIA.Win.Admin
             // cascading in tree_AfterCheck.
             tree.AfterCheck -= new TreeViewEventHandler(tree_AfterCheck);
             //向下同步
-            AsyncNode(e.Node, 0);
+            SyncNode(e.Node, 0);
             //向上同步
-            AsyncNode(e.Node, 1);
+            SyncNode(e.Node, 1);
 
             tree.AfterCheck += new TreeViewEventHandler(tree_AfterCheck);
         }
@@ -217,7 +217,7 @@ namespace FENLARIA.Win.Admin
         /// </summary>
         /// <param name="node">节点</param>
         /// <param name="flag">方向标志</param>
-        private void AsyncNode(System.Windows.Forms.TreeNode node, int flag)
+        private void SyncNode(System.Windows.Forms.TreeNode node, int flag)
         {
             // A flag of 0 pushes the node's state down to all descendants. Any other value walks
             // up toward the root.
@@ -226,7 +226,7 @@ namespace FENLARIA.Win.Admin
                 foreach (System.Windows.Forms.TreeNode n in node.Nodes)
                 {
                     n.Checked = node.Checked;
-                    AsyncNode(n, flag);
+                    SyncNode(n, flag);
                 }
             }
             else if (node.Parent != null)
@@ -237,7 +237,7 @@ namespace FENLARIA.Win.Admin
                 if (node.Checked == true)
                 {
                     node.Parent.Checked = node.Checked;
-                    AsyncNode(node.Parent, flag);
+                    SyncNode(node.Parent, flag);
                 }
                 else
                 {
@@ -246,12 +246,12 @@ namespace FENLARIA.Win.Admin
                         if (n.Checked == true)
                         {
                             node.Parent.Checked = n.Checked;
-                            AsyncNode(node.Parent, flag);
+                            SyncNode(node.Parent, flag);
                             return;
                         }
                     }
                     node.Parent.Checked = false;
-                    AsyncNode(node.Parent, flag);
+                    SyncNode(node.Parent, flag);
                 }
             }
         }
