@@ -216,7 +216,7 @@ namespace FENLARIA.Win.Admin
                 return;
 
             // Choices are keyed by the selected module's tag. The value is the id list with its
-            // outer commas trimmed, so the example above is stored as "A,B".
+            // outer commas trimmed, so the ",A,B" of GetRights's example is stored as "A,B".
             string menuid = list.SelectedNode.Tag as string;
             string ids = GetRights(null);
 
