@@ -49,10 +49,9 @@ namespace FENLARIA.Win.BaseInfo
         /// </summary>
         private void BindSystemEmployee()
         {
-            DataSet ds = null;
             CUserInfoDAL thisDAL = new CUserInfoDAL();            
             // Both filters are trimmed, so input of only spaces searches as if the box were empty.
-            ds = thisDAL.GetUserInfoSearch(thisDAL.CustCode,thisDAL.UserName,this.txtUserCode.Text.Trim(),this.txtName.Text.Trim(),"","");
+            DataSet ds = thisDAL.GetUserInfoSearch(thisDAL.CustCode,thisDAL.UserName,this.txtUserCode.Text.Trim(),this.txtName.Text.Trim(),"","");
             this.gcSystemEmployee.DataSource = ds.Tables[0].DefaultView;          
         }
         /// <summary>

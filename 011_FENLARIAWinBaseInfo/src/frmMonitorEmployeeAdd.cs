@@ -245,10 +245,9 @@ namespace FENLARIA.Win.BaseInfo
                 case "Edit":
 
                     CEmployeeInfoDAL cemployeeinfodal = new CEmployeeInfoDAL();
-                    EmployeeInfoMod empl = new EmployeeInfoMod();
                     // The looked-up row is wrapped in a new model object, so the null check below
                     // never sees a null here.
-                    empl = new EmployeeInfoMod(cemployeeinfodal.GetEmployeeInfo(this.employeeId));
+                    EmployeeInfoMod empl = new EmployeeInfoMod(cemployeeinfodal.GetEmployeeInfo(this.employeeId));
                     if (empl == null)
                     {
                         return;
