@@ -286,7 +286,7 @@ namespace FENLARIA.Win.Customers
         }
         private void btn011_Click(object sender, EventArgs e)
         {
-            string leaveCustCode = "";
+            string existingIds = "";
             if (IsCust)
             {
                 // Deleted rows are skipped because reading a field of a deleted DataRow throws;
@@ -294,9 +294,9 @@ namespace FENLARIA.Win.Customers
                 foreach (DataRow dr in this.Data.Tables[1].Rows)
                 {
                     if (dr.RowState != DataRowState.Deleted)
-                        leaveCustCode += "," + dr["EmployeeId"].ToString();
+                        existingIds += "," + dr["EmployeeId"].ToString();
                 }
-                SelectEmployeeDialog dlg = new SelectEmployeeDialog(SelectType.CheckBox, "", true, false, leaveCustCode.Trim(','));
+                SelectEmployeeDialog dlg = new SelectEmployeeDialog(SelectType.CheckBox, "", true, false, existingIds.Trim(','));
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
                     // The picker returns its selection in Tag; anything other than a DataTable
@@ -309,7 +309,7 @@ namespace FENLARIA.Win.Customers
                             // Wrapping both sides in commas makes the match whole-id only. With
                             // existing ids ",12,15" the test string is ",12,15,", so a picked id 1
                             // looks for ",1," and is not mistaken for 12.
-                            if (!(leaveCustCode + ",").Contains("," + drNew["EmployeeId"].ToString() + ","))
+                            if (!(existingIds + ",").Contains("," + drNew["EmployeeId"].ToString() + ","))
                             {
                                 row = this.Data.Tables[1].NewRow();
                                 row["EmployeeId"] = drNew["EmployeeId"];
@@ -334,7 +334,7 @@ namespace FENLARIA.Win.Customers
                 foreach (DataRow dr in this.Data.Tables[1].Rows)
                 {
                     if (dr.RowState != DataRowState.Deleted)
-                        leaveCustCode += "," + dr["CustCode"].ToString();
+                        existingIds += "," + dr["CustCode"].ToString();
                 }
 
                 Form fm = null;
@@ -345,11 +345,11 @@ namespace FENLARIA.Win.Customers
                 {
                     string filestr = System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\FENLARIA.Win.Order.dll";
                     Type classType = System.Reflection.Assembly.LoadFrom(filestr).GetType("FENLARIA.Win.Order.PersionCustomer.frmPersionCustomer");
-                    fm = Activator.CreateInstance(classType, new object[] { this.CustType, SelectType.CheckBox, leaveCustCode }) as Form;
+                    fm = Activator.CreateInstance(classType, new object[] { this.CustType, SelectType.CheckBox, existingIds }) as Form;
                 }
                 else
                 {
-                    fm = new SelectMyCustomerDialog(SelectType.CheckBox, CustomerType.Parse(this.CustType), leaveCustCode);
+                    fm = new SelectMyCustomerDialog(SelectType.CheckBox, CustomerType.Parse(this.CustType), existingIds);
                     (fm as SelectMyCustomerDialog).IsRight = true;
                     (fm as SelectMyCustomerDialog).AreaWhiteList = CMyCustomerDAL.GetRightArea(this.UserInfo.EmployeeID, this.CustType);
                 }
@@ -361,7 +361,7 @@ namespace FENLARIA.Win.Customers
                         DataRow row = null;
                         foreach (DataRow drNew in (fm.Tag as DataTable).Rows)
                         {
-                            if (!(leaveCustCode + ",").Contains("," + drNew["CustCode"].ToString() + ","))
+                            if (!(existingIds + ",").Contains("," + drNew["CustCode"].ToString() + ","))
                             {
                                 row = this.Data.Tables[1].NewRow();
                                 row["EmployeeId"] = this.gv1.GetFocusedDataRow()["EmployeeId"];
