@@ -50,7 +50,7 @@ namespace FENLARIA.Win
 		private DataTable dt_DeskTop()
 		{
 			DataView tempView = null;
-			DataTable dt = new DataTable();
+			DataTable dt;
 			try
 			{
 				DataCache cache = DataCache.GetInstance();

@@ -82,7 +82,7 @@ namespace FENLARIA.Win
             DataView dtv = cache.GetSysData(FENLARIA.Common.SysDataCache.DeskTopInfo).DefaultView;
             dtv.RowFilter = "AppCode='" + UserInfo.AppCode + "'";
             dtv.Sort = "SNO";
-            DataTable dtCopy = new DataTable();
+            DataTable dtCopy;
             if (dtv.Count <= 0)//无数据
             {
                 FENLARIA.BusinessRules.BaseInfo.CDeskTopConfigInfoDAL dal = new CDeskTopConfigInfoDAL(WSType.WSBaseInfo);
@@ -93,8 +93,7 @@ namespace FENLARIA.Win
             // ISSelect stays null when no Desk.xml exists. In that case the unfiltered table is
             // returned in cache order.
             dtCopy.Columns.Add("ISSelect", typeof(bool));
-            string path ="";
-            path = FENLARIA.BusinessRules.CAppManager.GetInstance().UserDataDir;
+            string path = FENLARIA.BusinessRules.CAppManager.GetInstance().UserDataDir;
             path = path + "\\" + UserInfo.UserId + "\\" + UserInfo.CustCode + "Desk.xml";
             if (File.Exists(path))//如果存在自定义的桌面
             {
