@@ -24,7 +24,7 @@ namespace FENLARIA.Win.Common.Controls {
         private void InitData() {
             try {
                 DataCache dc = DataCache.GetInstance();
-                DataTable dt = (DataTable)dc.GetBaseData(BaseDataCache.Trade);
+                DataTable dt = dc.GetBaseData(BaseDataCache.Trade);
                 this.cboTrade.Properties.Items.Clear();
                 foreach (DataRow dr in dt.Rows) {
 
