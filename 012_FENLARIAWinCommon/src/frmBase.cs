@@ -670,8 +670,7 @@ namespace FENLARIA.Win.Common
                            string idValueOne = idValue.Split(new char[] { ',' })[j];
 
                            DataRow[] finds = bindTable.Select(String.Format("{0}='{1}'", destFieldName, idValueOne));
-                           DataRow tr = null;
-                           tr = bindTable.NewRow();
+                           DataRow tr = bindTable.NewRow();
                            bindTable.Rows.Add(tr);
                            tr[destFieldName] = idValueOne;
                            tr[fieldName] = valueOne;

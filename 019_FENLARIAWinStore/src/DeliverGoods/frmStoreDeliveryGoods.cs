@@ -169,8 +169,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
         /// <param name="isDistribute">配送状态</param>
         private void SetTabPageInitValue(string isSelf, string isDistribute)
         {
-            string tempStr = string.Empty;
-            tempStr = isSelf + isDistribute;
+            string tempStr = isSelf + isDistribute;
             switch (tempStr)
             {
                 case "YY":

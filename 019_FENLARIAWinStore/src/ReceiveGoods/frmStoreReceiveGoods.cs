@@ -221,9 +221,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
         #region
         private void SetPageInitValue(string isSelf, string isDistribute)
         {
-            string tmpStr = string.Empty;
-
-            tmpStr = isSelf + isDistribute;
+            string tmpStr = isSelf + isDistribute;
 
             // The key is IsSelf followed by IsThirdTrans, for example "Y" + "N" gives "YN". Any
             // other combination, including null parts, leaves the tab visibility from the designer
