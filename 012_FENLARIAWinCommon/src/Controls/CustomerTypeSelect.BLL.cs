@@ -48,26 +48,26 @@ namespace FENLARIA.Win.Common.Controls
 		/// <param name="e"></param>
 		private void cboCustomerType_EditValueChanged(object sender, EventArgs e)
 		{
-			string s="";
-			string s2="";
+			string texts="";
+			string values="";
 
 			for (int i=0; i<cboCustomerType.Properties.Items.Count;i++)
 			{
 				if(cboCustomerType.Properties.Items[i].CheckState== System.Windows.Forms.CheckState.Checked)
 				{
 					TextValue tv=(TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)cboCustomerType.Properties.Items[i]).Value;
-					s=s+","+tv.Text;
-					s2=s2+","+tv.Value;
+					texts=texts+","+tv.Text;
+					values=values+","+tv.Value;
 				}
 			}
 			// Each pass prepends a comma. Checking ids 3 and 7 builds ",3,7", which trims to
 			// "3,7".
-			s=s.Trim(',');
-			s2=s2.Trim(',');
-			this.text = s;
-			this.value = s2;
+			texts=texts.Trim(',');
+			values=values.Trim(',');
+			this.text = texts;
+			this.value = values;
 			// With nothing checked, the editor shows the DataBindType name as a placeholder.
-			if(s=="")cboCustomerType.Text=this.DataBindType.ToString();
+			if(texts=="")cboCustomerType.Text=this.DataBindType.ToString();
 			if(this.SelectedIndexChanged!=null)SelectedIndexChanged(this,e);
 		}
 		/// <summary>
@@ -93,21 +93,21 @@ namespace FENLARIA.Win.Common.Controls
 			// Wrapping in commas makes each id match whole. "1,12" becomes ",1,12,", so id 2
 			// (",2,") does not match.
 			string s=","+value+",";
-			string s1="";
+			string texts="";
 			bool flag=false;
 			for (int i=0; i<cboCustomerType.Properties.Items.Count;i++)
 			{
 				TextValue tv=(TextValue)((DevExpress.XtraEditors.Controls.ListBoxItem)cboCustomerType.Properties.Items[i]).Value;
 				if(s.IndexOf(","+tv.Value.ToString()+",")>-1)
 				{
-					s1=s1+", "+tv.Text;
+					texts=texts+", "+tv.Text;
 				}
 			}
-			s1=s1.Trim(',');
-			this.text = s1;
-			if(s1=="")s1=this.DataBindType.ToString();
+			texts=texts.Trim(',');
+			this.text = texts;
+			if(texts=="")texts=this.DataBindType.ToString();
 
-			cboCustomerType.SetEditValue(s1);
+			cboCustomerType.SetEditValue(texts);
 			return flag;
 		}
 		/// <summary>
