@@ -35,8 +35,8 @@ namespace FENLARIA.Win.Common.Controls {
                 checkedvalue = "," + value.ToString() + ",";
             Type t = typeof(StoresInfo_InternalInd);
             System.Reflection.PropertyInfo[] infos = t.GetProperties();
-            System.Reflection.FieldInfo[] fileinfos = t.GetFields();
-            foreach (System.Reflection.FieldInfo info in fileinfos) {
+            System.Reflection.FieldInfo[] fieldinfos = t.GetFields();
+            foreach (System.Reflection.FieldInfo info in fieldinfos) {
                 object instant = null;
                 // Reading with a null target works only for static fields, and a null field value
                 // would throw on ToString.
