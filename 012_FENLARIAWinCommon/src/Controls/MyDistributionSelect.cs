@@ -105,14 +105,14 @@ namespace FENLARIA.Win.Common.Controls
         #region 自定义事件
 
         /// <summary>
-        /// Handlers are kept in v and raised from cbo_SelectedIndexChanged.
+        /// Handlers are kept in valueChanged and raised from cbo_SelectedIndexChanged.
         /// </summary>
-        private EventHandler v;
+        private EventHandler valueChanged;
         [Category("附加选项"), Description("值改变")]
         public event EventHandler ValueChanged
         {
-            add { v += value; }
-            remove { v -= value; }
+            add { valueChanged += value; }
+            remove { valueChanged -= value; }
         }
 
 
@@ -130,7 +130,7 @@ namespace FENLARIA.Win.Common.Controls
                 value = (cbo.SelectedItem as DevExpress.XtraEditors.Controls.ImageComboBoxItem).Value.ToString();
             }
 
-            if (v != null) v(this, e);
+            if (valueChanged != null) valueChanged(this, e);
         }
 
 
