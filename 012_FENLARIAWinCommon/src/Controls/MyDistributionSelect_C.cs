@@ -22,16 +22,16 @@ namespace FENLARIA.Win.Common.Controls
         {
             // Opens the picker in radio mode, passing the current Type and the codes chosen so
             // far.
-            SelectDistributionDialog ss = new SelectDistributionDialog(type, SelectType.Radio, value);
-            if (ss.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            SelectDistributionDialog dialog = new SelectDistributionDialog(type, SelectType.Radio, value);
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
 
                 // Only a DataTable in Tag replaces the selection. An OK result without one leaves
                 // the value unchanged and raises no event.
-                if (ss.Tag != null && ss.Tag is DataTable)
+                if (dialog.Tag != null && dialog.Tag is DataTable)
                 {
                     string uname = "", ucode = "";
-                    DataTable dt = ss.Tag as DataTable;
+                    DataTable dt = dialog.Tag as DataTable;
                     foreach (DataRow dr in dt.Rows)
                     {
                         DistributionInfoMod mod = new DistributionInfoMod(dr);
