@@ -29,10 +29,10 @@ namespace FENLARIA.Win.Common.Dialog
         {
             try
             {
-                CMeetingInfoDAL tdd = new CMeetingInfoDAL();
+                CMeetingInfoDAL dal = new CMeetingInfoDAL();
                 // Search reloads from the data layer with the current filter boxes; ticks made
                 // before are not kept.
-                Data = tdd.GetMeetingInfoList(UserInfo.CustCode, UserInfo.UserName, UserInfo.SystemLanguage, txtMeetingCode.Text, txtMeetingName.Text , "", txtMeetingType.Text, "Y");
+                Data = dal.GetMeetingInfoList(UserInfo.CustCode, UserInfo.UserName, UserInfo.SystemLanguage, txtMeetingCode.Text, txtMeetingName.Text , "", txtMeetingType.Text, "Y");
                 // IsSelect is not returned by the query; it is added on every bind and defaults to
                 // false so the cast below never meets DBNull.
                 DataColumn dc = new DataColumn("IsSelect", System.Type.GetType("System.Boolean"));
