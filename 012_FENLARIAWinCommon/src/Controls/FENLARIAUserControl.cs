@@ -140,18 +140,18 @@ namespace FENLARIA.Win.Common.Controls
             switch (databindtype)
             {
                 case DataBindType.请选择:
-                    DevExpress.XtraEditors.Controls.ImageComboBoxItem newv = new DevExpress.XtraEditors.Controls.ImageComboBoxItem();
-                    newv.Description = "请选择";
-                    newv.Value = "";
-                    arr.Insert(0, newv);
+                    DevExpress.XtraEditors.Controls.ImageComboBoxItem pleaseSelectItem = new DevExpress.XtraEditors.Controls.ImageComboBoxItem();
+                    pleaseSelectItem.Description = "请选择";
+                    pleaseSelectItem.Value = "";
+                    arr.Insert(0, pleaseSelectItem);
                     lst.Properties.Items.AddRange(arr.ToArray());
                     lst.SelectedIndex = 0;
                     break;
                 case DataBindType.全部:
-                    DevExpress.XtraEditors.Controls.ImageComboBoxItem newv1 = new DevExpress.XtraEditors.Controls.ImageComboBoxItem();
-                    newv1.Description = "全部";
-                    newv1.Value = "";
-                    arr.Insert(0, newv1);
+                    DevExpress.XtraEditors.Controls.ImageComboBoxItem allItem = new DevExpress.XtraEditors.Controls.ImageComboBoxItem();
+                    allItem.Description = "全部";
+                    allItem.Value = "";
+                    arr.Insert(0, allItem);
                     lst.Properties.Items.AddRange(arr.ToArray());
                     lst.SelectedIndex = 0;
                     break;
