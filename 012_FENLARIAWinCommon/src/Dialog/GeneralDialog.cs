@@ -160,7 +160,7 @@ namespace FENLARIA.Win.Common.Dialog
         {
             // Slots fill two per row, odd on the left and even on the right. The row index is
             // (slot+1)/2-1, so slots 1-2 give 0, 3-4 give 1 and 5 gives 2.
-            int a = totalControl / 2 + totalControl % 2 - 1;
+            int rowIndex = totalControl / 2 + totalControl % 2 - 1;
             // The first two slots reuse the designer text boxes for non-date fields. Only the label
             // and the control name change; a date field there hides them and gets pickers.
             if (totalControl == 1 && !fieldInfo.FieldName.Contains("Date"))
@@ -199,7 +199,7 @@ namespace FENLARIA.Win.Common.Dialog
                 else
                     txtLabel.Left = txtField1.Left - txtLabel.Width + 10;
                 // Each row sits one box height plus 5 pixels below the one above.
-                txtLabel.Top = txtField1.Top + (txtField1.Height + 5) * a;
+                txtLabel.Top = txtField1.Top + (txtField1.Height + 5) * rowIndex;
                 DXTextEdit txt = new DXTextEdit();
                 DXDateEdit dtStart = new DXDateEdit();
                 txt.Parent = panTop;
@@ -223,7 +223,7 @@ namespace FENLARIA.Win.Common.Dialog
                     txt.Left = txtField2.Left;
                 else
                     txt.Left = txtField1.Left;
-                txt.Top = txtField1.Top + (txtField1.Height + 5) * a;
+                txt.Top = txtField1.Top + (txtField1.Height + 5) * rowIndex;
                 dtStart.Left = txt.Left;
                 dtStart.Top = txt.Top;
                 dtStart.Width = txt.Width;
@@ -268,7 +268,7 @@ namespace FENLARIA.Win.Common.Dialog
             }
             ddl.SelectedIndex = 0;
             totalControl ++;
-            int a = totalControl / 2 + totalControl % 2 - 1;
+            int rowIndex = totalControl / 2 + totalControl % 2 - 1;
             DXLabelControl txtLabel = new DXLabelControl();
             txtLabel.Text = lableText + ":";
             txtLabel.Parent = panTop;
@@ -278,12 +278,12 @@ namespace FENLARIA.Win.Common.Dialog
                 txtLabel.Left = txtField1.Left - txtLabel.Width + 10;
             
             ddl.Parent = panTop;
-            txtLabel.Top = txtField1.Top + (txtField1.Height + 5) * a;
+            txtLabel.Top = txtField1.Top + (txtField1.Height + 5) * rowIndex;
             if (totalControl % 2 == 0)
                 ddl.Left = txtField2.Left;
             else
                 ddl.Left = txtField1.Left;
-            ddl.Top = txtField1.Top + (txtField1.Height + 5) * a;
+            ddl.Top = txtField1.Top + (txtField1.Height + 5) * rowIndex;
             ddl.Width = txtField1.Width;
             if (ddl.Top + ddl.Height + 10 > panTop.Height)
                 panTop.Height = ddl.Top + ddl.Height + 5;
@@ -323,11 +323,11 @@ namespace FENLARIA.Win.Common.Dialog
 
         private void bntReset_Click(object sender, EventArgs e)
         {
-            foreach (Control var in panTop.Controls)
+            foreach (Control ctl in panTop.Controls)
             {
                 // Only DXTextEdit controls are cleared, and drop-downs keep their selection.
-                if (var is DXTextEdit)
-                    (var as DXTextEdit).Text = "";
+                if (ctl is DXTextEdit)
+                    (ctl as DXTextEdit).Text = "";
             }
         }
 
