@@ -401,8 +401,8 @@ namespace FENLARIA.Win.Common
             DataTable dt = Data.Tables[0].Clone();
             if (selecttype == SelectType.CheckBox)
             {
-                DataTable gt = Data.Tables[0];
-                foreach (DataRow dr in gt.Rows)
+                DataTable listTable = Data.Tables[0];
+                foreach (DataRow dr in listTable.Rows)
                 {
                     // In checkbox mode the result is every row whose IsSelect is true, regardless
                     // of which row has focus.
@@ -427,8 +427,8 @@ namespace FENLARIA.Win.Common
                     ShowMessage("请选择记录！", MsgType.Waring);
                     return;
                 }
-                DataTable gt = Data.Tables[0];
-                dt.Rows.Add(gt.Rows[sels[0]].ItemArray);
+                DataTable listTable = Data.Tables[0];
+                dt.Rows.Add(listTable.Rows[sels[0]].ItemArray);
             }
             this.Tag = dt;
             this.DialogResult = DialogResult.OK;
