@@ -109,8 +109,8 @@ namespace FENLARIA.Win.Common
             foreach (Control cn in control.Controls)
             {
                 c = cn;
-                Control ctemp = findControl(c, controlName);
-                if (ctemp != null) return ctemp;
+                Control found = findControl(c, controlName);
+                if (found != null) return found;
             }
             return null;
         }
@@ -253,8 +253,8 @@ namespace FENLARIA.Win.Common
 
         public override bool ValidateChildren()
         {
-            bool bl = base.ValidateChildren();
-            if (!bl)
+            bool isValid = base.ValidateChildren();
+            if (!isValid)
             {
                 //最后验证错误显示提示窗
                 DXLabelControl l = ValidateControls[0] as DXLabelControl;
@@ -267,7 +267,7 @@ namespace FENLARIA.Win.Common
                     (l.ControlToValidate as Control).Focus();
                 }
             }
-            return bl;
+            return isValid;
         }
         /// <summary>
         /// 绑定DXComboBoxEdit控件
