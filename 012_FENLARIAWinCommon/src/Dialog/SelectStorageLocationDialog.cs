@@ -465,22 +465,22 @@ namespace FENLARIA.Win.Common.Dialog
                     SetGvValid(gvStorageLocation, "库位编码已经存在！        ", frmBase.MsgType.Waring);
                     return;
                 }
-                DataSet dsSC = null;
-                DataRow rw = null;
+                DataSet dsLocation = null;
+                DataRow locationRow = null;
                 if (slPars[SelStorageLocationDialogPars.MenuType].ToString().Contains("STI"))
                 {
-                    dsSC = cstiheaderdal.GetStorageLocationByCode(slPars[SelStorageLocationDialogPars.SourceType].ToString(), slPars[SelStorageLocationDialogPars.StoreCode].ToString(), gvStorageLocation.EditingValue.ToString(), slPars[SelStorageLocationDialogPars.DetailCode].ToString());
-                    if (dsSC.Tables[0].Rows.Count == 0)
+                    dsLocation = cstiheaderdal.GetStorageLocationByCode(slPars[SelStorageLocationDialogPars.SourceType].ToString(), slPars[SelStorageLocationDialogPars.StoreCode].ToString(), gvStorageLocation.EditingValue.ToString(), slPars[SelStorageLocationDialogPars.DetailCode].ToString());
+                    if (dsLocation.Tables[0].Rows.Count == 0)
                     {
                         SetGvValid(gvStorageLocation, "库位编码无效！        ", frmBase.MsgType.Waring);
                         return;
                     }
                     else
                     {
-                        rw = dsSC.Tables[0].Rows[0];
+                        locationRow = dsLocation.Tables[0].Rows[0];
                         // The looked-up row carries this dialog's DetailCode before its columns
                         // are copied into the grid row.
-                        rw["DetailCode"] = slPars[SelStorageLocationDialogPars.DetailCode];
+                        locationRow["DetailCode"] = slPars[SelStorageLocationDialogPars.DetailCode];
                     }
                 }
                 else if (slPars[SelStorageLocationDialogPars.MenuType].ToString().Contains("STO"))
@@ -494,11 +494,11 @@ namespace FENLARIA.Win.Common.Dialog
                         {
                             if (row["SLCode", DataRowVersion.Original].ToString().ToLower() == gvStorageLocation.EditingValue.ToString().ToLower())
                             {
-                                rw = row;
+                                locationRow = row;
                             }
                         }
                     }
-                    if (rw == null)
+                    if (locationRow == null)
                     {
                         SetGvValid(gvStorageLocation, "库位编码无效或该库位没有库存！        ", frmBase.MsgType.Waring);
                         return;
@@ -507,7 +507,7 @@ namespace FENLARIA.Win.Common.Dialog
                 // Deleted rows throw on their current version, so the Original version is read for
                 // them.
                 foreach (DataColumn dc in this.Data.Tables[0].Columns)
-                    if (rw.Table.Columns.Contains(dc.ColumnName)) gvStorageLocation.GetFocusedDataRow()[dc.ColumnName] = (rw.RowState == DataRowState.Deleted) ? rw[dc.ColumnName, DataRowVersion.Original] : rw[dc.ColumnName];
+                    if (locationRow.Table.Columns.Contains(dc.ColumnName)) gvStorageLocation.GetFocusedDataRow()[dc.ColumnName] = (locationRow.RowState == DataRowState.Deleted) ? locationRow[dc.ColumnName, DataRowVersion.Original] : locationRow[dc.ColumnName];
                 SetStorageLocationQty(gvStorageLocation.GetFocusedDataRow()["StorageLocationId"].ToString(), 0);
                 SetAddRowSaveEnbale(true);
                 SetGvValid(null);
