@@ -572,14 +572,14 @@ namespace FENLARIA.Win.Common.Controls
 			// The filter is set on the table's shared DefaultView, so any other binding to that
 			// view sees only the current version too.
 			dyview.RowFilter =" VersionNo = "+VersionNo.ToString();
-			string str = "";
+			string approvers = "";
 			foreach (DataRowView dr in dyview)
 			{
 				// Only rows still in "New" (draft) state feed ApproveBy, so it lists the approvers
 				// chosen but not yet submitted.
-				if (dr["Status"].Equals("New")) str += ","+ dr["ApproveBy"].ToString();
+				if (dr["Status"].Equals("New")) approvers += ","+ dr["ApproveBy"].ToString();
 			}
-			ApproveBy = str.TrimStart(',');
+			ApproveBy = approvers.TrimStart(',');
 			gc.DataSource = dyview;
 
 			// The current user's last matching row across all versions is highlighted; the loop
