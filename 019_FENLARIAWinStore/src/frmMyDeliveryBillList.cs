@@ -168,22 +168,22 @@ namespace FENLARIA.Win.Store
 					string TransCode = dr["TransCode"].ToString();
                     if (!Type.Equals("Receive"))
                     {
-                        frmStoreDeliveryGoods foo = new frmStoreDeliveryGoods("R", "Sign", STCode, DeliveryCode, TransCode);
-                        foo.OperationType = "Query";
-                        DialogResult droperstion = foo.ShowDialog();
+                        frmStoreDeliveryGoods deliveryForm = new frmStoreDeliveryGoods("R", "Sign", STCode, DeliveryCode, TransCode);
+                        deliveryForm.OperationType = "Query";
+                        DialogResult result = deliveryForm.ShowDialog();
                         // An OK result reloads from page 1, not from the page being viewed.
-                        if (droperstion == DialogResult.OK)
+                        if (result == DialogResult.OK)
                         {
                             BindData(1, grdList.PageInfo.PageSize);
                         }
                     }
                     else
                     {
-                        FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods foo = new frmStoreReceiveGoods("R", "Sign", STCode, DeliveryCode, TransCode);
-                        foo.OperationType = "Query";
-                        foo.Text = this.Text; 
-                        DialogResult droperstion = foo.ShowDialog();
-                        if (droperstion == DialogResult.OK)
+                        FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods receiveForm = new frmStoreReceiveGoods("R", "Sign", STCode, DeliveryCode, TransCode);
+                        receiveForm.OperationType = "Query";
+                        receiveForm.Text = this.Text; 
+                        DialogResult result = receiveForm.ShowDialog();
+                        if (result == DialogResult.OK)
                         {
                             // An OK result reloads from page 1, as in the deliver branch.
                             BindData(1, grdList.PageInfo.PageSize);
