@@ -169,8 +169,8 @@ namespace FENLARIA.Win.Store.DeliverGoods
         /// <param name="isDistribute">配送状态</param>
         private void SetTabPageInitValue(string isSelf, string isDistribute)
         {
-            string tempStr = isSelf + isDistribute;
-            switch (tempStr)
+            string key = isSelf + isDistribute;
+            switch (key)
             {
                 case "YY":
                     PickInfo.PageVisible = true;

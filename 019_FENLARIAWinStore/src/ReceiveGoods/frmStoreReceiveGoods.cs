@@ -221,12 +221,12 @@ namespace FENLARIA.Win.Store.ReceiveGoods
         #region
         private void SetPageInitValue(string isSelf, string isDistribute)
         {
-            string tmpStr = isSelf + isDistribute;
+            string key = isSelf + isDistribute;
 
             // The key is IsSelf followed by IsThirdTrans, for example "Y" + "N" gives "YN". Any
             // other combination, including null parts, leaves the tab visibility from the designer
             // unchanged.
-            switch (tmpStr)
+            switch (key)
             {
                 case "YY":
                 case "YN":
