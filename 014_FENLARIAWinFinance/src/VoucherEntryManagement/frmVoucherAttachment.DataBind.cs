@@ -209,14 +209,14 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                 case "FeeClaim":
                     xtraTabPage4.PageVisible = true;
                     xtraTabPage4.Text = "报销申请单";
-                    CDailyFeeManagementDAL dfm_4 = new CDailyFeeManagementDAL();
-                    DataSet ds_4 = new DataSet();
-                    ds_4 = dfm_4.GetReFundInfoForEdit(KeyCode);
-                    if (ds_4 != null && ds_4.Tables.Count > 0)
+                    CDailyFeeManagementDAL refundDal = new CDailyFeeManagementDAL();
+                    DataSet refundData = new DataSet();
+                    refundData = refundDal.GetReFundInfoForEdit(KeyCode);
+                    if (refundData != null && refundData.Tables.Count > 0)
                     {
                         // Rows[0] is taken without a row-count check; an empty RefundInfo table
                         // throws here.
-                        DataRow row = ds_4.Tables["RefundInfo"].Rows[0];
+                        DataRow row = refundData.Tables["RefundInfo"].Rows[0];
                         txtRefundCode.Text = row["RefundCode"] as string;
                         if (row["MakeDate"].ToString() != "") dxTextEdit14.Text = DateTime.Parse(row["MakeDate"].ToString()).ToString("yyyy-MM-dd");
                         // The three car-detail layout items are hidden first and shown again only
@@ -246,9 +246,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         txtOverAmount.Text = row["OverAmount"].ToString();
                         txtAttachQty.Text = row["AttachQty"].ToString();
                         txtAttachDetail.Text = row["AttachDetail"] as string;
-                        this.gdRefundDetail.DataSource = ds_4.Tables["RefundDetail"];
+                        this.gdRefundDetail.DataSource = refundData.Tables["RefundDetail"];
                         auditInfoList1.RefCode = row["RefundCode"].ToString();
-                        auditInfoList1.DataSoure = ds_4;
+                        auditInfoList1.DataSoure = refundData;
 
                         // The comparison with null is always true for a DataRow cell. An empty
                         // OverAmount makes Convert.ToDecimal throw below.
@@ -264,7 +264,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                                 xtraTabPage7.PageVisible = true;
                             // Both follow-up tabs read the same first row of FeeApplyLending, and
                             // each fills only when that table has rows.
-                            DataTable table = ds_4.Tables["FeeApplyLending"];
+                            DataTable table = refundData.Tables["FeeApplyLending"];
                             if (xtraTabPage7.PageVisible && table.Rows.Count > 0)
                             {
                                 xtraTabPage7.Text = "领款申请单";
