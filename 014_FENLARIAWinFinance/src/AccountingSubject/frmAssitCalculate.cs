@@ -138,7 +138,6 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     }
                     else
                     {
-                        ds = new DataSet();
                         // Only the customer list is filtered by the relation type picked in
                         // sysIndRelateType.
                         if (this.strCalculate == "InterCourseCust")

@@ -77,9 +77,8 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
             txtRePerson.Value = base.UserInfo.EmployeeID;
             txtRePerson.Text = base.UserInfo.EmployeeName;
          
-            DataSet ds = new DataSet();
             DataRow dr;
-            ds = CDFMDAL.GetFeeApplyLendingDetailForEdit(strApplyCode);
+            DataSet ds = CDFMDAL.GetFeeApplyLendingDetailForEdit(strApplyCode);
             // dt is kept for the whole form. setControlStatus reads its first row and
             // DataSave_FeeApplyLending edits it in place, so both depend on this load having
             // returned rows.

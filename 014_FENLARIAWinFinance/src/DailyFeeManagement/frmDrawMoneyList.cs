@@ -39,8 +39,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
         {
             try
             {
-                DataSet ds = new DataSet();
-                ds = CDFMDAL.GetDrawMoneyList(SearchCondition[0], SearchCondition[1],SearchCondition[2],SearchCondition[3],SearchCondition[4],SearchCondition[5],SearchCondition[6],pageNumber, pageSize);
+                DataSet ds = CDFMDAL.GetDrawMoneyList(SearchCondition[0], SearchCondition[1],SearchCondition[2],SearchCondition[3],SearchCondition[4],SearchCondition[5],SearchCondition[6],pageNumber, pageSize);
                 // Tables[0] holds the requested page of rows and Tables[1] row 0 holds the total
                 // row count the pager uses; an empty Tables[1] throws here and lands in the catch.
                 dxGd.BindingData(ds.Tables[0], pageNumber, int.Parse(ds.Tables[1].Rows[0][0].ToString()));

@@ -28,8 +28,7 @@ namespace FENLARIA.Win.Finance.DailyFeeManagement
         {
             try
             {
-                DataSet dsFR = new DataSet();
-                dsFR = this.CDFMDAL.GetFeeRefundList(this.SearchCondition[0], this.SearchCondition[1], this.SearchCondition[2], this.SearchCondition[3], this.SearchCondition[4], this.SearchCondition[5], this.SearchCondition[6], pageNumber, pageSize);
+                DataSet dsFR = this.CDFMDAL.GetFeeRefundList(this.SearchCondition[0], this.SearchCondition[1], this.SearchCondition[2], this.SearchCondition[3], this.SearchCondition[4], this.SearchCondition[5], this.SearchCondition[6], pageNumber, pageSize);
                 // Tables[0] holds the current page of rows and Tables[1] row 0 column 0 the total
                 // row count; a missing second table or a non-integer count throws here and is
                 // reported as a failure.

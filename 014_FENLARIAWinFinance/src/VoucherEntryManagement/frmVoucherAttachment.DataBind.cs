@@ -154,8 +154,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     xtraTabPage3.PageVisible = true;
 
                     CDailyFeeManagementDAL sl = new CDailyFeeManagementDAL();
-                    DataSet Dss = new DataSet();
-                    Dss = sl.GetFeeApplyLendingDetailForEdit(KeyCode);
+                    DataSet Dss = sl.GetFeeApplyLendingDetailForEdit(KeyCode);
                     DataTable dt = Dss.Tables[0];
                     // The FeeApplyLending table must exist in the DataSet; only its row count is
                     // checked.
@@ -210,8 +209,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                     xtraTabPage4.PageVisible = true;
                     xtraTabPage4.Text = "报销申请单";
                     CDailyFeeManagementDAL refundDal = new CDailyFeeManagementDAL();
-                    DataSet refundData = new DataSet();
-                    refundData = refundDal.GetReFundInfoForEdit(KeyCode);
+                    DataSet refundData = refundDal.GetReFundInfoForEdit(KeyCode);
                     if (refundData != null && refundData.Tables.Count > 0)
                     {
                         // Rows[0] is taken without a row-count check; an empty RefundInfo table
