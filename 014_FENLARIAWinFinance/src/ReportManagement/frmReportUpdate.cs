@@ -271,11 +271,11 @@ namespace FENLARIA.Win.Finance.ReportManagement
         {
             if (ReportType == "BalanceSheet")
             {
-                string str1 = ds.Tables["FinRptDataDetail"].Compute("Max(RowNum)", "LeftOrRight='Left'").ToString();
-                string str2 = ds.Tables["FinRptDataDetail"].Compute("Max(RowNum)", "LeftOrRight='Right'").ToString();
+                string maxLeftRowNum = ds.Tables["FinRptDataDetail"].Compute("Max(RowNum)", "LeftOrRight='Left'").ToString();
+                string maxRightRowNum = ds.Tables["FinRptDataDetail"].Compute("Max(RowNum)", "LeftOrRight='Right'").ToString();
 
-                DataRow[] dr1 = ds.Tables["FinRptDataDetail"].Select("RowNum=" + str1);
-                DataRow[] dr2 = ds.Tables["FinRptDataDetail"].Select("RowNum=" + str2);
+                DataRow[] dr1 = ds.Tables["FinRptDataDetail"].Select("RowNum=" + maxLeftRowNum);
+                DataRow[] dr2 = ds.Tables["FinRptDataDetail"].Select("RowNum=" + maxRightRowNum);
 
                 // If either side has no total row, the sheet is treated as unbalanced.
                 if (dr1.Length > 0 && dr2.Length > 0)
