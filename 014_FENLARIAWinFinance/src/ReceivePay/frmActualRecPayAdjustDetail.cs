@@ -636,16 +636,16 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (gvOut.FocusedColumn == gridColumn6)
             {
-                string ddd = gvOut.GetFocusedDataRow()["MoreRevPayAmt"].ToString();
+                string moreRevPayAmt = gvOut.GetFocusedDataRow()["MoreRevPayAmt"].ToString();
                 decimal dcAmt = 0.00M;
                 if(decimal.TryParse(gvOut.EditingValue.ToString(),out dcAmt))
                 {
                     // The adjusted amount may not exceed the row's remaining balance. Anything
                     // larger is reset to that balance.
-                    if (System.Convert.ToDecimal(gvOut.EditingValue.ToString()) >System.Convert.ToDecimal(ddd))
+                    if (System.Convert.ToDecimal(gvOut.EditingValue.ToString()) >System.Convert.ToDecimal(moreRevPayAmt))
                     {
                         ShowMessage("本次调账金额不能大于" + gridColumn5.Caption + "！", MsgType.Waring);
-                        gvOut.EditingValue = ddd;
+                        gvOut.EditingValue = moreRevPayAmt;
                     }
                 }
                 else
