@@ -88,7 +88,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             try
             {
                 CFinancialReportDAL dao = new CFinancialReportDAL();
-                string system = "";
+                string currencyUnit = "";
                 string query = "";
                 switch (BackType)
                 {
@@ -97,34 +97,34 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                         // and also used in the export file name.
                         Data = dao.GetFinaceStatementReport("BalanceSheet", "Month", this.txtYearfrom.EditValue.ToString(), txtMonthfrom.EditValue.ToString(), "View");
                         reportPath = Application.StartupPath + "\\RPTFile\\BalanceSheet.rpt";                     
-                        system = "元";
+                        currencyUnit = "元";
                         // The currency unit defaults to "元" when the header table has no rows.
                         if (Data.Tables["ReportHeader"].Rows.Count > 0)
-                            system = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
+                            currencyUnit = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
                         query = this.txtYearfrom.EditValue.ToString() + "年" + this.txtMonthfrom.EditValue.ToString() + "期";
-                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, system);
+                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, currencyUnit);
                         FileName = "资产负债表(" + query + ")";
                         break;
 
                     case "Flows": //管理简表-现金流量表（本期）
                         Data = dao.GetFinaceStatementReport("CashFlowStatement", "Month", this.txtYearfrom.EditValue.ToString(), txtMonthfrom.EditValue.ToString(), "View");
                         reportPath = Application.StartupPath + "\\RPTFile\\CashFlowStatement.rpt";
-                        system = "元";
+                        currencyUnit = "元";
                         if (Data.Tables["ReportHeader"].Rows.Count > 0)
-                            system = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
+                            currencyUnit = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
                         query = this.txtYearfrom.EditValue.ToString() + "年" + this.txtMonthfrom.EditValue.ToString() + "期";
-                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, system);
+                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, currencyUnit);
                         FileName = "现金流量表(" + query + ")";
                         break;
 
                     case "Profit":  //管理简表-利润简表（本期）
                         Data = dao.GetFinaceStatementReport("ProfitStatement", "Month", this.txtYearfrom.EditValue.ToString(), txtMonthfrom.EditValue.ToString(), "View");
                         reportPath = Application.StartupPath + "\\RPTFile\\ProfitStatement.rpt";
-                        system = "元";
+                        currencyUnit = "元";
                         if (Data.Tables["ReportHeader"].Rows.Count > 0)
-                            system = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
+                            currencyUnit = Data.Tables["ReportHeader"].Rows[0]["CurrencyUint"].ToString();
                         query = this.txtYearfrom.EditValue.ToString() + "年" + this.txtMonthfrom.EditValue.ToString() + "期";
-                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, system);
+                        ReportDocumentData(reportPath, Data, BackType, UserInfo.CustomerName, query, currencyUnit);
                         FileName = "利润表(" + query + ")";
                         break;
 
