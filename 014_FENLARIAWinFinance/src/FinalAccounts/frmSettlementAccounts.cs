@@ -20,7 +20,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
         /// <summary>
         /// 记录工具栏查询 
         /// </summary>
-        bool wfag = false ;
+        bool periodBoxWidened = false ;
 
         /// <summary>
         /// 初始化
@@ -167,11 +167,11 @@ namespace FENLARIA.Win.Finance.FinalAccounts
         private void dxImageComboBoxEdit1_SelectedIndexChanged(object sender, EventArgs e)
         {
             //工具栏查询,设置输入框格式
-            if (wfag )
+            if (periodBoxWidened )
             {
                  
-               // Half-year mode widens both period boxes by 20 and sets wfag, so this takes the
-               // width back off exactly once before the new type is applied. Clearing wfag in
+               // Half-year mode widens both period boxes by 20 and sets periodBoxWidened, so this takes the
+               // width back off exactly once before the new type is applied. Clearing periodBoxWidened in
                // DataSettleType keeps a later switch from narrowing them twice.
                txtMonthfrom.Width = txtMonthfrom.Width - 20;
                txtMonthTo.Width = txtMonthTo.Width - 20;
@@ -192,7 +192,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             txtYearfrom.Properties.Items.Clear();
             txtMonthfrom.Properties.Items.Clear();
             txtMonthTo.Properties.Items.Clear();
-            wfag = false;
+            periodBoxWidened = false;
             #endregion
             dxLabelControl4.Text = "期";
             dxLabelControl6.Text = "期";
@@ -276,7 +276,7 @@ namespace FENLARIA.Win.Finance.FinalAccounts
                     txtMonthfrom.EditValue = 1;
                     txtMonthTo.EditValue = 2;
 
-                    wfag = true;
+                    periodBoxWidened = true;
                     //工具栏查询,设置输入框格式
                         txtMonthfrom.Width = txtMonthfrom.Width + 20;
                         txtMonthTo.Width = txtMonthTo.Width + 20;

@@ -18,7 +18,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
         private string ActionType="";
         private CFinancialReportDAL ReportDAL = new CFinancialReportDAL();
         private CFinReportItemSetting FinReport = new CFinReportItemSetting();
-        bool wfag = false;
+        bool periodBoxWidened = false;
         public frmFinReport()
         {
             InitializeComponent();
@@ -245,10 +245,10 @@ namespace FENLARIA.Win.Finance.ReportManagement
         }
         private void sysIndDescSelect1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The half-year case widens txtMonthfrom by 20 and sets wfag. This undoes that
+            // The half-year case widens txtMonthfrom by 20 and sets periodBoxWidened. This undoes that
             // widening before the period type is rebuilt, so the control does not keep growing
             // each time the user switches to half-year.
-            if (wfag == true)
+            if (periodBoxWidened == true)
             {
                 txtMonthfrom.Width = txtMonthfrom.Width - 20;
             }
@@ -283,14 +283,14 @@ namespace FENLARIA.Win.Finance.ReportManagement
                             SettleListItems.Add(_Item);
                         }
                         this.txtYearfrom.Properties.Items.AddRange(SettleListItems.ToArray());
-                        wfag = false;
+                        periodBoxWidened = false;
                         this.txtYearfrom.EditValue = ReportDAL.ServerDate.Year;
                         break;
                     }
                 case "Month":
                     {
                         ColBindData();
-                        wfag = false;
+                        periodBoxWidened = false;
                         this.txtYearfrom.EditValue = ReportDAL.ServerDate.Year;
                         this.txtMonthfrom.EditValue = ReportDAL.ServerDate.Month;
                         break;
@@ -330,9 +330,9 @@ namespace FENLARIA.Win.Finance.ReportManagement
                         {
                              this.txtMonthfrom.EditValue = 1;
                         }
-                        wfag = true;
+                        periodBoxWidened = true;
                         // Widens the combo so the longer 上半年/下半年 captions fit. Undone in
-                        // sysIndDescSelect1_SelectedIndexChanged while wfag is true.
+                        // sysIndDescSelect1_SelectedIndexChanged while periodBoxWidened is true.
                         txtMonthfrom.Width = txtMonthfrom.Width + 20;
                         #endregion
                         break;
@@ -348,7 +348,7 @@ namespace FENLARIA.Win.Finance.ReportManagement
                             SettleListItems.Add(_Item);
                         }
                         this.txtYearfrom.Properties.Items.AddRange(SettleListItems.ToArray());
-                        wfag = false;
+                        periodBoxWidened = false;
                         this.txtYearfrom.EditValue = ReportDAL.ServerDate.Year;
                         SettleListItems = new List<ImageComboBoxItem>();
                         for (int i = 1; i <= 4; i++)
