@@ -234,11 +234,9 @@ namespace FENLARIA.Win.Finance.Controls
             {
                 foreach (DataRow row in rows)
                 {
-                    DataRow row1;
-                    row1 = row;
                     // The rows are removed outright with Rows.Remove rather than marked with
                     // Delete, so they leave no deleted row behind for the save.
-                    thisData.Tables["AccAssistItemDetail"].Rows.Remove(row1);
+                    thisData.Tables["AccAssistItemDetail"].Rows.Remove(row);
                 }
             }
 
@@ -962,9 +960,7 @@ namespace FENLARIA.Win.Finance.Controls
                     {
                         foreach (DataRow row in rows)
                         {
-                            DataRow row1;
-                            row1 = row;
-                            thisData.Tables["AccAssistItemDetail"].Rows.Remove(row1);
+                            thisData.Tables["AccAssistItemDetail"].Rows.Remove(row);
                         }
                     }
                     frmCtlAssistDetail frmsub = new frmCtlAssistDetail(this.gridView1.GetFocusedDataRow()["AssistCalcType"].ToString(),
@@ -1056,9 +1052,7 @@ namespace FENLARIA.Win.Finance.Controls
                             {
                                 foreach (DataRow row1 in rows)
                                 {
-                                    DataRow row11;
-                                    row11 = row1;
-                                    thisData.Tables["AccAssistItemDetail"].Rows.Remove(row11);
+                                    thisData.Tables["AccAssistItemDetail"].Rows.Remove(row1);
                                 }
                             }
 
@@ -1129,9 +1123,7 @@ namespace FENLARIA.Win.Finance.Controls
                         {
                             foreach (DataRow row1 in destRows)
                             {
-                                DataRow row11;
-                                row11 = row1;
-                                thisData.Tables["AccAssistItemDetail"].Rows.Remove(row11);
+                                thisData.Tables["AccAssistItemDetail"].Rows.Remove(row1);
                             }
                         }
 
