@@ -109,7 +109,6 @@ namespace FENLARIA.Win.Finance.FinalAccounts
 
             DataTable tableStat = DataCache.GetInstance().GetBaseData(BaseDataCache.FinanceSetup);
             FirstAccountPeriod = tableStat.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
-            string a = tableStat.Select("InfoType='FirstAccountPeriod'")[0]["InfoValue"].ToString();
                        
             ColBindData();
             // Setting the type fires SelectedIndexChanged, which fills the period boxes with
