@@ -607,7 +607,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                     // A caller may open an existing record without a type. The type is then taken
                     // from the stored OrderType, and InitForm runs here because the Load handler
                     // skipped it.
-                    ActionType = ds.Tables[DictionaryInfo.ReceivePay.ActualRecPayTable].Rows[0][DictionaryInfo.ReceivePay.OrderType].ToString().ToUpper().ToString();
+                    ActionType = ds.Tables[DictionaryInfo.ReceivePay.ActualRecPayTable].Rows[0][DictionaryInfo.ReceivePay.OrderType].ToString().ToUpper();
                     InitForm(ActionType);
                 }
 

@@ -37,7 +37,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         // OrderType is upper-cased so that "Receive", "receive" and "RECEIVE" all
                         // take the receipt branch. Anything else, including an empty value, is
                         // handled as a payment.
-                        string OperationType = DS.Tables["ActualRecPay"].Rows[0]["OrderType"].ToString().ToUpper().ToString();
+                        string OperationType = DS.Tables["ActualRecPay"].Rows[0]["OrderType"].ToString().ToUpper();
 
                         // Only the receipt branch rewrites the form labels and switches PayMethod
                         // to the receive-method list. The payment branch relies on the designer's
@@ -350,7 +350,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         if (DSS.Tables["RecPayDataSource"].Rows.Count > 0)
                         {
                             DataRow row = DSS.Tables["RecPayDataSource"].Rows[0];
-                            string OperationType = row["OrderType"].ToString().ToUpper().ToString();
+                            string OperationType = row["OrderType"].ToString().ToUpper();
                             dxTextEdit25.Text = row["RelatedCustCode"].ToString();
                             dxTextEdit26.Text = row["RelatedCustName"].ToString();
                             // Purchase and purchase-return documents keep their default layout
@@ -476,9 +476,9 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                                 if (string.IsNullOrEmpty(taxRate))
                                     txtRate.Text = "0.00";
                                 else
-                                    txtRate.Text = Convert.ToDouble(Convert.ToDouble(taxRate) * 100).ToString("F2");
+                                    txtRate.Text = (Convert.ToDouble(taxRate) * 100).ToString("F2");
                             else
-                                txtRate.Text = Convert.ToDouble(Convert.ToDouble(row["TaxRate"].ToString()) * 100).ToString("F2");
+                                txtRate.Text = (Convert.ToDouble(row["TaxRate"].ToString()) * 100).ToString("F2");
                         }
 
                         // The detail grid is bound even when the header table has no rows, but it
