@@ -699,13 +699,13 @@ namespace FENLARIA.Win.Finance.ReportSetting
                                 this.ShowMessage("请正确选择删除的科目或者报表项目！", MsgType.Error);
                                 return;
                             }
-                            q += ts_split[i].ToString().Length + 1;
+                            q += ts_split[i].Length + 1;
                             if (SelStart == 0 && i == 0)
                             {
                                 total_length = 0;
                                 break;
                             }
-                            if (a == 0 && SelStart < ts_split[i].ToString().Length)//处理SelStart这么小的情况（在编辑框最前面）
+                            if (a == 0 && SelStart < ts_split[i].Length)//处理SelStart这么小的情况（在编辑框最前面）
                             {
                                 total_length = i;
                                 break;
@@ -715,7 +715,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                                 total_length = i;
                                 break;
                             }
-                            a += ts_split[i].ToString().Length ;
+                            a += ts_split[i].Length ;
                         }
 
                         // Every piece except the one at index total_length is copied back into
@@ -725,11 +725,11 @@ namespace FENLARIA.Win.Finance.ReportSetting
                         {
                             if (ts_split[i].Length == 0)
                                 continue;
-                            t += ts_split[i].ToString().Length + 1;
+                            t += ts_split[i].Length + 1;
                             if (i == total_length)
                                 continue;
-                            new_ts += ts_split[i].ToString();
-                            new_Formula += Formula_Split[i].ToString();
+                            new_ts += ts_split[i];
+                            new_Formula += Formula_Split[i];
                         }
                         txtFormula.Text = new_ts.Replace("‘&’", "‘-’");
                         Formula = new_Formula;
@@ -742,8 +742,8 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             return;
                         for (int i = 0; i < ts_split.Length; i++)
                         {
-                            q += ts_split[i].ToString().Length + 1;
-                            if (a == 0 && SelStart <= ts_split[i].ToString().Length + 1)
+                            q += ts_split[i].Length + 1;
+                            if (a == 0 && SelStart <= ts_split[i].Length + 1)
                             {
                                 total_length = i;
                                 break;
@@ -758,7 +758,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                                 total_length = ts_split.Length - 1;
                                 break;
                             }
-                            a += ts_split[i].ToString().Length ;
+                            a += ts_split[i].Length ;
                         }
                         for (int i = 0; i < ts_split.Length; i++)
                         {
@@ -769,10 +769,10 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             }
                             if (i == total_length)
                                 continue;
-                            new_ts += ts_split[i].ToString();
-                            new_Formula += Formula_Split[i].ToString();
+                            new_ts += ts_split[i];
+                            new_Formula += Formula_Split[i];
 
-                            t += ts_split[i].ToString().Length + 1; 
+                            t += ts_split[i].Length + 1; 
                         }
                         // When the first operand is removed, the next piece still starts with its
                         // operator. TrimStart removes that operator from the display text and Formula.
