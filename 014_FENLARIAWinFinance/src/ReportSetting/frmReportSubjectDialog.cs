@@ -668,7 +668,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                 int SelStart = txtFormula.SelectionStart;
             
 
-                int total_length = 0;//取出数据的总数
+                int removeIndex = 0;//要删除的片段序号
                 int t = 0;//取出编辑的最后
                 int q = 0;
                 int a = 0;//count
@@ -702,23 +702,23 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             q += ts_split[i].Length + 1;
                             if (SelStart == 0 && i == 0)
                             {
-                                total_length = 0;
+                                removeIndex = 0;
                                 break;
                             }
                             if (a == 0 && SelStart < ts_split[i].Length)//处理SelStart这么小的情况（在编辑框最前面）
                             {
-                                total_length = i;
+                                removeIndex = i;
                                 break;
                             }
                             if (a != 0 && a <= SelStart && SelStart < q - 1)
                             {
-                                total_length = i;
+                                removeIndex = i;
                                 break;
                             }
                             a += ts_split[i].Length ;
                         }
 
-                        // Every piece except the one at index total_length is copied back into
+                        // Every piece except the one at index removeIndex is copied back into
                         // both strings, so the operand and the operator in front of it go out
                         // together.
                         for (int i = 0; i < ts_split.Length; i++)
@@ -726,7 +726,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             if (ts_split[i].Length == 0)
                                 continue;
                             t += ts_split[i].Length + 1;
-                            if (i == total_length)
+                            if (i == removeIndex)
                                 continue;
                             new_ts += ts_split[i];
                             new_Formula += Formula_Split[i];
@@ -745,17 +745,17 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             q += ts_split[i].Length + 1;
                             if (a == 0 && SelStart <= ts_split[i].Length + 1)
                             {
-                                total_length = i;
+                                removeIndex = i;
                                 break;
                             }
                             if (a != 0 && a < SelStart && SelStart <= q - 1)
                             {
-                                total_length = i;
+                                removeIndex = i;
                                 break;
                             }
                             if (a != 0 && SelStart == Text.Length)
                             {
-                                total_length = ts_split.Length - 1;
+                                removeIndex = ts_split.Length - 1;
                                 break;
                             }
                             a += ts_split[i].Length ;
@@ -767,7 +767,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                                 this.ShowMessage("请正确选择删除的科目或者报表项目！", MsgType.Error);
                                 return;
                             }
-                            if (i == total_length)
+                            if (i == removeIndex)
                                 continue;
                             new_ts += ts_split[i];
                             new_Formula += Formula_Split[i];
