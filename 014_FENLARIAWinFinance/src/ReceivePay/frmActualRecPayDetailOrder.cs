@@ -280,7 +280,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
         /// <param name="e"></param>
         void btnSubmt_Click(object sender, EventArgs e)
         {
-            SaveData("Audit");
+            SaveData(DictionaryInfo.AccVoucher.Audit);
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // Posting asks for confirmation. Submitting for review does not.
             if (MessageBox.Show("您确认保存并记账当前凭证吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) != DialogResult.OK)
                 return;
-            SaveData("Voucher");
+            SaveData(DictionaryInfo.AccVoucher.Voucher);
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                             drProject[DictionaryInfo.CommonSource.ProCurrName] = dr[DictionaryInfo.CommonSource.CurrName];
                             drProject[DictionaryInfo.CommonSource.TotalAmount] = dr[DictionaryInfo.CommonSource.Amount];
                             drProject[DictionaryInfo.CommonSource.BusinessTypeName] = dr[DictionaryInfo.CommonSource.BusinessTypeName];
-                            drProject["Amount"] = dr["UnpayedAmount"];
+                            drProject[DictionaryInfo.CommonSource.Amount] = dr["UnpayedAmount"];
                             drProject[DictionaryInfo.CommonSource.TransferAmt] = 0;
                             drProject[DictionaryInfo.CommonSource.AmountType] = DBNull.Value;
                             drProject[DictionaryInfo.CommonSource.CurrCode] = this.currencySelect1.Value;
@@ -406,7 +406,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                             }
                             // Banlance caps how much CurrBalanceAmt puts on this row.
                             drProject[DictionaryInfo.CommonSource.Banlance] = dr["UnpayedAmount"];
-                            drProject["ProjectUnPayAmt"] = dr["UnpayedAmount"];
+                            drProject[DictionaryInfo.CommonSource.ProjectUnPayAmt] = dr["UnpayedAmount"];
                             drProject["Other"] = "";
                             dt.Rows.Add(drProject);
                         }
