@@ -264,7 +264,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         DataRow[] dtrFLs = ds.Tables["FeeApplyLending"].Select("AvCode='" + strAVCode + "'");
                         foreach (DataRow item in dtrFLs)
                         {
-                            DataRow dtrFL = item as DataRow;
+                            DataRow dtrFL = item;
                             // AmountBig is the Chinese uppercase money text derived from Amount.
                             // The Amount value is parsed from its string form.
                             dtrFL["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(
@@ -280,7 +280,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         DataRow[] dtrALs = ds.Tables["LendingAuditInfo"].Select("AvCode='" + strAVCode + "'");
                         foreach (DataRow item in dtrALs)
                         {
-                            DataRow dtrAuditInfo = item as DataRow;
+                            DataRow dtrAuditInfo = item;
                             ds.Tables["LendingAuditInfo"].Rows.Remove(dtrAuditInfo);
                         }
                     }
@@ -290,7 +290,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         DataRow[] dtrRIs = ds.Tables["RefundInfo"].Select("AvCode='" + strAVCode + "'");
                         foreach (DataRow item in dtrRIs)
                         {
-                            DataRow dtrRI = item as DataRow;
+                            DataRow dtrRI = item;
                             // Each refund amount gets a matching "Big" column holding its
                             // uppercase text for the refund form.
                             dtrRI["OldAmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(
@@ -307,7 +307,7 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
                         DataRow[] dtrFeeBacks = ds.Tables["FeeBack"].Select("AvCode='" + strAVCode + "'");
                         foreach (DataRow item in dtrFeeBacks)
                         {
-                            DataRow dtrFeeBack = item as DataRow;
+                            DataRow dtrFeeBack = item;
                             dtrFeeBack["AmountBig"] = FENLARIA.Common.DataFormat.ToCHNMoney(
                                 Convert.ToDouble(dtrFeeBack["Amount"].ToString()));
                         }
