@@ -247,17 +247,17 @@ namespace FENLARIA.Win.Finance.Controls
                 this.Tag = rows[0];
 		    }
 			//验证是否级节点
-			bool ISLasted=false;
+			bool hasChildren=false;
 			// A row counts as a leaf when no row lists it as ParentCode. The IsLastNode column is
 			// not consulted here.
 			DataRow[] sRow=this.SubTempDT.Select("ParentCode='"+node.Name+"'");
 			if(sRow.Length>0)
 			{
 				MessageBox.Show("请选择末级科目！","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
-				ISLasted=true;
+				hasChildren=true;
 				return;
 			}
-			if (ISLasted==false)
+			if (hasChildren==false)
 			{
 				// Setting DialogResult to OK is what tells the caller to read Tag as the chosen
 				// row.
