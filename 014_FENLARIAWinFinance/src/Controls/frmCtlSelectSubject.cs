@@ -42,14 +42,14 @@ namespace FENLARIA.Win.Finance.Controls
             {
                 DevExpress.XtraTab.XtraTabPage tabpage = null;
                 DataRow[] rowsParent = null;
-                DataRow[] rowsq = null;
+                DataRow[] childRows = null;
                 // Top-level categories are the rows whose ParentCode is '0'. A category gets a tab
                 // only if at least one row names it as parent, so empty categories never show.
                 rowsParent = dt.Select("ParentCode='0'");
                 foreach (DataRow drParent in rowsParent)
                 {
-                    rowsq = dt.Select("ParentCode='" + drParent["SubjectSetCode"] + "'");
-                    if (rowsq.Length > 0)
+                    childRows = dt.Select("ParentCode='" + drParent["SubjectSetCode"] + "'");
+                    if (childRows.Length > 0)
                     {
                         tabpage = new XtraTabPage();
                         tabpage.Name = drParent["SubjectSetCode"].ToString();
