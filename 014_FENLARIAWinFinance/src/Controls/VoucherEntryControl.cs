@@ -216,12 +216,11 @@ namespace FENLARIA.Win.Finance.Controls
             {
                 foreach (DataRow dr in thisData.Tables["AccVoucherDetail"].Rows)
                 {
-                    DataRow myrow = dr;
-                    DataRow[] myrows = thisData.Tables["AccAssistItemDetail"].Select("DetailCode='" + myrow["DetailCode"] + "'");
+                    DataRow[] myrows = thisData.Tables["AccAssistItemDetail"].Select("DetailCode='" + dr["DetailCode"] + "'");
                     if (myrows.Length > 0)
                     {
                         foreach (DataRow ddr in myrows)
-                            ddr["Orientation"] = myrow["Orientation"];
+                            ddr["Orientation"] = dr["Orientation"];
                     }
                 }
             }
