@@ -963,8 +963,8 @@ namespace FENLARIA.Win.Finance.AccountingSubject
         {
             // The recursion starts at the subject's own code. Each pass takes the detail rows
             // whose ParentNode is the current node.
-            DataRow[] rowdy = Convertdt.Select("ParentNode='" + ParentRoot + "'");
-            foreach (DataRow dr in rowdy)
+            DataRow[] childRows = Convertdt.Select("ParentNode='" + ParentRoot + "'");
+            foreach (DataRow dr in childRows)
             {
                 string _ParentCode = string.Empty;
                 string _NodesPath = string.Empty;
