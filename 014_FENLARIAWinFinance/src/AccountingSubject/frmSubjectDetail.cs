@@ -801,7 +801,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     //更改科目，
                     if (txtActiveInd.EditValue.ToString() == "N") //判断要停用科目所有下级包括此级科目是否都末使用 
                     {
-                        Boolean p = false;
+                        Boolean hasBalance = false;
                         // A subject can be stopped only if it and every row whose NodesPath
                         // contains its code have a zero balance.
                         DataRow[] drs = Data.Tables[0].Select("NodesPath like '%" + FocusedDataRow["SubjectSetCode"] + "%' or SubjectSetCode='" + FocusedDataRow["SubjectSetCode"] + "'");
@@ -809,11 +809,11 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                         {
                             if (dr["NowBalanceAmt"] != null && Convert.ToDecimal (dr["NowBalanceAmt"].ToString()) != 0)
                             {
-                                p = true;
+                                hasBalance = true;
                                 break;
                             }
                         }
-                        if (p)
+                        if (hasBalance)
                         {
                             this.ShowMessage("当前科目或者下级科目已经使用，不能设置为停用！", frmBase.MsgType.Infomation);
                             return;
