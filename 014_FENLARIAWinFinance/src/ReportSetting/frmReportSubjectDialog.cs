@@ -418,13 +418,13 @@ namespace FENLARIA.Win.Finance.ReportSetting
                                 // Report lines are checked for duplicates against whole operands,
                                 // e.g. "I_3", so "I_3" is not confused with "I_31".
                                 string[] s = Formula.Split(split);
-                                bool b = false;
+                                bool alreadyInFormula = false;
                                 foreach (string si in s)
                                 {
                                     if (si == "I_" + treeList2.FocusedNode.GetValue(treeListColumn3).ToString())
-                                        b = true;
+                                        alreadyInFormula = true;
                                 }
-                                if (b)
+                                if (alreadyInFormula)
                                 {
                                     this.ShowMessage("已经存在当前选择的报表项目！", MsgType.Error);
                                     return;
@@ -447,13 +447,13 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             {
                                 #region 重复验证代码
                                 string[] s = Formula.Split(split);
-                                bool b = false;
+                                bool alreadyInFormula = false;
                                 foreach (string si in s)
                                 {
                                     if (si == "I_" + treeList2.FocusedNode.GetValue(treeListColumn3).ToString())
-                                        b = true;
+                                        alreadyInFormula = true;
                                 }
-                                if (b)
+                                if (alreadyInFormula)
                                 {
                                     this.ShowMessage("已经存在当前选择的报表项目！", MsgType.Error);
                                     return;
@@ -491,13 +491,13 @@ namespace FENLARIA.Win.Finance.ReportSetting
 
                             { //防止重复添加
                                 string[] s = Formula.Split(split);
-                                bool b = false;
+                                bool alreadyInFormula = false;
                                 foreach (string si in s)
                                 {
                                     if (si == "I_" + treeList2.FocusedNode.GetValue(treeListColumn3).ToString())
-                                        b = true;
+                                        alreadyInFormula = true;
                                 }
-                                if (b)
+                                if (alreadyInFormula)
                                 {
                                     this.ShowMessage("已经存在当前选择的报表项目！", MsgType.Error);
                                     return;
