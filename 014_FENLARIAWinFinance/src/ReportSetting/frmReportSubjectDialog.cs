@@ -354,7 +354,7 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             // the operator that sits at the caret in the display text.
                             string front_new_formula = "";
                             for (int i = 0; i < j - 1; i++)
-                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(front_new_formula.Length + Formula_split[i].ToString().Length, 1);
+                                front_new_formula += Formula_split[i] + Formula.Substring(front_new_formula.Length + Formula_split[i].Length, 1);
                             front_new_formula = front_new_formula + "S_" + treeList1.FocusedNode.GetValue(treeListColumn2) + Text.Substring(SelStart, 1);
 
                             // f adds up each piece's length plus one for its operator, so f - 1
@@ -364,13 +364,13 @@ namespace FENLARIA.Win.Finance.ReportSetting
                             int f = 0;
                             for (int i = 0; i < Formula_split.Length; i++)
                             {
-                                f = f + Formula_split[i].ToString().Length + 1;
+                                f = f + Formula_split[i].Length + 1;
                                 if (j - 1 <= i)
                                 {
                                     if (Formula.Length > f)
-                                        front_new_formula = front_new_formula + Formula_split[i].ToString() + Formula.Substring(f - 1, 1);
+                                        front_new_formula = front_new_formula + Formula_split[i] + Formula.Substring(f - 1, 1);
                                     else
-                                        front_new_formula += Formula_split[i].ToString();
+                                        front_new_formula += Formula_split[i];
                                 }
                             }
                             Formula = front_new_formula;
@@ -513,20 +513,20 @@ namespace FENLARIA.Win.Finance.ReportSetting
 
                             string front_new_formula = "";
                             for (int i = 0; i < j - 1; i++)
-                                front_new_formula += Formula_split[i].ToString() + Formula.Substring(front_new_formula.Length + Formula_split[i].ToString().Length, 1);
+                                front_new_formula += Formula_split[i] + Formula.Substring(front_new_formula.Length + Formula_split[i].Length, 1);
 
                             front_new_formula = front_new_formula + "I_" + treeList2.FocusedNode.GetValue(treeListColumn3) + Text.Substring(SelStart, 1);
 
                             int f = 0;
                             for (int i = 0; i < Formula_split.Length; i++)
                             {
-                                f = f + Formula_split[i].ToString().Length + 1;
+                                f = f + Formula_split[i].Length + 1;
                                 if (j - 1 <= i)
                                 {
                                     if (Formula.Length > f)
-                                        front_new_formula = front_new_formula + Formula_split[i].ToString() + Formula.Substring(f - 1, 1);
+                                        front_new_formula = front_new_formula + Formula_split[i] + Formula.Substring(f - 1, 1);
                                     else
-                                        front_new_formula += Formula_split[i].ToString();
+                                        front_new_formula += Formula_split[i];
                                 }
                             }
                             Formula = front_new_formula;
