@@ -301,7 +301,6 @@ namespace FENLARIA.Win.Finance.Controls
                 else
                     MinYear = CvDAL.ServerDate.Year;
 
-                ArrayList arrypriod = new ArrayList();
                 // The year dropdown offers 50 years beginning at MinYear.
                 for (int i = MinYear; i < MinYear+50; i++)
                 {

@@ -73,7 +73,6 @@ namespace FENLARIA.Win.Finance.ReportManagement
             else
                 iYear = ReportDAL.ServerDate.Year;
 
-            ArrayList year = new ArrayList();
             for (int i = iYear; i < iYear + 50; i++)
             {
                 txtYearfrom.Properties.Items.Add(i);

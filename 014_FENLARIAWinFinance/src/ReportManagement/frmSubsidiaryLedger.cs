@@ -186,7 +186,6 @@ namespace FENLARIA.Win.Finance.ReportManagement
             {
                 year = this.ReportDAL.ServerDate.Year;
             }
-            ArrayList items = new ArrayList();
             // Fifty consecutive years are offered, e.g. 2010 through 2059 for a start year of
             // 2010.
             for (int i = year; i < (year + 50); i++)

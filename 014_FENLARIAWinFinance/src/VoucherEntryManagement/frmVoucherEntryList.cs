@@ -39,7 +39,6 @@ namespace FENLARIA.Win.Finance.VoucherEntryManagement
             // selectable. The list always holds 50 years.
             if (InitialStatus == "Finished")
                 startCbxYear = Convert.ToInt32( strFirstAccountPeriod.Substring(0, 4));
-            System.Collections.ArrayList al = new System.Collections.ArrayList();
             for (int i = startCbxYear; i < startCbxYear + 50; i++)
             {
                 txtYear.Properties.Items.Add(i);
