@@ -672,7 +672,6 @@ namespace FENLARIA.Win.Finance.ReportSetting
                 int t = 0;//取出编辑的最后
                 int q = 0;
                 int a = 0;//count
-                int b = 0;
                 string new_ts = "";
                 string new_Formula = "";
                 // Each operator is split off together with the operand that follows it. "A+B-C"
