@@ -235,7 +235,7 @@ namespace FENLARIA.Win.OA.Car
             {
                 this.dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Approving";
 
-                // Status is already "Approving" in the row. When the list is at AuditYes nothing
+                // Status is already "Approving" in the row. When the list is at Agreeed nothing
                 // is saved here, and the form stays open for a second-review submission.
                 if (this.gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
                 {
@@ -257,7 +257,7 @@ namespace FENLARIA.Win.OA.Car
                 {//成功
                     this.Message(SysMessageInfo.Custom, "审批成功！");
                     // The claim is reloaded so the approval list shows the rows just saved. The
-                    // form closes unless the reloaded status is AuditYes; in that case the
+                    // form closes unless the reloaded status is Agreeed; in that case the
                     // approver stays to pick a reviewer.
                     LoadData();
                     if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed)
@@ -296,7 +296,7 @@ namespace FENLARIA.Win.OA.Car
 
         /// <summary>
         /// In both branches btnAudit stays hidden. Close is also hidden when the approver may set
-        /// AuditYes and the list is at AuditYes.
+        /// AuditYes and the list is at Agreeed.
         /// </summary>
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {

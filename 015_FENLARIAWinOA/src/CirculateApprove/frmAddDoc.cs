@@ -251,7 +251,7 @@ namespace FENLARIA.Win.OA.CirculateApprove
                     string sType = ((Common.Controls.TextValue)dlType.SelectedItem).Value.ToString();
                     FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL tempDAL = new FENLARIA.BusinessRules.OfficeManagerment.DocumentTempleteDAL();
                     System.Data.DataTable dt3 = tempDAL.GetInfoList("DocumentTemplete", UserInfo.CustCode, "", sType).Tables[0];
-                    // ReplaceRows drops the earlier templates, unlike the AppendRows used at load.
+                    // DataBind clears the list first, so the earlier group's templates are dropped.
                     this.DataBind(dlTypeName, dt3.DefaultView, "TempleteName", "TempleteID", DataBindType.默认);
 
                 }

@@ -769,7 +769,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             try
             {
-                // Approving does nothing while the list is in the Recover state, so the row status
+                // Approving does nothing while the list is in the Empty state, so the row status
                 // is left unchanged.
                 if (AuditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
                 {
@@ -797,7 +797,7 @@ namespace FENLARIA.Win.OA.FeeApply
                     // The data is reloaded before the status check below. The decision to close is
                     // then based on the saved audit state, not the values held before saving.
                     LoadData();
-                    // The form stays open when the audit state is Recover, so the reviewer can
+                    // The form stays open when the audit state is Empty, so the reviewer can
                     // continue. In every other state it closes with OK.
                     if (AuditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
                     {
@@ -847,7 +847,7 @@ namespace FENLARIA.Win.OA.FeeApply
         private void gvApproval_StatusChanged(object sender, EventArgs e)
         {
             // btnAudit is hidden in both branches. btnClose is hidden only when IsSetAuditYes is
-            // set and the status is Recover.
+            // set and the status is Empty.
             if (AuditInfoList.IsSetAuditYes && AuditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Empty)
             {
                 btnAudit.Visible = false;

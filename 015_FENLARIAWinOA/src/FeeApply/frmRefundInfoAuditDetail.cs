@@ -219,7 +219,7 @@ namespace FENLARIA.Win.OA.FeeApply
         {
             try
             {
-                // Audit runs only while the approval list has not reached Success. Otherwise only
+                // Audit runs only while the approval list has not reached Agreeed. Otherwise only
                 // the row's status changes and nothing is saved here.
                 dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Approving";
                 if (gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
@@ -244,7 +244,7 @@ namespace FENLARIA.Win.OA.FeeApply
                 {
                     Message(SysMessageInfo.Custom, "审批成功！");
                     // The claim is reloaded so that the approval list shows the new step. The form
-                    // closes only while that status is not Success, and stays open when it is.
+                    // closes only while that status is not Agreeed, and stays open when it is.
                     LoadData();
                     if (this.gvApproval.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed)
                     {
@@ -282,7 +282,7 @@ namespace FENLARIA.Win.OA.FeeApply
         //审批列表状态修改事件
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {
-            // btnClose is hidden only when a "yes" audit has been set and the status is Success.
+            // btnClose is hidden only when a "yes" audit has been set and the status is Agreeed.
             // btnAudit is hidden in both branches.
             if (this.gvApproval.IsSetAuditYes && this.gvApproval.Status == AuditInfoList.StatusEnum.Agreeed)
             {

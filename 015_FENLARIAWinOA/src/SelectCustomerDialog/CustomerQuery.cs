@@ -253,7 +253,7 @@ namespace FENLARIA.Win.OA.SelectCustomerDialog
         public string DcboTrade
         {
             // Returns the selected index as text, so "-1" when nothing is selected; with the Load
-            // default of SelectSpace, index 0 is the inserted "请选择" entry, not "供应商".
+            // default of 默认, index 0 is the inserted "请选择" entry, not "供应商".
             get { return cboTrade.SelectedIndex.ToString(); }
         }
 
