@@ -237,7 +237,7 @@ namespace FENLARIA.Win.OA.FeeApply
                 strApplyBy = txtApplyBy.Text.Trim();
             if (strActionType == "Apply")
             {
-                // The last two arguments are "Edit" here and "Audit" below. Otherwise the filters
+                // The Option argument is "Edit" here and "Audit" below. Otherwise the filters
                 // are passed the same way.
                 dsRefundInfo = cFeeApplyDAL.GetRefundInfoList(strOrderType, txtRefundCode.Text, txtDeptName.Value, strApplyBy,
                     dtFrDate.Text, dtToDate.Text, "", "", "", sStatus,
