@@ -49,11 +49,10 @@ namespace FENLARIA.Win.OA.CirculateApprove
 
         protected void Save()
         {
-            System.Data.DataTable st = new System.Data.DataTable();
             System.Data.DataRow drCur;
             // The blank table from DataCache supplies the DocumentInfo schema. DocumentId stays
             // empty and the id comes back from UpdateDocumentInfo.
-            st = FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetBlankData("DocumentInfo").Tables[0];
+            System.Data.DataTable st = FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetBlankData("DocumentInfo").Tables[0];
             drCur = st.NewRow();
             drCur.BeginEdit();
 
@@ -141,9 +140,8 @@ namespace FENLARIA.Win.OA.CirculateApprove
                 {
                     MyCustomerMod ct = new MyCustomerMod(dr);
 
-                    System.Data.DataTable st = new System.Data.DataTable();
                     System.Data.DataRow drCur;
-                    st = FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetBlankData("DocumentSendInfo").Tables[0];
+                    System.Data.DataTable st = FENLARIA.BusinessRules.Common.DataCache.GetInstance().GetBlankData("DocumentSendInfo").Tables[0];
                     drCur = st.NewRow();
 
                     drCur["SendDeptId"] = UserInfo.DeptId;

@@ -48,11 +48,10 @@ namespace FENLARIA.Win.OA.Messaging
                     this.txtEmp.Text = dt.Rows[0]["SendByName"].ToString();
                     // The cast requires SendTime to be a DateTime. A DBNull value throws here.
                     this.txtSendDate.Text = ((DateTime)dt.Rows[0]["SendTime"]).ToString("yyyy-MM-dd HH:mm");
-                    DataTable dtD = new DataTable();
                     // This assumes a reader row already exists for this message and the current
                     // employee. With no row, Rows[0] throws, the catch swallows it, and the view
                     // is neither marked read nor counted.
-                    dtD = AnnDAL.GetSMSReadByID(PKID, UserInfo.EmployeeID).Tables[0];
+                    DataTable dtD = AnnDAL.GetSMSReadByID(PKID, UserInfo.EmployeeID).Tables[0];
                     dtD.Rows[0]["ReadInd"] = "Y";
                     dtD.Rows[0]["ReadTime"] = AnnDAL.ServerDate;
                     // Readcount is parsed from text and incremented, for example "2" becomes 3. A
@@ -78,8 +77,7 @@ namespace FENLARIA.Win.OA.Messaging
             }
 
             DataSet ds = new DataSet();
-            DataTable dtTemp = new DataTable();
-            dtTemp = DataCache.GetInstance().GetBlankData(new object[] { "SMSInfo" }).Tables[0];
+            DataTable dtTemp = DataCache.GetInstance().GetBlankData(new object[] { "SMSInfo" }).Tables[0];
 
             DataRow drTemp = dtTemp.NewRow();
 
@@ -111,8 +109,7 @@ namespace FENLARIA.Win.OA.Messaging
 
         private void ReaderLog(DataSet ds)
         {
-            DataTable dtTemp = new DataTable();
-            dtTemp = DataCache.GetInstance().GetBlankData(new object[] { "SMSReader" }).Tables[0];
+            DataTable dtTemp = DataCache.GetInstance().GetBlankData(new object[] { "SMSReader" }).Tables[0];
 
             DataRow drTemp = dtTemp.NewRow();
 
