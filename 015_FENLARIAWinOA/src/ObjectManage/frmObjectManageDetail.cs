@@ -235,9 +235,8 @@ namespace FENLARIA.Win.OA.ObjectManage
                     signDataSet.Tables[1].Rows[0]["Status"] = "Accepted";
                     signDataSet.Tables[1].Rows[0]["TransType"] = transType;
                 }
-                string reg = string.Empty;
                 // If GetObjectByCode returned null, that null is passed straight to SaveObject.
-                reg = objectInfoDal.SaveObject(signDataSet);
+                string reg = objectInfoDal.SaveObject(signDataSet);
                 ShowMsgInfo(reg, "Sign");
             }
             catch (Exception ex)
@@ -293,8 +292,7 @@ namespace FENLARIA.Win.OA.ObjectManage
                 // everything unsaved.
                 if (Message(SysMessageInfo.CustomConfirm, new string[] { "确认发送此物件吗？" }) == DialogResult.OK)
                 {
-                    string reg = string.Empty;
-                    reg = objectInfoDal.SaveObject(sendDataSet);
+                    string reg = objectInfoDal.SaveObject(sendDataSet);
                     ShowMsgInfo(reg, "Send");
                 }
             }
@@ -323,8 +321,7 @@ namespace FENLARIA.Win.OA.ObjectManage
                     ReturnDataSet.Tables[1].Rows[0]["Status"] = "Refuse";
                     ReturnDataSet.Tables[1].Rows[0]["TransType"] = transType;
                 }
-                string reg = string.Empty;
-                reg = objectInfoDal.SaveObject(ReturnDataSet);
+                string reg = objectInfoDal.SaveObject(ReturnDataSet);
                 ShowMsgInfo(reg, "Refuse");
             }
             catch (Exception ex)

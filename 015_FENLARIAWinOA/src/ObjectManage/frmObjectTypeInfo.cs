@@ -39,9 +39,8 @@ namespace FENLARIA.Win.OA.ObjectManage
             DevExpress.XtraEditors.RadioGroup rgStatus = sender as DevExpress.XtraEditors.RadioGroup;
             if (rgStatus.EditValue.ToString() == "N")
             {
-                string typeCode = string.Empty;
                 bool checkResult=false;
-                typeCode = gvObjectTypeInfo.GetFocusedRowCellDisplayText("TypeCode");
+                string typeCode = gvObjectTypeInfo.GetFocusedRowCellDisplayText("TypeCode");
                 if (!string.IsNullOrEmpty(typeCode))
                     checkResult=cObjectInfoDAL.CheckObjectTypeIsExist(typeCode);
                 if(checkResult)
