@@ -713,8 +713,7 @@ namespace FENLARIA.Win.OA.Attendance
         private void btnDataPreview_Click(object sender, EventArgs e)
         {
             if (CheckColRelation() == false) return;
-            DataTable dt = new DataTable();
-            dt = ReadFileContent();
+            DataTable dt = ReadFileContent();
             // Null means the row processing already showed its message.
             if (dt == null) return;
             //替换掉列名
@@ -745,8 +744,7 @@ namespace FENLARIA.Win.OA.Attendance
         private void btnImport_Click(object sender, EventArgs e)
         {
             if (CheckColRelation() == false) return;
-            DataTable dt = new DataTable();
-            dt = ReadFileContent();
+            DataTable dt = ReadFileContent();
             if (dt == null) return;
             DataSet ds = new DataSet();
             // The returned DataSet owns a copy of the table, which is independent of the local dt.

@@ -91,10 +91,9 @@ namespace FENLARIA.Win.OA.Conference
 
 				#region 参加人
 				string deletedName = string.Empty;
-				DataTable dt = new DataTable();
 				// The new notices are collected in a clone of AttendNotice because rows cannot be
 				// added to the table being enumerated; they are merged in after the loop.
-				dt = ds.Tables["AttendNotice"].Clone();
+				DataTable dt = ds.Tables["AttendNotice"].Clone();
 				DataRow row;
 				foreach (DataRow r in ds.Tables["ConferAttend"].Rows)
 				{
