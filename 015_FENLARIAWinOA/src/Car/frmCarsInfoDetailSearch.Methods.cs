@@ -289,7 +289,7 @@ namespace FENLARIA.Win.OA.Car
             // The totals panel is shown only for grids that have an Amount column. It is moved
             // onto the current page, and the grid is brought to the front so the panel does not
             // cover it.
-            if (((Jalrivel.WinUI.ThirdControls.DXGridView)((Jalrivel.WinUI.ThirdControls.DXGridControl)carObj.GCs[index]).MainView).Columns.ColumnByFieldName("Amount") != null)
+            if (((Jalrivel.WinUI.ThirdControls.DXGridView)carObj.GCs[index].MainView).Columns.ColumnByFieldName("Amount") != null)
             {
                 tcTotal.Visible = true;
                 e.Page.Controls.Add(tcTotal);
