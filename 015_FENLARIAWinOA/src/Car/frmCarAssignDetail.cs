@@ -761,7 +761,7 @@ namespace FENLARIA.Win.OA.Car
             // and park fees, each counted only when its Tag is false, that is when the car's
             // CarCostSet is not "OilCost". Example: 120 km at MileCost 1.5 with road 20 and park
             // 10 gives 120 × 1.5 + 20 + 10 = 210. With no car picked the Tags are null, so the
-            // rate parses as "0" and both fees are added as typed.
+            // rate parses as "0" and both fees are left out.
             this.speTotalFees.Value = this.speMileCount.Value *
                decimal.Parse(this.layUse.Tag != null && !this.layUse.Tag.ToString().Equals("") ? this.layUse.Tag.ToString() : "0") +
                ((this.speRoadFees.Tag != null && !(bool)this.speRoadFees.Tag) ? this.speRoadFees.Value : 0) +
