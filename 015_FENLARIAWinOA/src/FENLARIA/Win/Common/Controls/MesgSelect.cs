@@ -241,8 +241,8 @@ namespace FENLARIA.Win.Common.Controls
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            string Text = "";
-            string ids = "";
+            string itemText = "";
+            string itemId = "";
             if (this.lst2.SelectedItem != null)
             {
                 ArrayList items = new ArrayList();
@@ -251,8 +251,8 @@ namespace FENLARIA.Win.Common.Controls
                     // The stored text gets a leading space, e.g. "Li Ming" becomes " Li Ming".
                     // Duplicates are found by Value, not by text, so the space does not affect
                     // matching.
-                    Text = Text + " " + ((TextValue)this.lst2.SelectedItem).Text;
-                    ids = ((TextValue)this.lst2.SelectedItem).Value.ToString();
+                    itemText = itemText + " " + ((TextValue)this.lst2.SelectedItem).Text;
+                    itemId = ((TextValue)this.lst2.SelectedItem).Value.ToString();
 
 
                     bool isExiste = false;
@@ -260,14 +260,14 @@ namespace FENLARIA.Win.Common.Controls
                     {
                         // The comparison only matches when Value is a string. Items are built from
                         // EmployeeId, so a person already in lst3 is not added again.
-                        if (Item.Value as string == ids)
+                        if (Item.Value as string == itemId)
                         {
                             isExiste = true;
                             break;
                         }
                     }
                     if (!isExiste)
-                        items.Add(new TextValue(Text, ids));
+                        items.Add(new TextValue(itemText, itemId));
 
                 }
                 this.lst3.Items.AddRange(items.ToArray());
@@ -297,26 +297,26 @@ namespace FENLARIA.Win.Common.Controls
         /// </summary>
         private void lst2_DoubleClick(object sender, EventArgs e)
         {
-            string Text = "";
-            string ids = "";
+            string itemText = "";
+            string itemId = "";
             if (this.lst2.SelectedItem != null)
             {
                 ArrayList items = new ArrayList();
                 if (this.lst2.SelectedItem is TextValue)
                 {
-                    Text = Text + " " + ((TextValue)this.lst2.SelectedItem).Text;
-                    ids = ((TextValue)this.lst2.SelectedItem).Value.ToString();
+                    itemText = itemText + " " + ((TextValue)this.lst2.SelectedItem).Text;
+                    itemId = ((TextValue)this.lst2.SelectedItem).Value.ToString();
                     bool isExiste = false;
                     foreach (TextValue Item in this.lst3.Items)
                     {
-                        if (Item.Value as string == ids)
+                        if (Item.Value as string == itemId)
                         {
                             isExiste = true;
                             break;
                         }
                     }
                     if (!isExiste)
-                        items.Add(new TextValue(Text, ids));
+                        items.Add(new TextValue(itemText, itemId));
 
                 }
                 this.lst3.Items.AddRange(items.ToArray());
@@ -349,28 +349,28 @@ namespace FENLARIA.Win.Common.Controls
 
         private void btnAllAdd_Click(object sender, EventArgs e)
         {
-            string Text = "";
-            string ids = "";
+            string itemText = "";
+            string itemId = "";
             ArrayList items = new ArrayList();
             // New items are collected first and added in one AddRange after the loop. Each item is
             // checked only against what lst3 held before this click.
             foreach (TextValue s in this.lst2.Items)
             {
-                Text = "";
-                ids = "";
+                itemText = "";
+                itemId = "";
                 bool isExiste = false;
-                Text = " " + s.Text;
-                ids = s.Value.ToString();
+                itemText = " " + s.Text;
+                itemId = s.Value.ToString();
                 foreach (TextValue Item in this.lst3.Items)
                 {
-                    if (Item.Value as string == ids)
+                    if (Item.Value as string == itemId)
                     {
                         isExiste = true;
                         break;
                     }
                 }
                 if (!isExiste)
-                    items.Add(new TextValue(Text, ids));
+                    items.Add(new TextValue(itemText, itemId));
             }
             this.lst3.Items.AddRange(items.ToArray());
         }
