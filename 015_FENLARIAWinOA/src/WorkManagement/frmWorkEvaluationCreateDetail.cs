@@ -129,7 +129,7 @@ namespace FENLARIA.Win.OA.WorkManagement
         /// </summary>
         void SaveData()
         {
-            bool isbool = false;
+            bool saved = false;
             DataSet dsSave = new DataSet();
             DataTable dt = TaskDAL.GetWorkEvaluationByKeyID(strKeyCode).Tables[0];
             DataTable dtTask = TaskDAL.GetWorkTaskByTask(strTaskID).Tables[0];
@@ -139,8 +139,8 @@ namespace FENLARIA.Win.OA.WorkManagement
              // evaluation row.
              DataRow dr;
             // The save messages are called with a single empty argument.
-            string[] shuju = new string[1];
-            shuju[0] = string.Empty;
+            string[] messageArgs = new string[1];
+            messageArgs[0] = string.Empty;
             if (strAction == "Add")
             {
                 if (dt.PrimaryKey.Length < 1)
@@ -229,17 +229,17 @@ namespace FENLARIA.Win.OA.WorkManagement
                 dsSave.Tables.Add(dtTask.Copy());
             }
             if (dsSave.Tables.Count > 0)
-                isbool = TaskDAL.SaveWorkEvaluation(dsSave);
+                saved = TaskDAL.SaveWorkEvaluation(dsSave);
 
-            if (isbool)
+            if (saved)
             {
-                Message(SysMessageInfo.SAVE,shuju );
+                Message(SysMessageInfo.SAVE,messageArgs );
                 // DialogResult is set only on success, so the caller sees OK only when the save
                 // went through.
                 DialogResult = DialogResult.OK;
             }
             else
-                Message(SysMessageInfo.SAVE_N,shuju );
+                Message(SysMessageInfo.SAVE_N,messageArgs );
         }
     }
 }
