@@ -236,8 +236,8 @@ namespace FENLARIA.Win.OA.ObjectManage
                     signDataSet.Tables[1].Rows[0]["TransType"] = transType;
                 }
                 // If GetObjectByCode returned null, that null is passed straight to SaveObject.
-                string reg = objectInfoDal.SaveObject(signDataSet);
-                ShowMsgInfo(reg, "Sign");
+                string saveResult = objectInfoDal.SaveObject(signDataSet);
+                ShowMsgInfo(saveResult, "Sign");
             }
             catch (Exception ex)
             {
@@ -292,8 +292,8 @@ namespace FENLARIA.Win.OA.ObjectManage
                 // everything unsaved.
                 if (Message(SysMessageInfo.CustomConfirm, new string[] { "确认发送此物件吗？" }) == DialogResult.OK)
                 {
-                    string reg = objectInfoDal.SaveObject(sendDataSet);
-                    ShowMsgInfo(reg, "Send");
+                    string saveResult = objectInfoDal.SaveObject(sendDataSet);
+                    ShowMsgInfo(saveResult, "Send");
                 }
             }
             catch (Exception ex)
@@ -321,8 +321,8 @@ namespace FENLARIA.Win.OA.ObjectManage
                     ReturnDataSet.Tables[1].Rows[0]["Status"] = "Refuse";
                     ReturnDataSet.Tables[1].Rows[0]["TransType"] = transType;
                 }
-                string reg = objectInfoDal.SaveObject(ReturnDataSet);
-                ShowMsgInfo(reg, "Refuse");
+                string saveResult = objectInfoDal.SaveObject(ReturnDataSet);
+                ShowMsgInfo(saveResult, "Refuse");
             }
             catch (Exception ex)
             {
