@@ -218,7 +218,7 @@ namespace FENLARIA.Win.OA.Car
             {
                 this.btnEmployeeName.Text = "";
                 this.btnEmployeeName.Value = "";
-                this.cboStatus.Value = "WaitApprove";
+                this.cboStatus.Value = AuditInfoList.StatusEnum.WaitApprove.ToString();
             }
             else
             {
