@@ -484,7 +484,7 @@ namespace FENLARIA.Win.OA.FeeApply
                         case SysString.New_Summit: case SysString.Edit_Summit: base.Message(SysMessageInfo.Submit, string.Empty); break;
                         case SysString.Edit_Cancel: base.Message(SysMessageInfo.CANCEL, string.Empty); break;
                     }
-                    // A draft save closes the form without DialogResult.OK; every other successful
+                    // An Edit_Draft save closes without DialogResult.OK; every other successful
                     // action reports OK to the caller.
                     if (Action != SysString.Edit_Draft)
                     {
