@@ -1109,15 +1109,15 @@ namespace FENLARIA.Win.OA.Car
             System.Data.DataTable dtIndDesc = this.DataCache.GetBaseData(FENLARIA.Common.BaseDataCache.SysIndDesc);
             // Only TruckFeeSubject entries from the cached base data feed the item lookup; rows
             // are copied into a clone so that sorting by sno does not change the cached table.
-            System.Data.DataRow[] dr1 = dtIndDesc.Select("IndType = 'TruckFeeSubject'");
+            System.Data.DataRow[] feeSubjectRows = dtIndDesc.Select("IndType = 'TruckFeeSubject'");
             System.Data.DataTable dtIndType = dtIndDesc.Clone();
-            for (int i = 0; i < dr1.Length; i++)
+            for (int i = 0; i < feeSubjectRows.Length; i++)
             {
                 System.Data.DataRow drNewRow = dtIndType.NewRow();
 
                 for (int j = 0; j < dtIndType.Columns.Count; j++)
                 {
-                    drNewRow[j] = dr1[i][j];
+                    drNewRow[j] = feeSubjectRows[i][j];
                 }
                 dtIndType.Rows.Add(drNewRow);
             }

@@ -218,8 +218,8 @@ namespace FENLARIA.Win.OA.CirculateApprove
                       }
                       // Runs after InitForm has shown btnReceive, and hides it again when no row
                       // is still waiting for acceptance.
-                      DataRow[] dr1 = ds.Tables["DocumentSendInfo"].Select("SendStatus = 'WaitAccept' ");
-                      if (dr1.Length == 0)
+                      DataRow[] waitingRows = ds.Tables["DocumentSendInfo"].Select("SendStatus = 'WaitAccept' ");
+                      if (waitingRows.Length == 0)
                       {
                           btnReceive.Visible = false;
                       }
