@@ -207,7 +207,7 @@ namespace FENLARIA.Win.OA.Conference
 
              Win.Common.SelectEmployeeDialog selectEmployeeDialog = new Win.Common.SelectEmployeeDialog(Win.Common.SelectType.Radio, "", false, false,"",exceptIds);
              FENLARIA.Common.EmployeeInfoMod employee;
-             DataRow drv1;
+             DataRow readerRow;
 
              
 
@@ -218,19 +218,19 @@ namespace FENLARIA.Win.OA.Conference
                      foreach (DataRow drv in (selectEmployeeDialog.Tag as DataTable).Rows)
                      {
                          employee = new FENLARIA.Common.EmployeeInfoMod(drv);
-                         drv1 = dtSource.NewRow();
-                         drv1["EmployeeID"] = employee.EmployeeId;
-                         drv1["EmployeeName"] = employee.EmployeeName;
-                         drv1["DeptCode"] = employee.DeptId;
-                         drv1["DeptName"] = employee.GetValue("DeptName").ToString();
-                         drv1["PositionCode"] = employee.PositionId;
-                         drv1["PositionName"] = employee.GetValue("PositionName").ToString();
+                         readerRow = dtSource.NewRow();
+                         readerRow["EmployeeID"] = employee.EmployeeId;
+                         readerRow["EmployeeName"] = employee.EmployeeName;
+                         readerRow["DeptCode"] = employee.DeptId;
+                         readerRow["DeptName"] = employee.GetValue("DeptName").ToString();
+                         readerRow["PositionCode"] = employee.PositionId;
+                         readerRow["PositionName"] = employee.GetValue("PositionName").ToString();
                          // Rows added from the picker are marked as reader-only and new, and start
                          // checked, so they are sent unless unticked.
-                         drv1["OnlyReader"] = "Y";
-                         drv1["NewReader"] = true;
-                         drv1["isSelect"] = true;
-                         dtSource.Rows.Add(drv1);
+                         readerRow["OnlyReader"] = "Y";
+                         readerRow["NewReader"] = true;
+                         readerRow["isSelect"] = true;
+                         dtSource.Rows.Add(readerRow);
 
                      }
                  }
