@@ -295,8 +295,8 @@ namespace FENLARIA.Win.OA.Car
         }
 
         /// <summary>
-        /// In both branches btnAudit stays hidden. Close is also hidden when the approver may set
-        /// AuditYes and the list is at Agreeed.
+        /// In both branches btnAudit stays hidden. Close is also hidden when IsSetAuditYes
+        /// is true and the list is at Agreeed.
         /// </summary>
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {

@@ -1902,7 +1902,7 @@ namespace FENLARIA.Win.OA.Car
 
         /// <summary>
         /// Allows only digits, Backspace (8) and '.' (46). The single-dot check only applies when
-        /// the sender is a WinForms TextBox.
+        /// the sender is a Control.
         /// </summary>
         public void CheckNumericType(object sender, KeyPressEventArgs e)
         {

@@ -31,7 +31,7 @@ namespace FENLARIA.Win.OA.Conference
 
 
         /// <summary>
-        /// 操作标识(Notice or AddReader)
+        /// 操作标识(Notice or record)
         /// </summary>
         private string operation = string.Empty;
 
