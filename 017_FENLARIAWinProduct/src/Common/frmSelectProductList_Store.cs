@@ -129,10 +129,10 @@ namespace FENLARIA.Win.Product.Common
                             //包含在会写的数据集中
                             if (selectproductdetail != null && selectproductdetail.Tables.Count > 0 && selectproductdetail.Tables[0].Rows.Count > 0)
                             {
-                                string prodcode = this.Data.Tables[0].Rows[i]["ProdDetailId"].ToString();//改用唯一键ProdDetailId
+                                string prodDetailId = this.Data.Tables[0].Rows[i]["ProdDetailId"].ToString();//改用唯一键ProdDetailId
                                 // Matching is by ProdDetailId, so two rows sharing a product code
                                 // but not a detail id stay separate.
-                                DataRow[] dr = selectproductdetail.Tables[0].Select("ProdDetailId='" + prodcode + "'");
+                                DataRow[] dr = selectproductdetail.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
                                 if (dr.Length > 0)
                                 {
                                     this.Data.Tables[0].Rows[i]["IsSelect"] = true;
@@ -180,8 +180,8 @@ namespace FENLARIA.Win.Product.Common
                         }
                         else
                         {
-                            string prodcode = data.Tables[0].Rows[i]["ProdDetailId"].ToString();
-                            DataRow[] dr = selectproductdetail.Tables[0].Select("ProdDetailId='" + prodcode + "'");
+                            string prodDetailId = data.Tables[0].Rows[i]["ProdDetailId"].ToString();
+                            DataRow[] dr = selectproductdetail.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
                             // The cast needs IsSelect to hold a bool; BindData's column default of
                             // false keeps unticked rows non-null.
                             if ((bool)this.Data.Tables[0].Rows[i]["IsSelect"] == true)
@@ -194,7 +194,7 @@ namespace FENLARIA.Win.Product.Common
                                 {
                                     // Reads the grid's row again by id; if ids repeat in the
                                     // search result, drc[0] is the first match.
-                                    DataRow[] drc = data.Tables[0].Select("ProdDetailId='" + prodcode + "'");
+                                    DataRow[] drc = data.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
                                     DataRow nr = selectproductdetail.Tables[0].NewRow();
                                     // Only these columns are copied, and only when the caller's
                                     // table has them; extra result columns are left out.
@@ -238,11 +238,11 @@ namespace FENLARIA.Win.Product.Common
             // grid changes on the next search.
             this.Data = cproductinfodal.GetProductInfoList(GoodsOwnerCode, CustCode, "", txtProdCode.Text, txtProdName.Text, SuppCode, "", "", "A", "", "", txtBrandName.Text, txtStyleNo.Text, "", "", "", "", "CN", "", "", "", "", "", "S", "H", "", "", txtColorSize.Text, "", StoreCode, "", SelectType);
             //加一个选择字段
-            DataColumn dr = new DataColumn("IsSelect", typeof(bool));
-            dr.DefaultValue = false;
+            DataColumn dc = new DataColumn("IsSelect", typeof(bool));
+            dc.DefaultValue = false;
             // Added after every load because each query returns a new table without the tick
             // column.
-            this.Data.Tables[0].Columns.Add(dr);
+            this.Data.Tables[0].Columns.Add(dc);
 
             //根据已选择的产品编码找出数据行进行选择
             if (!string.IsNullOrEmpty(DetailCode))
