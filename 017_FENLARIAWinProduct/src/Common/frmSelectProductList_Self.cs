@@ -186,8 +186,8 @@ namespace FENLARIA.Win.Product.Common
                                 }
                                 else
                                 {
-                                    DataRow[] w_rows_temp = d.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
-                                    DataRow w_row_temp = ds.Tables[0].NewRow();
+                                    DataRow[] resultRows = d.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
+                                    DataRow newRow = ds.Tables[0].NewRow();
                                     // Only the columns that the caller's table also has are
                                     // copied, so callers can pass a narrower table.
                                     string[] sname = { "ProdDetailId", "DetailCode", "ProdCode", "ProdName", "BrandName", "StyleNo", "ColorSize", "UnitCode" };
@@ -195,7 +195,7 @@ namespace FENLARIA.Win.Product.Common
                                     {
                                         if (ds.Tables[0].Columns.Contains(name))
                                         {
-                                            w_row_temp[name] = w_rows_temp[0][name];
+                                            newRow[name] = resultRows[0][name];
                                         }
                                     }
 
@@ -203,9 +203,9 @@ namespace FENLARIA.Win.Product.Common
                                     {
                                         // CurrQty is copied only for these two modes, and for them
                                         // the caller's table must have a CurrQty column.
-                                        w_row_temp["CurrQty"] = w_rows_temp[0]["CurrQty"];
+                                        newRow["CurrQty"] = resultRows[0]["CurrQty"];
                                     }
-                                    ds.Tables[0].Rows.Add(w_row_temp);
+                                    ds.Tables[0].Rows.Add(newRow);
                                 }
                             }
                             else
