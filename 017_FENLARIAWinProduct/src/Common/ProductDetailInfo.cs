@@ -146,11 +146,11 @@ namespace FENLARIA.Win.Product.Common
             {
                 // Adds the selection column only once, so rebinding after each add or delete does
                 // not add it again; new rows default to unselected.
-                DataColumn drs = new DataColumn("IsSelect", typeof(bool));
-                drs.DefaultValue = false;
+                DataColumn dc = new DataColumn("IsSelect", typeof(bool));
+                dc.DefaultValue = false;
                 if (!dstemp.Tables[0].Columns.Contains("IsSelect"))
                 {
-                    dstemp.Tables[0].Columns.Add(drs);
+                    dstemp.Tables[0].Columns.Add(dc);
                 }
                 this.gv.DataSource = dstemp.Tables[0];
             }
@@ -183,10 +183,10 @@ namespace FENLARIA.Win.Product.Common
         {
             // A row with neither LanguageCode nor DetailCode is treated as a leftover placeholder,
             // and only the first such row is removed before a new one is added.
-            DataRow[] copyrow = ProductDetailInfods.Tables[0].Select("LanguageCode is null and DetailCode is null");
-            if (copyrow.Length > 0)
+            DataRow[] placeholderRows = ProductDetailInfods.Tables[0].Select("LanguageCode is null and DetailCode is null");
+            if (placeholderRows.Length > 0)
             {
-                ProductDetailInfods.Tables[0].Rows.Remove(copyrow[0]);
+                ProductDetailInfods.Tables[0].Rows.Remove(placeholderRows[0]);
             }
             DataRow dr = null;
             dr = ProductDetailInfods.Tables[0].NewRow();
