@@ -188,8 +188,7 @@ namespace FENLARIA.Win.Product.Common
             {
                 ProductDetailInfods.Tables[0].Rows.Remove(placeholderRows[0]);
             }
-            DataRow dr = null;
-            dr = ProductDetailInfods.Tables[0].NewRow();
+            DataRow dr = ProductDetailInfods.Tables[0].NewRow();
             // New rows are tagged CN, so they never match the placeholder filter on the next add.
             dr["LanguageCode"] = "CN";
             ProductDetailInfods.Tables[0].Rows.Add(dr);
