@@ -45,13 +45,13 @@ namespace FENLARIA.Win.Retail.DeliverGoods
 
 
         /// <summary>
-        /// LoDeliverGoodsDetail（ApplyInfo物流申请记录信息页调用）
+        /// 由 frmCreateDeliverInfo（New，传配货单号）和 frmDeliverGoodsList（Edit，传发货单号）打开
         /// </summary>
         public frmDeliverGoodsDetail(string Action, string RefCode)
         {
             InitializeComponent();
             strAction = Action;//当前操作状态如:New,Edit,Check
-            strRefCode = RefCode;//物流申请记录信息编号
+            strRefCode = RefCode;//New 时为配货单号，Edit 时为发货单号
 
             if (strAction == "New")
             {
