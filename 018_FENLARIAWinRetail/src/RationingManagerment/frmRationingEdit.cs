@@ -88,12 +88,12 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             }
 
 
-            DataSet ds1;
+            DataSet dsDetail;
 
             //加载明细
-            ds1 = cRationingDAL.GetRationingDetail("", "", RationingCode, "");
+            dsDetail = cRationingDAL.GetRationingDetail("", "", RationingCode, "");
 
-            gvDetail.DataSource = ds1.Tables[0];
+            gvDetail.DataSource = dsDetail.Tables[0];
 
             auditInfo.InfoType = "RationingHeader";
             auditInfo.Action = AuditInfoList.ActionEnum.View;
