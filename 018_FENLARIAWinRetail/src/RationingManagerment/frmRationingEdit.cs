@@ -135,9 +135,7 @@ namespace FENLARIA.Win.Retail.RationingManagerment
             // Any AuditInfo table is removed so it is not passed to DSCreate with the header.
             if (ds.Tables.Contains("AuditInfo")) ds.Tables.Remove("AuditInfo");
 
-            bool IsTrue;
-            IsTrue = cRationingDAL.DSCreate(ds);
-            if (IsTrue)
+            if (cRationingDAL.DSCreate(ds))
             {
                 MessageBox.Show("完成配货单成功！", "保存配货单");
                 this.DialogResult = DialogResult.OK;
