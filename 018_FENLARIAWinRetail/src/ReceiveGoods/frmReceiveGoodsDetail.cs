@@ -114,15 +114,15 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
                 this.Quantity.FieldName = "OrderQty";
                 this.gv.DataSource = dsReceiveGoods.Tables["STIDetail"];
                 this.consignHeader1.SetData(this.dsReceiveGoods, dsReceiveGoods.Tables["DeliveryBill"].Rows[0]["IsSelf"].ToString(), "CX"); ;
-                DataRow[] drsrc = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='C'");
-                if (drsrc.Length > 0)
+                DataRow[] pickRows = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='C'");
+                if (pickRows.Length > 0)
                 {
-                    carryGoodsPersonInfoPick.SetDate(drsrc[0]);
+                    carryGoodsPersonInfoPick.SetDate(pickRows[0]);
                 }
-                DataRow[] drsend = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='D'");
-                if (drsend.Length > 0)
+                DataRow[] sendRows = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='D'");
+                if (sendRows.Length > 0)
                 {
-                    carryGoodsPersonInfoSend.SetDate(drsend[0]);
+                    carryGoodsPersonInfoSend.SetDate(sendRows[0]);
                 }
                 // This replaces the grid data bound two lines above, so the grid shows the shop
                 // return lines for the order number rather than the STIDetail table.
@@ -456,15 +456,15 @@ namespace FENLARIA.Win.Retail.ReceiveGoods
             consignHeader1.GetData(this.dsReceiveGoods.Tables["TransferHeader"].Rows[0], "S");
             // If a bill has no "C" or "D" contact row, that tab's edits are not saved, because no
             // row is created here.
-            DataRow[] drsrc = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='C'");
-            if (drsrc.Length > 0)
+            DataRow[] pickRows = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='C'");
+            if (pickRows.Length > 0)
             {
-                carryGoodsPersonInfoPick.GetData(drsrc[0], "C");
+                carryGoodsPersonInfoPick.GetData(pickRows[0], "C");
             }
-            DataRow[] drsend = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='D'");
-            if (drsend.Length > 0)
+            DataRow[] sendRows = dsReceiveGoods.Tables["DConsigneeInfo"].Select("ActionType='D'");
+            if (sendRows.Length > 0)
             {
-                carryGoodsPersonInfoSend.GetData(drsend[0], "D");
+                carryGoodsPersonInfoSend.GetData(sendRows[0], "D");
             }
         }
 
