@@ -65,7 +65,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         private Validator validator4;
         private Validator validator5;
         private Validator validator6;
-        private string txtApplyType;//申请类型
+        private string applyType;//申请类型
 		private FENLARIA.Common.ProjectFinanceMod projectfinancemod;
 
 
@@ -945,7 +945,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			this.operation = operation;
 
 			//界面不可编辑用状态
-			base.ReadOnly(txtOrderApplyCode,txtApplyType,txtRefCode,txtOrderApplyDate,txtApplyBy,txtApplyDeptName,txtRecPayDate
+			base.ReadOnly(txtOrderApplyCode,applyType,txtRefCode,txtOrderApplyDate,txtApplyBy,txtApplyDeptName,txtRecPayDate
 				,txtApplyDescription,txtRefCustName,txtBankName,txtBankAccount,txtBankAccountName,txtApplyAmout);
 
 
@@ -958,7 +958,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			FENLARIA.Common.OrderRecPayApplyMod OrderRecPayApply = new FENLARIA.Common.OrderRecPayApplyMod(Data);
 
 			txtOrderApplyCode.Text= OrderRecPayApply.OrderApplyCode;
-			txtApplyType = OrderRecPayApply.ApplyType;
+			applyType = OrderRecPayApply.ApplyType;
 			txtRefCode.Text = OrderRecPayApply.RefCode;
 			txtOrderApplyDate.EditValue= OrderRecPayApply.OrderApplyDate;
 
@@ -1047,23 +1047,23 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			// not listed is treated as a programming error, and the form is not built.
 			if(projectfinancemod.BusinessType=="Purchase" && projectfinancemod.OrderType=="Pay")
 			{//付款申请
-				this.txtApplyType="OrderPay";
+				this.applyType="OrderPay";
 				this.Text = "采购付款申请";
 			}
 			else if(projectfinancemod.BusinessType=="Sale" && projectfinancemod.OrderType=="Receive")
 			{
-				txtApplyType = "OrderRec";
+				applyType = "OrderRec";
 			}
 			else if(projectfinancemod.BusinessType=="PurchaseRet" && projectfinancemod.OrderType=="Receive")
 			{
-				this.txtApplyType="ReturnRec";
+				this.applyType="ReturnRec";
 			}else if(projectfinancemod.BusinessType=="SaleRet" && projectfinancemod.OrderType=="Pay")
 			{
-				txtApplyType = "ReturnPay";
+				applyType = "ReturnPay";
 				this.Text = "退货付款申请";
 			}else if(projectfinancemod.BusinessType=="Pay" && projectfinancemod.OrderType=="Pay")
 			{
-				txtApplyType = "Pay";
+				applyType = "Pay";
 			}
 			else
 				throw new Exception("程序代码错误！FENLARIA.Win.Order.GoodsRecPay.PayApplyDetail ");
@@ -1411,7 +1411,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 
 				orderRecPayApply.CustCode=base.UserInfo.CustCode;
 				orderRecPayApply.ProjectCode=this.projectfinancemod.ProjectCode;
-				orderRecPayApply.ApplyType = txtApplyType;
+				orderRecPayApply.ApplyType = applyType;
 
 				orderRecPayApply.ApplyStatus = "New";
 				orderRecPayApply.RefCode = projectfinancemod.RefCode;

@@ -26,7 +26,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         private string action = "";
         private decimal ApplyAmout = 0;
         private decimal NoAppAmt = 0;
-        private string txtApplyType = "";
+        private string applyType = "";
         public string SelectedCode = "";        
         #endregion
 
@@ -51,13 +51,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             // holder for the bank selection.
             if (projectfinancemod.BusinessType == "Purchase" && projectfinancemod.OrderType == "Pay")
             {
-                this.txtApplyType = "OrderPay";
+                this.applyType = "OrderPay";
                 this.txtRefCustName.Text = projectfinancemod.CustName;
                 this.txtBankAccountName.Text = projectfinancemod.RelatedCustName;
             }
             else if (projectfinancemod.BusinessType == "Sale" && projectfinancemod.OrderType == "Receive")
             {
-                this.txtApplyType = "OrderRec";
+                this.applyType = "OrderRec";
                 this.txtRefCustName.Text = projectfinancemod.RelatedCustName;
                 this.txtBankAccountName.Text = projectfinancemod.CustName;
                 this.dxLabelControl3.Text = "通知时间：";
@@ -66,7 +66,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             }
             else if (projectfinancemod.BusinessType == "PurchaseRet" && projectfinancemod.OrderType == "Receive")
             {
-                this.txtApplyType = "ReturnRec";
+                this.applyType = "ReturnRec";
                 this.dxLabelControl3.Text = "通知时间：";
                 this.txtRefCustName.Text = projectfinancemod.RelatedCustName;
                 this.dxLabelControl2.Text = "　订单号：";
@@ -74,13 +74,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             }
             else if (projectfinancemod.BusinessType == "SaleRet" && projectfinancemod.OrderType == "Pay")
             {
-                this.txtApplyType = "ReturnPay";
+                this.applyType = "ReturnPay";
                 this.txtRefCustName.Text = projectfinancemod.CustName;
                 this.txtBankAccountName.Text = projectfinancemod.RelatedCustName;
             }
             else if (projectfinancemod.BusinessType == "Receive")
             {
-                this.txtApplyType = projectfinancemod.BusinessType;
+                this.applyType = projectfinancemod.BusinessType;
                 this.txtRefCustName.Text = projectfinancemod.RelatedCustName;
                 this.txtBankAccountName.Text = projectfinancemod.CustName;
                 this.Text = "往来收款通知";
@@ -134,7 +134,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             this.action = action;            
             // When viewing or reviewing, every input is read-only. Only the buttons set below can
             // change the notice.
-            this.ReadOnly(this.txtOrderApplyCode, this.txtApplyType, this.txtRefCode, this.txtOrderApplyDate, this.txtApplyBy, this.txtApplyDeptName, this.txtRecPayDate,
+            this.ReadOnly(this.txtOrderApplyCode, this.applyType, this.txtRefCode, this.txtOrderApplyDate, this.txtApplyBy, this.txtApplyDeptName, this.txtRecPayDate,
                 this.txtApplyDescription, this.txtRefCustName, this.txtBankName, this.txtBankAccount, this.txtBankAccountName, this.txtApplyAmout);
 
             FENLARIA.BusinessRules.Order.CGoodsRecPayDAL cgoodsrecpaydal = new FENLARIA.BusinessRules.Order.CGoodsRecPayDAL();
@@ -142,7 +142,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             FENLARIA.Common.OrderRecPayApplyMod mod = new FENLARIA.Common.OrderRecPayApplyMod(this.Data);
 
             this.txtOrderApplyCode.Text = mod.OrderApplyCode;
-            this.txtApplyType = mod.ApplyType;
+            this.applyType = mod.ApplyType;
             this.txtRefCode.Text = mod.RefCode;
             this.txtOrderApplyDate.EditValue = mod.OrderApplyDate;
             this.txtApplyBy.Value = mod.ApplyBy;
@@ -305,7 +305,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 orderrecpayapplymod = new OrderRecPayApplyMod(this.DataCache.GetBlankData(OrderRecPayApplyMod._TableName).Tables[0], -1);
                 orderrecpayapplymod.CustCode = base.UserInfo.CustCode;
                 orderrecpayapplymod.ProjectCode = this.projectfinancemod.ProjectCode;
-                orderrecpayapplymod.ApplyType = this.txtApplyType;
+                orderrecpayapplymod.ApplyType = this.applyType;
                 orderrecpayapplymod.ApplyStatus = "New";
                 orderrecpayapplymod.RefCode = this.projectfinancemod.RefCode;
                 orderrecpayapplymod.OrderApplyDate = DateTime.Parse(this.txtOrderApplyDate.Text);
