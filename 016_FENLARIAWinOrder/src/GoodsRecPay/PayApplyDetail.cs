@@ -1197,7 +1197,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			// Every action that writes validates first. Cancel is the exception, because it only
 			// changes status.
 			if(this.CheckData())
-				this.SaveDate("Save");
+				this.SaveData("Save");
 		}
 		//提交复审
 		private void btnSubmit_Click(object sender, System.EventArgs e)
@@ -1213,7 +1213,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				else
 				{
 					auditInfoList.SubmitAudit();
-					this.SaveDate(ActionEnum.Submit.ToString());
+					this.SaveData(ActionEnum.Submit.ToString());
 				}
 			}
 		}
@@ -1221,14 +1221,14 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		private void btnSend_Click(object sender, System.EventArgs e)
 		{
 			if(CheckData())
-				SaveDate("Send");
+				SaveData("Send");
 		}
 
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
 			if(this.Message(SysMessageInfo.CustomConfirm,"确认取消此申请单吗？") == System.Windows.Forms.DialogResult.OK)
 			{
-				SaveDate("Cancel");
+				SaveData("Cancel");
 			}
 		}
 
@@ -1398,7 +1398,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		/// <summary>
 		/// 保存数据
 		/// </summary>
-		private void SaveDate(string sign)
+		private void SaveData(string sign)
 		{
 
 			FENLARIA.Common.OrderRecPayApplyMod orderRecPayApply = null;

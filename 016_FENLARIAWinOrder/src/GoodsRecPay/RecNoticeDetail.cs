@@ -204,7 +204,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         {
             if (this.CheckData())
             {
-                this.SaveDate(ActionEnum.Save.ToString());
+                this.SaveData(ActionEnum.Save.ToString());
             }
         }
 
@@ -212,13 +212,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         {
             if (this.CheckData())
             {
-                this.SaveDate(ActionEnum.Confirm.ToString());
+                this.SaveData(ActionEnum.Confirm.ToString());
             }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.SaveDate(ActionEnum.Cancel.ToString());
+            this.SaveData(ActionEnum.Cancel.ToString());
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -295,7 +295,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         /// 保存订单收款申请明细
         /// </summary>
         /// <param name="sign">保存操作，保存或确认提交</param>
-        private void SaveDate(string sign)
+        private void SaveData(string sign)
         {
             DataSet ds = new DataSet();
             FENLARIA.Common.OrderRecPayApplyMod orderrecpayapplymod = null;
