@@ -297,7 +297,6 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         /// <param name="sign">保存操作，保存或确认提交</param>
         private void SaveData(string sign)
         {
-            DataSet ds = new DataSet();
             FENLARIA.Common.OrderRecPayApplyMod orderrecpayapplymod = null;
             // A new draft builds a fresh record from the form fields; an opened notice is its own record.
             if (this.action == ActionEnum.NewDraft.ToString())
