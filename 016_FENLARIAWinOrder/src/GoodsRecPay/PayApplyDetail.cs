@@ -1141,7 +1141,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				case "View":
 					// ApplyAmout is only set by the order constructor, so a form loaded by code
 					// normally shows the first branch.
-					if(System.Convert.ToDecimal(ApplyAmout)<=0)
+					if(ApplyAmout<=0)
 					{
 						//付款申请审批的时候出现
 						auditInfoList.Action = AuditInfoList.ActionEnum.Edit;
@@ -1257,7 +1257,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			
 			// Changes made while loading a read-only record do not trigger the balance check or
 			// the words update.
-			if(((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(txtApplyAmout.Properties)).ReadOnly)
+			if(txtApplyAmout.Properties.ReadOnly)
 				return;
 
 			if(! txtApplyAmout.Enabled)
@@ -1370,7 +1370,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			// The cap against the unrequested balance is skipped when the amount editor is
 			// read-only. In that case the amount was loaded from a stored request and is not being
 			// chosen now.
-			if(!(((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(txtApplyAmout.Properties)).ReadOnly))
+			if(!txtApplyAmout.Properties.ReadOnly)
 			{
 				// NoAppAmt is only set by the order constructor. On other paths it stays 0, so any
 				// positive editable amount fails here.
