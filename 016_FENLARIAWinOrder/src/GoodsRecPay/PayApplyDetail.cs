@@ -1171,24 +1171,24 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		/// <summary>
 		/// 设置编辑框的状态
 		/// </summary>
-		/// <param name="TF"></param>
-		private void SetControlStatus(bool TF)
+		/// <param name="enabled"></param>
+		private void SetControlStatus(bool enabled)
 		{
-			txtOrderApplyCode.Enabled = TF;
-			txtRefCode.Enabled = TF;
-			txtOrderApplyDate.Enabled = TF;
-			txtApplyBy.Enabled = TF;
-			txtApplyDeptName.Enabled = TF;
-			txtRecPayDate.Enabled = TF;
-			txtApplyDescription.Enabled = TF;
-			txtRefCustName.Enabled = TF;
-			txtBankName.Enabled = TF;
-			txtBankAccount.Enabled = TF;
-			txtBankAccountName.Enabled = TF;
+			txtOrderApplyCode.Enabled = enabled;
+			txtRefCode.Enabled = enabled;
+			txtOrderApplyDate.Enabled = enabled;
+			txtApplyBy.Enabled = enabled;
+			txtApplyDeptName.Enabled = enabled;
+			txtRecPayDate.Enabled = enabled;
+			txtApplyDescription.Enabled = enabled;
+			txtRefCustName.Enabled = enabled;
+			txtBankName.Enabled = enabled;
+			txtBankAccount.Enabled = enabled;
+			txtBankAccountName.Enabled = enabled;
 			// The derived words and currency fields are locked together with the inputs.
-			txtApplyAmout.Enabled = TF;
-			txtAmountBig.Enabled = TF;
-			txtCurrency.Enabled = TF;
+			txtApplyAmout.Enabled = enabled;
+			txtAmountBig.Enabled = enabled;
+			txtCurrency.Enabled = enabled;
 		}
 
 		//保存
