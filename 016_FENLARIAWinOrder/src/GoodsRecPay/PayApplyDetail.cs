@@ -1519,7 +1519,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				{
 					this.Message(SysMessageInfo.Custom,"审批成功！");
 					// The form closes only while the approval chain is unfinished. When the status
-					// is FINISH it stays open, and the StatusChanged handler hides Close.
+					// is Agreeed it stays open, and the StatusChanged handler hides Close.
 					if(this.auditInfoList.GetAuditInfoStatus() != AuditInfoList.StatusEnum.Agreeed )
 					{
 						this.DialogResult = DialogResult.OK;
