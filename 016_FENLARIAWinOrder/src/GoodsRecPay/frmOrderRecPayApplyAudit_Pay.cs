@@ -197,7 +197,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 			}
 
 			// This switch runs after the if/else above and can override it. For "Audit" it sets
-			// the audit list to AuditWaitFill, replacing the NormalWaitFill chosen above, so the
+			// the audit list action to Audit, replacing the Edit chosen above, so the
 			// last assignment wins. Keep the two blocks in step when changing either.
 			switch ( action )
 			{
@@ -294,7 +294,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 				{
 					Message(SysMessageInfo.Custom, "审批成功！");
 					// After a successful save the dialog closes only while the audit list is not
-					// yet AuditCompleted. Otherwise it stays open on purpose, and btnClose may
+					// yet Agreeed. Otherwise it stays open on purpose, and btnClose may
 					// already be hidden by auditInfoList_StatusChanged.
 					if ( this.auditInfoList.GetAuditInfoStatus() != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed )
 					{
@@ -332,7 +332,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
 		/// <param name="e"></param>
 		private void auditInfoButtons1_AuditOKClick(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// An approve click is ignored once the audit list reports AuditCompleted, so a
+			// An approve click is ignored once the audit list reports Agreeed, so a
 			// finished audit cannot be approved a second time.
 			if ( this.auditInfoList.Status != FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed )
 			{
