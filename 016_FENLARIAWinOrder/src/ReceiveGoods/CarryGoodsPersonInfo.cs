@@ -88,7 +88,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
         }
 
         /// <summary>
-        /// 装半成品信息重新赋值
+        /// 用一行 DConsigneeInfo 重新填写收发货人信息
         /// </summary>
         /// <param name="DConsigneeInfoRow"></param>
         /// <returns></returns>
@@ -187,7 +187,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
 
 
         /// <summary>
-        /// 修改装半成品主表信息
+        /// 把收发货人信息写回已有的 DConsigneeInfo 行
         /// </summary>
         /// <param name="DConsigneeInfoRow"></param>
         /// <param name="ActionType"></param>
