@@ -67,7 +67,6 @@ namespace FENLARIA.Win.Order.ReceiveGoods
         /// </summary>
         public void ClearData()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(CarryGoodsPersonInfo));
             this.txtEmployeeName.Value = string.Empty;
             this.txtEmployeeName.Text = string.Empty;
             this.txtTel.Text = string.Empty;
