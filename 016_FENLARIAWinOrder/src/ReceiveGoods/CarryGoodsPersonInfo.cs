@@ -373,10 +373,10 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                                 // Car photos are stored as a BinaryFormatter-serialized Image,
                                 // unlike employee photos, which are raw image bytes read with
                                 // Image.FromStream.
-                                BinaryFormatter bport = new BinaryFormatter();
-                                bport.Binder = new ImageOnlyBinder();
+                                BinaryFormatter formatter = new BinaryFormatter();
+                                formatter.Binder = new ImageOnlyBinder();
                                 stream.Position = 0;
-                                this.picTruck.Image = (Image)bport.Deserialize(stream);
+                                this.picTruck.Image = (Image)formatter.Deserialize(stream);
                             }
                         }
                     }
