@@ -49,7 +49,6 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             txtReceiveBy.Text = TransInfoDs.Tables[0].Rows[0]["ReceiveBy"].ToString();
             txtReceiveTel.Text = TransInfoDs.Tables[0].Rows[0]["ReceiveTel"].ToString();
             txtRemarks.Text = TransInfoDs.Tables[0].Rows[0]["Remarks"].ToString();
-            string sToAreaDes=TransInfoDs.Tables[0].Rows[0]["ContactTel"].ToString();
 
             myDistributionSelect_C1.Value = TransInfoDs.Tables[0].Rows[0]["DeliveryCode"].ToString();
             myDistributionSelect_C1.Text = TransInfoDs.Tables[0].Rows[0]["DeliveryName"].ToString();
@@ -163,8 +162,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
         public DataSet GetBusinessTypeList(string CustCode,string DCode)
         {
             FENLARIA.BusinessRules.Transfer.CCustomerQuoteDAL ccq = new FENLARIA.BusinessRules.Transfer.CCustomerQuoteDAL();
-            DataSet QuoteDs=ccq.GetBusinessTypeList("","",CustCode,DCode);
-            return QuoteDs;
+            return ccq.GetBusinessTypeList("","",CustCode,DCode);
         }
 
         /// <summary>
