@@ -357,18 +357,18 @@ namespace FENLARIA.Win.Order.ReceiveGoods
                 consignHeader1.SetData(DeliveryBillInfo, DeliveryBillInfo.Tables["DeliveryBill"].Rows[0]["IsSelf"].ToString(), ActionStatus);
 
                 //提货人信息
-                DataRow[] dr1 = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='C'");
-                if (dr1.Length > 0)
+                DataRow[] pickRows = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='C'");
+                if (pickRows.Length > 0)
                 {
-                    carryGoodsPersonInfoPick.SetDate(dr1[0]);
+                    carryGoodsPersonInfoPick.SetDate(pickRows[0]);
 
                 }
 
                 //送货人信息
-                DataRow[] dr2 = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='D'");
-                if (dr2.Length > 0)
+                DataRow[] sendRows = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='D'");
+                if (sendRows.Length > 0)
                 {
-                    carryGoodsPersonInfoSend.SetDate(dr2[0]);
+                    carryGoodsPersonInfoSend.SetDate(sendRows[0]);
                 }
             }
 
@@ -950,16 +950,16 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             if (DeliveryBillInfo != null)
             {
                 //提货人
-                DataRow[] dr1 = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='C'");
-                if (dr1.Length > 0)
+                DataRow[] pickRows = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='C'");
+                if (pickRows.Length > 0)
                 {
-                    carryGoodsPersonInfoPick.SetDate(dr1[0]);
+                    carryGoodsPersonInfoPick.SetDate(pickRows[0]);
                 }
 
-                DataRow[] dr2 = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='D'");
-                if (dr2.Length > 0)
+                DataRow[] sendRows = DeliveryBillInfo.Tables["DConsigneeInfo"].Select("ActionType='D'");
+                if (sendRows.Length > 0)
                 {
-                    carryGoodsPersonInfoSend.SetDate(dr2[0]);
+                    carryGoodsPersonInfoSend.SetDate(sendRows[0]);
                 }
             }
             // Assigning values to the radio groups during load raises this event. EnableControl
