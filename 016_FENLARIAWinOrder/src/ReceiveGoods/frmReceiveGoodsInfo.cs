@@ -817,10 +817,9 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    int qty = 0;
                     // Convert.ToInt32 rounds a fractional plan quantity to an integer before the
                     // sign check.
-                    qty = Convert.ToInt32(dv[i]["PlanQty"]);
+                    int qty = Convert.ToInt32(dv[i]["PlanQty"]);
                     if (qty < 0) 
                     {
                        Message(SysMessageInfo.Custom, "计划数量不能小0！");
