@@ -1248,7 +1248,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             // The edits are written into the loaded rows first. UpdateDeliveryBillInfoSend then
             // persists the whole DeliveryBillInfo dataset, so every row must be filled before that
             // call.
-            CollectDeliveryBillDate(DeliveryBillInfo.Tables["DeliveryBill"].Rows[0], Status);
+            CollectDeliveryBillData(DeliveryBillInfo.Tables["DeliveryBill"].Rows[0], Status);
             consignHeader2.GetData(DeliveryBillInfo.Tables["TransferHeader"].Rows[0], "S");
             DataRow[] dr = null;
             // Self pickup keeps only the pickup person (C). Any other mode keeps both the pickup
@@ -1356,7 +1356,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
         /// </summary>
         /// <param name="DeliveryBillRow"></param>
         /// <param name="Status"></param>
-        private void CollectDeliveryBillDate(DataRow DeliveryBillRow, string Status)
+        private void CollectDeliveryBillData(DataRow DeliveryBillRow, string Status)
         {
             // The dates are stored as the editors' "yyyy-MM-dd" text, not as DateTime values.
             DeliveryBillRow["RelatedCode"] = this.NewRelatedCode;

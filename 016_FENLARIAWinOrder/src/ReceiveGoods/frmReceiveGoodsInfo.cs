@@ -535,7 +535,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
         }
 
 
-        private void CollectDeliveryBillDate(DataRow DeliveryBillRow, string Status)
+        private void CollectDeliveryBillData(DataRow DeliveryBillRow, string Status)
         {
             DeliveryBillRow["StoreCode"] = myStoresInfoSelect1.Value;
             DeliveryBillRow["StoreName"] = myStoresInfoSelect1.Text;
@@ -558,7 +558,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
             try
             {
                 //更新交货信息
-                CollectDeliveryBillDate(DeliveryBillInfo.Tables["DeliveryBill"].Rows[0], Status);
+                CollectDeliveryBillData(DeliveryBillInfo.Tables["DeliveryBill"].Rows[0], Status);
                 //更新交货运单
                 consignHeader1.GetData(DeliveryBillInfo.Tables["TransferHeader"].Rows[0], "S");
                 //更新提货或送货人数据
