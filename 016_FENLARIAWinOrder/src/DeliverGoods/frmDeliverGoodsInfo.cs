@@ -1307,13 +1307,13 @@ namespace FENLARIA.Win.Order.DeliverGoods
             // OldRelatedCode goes to the update call next to the new RelatedCode stored in the
             // row, so the link the note was loaded with can be matched against the new one.
             DataSet StateDS = cdeliverybilldal.UpdateDeliveryBillInfoSend(DeliveryBillInfo, Status, "S", OldRelatedCode);
-            ReturnValueDataSet customerInfo = ReturnValueDataSet.GetReturnValueDataSet(StateDS);
+            ReturnValueDataSet saveResult = ReturnValueDataSet.GetReturnValueDataSet(StateDS);
             // The status passed in picks the message: "New" means saved, "WaitOut" means sent, and
             // anything else, such as "Cancelled", means cancelled. The form closes with OK only on
             // success, so the caller knows to refresh.
             if (Status.Equals("New"))
             {
-                if (customerInfo.ReturnValue)
+                if (saveResult.ReturnValue)
                 {
                     this.Message(SysMessageInfo.SAVE);
                     this.DialogResult = DialogResult.OK;
@@ -1326,7 +1326,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             }
             else if (Status.Equals("WaitOut"))
             {
-                if (customerInfo.ReturnValue)
+                if (saveResult.ReturnValue)
                 {
                     this.Message(SysMessageInfo.SEND);
                     this.DialogResult = DialogResult.OK;
@@ -1339,7 +1339,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
             }
             else
             {
-                if (customerInfo.ReturnValue)
+                if (saveResult.ReturnValue)
                 {
                     this.Message(SysMessageInfo.CANCEL);
                     this.DialogResult = DialogResult.OK;
@@ -1420,14 +1420,14 @@ namespace FENLARIA.Win.Order.DeliverGoods
                     // The value "N" is passed for a sales note and "Y" for a return note. The
                     // third-party and self-pickup flags are the selected items' values ("Y"/"N").
                     DataSet StateDS = cdeliverybilldal.CreateDeliveryBillSend(ds, base.UserInfo.CustCode, base.UserInfo.CustomerName, this.txtCustCode.Text, this.txtCustomerName.Text, this.txtOrderNo.Text, "S", DeilverType.Equals("Sell") ? "N" : "Y", IsThirdTrans, RGSelf.Properties.Items[RGSelf.SelectedIndex].Value.ToString(), this.txtSTCode.Text, "", "", "", this.txtDeliveryDate.Text, this.NewRelatedCode, Status, "", "", base.UserInfo.CustCode, "", this.txtStoreName.Text, this.txtRemarks.Text, "", "", "");
-                    ReturnValueDataSet customerInfo = ReturnValueDataSet.GetReturnValueDataSet(StateDS);
+                    ReturnValueDataSet saveResult = ReturnValueDataSet.GetReturnValueDataSet(StateDS);
                     if (Status.Equals("New"))
                     {
-                        if (customerInfo.ReturnValue)
+                        if (saveResult.ReturnValue)
                         {
                             // On success the message includes the code the server generated, since
                             // the form shows "自动生成" until then.
-                            this.Message(SysMessageInfo.SAVE, "发货单号：" + customerInfo.Code);
+                            this.Message(SysMessageInfo.SAVE, "发货单号：" + saveResult.Code);
                             this.DialogResult = DialogResult.OK;
                             this.Close();
                         }
@@ -1438,9 +1438,9 @@ namespace FENLARIA.Win.Order.DeliverGoods
                     }
                     else if (Status.Equals("WaitOut"))
                     {
-                        if (customerInfo.ReturnValue)
+                        if (saveResult.ReturnValue)
                         {
-                            this.Message(SysMessageInfo.SEND, "发货单号：" + customerInfo.Code);
+                            this.Message(SysMessageInfo.SEND, "发货单号：" + saveResult.Code);
                             this.DialogResult = DialogResult.OK;
                             this.Close();
                         }
