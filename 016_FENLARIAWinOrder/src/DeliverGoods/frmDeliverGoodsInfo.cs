@@ -1023,8 +1023,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
                 if (STOHeaderInfoDs.Tables.Contains("STOheader"))
                 {
                     DataSet dsStores = null;
-                    string storeCode = string.Empty;
-                    storeCode = Convert.ToString(STOHeaderInfoDs.Tables["STOHeader"].Rows[0]["StoreCode"]);
+                    string storeCode = Convert.ToString(STOHeaderInfoDs.Tables["STOHeader"].Rows[0]["StoreCode"]);
                     // The store lookup runs only for a non-blank store code. With no store code,
                     // dsInfo ends up with no Store table.
                     if (storeCode.Trim().Length > 0)
@@ -1042,8 +1041,7 @@ namespace FENLARIA.Win.Order.DeliverGoods
                         }
                         if (dsStores != null && dsStores.Tables.Count > 0)
                         {
-                            DataTable tempTable = null;
-                            tempTable = dsStores.Tables[0].Copy();
+                            DataTable tempTable = dsStores.Tables[0].Copy();
                             tempTable.TableName = "Store";
                             dsInfo.Tables.Add(tempTable);
                         }
