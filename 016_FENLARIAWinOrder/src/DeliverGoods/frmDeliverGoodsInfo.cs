@@ -1041,9 +1041,9 @@ namespace FENLARIA.Win.Order.DeliverGoods
                         }
                         if (dsStores != null && dsStores.Tables.Count > 0)
                         {
-                            DataTable tempTable = dsStores.Tables[0].Copy();
-                            tempTable.TableName = "Store";
-                            dsInfo.Tables.Add(tempTable);
+                            DataTable storeTable = dsStores.Tables[0].Copy();
+                            storeTable.TableName = "Store";
+                            dsInfo.Tables.Add(storeTable);
                         }
                     }
                     this.txtCustCode.Text = DeilverType.Equals("Sell") ? STOHeaderInfoDs.Tables["STOheader"].Rows[0]["CustCode"].ToString() : STOHeaderInfoDs.Tables["STOheader"].Rows[0]["SuppCode"].ToString();
