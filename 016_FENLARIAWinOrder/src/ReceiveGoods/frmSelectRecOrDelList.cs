@@ -102,7 +102,7 @@ namespace FENLARIA.Win.Order.ReceiveGoods
 			{
 				// Clone copies the schema only, so the returned set has the same columns as the
 				// list but holds at most the one chosen row.
-				System.Data.DataSet ds1=Data.Clone();
+				System.Data.DataSet selection=Data.Clone();
 				string OperatCode=this.gvList.RowCount>0?this.gvList.GetFocusedRowCellDisplayText(this.gvcDeliveryCode):"";
 				// The focused code is quoted and single quotes doubled so a code containing an
 				// apostrophe stays a valid filter expression; only the first matching row is
@@ -110,11 +110,11 @@ namespace FENLARIA.Win.Order.ReceiveGoods
 				System.Data.DataRow[] drs=Data.Tables[0].Select("DeliveryCode='"+(OperatCode ?? "").Replace("'","''")+"'");
 				if(drs.Length>0)
 				{
-					ds1.Tables[0].Rows.Add(drs[0].ItemArray);
+					selection.Tables[0].Rows.Add(drs[0].ItemArray);
 				}
 				// The caller reads the chosen row from Tag after DialogResult is OK; if no row
 				// matched, Tag holds an empty table and the result is still OK.
-				this.Tag=ds1;
+				this.Tag=selection;
 				this.DialogResult=DialogResult.OK;
 				this.Close();
 			}
