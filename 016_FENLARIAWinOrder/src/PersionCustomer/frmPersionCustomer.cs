@@ -89,10 +89,9 @@ namespace FENLARIA.Win.Order.PersionCustomer
             this.cboActiveInd.Visible = false;
             this.btnAdd.Visible = false;
             this.btnOpen.Visible = false;
-            DXPanelControl panTop = base.panTop;
             // The button row is now empty, so the top panel shrinks by one button height plus 9 px
             // of margin.
-            panTop.Height -= this.btnSeach.Height + 9;
+            base.panTop.Height -= this.btnSeach.Height + 9;
             this.colActiveInd.Visible = false;
             if (this.selecttype == SelectType.Radio)
             {
