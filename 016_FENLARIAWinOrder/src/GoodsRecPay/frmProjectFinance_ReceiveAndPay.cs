@@ -310,9 +310,9 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             txtCurrCode.Text = projectfinancemod.GetValue("CurrName") as string;
 
             #region 计算未申请金额
-            // This local shadows the field of the same name. It holds only the sum of applications
-            // still in an open status. The field this.NoAppAmt gets the result.
-            decimal NoAppAmt = 0M;
+            // openApplyAmount holds only the sum of applications still in an open status. The
+            // field this.NoAppAmt gets the result.
+            decimal openApplyAmount = 0M;
 
 
             string sbjRevPayAmount = "";
@@ -324,13 +324,13 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 // total at zero instead of failing in Convert.ToDecimal.
                 sbjRevPayAmount = ds.Tables["OrderRecPayApply"].Compute("Sum(ApplyAmout)","ApplyStatus in('Agreeed','Approving','New','Confirmed','WaitApprove','VerificationIn')").ToString();
                 if (!string.IsNullOrEmpty(sbjRevPayAmount))
-                    NoAppAmt = Convert.ToDecimal(sbjRevPayAmount);
+                    openApplyAmount = Convert.ToDecimal(sbjRevPayAmount);
 
                 // The open amount is the larger of the total and the amount already incurred,
                 // minus what is settled, what is tied up in open applications and what is prepaid.
                 // For example, total 1000, incurred 1200, settled 300, open applications 400 and
                 // prepaid 100 gives 1200 - 300 - 400 - 100 = 400.
-                this.NoAppAmt = Math.Max(projectfinancemod.TotalAmount, projectfinancemod.InOutAmount) - projectfinancemod.RevPayAmount - NoAppAmt - projectfinancemod.PrepaidAmount;
+                this.NoAppAmt = Math.Max(projectfinancemod.TotalAmount, projectfinancemod.InOutAmount) - projectfinancemod.RevPayAmount - openApplyAmount - projectfinancemod.PrepaidAmount;
             }
             else
             {
@@ -338,9 +338,9 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 // The status filter is the same list for both.
                 sbjRevPayAmount  = ds.Tables["OrderRecPayApply"].Compute("Sum(Balanceamount)","ApplyStatus in('Agreeed','Approving','New','Confirmed','WaitApprove','VerificationIn')").ToString();
                 if (!string.IsNullOrEmpty(sbjRevPayAmount))
-                    NoAppAmt = Convert.ToDecimal(sbjRevPayAmount);
+                    openApplyAmount = Convert.ToDecimal(sbjRevPayAmount);
 
-                this.NoAppAmt = Math.Max(projectfinancemod.TotalAmount, projectfinancemod.InOutAmount) - projectfinancemod.RevPayAmount - NoAppAmt - projectfinancemod.PrepaidAmount;
+                this.NoAppAmt = Math.Max(projectfinancemod.TotalAmount, projectfinancemod.InOutAmount) - projectfinancemod.RevPayAmount - openApplyAmount - projectfinancemod.PrepaidAmount;
             }
 
             // Over-settlement or overlapping applications can drive the difference below zero. The
@@ -377,7 +377,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 //订单全额累计
                 //未申请金额
                 if (projectfinancemod.BusinessType == "Receive")
-                    notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - NoAppAmt;
+                    notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - openApplyAmount;
                 else
                     notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - projectfinancemod.ApplyAmount;
                 if (notApplyAmount < 0) notApplyAmount = 0m;
@@ -421,7 +421,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 //未申请金额
 
                 if (projectfinancemod.BusinessType == "Receive")
-                   notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - NoAppAmt;
+                   notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - openApplyAmount;
                 else 
                     notApplyAmount = projectfinancemod.TotalAmount - projectfinancemod.RevPayAmount - projectfinancemod.ApplyAmount;
                 if (notApplyAmount < 0) notApplyAmount = 0m;
