@@ -371,8 +371,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             if (ds.Tables.Contains(OrderPaymentInfoMod._TableName))
             {
                 DataTable dt = ds.Tables[OrderPaymentInfoMod._TableName].Copy();
-                DataColumn  col=  dt.Columns.Add("ApplyAmount", typeof(decimal));
-                DataColumn col1 = dt.Columns.Add("Selected", typeof(bool));
+                dt.Columns.Add("ApplyAmount", typeof(decimal));
+                dt.Columns.Add("Selected", typeof(bool));
                 decimal notApplyAmount = 0m;
                 //订单全额累计
                 //未申请金额
@@ -413,8 +413,8 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                 // These columns are added to the table inside the DataSet itself, and the grid is
                 // then bound to it. A fresh DataSet from LoadData() is needed on each reload,
                 // because adding the same column twice to one table throws.
-                DataColumn col = ds.Tables[RevPayableInfoMod._TableName].Columns.Add("ApplyAmount", typeof(decimal));
-                DataColumn col1 = ds.Tables[RevPayableInfoMod._TableName].Columns.Add("Selected", typeof(bool));
+                ds.Tables[RevPayableInfoMod._TableName].Columns.Add("ApplyAmount", typeof(decimal));
+                ds.Tables[RevPayableInfoMod._TableName].Columns.Add("Selected", typeof(bool));
 
                 decimal notApplyAmount = 0m;
                 //订单全额累计
