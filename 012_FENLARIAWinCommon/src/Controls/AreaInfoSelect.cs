@@ -394,7 +394,7 @@ namespace FENLARIA.Win.Common.Controls
         public bool SetValue(string value)
         {
             // An empty value resets every level and reloads only the root list.
-            if (string.IsNullOrEmpty(value as string))
+            if (string.IsNullOrEmpty(value))
             {
                 this.text = "";
                 this.value = "";
@@ -410,7 +410,7 @@ namespace FENLARIA.Win.Common.Controls
                 // Area codes are read in three-character segments: level one is the first 3
                 // characters, then 6, 9 and 12. Example: "110105003" matches "110", "110105" and
                 // "110105003". The value needs at least three characters.
-                string v = (value as string).Substring(0, 3);
+                string v = value.Substring(0, 3);
                 string t = "";
                 for (int i = 0; i < this.lst1.Items.Count; i++)
                 {
@@ -425,9 +425,9 @@ namespace FENLARIA.Win.Common.Controls
                     }
                 }
 
-                if ((value as string).Length >= 6)
+                if (value.Length >= 6)
                 {
-                    v = (value as string).Substring(0, 6);
+                    v = value.Substring(0, 6);
                     for (int i = 0; i < this.lst2.Items.Count; i++)
                     {
                         if (((TextValue)this.lst2.Items[i]).Value.ToString() == v)
@@ -439,9 +439,9 @@ namespace FENLARIA.Win.Common.Controls
                     }
                 }
                 
-                if ((value as string).Length >= 9)
+                if (value.Length >= 9)
                 {
-                    v = (value as string).Substring(0, 9);
+                    v = value.Substring(0, 9);
                     for (int i = 0; i < this.lst3.Items.Count; i++)
                     {
                         if (((TextValue)this.lst3.Items[i]).Value.ToString() == v)
@@ -453,9 +453,9 @@ namespace FENLARIA.Win.Common.Controls
                     }
                 }
                 
-                if ((value as string).Length >= 12)
+                if (value.Length >= 12)
                 {
-                    v = (value as string).Substring(0, 12);
+                    v = value.Substring(0, 12);
                     for (int i = 0; i < this.lst4.Items.Count; i++)
                     {
                         if (((TextValue)this.lst4.Items[i]).Value.ToString() == v)
@@ -467,17 +467,17 @@ namespace FENLARIA.Win.Common.Controls
                     }
                 }
 
-                if ((value as string).Length < 12)
+                if (value.Length < 12)
                     this.lst4.SelectedIndex = -1;
-                if ((value as string).Length < 9)
+                if (value.Length < 9)
                     this.lst3.SelectedIndex = -1;
-                if ((value as string).Length < 6)
+                if (value.Length < 6)
                     this.lst2.SelectedIndex = -1;
 
                 this.text = t;
                 // The full input is stored as the value even if some segment found no matching
                 // item.
-                this.value = value as string;
+                this.value = value;
                 cboAreaInfo.Text = this.text;
             }
 
