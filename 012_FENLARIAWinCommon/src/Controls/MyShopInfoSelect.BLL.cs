@@ -63,7 +63,7 @@ namespace FENLARIA.Win.Common.Controls
 			{
 				ImageComboBoxItem myitem=(ImageComboBoxItem)cbo.SelectedItem;
 				text =myitem.Description;
-				value  =((ComboBoxItem)myitem).Value.ToString();
+				value  =myitem.Value.ToString();
 			}
 			// Handlers run before the reset below, so during ValueChanged index 0 still reports
 			// its own text and value.
@@ -89,7 +89,7 @@ namespace FENLARIA.Win.Common.Controls
 			if( value == null) return false;
 			// GetItem matches by item value (the store code). A null or unknown code returns false
 			// and leaves the selection unchanged.
-			ImageComboBoxItem myitem=(ImageComboBoxItem)cbo.Properties.Items.GetItem(value);
+			ImageComboBoxItem myitem=cbo.Properties.Items.GetItem(value);
 			if(myitem!=null)
 			{
 				cbo.SelectedItem =myitem;

@@ -155,7 +155,7 @@ namespace FENLARIA.Win.Common.Controls
 		{
 			if (value == null)
 				return false;
-			DevExpress.XtraEditors.Controls.ImageComboBoxItem item = this.cbo.Properties.Items.GetItem(value) as DevExpress.XtraEditors.Controls.ImageComboBoxItem;
+			DevExpress.XtraEditors.Controls.ImageComboBoxItem item = this.cbo.Properties.Items.GetItem(value);
 			if (item != null)
 			{
 				cbo.SelectedItem = item;
