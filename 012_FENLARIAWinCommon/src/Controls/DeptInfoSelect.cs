@@ -194,14 +194,14 @@ namespace FENLARIA.Win.Common.Controls
 				{
 					// A comma list of ids: each found node is checked and made the selected one,
 					// so the last match is the node used in Radio mode.
-					string[] sss = value.Split(',');
-					foreach (string s in sss)
+					string[] ids = value.Split(',');
+					foreach (string s in ids)
 					{
-						TreeNode[] ttn = this.tree.Nodes.Find(s,true);
-						if (ttn.Length > 0)
+						TreeNode[] foundNodes = this.tree.Nodes.Find(s,true);
+						if (foundNodes.Length > 0)
 						{
-							this.tree.SelectedNode = ttn[0];
-							ttn[0].Checked= true ;
+							this.tree.SelectedNode = foundNodes[0];
+							foundNodes[0].Checked= true ;
 							// Stores the whole input string, even ids that were not found.
 							this.value = value;
 							flag = true;
@@ -404,9 +404,9 @@ namespace FENLARIA.Win.Common.Controls
 				val = val + "," + ptn.Name;
 			}
 
-			foreach (TreeNode ptmp in ptn.Nodes)
+			foreach (TreeNode child in ptn.Nodes)
 			{
-				GetTreeSelectedValue(ptmp, ref txt, ref val);
+				GetTreeSelectedValue(child, ref txt, ref val);
 			}
 		}
 		#endregion
