@@ -217,13 +217,13 @@ namespace FENLARIA.Win.Common.Controls {
             string val = "," + value + ",";
 
             string text = "";
-            bool r = false;
+            bool matched = false;
             for (int i = 0; i < this.cboSysStatus.Properties.Items.Count; i++) {
                 TextValue s = this.cboSysStatus.Properties.Items[i].Value as TextValue;
 
                 if (val.IndexOf("," + s.Value.ToString() + ",") >= 0) {
                     text += "," + s.Text;
-                    r = true;
+                    matched = true;
                 }
             }
             text = text.Trim(new char[] { ',' });
@@ -236,7 +236,7 @@ namespace FENLARIA.Win.Common.Controls {
             this.value = value;
             this.cboSysStatus.EditValueChanged += new EventHandler(this.cboSysStatus_EditValueChanged);
 
-            return r;
+            return matched;
         }
 
         public object GetValue() {
