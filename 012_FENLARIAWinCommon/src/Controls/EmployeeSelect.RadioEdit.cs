@@ -48,7 +48,6 @@ namespace FENLARIA.Win.Common.Controls
         private void LoadFormDeptID(ITypeDescriptorContext context, FENLARIA.Win.Common.Controls.EmployeeSelect employeeselect)
         {
             msg.Text = "选择当前页面的部门控件！";
-            List<RadioGroupItem> listitem = new List<RadioGroupItem>();
             // Every DeptInfoSelect sited in the designer container becomes an option, captioned by
             // its site name and valued by the component itself.
             foreach (IComponent item in context.Container.Components)

@@ -141,7 +141,6 @@ namespace FENLARIA.Win.Common.Dialog
                         Message(FENLARIA.Common.SysMessageInfo.Custom, "请选择记录！");
                     }
 
-                    DataTable dt = Data.Tables[0];
                     // Radio mode returns exactly one row, taken from the first selected handle.
                     dtTag.Rows.Add(gv.GetDataRow(selectedRowsHandles[0]).ItemArray);
                 }
