@@ -245,8 +245,7 @@ namespace FENLARIA.Win.Common.Controls
         {
             get
             {
-                string s = "";
-                return s;
+                return "";
             }
             set
             {
