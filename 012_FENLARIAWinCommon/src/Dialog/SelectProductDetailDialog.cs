@@ -31,10 +31,9 @@ namespace FENLARIA.Win.Common.Dialog
                     // share are copied, so extra caller columns are dropped.
                     if (slPars.ContainsKey(SelProdDetailDialogPars.DataSource))
                     {
-                        DataRow drow = null;
                         foreach (DataRow row in (slPars[SelProdDetailDialogPars.DataSource] as DataTable).Rows)
                         {
-                            drow = _ds_SelProd.Tables[0].NewRow();
+                            DataRow drow = _ds_SelProd.Tables[0].NewRow();
                             drow["Checked"] = true;
                             foreach (DataColumn col in _ds_SelProd.Tables[0].Columns)
                             {
@@ -198,12 +197,11 @@ namespace FENLARIA.Win.Common.Dialog
         /// </summary>
         private void BindData()
         {
-            DataSet ds = null;
             // The group list is filled only while its field is visible, so Direct types skip this
             // call. The first item, "全部", has an empty value and is shown by default.
             if (layProdGroup.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                ds = cproductdal.GetCustProductGroup(UserInfo.CustCode, "", "");
+                DataSet ds = cproductdal.GetCustProductGroup(UserInfo.CustCode, "", "");
                 cboCodeDisp.Properties.Items.Add(new ImageComboBoxItem("全部", ""));
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
