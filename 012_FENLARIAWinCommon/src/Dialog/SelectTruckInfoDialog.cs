@@ -56,8 +56,8 @@ namespace  FENLARIA.Win.Common.Dialog
             // Any failure while loading leaves the grid as it was and shows no message.
             try
             {
-                CTruckInfoDAL Objs = new CTruckInfoDAL();
-                Data = Objs.GetTruckInfoList(UserInfo.CustCode, "Y", txtTruckName.Text, "", txtTruckPlate.Text,"","");
+                CTruckInfoDAL dal = new CTruckInfoDAL();
+                Data = dal.GetTruckInfoList(UserInfo.CustCode, "Y", txtTruckName.Text, "", txtTruckPlate.Text,"","");
                 // IsSelect is added client-side after the query, defaulting to false, so the
                 // checkbox column and the OK handler can always cast it to bool.
                 DataColumn stColum = new DataColumn("IsSelect", typeof(bool));
