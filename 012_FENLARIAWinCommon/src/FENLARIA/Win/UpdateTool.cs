@@ -57,14 +57,14 @@ namespace FENLARIA.Win
                 VersionControlInfoMod mod = new VersionControlInfoMod(rds.DataSet);
 
                 //启动更新工具
-                String[] iser = Directory.GetFiles(localPath, mod.UpdateName.Substring(0,9)+"*.exe");
+                String[] updaters = Directory.GetFiles(localPath, mod.UpdateName.Substring(0,9)+"*.exe");
 
-                if (iser.Length > 0)
+                if (updaters.Length > 0)
                 {
                     if (mod.IsMustUpdate == "N" && MessageBox.Show("发现新版" + Application.ProductName + "程序,是否升级？",
                         "", MessageBoxButtons.YesNo) == DialogResult.No) return 0;
 
-                    Process p = Process.Start(iser[iser.Length - 1], "rgboy Update.xml");
+                    Process p = Process.Start(updaters[updaters.Length - 1], "rgboy Update.xml");
                     return 1;
                 }
             }
@@ -125,12 +125,12 @@ namespace FENLARIA.Win
 
                     while (true)
                     {
-                        String[] iser = Directory.GetFiles(localPath, mod.UpdateName.Substring(0, 9) + "*.exe");
+                        String[] updaters = Directory.GetFiles(localPath, mod.UpdateName.Substring(0, 9) + "*.exe");
 
-                        if (iser.Length > 0)
+                        if (updaters.Length > 0)
                         {
                             if (mod.IsMustUpdate != "A") return 0;
-                            Process p = Process.Start(iser[iser.Length - 1], "rgboy Update.xml");
+                            Process p = Process.Start(updaters[updaters.Length - 1], "rgboy Update.xml");
                             return 1;
                         }
 
