@@ -71,7 +71,7 @@ namespace FENLARIA.Win.Common.Query
             get { return tradeSelect.Value; }
         }
         /// <summary>
-        /// 行业
+        /// 客户类型
         /// </summary>
         [Category("附加选项")]
         [Description("行业")]
