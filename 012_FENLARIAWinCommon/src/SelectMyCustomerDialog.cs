@@ -357,7 +357,7 @@ namespace FENLARIA.Win.Common
             this.Name = "SelectMyCustomerDialog";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "选择客户";
-            this.Load += new System.EventHandler(this.SelectEmployeeDialog_Load);
+            this.Load += new System.EventHandler(this.SelectMyCustomerDialog_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panTop)).EndInit();
             this.panTop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panBottom)).EndInit();
@@ -412,7 +412,7 @@ namespace FENLARIA.Win.Common
 
         #region 窗体事件
 
-        private void SelectEmployeeDialog_Load(object sender, EventArgs e)
+        private void SelectMyCustomerDialog_Load(object sender, EventArgs e)
         {
             this.gc.PageInfo.PageClicking += new Jalrivel.WinUI.PageInfo.PageClickingEventHandler(PageInfo_PageClicking);
             this.gc.PageInfo.PageClicked += new Jalrivel.WinUI.PageInfo.PageClickedEventHandler(PageInfo_PageClicked);
@@ -671,13 +671,13 @@ namespace FENLARIA.Win.Common
                     // not yet be in the row.
                     gv.CloseEditor();
                     gv.UpdateCurrentRow();
-                    foreach (DataRow root in (this.gc.DataSource as DataTable).Rows)
+                    foreach (DataRow row in (this.gc.DataSource as DataTable).Rows)
                     {
-                        if (root.RowState == DataRowState.Deleted) continue;
-                        DataRow[] rows = ds_SelCust.Tables[0].Select(string.Format("CustCode = '{0}'", root["CustCode"].ToString().Replace("'", "''")));
-                        if ((bool)root["IsSelect"] && rows.Length == 0)
-                            ds_SelCust.Tables[0].ImportRow(root);
-                        else if (!(bool)root["IsSelect"] && rows.Length > 0)
+                        if (row.RowState == DataRowState.Deleted) continue;
+                        DataRow[] rows = ds_SelCust.Tables[0].Select(string.Format("CustCode = '{0}'", row["CustCode"].ToString().Replace("'", "''")));
+                        if ((bool)row["IsSelect"] && rows.Length == 0)
+                            ds_SelCust.Tables[0].ImportRow(row);
+                        else if (!(bool)row["IsSelect"] && rows.Length > 0)
                             rows[0].Delete();
                     }
                 }
@@ -685,9 +685,9 @@ namespace FENLARIA.Win.Common
                 {
                     if (!Data.Tables[0].Columns.Contains("IsSelect"))
                         Data.Tables[0].Columns.Add("IsSelect", typeof(bool));
-                    foreach (DataRow root in Data.Tables[0].Rows)
+                    foreach (DataRow row in Data.Tables[0].Rows)
                     {
-                        root["IsSelect"] = ds_SelCust.Tables[0].Select(string.Format("CustCode = '{0}'", root["CustCode"].ToString().Replace("'", "''"))).Length == 0 ? false : true;
+                        row["IsSelect"] = ds_SelCust.Tables[0].Select(string.Format("CustCode = '{0}'", row["CustCode"].ToString().Replace("'", "''"))).Length == 0 ? false : true;
                     }
                 }
                 // Commits the imports and deletes so Select and Rows.Count later see only live
