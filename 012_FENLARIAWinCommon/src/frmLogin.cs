@@ -17,37 +17,37 @@ namespace FENLARIA.Win.Common
         {
             InitializeComponent();
 
-            string ExePath = System.Windows.Forms.Application.ExecutablePath;
-            ExePath = System.IO.Path.GetDirectoryName(ExePath);
-            ExePath += "\\UserData";
-            if (!Directory.Exists(ExePath))
+            string userDataDir = System.Windows.Forms.Application.ExecutablePath;
+            userDataDir = System.IO.Path.GetDirectoryName(userDataDir);
+            userDataDir += "\\UserData";
+            if (!Directory.Exists(userDataDir))
             {
-                Directory.CreateDirectory(ExePath);
+                Directory.CreateDirectory(userDataDir);
             }
-            string fileName = ExePath + "\\User.config";
+            string fileName = userDataDir + "\\User.config";
             if (File.Exists(fileName))
             {
                 try
                 {
-                XmlDocument m_XmlDocument = new XmlDocument();
+                XmlDocument configXml = new XmlDocument();
                 // Without a resolver, the settings file cannot pull in external DTDs or entities
                 // while it loads.
-                m_XmlDocument.XmlResolver = null;
-                m_XmlDocument.Load(fileName);
+                configXml.XmlResolver = null;
+                configXml.Load(fileName);
                 XmlNode node;
                 // The "//" paths match the first element of that name at any depth, so a
                 // hand-edited file with nested nodes still loads.
-                node = m_XmlDocument.DocumentElement.SelectSingleNode("//CustCode");
+                node = configXml.DocumentElement.SelectSingleNode("//CustCode");
                 if (node != null)
                 {
                     txtCustCode.Text = node.InnerText;
                 }
-                XmlNode node2 = m_XmlDocument.DocumentElement.SelectSingleNode("//UserName");
+                XmlNode node2 = configXml.DocumentElement.SelectSingleNode("//UserName");
                 if (node2 != null)
                 {
                     txtUserCode.Text = node2.InnerText;
                 }
-                XmlNode node3 = m_XmlDocument.DocumentElement.SelectSingleNode("//Password");
+                XmlNode node3 = configXml.DocumentElement.SelectSingleNode("//Password");
                 if (node3 != null)
                 {
                     txtPwd.Text = node3.InnerText;
@@ -112,34 +112,34 @@ namespace FENLARIA.Win.Common
             // write failures are swallowed, so a damaged file never blocks sign-in.
             if (Login(custCode, this.txtUserCode.Text.Trim(), this.txtPwd.Text))
             {
-                string ExePath = System.Windows.Forms.Application.ExecutablePath;
-                ExePath = System.IO.Path.GetDirectoryName(ExePath);
-                ExePath += "\\UserData";
-                string fileName = ExePath + "\\User.config";
+                string userDataDir = System.Windows.Forms.Application.ExecutablePath;
+                userDataDir = System.IO.Path.GetDirectoryName(userDataDir);
+                userDataDir += "\\UserData";
+                string fileName = userDataDir + "\\User.config";
                 if (File.Exists(fileName))
                 {
                     try
                     {
-                        XmlDocument m_XmlDocument = new XmlDocument();
-                        m_XmlDocument.XmlResolver = null;
-                        m_XmlDocument.Load(fileName);
-                        XmlNode node = m_XmlDocument.DocumentElement.SelectSingleNode("//CustCode");
+                        XmlDocument configXml = new XmlDocument();
+                        configXml.XmlResolver = null;
+                        configXml.Load(fileName);
+                        XmlNode node = configXml.DocumentElement.SelectSingleNode("//CustCode");
                         if (node == null)
                         {
-                            node = m_XmlDocument.CreateElement("CustCode");
+                            node = configXml.CreateElement("CustCode");
                             node.InnerText = "";
-                            m_XmlDocument.DocumentElement.AppendChild(node);
+                            configXml.DocumentElement.AppendChild(node);
                         }
                         node.InnerText = custCode;
-                        XmlNode node2 = m_XmlDocument.DocumentElement.SelectSingleNode("//UserName");
+                        XmlNode node2 = configXml.DocumentElement.SelectSingleNode("//UserName");
                         if (node2 == null)
                         {
-                            node2 = m_XmlDocument.CreateElement("UserName");
+                            node2 = configXml.CreateElement("UserName");
                             node2.InnerText = this.txtUserCode.Text;
-                            m_XmlDocument.DocumentElement.AppendChild(node2);
+                            configXml.DocumentElement.AppendChild(node2);
                         }
                         node2.InnerText = this.txtUserCode.Text;
-                        m_XmlDocument.Save(fileName);
+                        configXml.Save(fileName);
                     }
                     catch (Exception ex)
                     {
