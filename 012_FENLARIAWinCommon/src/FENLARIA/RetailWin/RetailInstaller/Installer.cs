@@ -113,12 +113,12 @@ namespace FENLARIA.RetailWin.RetailInstaller
         {
             try
             {
-                RegistryKey HKCMFenlariaRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
-                RegistryKey skey_msg = HKCMFenlariaRun.CreateSubKey(exeName);
+                RegistryKey appPathsKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
+                RegistryKey exeKey = appPathsKey.CreateSubKey(exeName);
                 //设置关联项。
-                skey_msg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\" + exeName, true);
-                skey_msg.SetValue("", strInstallationPath + exeName);
-                skey_msg.SetValue("Path", strInstallationPath);
+                exeKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\" + exeName, true);
+                exeKey.SetValue("", strInstallationPath + exeName);
+                exeKey.SetValue("Path", strInstallationPath);
             }
             catch (Exception ex)
             {
@@ -135,10 +135,10 @@ namespace FENLARIA.RetailWin.RetailInstaller
         {
             try
             {
-                RegistryKey HKCMFenlariaRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
-                if (HKCMFenlariaRun != null)
+                RegistryKey appPathsKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
+                if (appPathsKey != null)
                 {
-                    HKCMFenlariaRun.DeleteSubKey(exeName);
+                    appPathsKey.DeleteSubKey(exeName);
                 }
             }
             catch (Exception ex)
@@ -176,14 +176,14 @@ namespace FENLARIA.RetailWin.RetailInstaller
         /// The first parameter is a relative name that becomes the full .lnk path. Missing parent
         /// folders, such as the quaravan group, are created first.
         /// </summary>
-        private void CreateLnk(string IWshShortcut, string TargetPath,
+        private void CreateLnk(string shortcutPath, string TargetPath,
             string WorkingDirectory, string IconLocation, string Arguments, System.Environment.SpecialFolder sf)
         {
-            IWshShortcut = GetEnvironmentPath(sf) + "\\" + IWshShortcut + ".lnk";
-            if (!System.IO.Directory.Exists(IWshShortcut.Remove(IWshShortcut.LastIndexOf("\\"))))
-                System.IO.Directory.CreateDirectory(IWshShortcut.Remove(IWshShortcut.LastIndexOf("\\")));
+            shortcutPath = GetEnvironmentPath(sf) + "\\" + shortcutPath + ".lnk";
+            if (!System.IO.Directory.Exists(shortcutPath.Remove(shortcutPath.LastIndexOf("\\"))))
+                System.IO.Directory.CreateDirectory(shortcutPath.Remove(shortcutPath.LastIndexOf("\\")));
             IWshRuntimeLibrary.WshShell shell = new WshShellClass();
-            IWshRuntimeLibrary.IWshShortcut s = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(IWshShortcut);
+            IWshRuntimeLibrary.IWshShortcut s = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shortcutPath);
             s.TargetPath = TargetPath;
             s.WorkingDirectory = WorkingDirectory;
             // Window style 1 opens the target in a normal window.
@@ -215,17 +215,17 @@ namespace FENLARIA.RetailWin.RetailInstaller
                 // together.
                 if (System.IO.Directory.Exists(GetEnvironmentPath(Environment.SpecialFolder.Programs) + "\\quaravan\\"))
                     System.IO.Directory.Delete(GetEnvironmentPath(Environment.SpecialFolder.Programs) + "\\quaravan\\", true);
-                RegistryKey HKCMFenlariaRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
-                if (HKCMFenlariaRun != null)
+                RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths", true);
+                if (key != null)
                 {
-                    HKCMFenlariaRun = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\" + exeName, true);
-                    if (HKCMFenlariaRun != null)
+                    key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\" + exeName, true);
+                    if (key != null)
                     {
                         // The recorded Path value is deleted recursively, including files the
                         // application created after install. Any error is swallowed so uninstall
                         // continues.
-                        if (System.IO.Directory.Exists(HKCMFenlariaRun.GetValue("Path").ToString()))
-                            System.IO.Directory.Delete(HKCMFenlariaRun.GetValue("Path").ToString(), true);
+                        if (System.IO.Directory.Exists(key.GetValue("Path").ToString()))
+                            System.IO.Directory.Delete(key.GetValue("Path").ToString(), true);
 
                     }
                 }
