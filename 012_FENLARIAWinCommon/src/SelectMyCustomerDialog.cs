@@ -17,7 +17,7 @@ namespace FENLARIA.Win.Common
         #region 窗体变量
         private System.ComponentModel.IContainer components = null;
         private CustomerType customertype = CustomerType.Empty; //选择类型
-        private SelectType selecttype = SelectType.Radio;             //选择客户类型
+        private SelectType selecttype = SelectType.Radio;             //选择方式
         private string custcode = "";                                 //选择过的客户编码
         private string LinkType = "";                                 //可选择的客户关系
         private string delCustCode = "";
