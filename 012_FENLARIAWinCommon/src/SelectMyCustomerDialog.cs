@@ -460,10 +460,9 @@ namespace FENLARIA.Win.Common
                             // Each entry is a prefix of AreaId, so "31" keeps "3101" and "3102".
                             // Empty entries are dropped so ",," cannot match every row.
                             string[] areas = AreaWhiteList.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                            DataRow row = null;
                             for (int i = 0; i < Data.Tables[0].Rows.Count; i++)
                             {
-                                row = Data.Tables[0].Rows[i];
+                                DataRow row = Data.Tables[0].Rows[i];
                                 if (row.RowState == DataRowState.Deleted) continue;
                                 bool found = false;
                                 foreach (string area in areas)
