@@ -66,7 +66,7 @@ namespace FENLARIA.Win.Store.STISTO
                 // "A,B" becomes the filter StoreCode IN ('A','B'). If MenuType matches no case,
                 // Data stays null and this line throws.
                 Data.Tables[0].DefaultView.RowFilter = string.Format("StoreCode IN ('{0}')",
-                    ((CStoresInfoDAL)new CStoresInfoDAL()).GetRightStoreStr(UserInfo.UserCode).Replace(",", "','"));
+                    new CStoresInfoDAL().GetRightStoreStr(UserInfo.UserCode).Replace(",", "','"));
 
                 DXImageComboBoxEdit cboStoreCode = Tools<DXImageComboBoxEdit>.GetControl(layDetail, "cboStoreCode");
                 // Item 0 is the empty "please choose" entry with an empty value, and it is

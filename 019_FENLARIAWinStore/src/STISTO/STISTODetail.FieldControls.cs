@@ -648,7 +648,7 @@ namespace FENLARIA.Win.Store.STISTO
                 case "PurchaseSTI":
                     Pars.Add(AddProdExpressDialogPars.CustCode, base.UserInfo.CustCode);//资质发放者编码
                     // The supplier selector must exist, which only the purchase layout creates.
-                    Pars.Add(AddProdExpressDialogPars.SuppCode, ((MyCustomerSelect)Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode")).Value);//资质发放给客户编码
+                    Pars.Add(AddProdExpressDialogPars.SuppCode, Tools<MyCustomerSelect>.GetControl(this.layDetail, "txtSuppCode").Value);//资质发放给客户编码
                     Pars.Add(AddProdExpressDialogPars.CustName, base.UserInfo.CustomerName);//资质发放者名称
                     Pars.Add(AddProdExpressDialogPars.SuppName, Tools<DXTextEdit>.GetControl(this.layDetail, "txtSuppName").Text);//资质发放给客户名称
                     break;

@@ -341,8 +341,8 @@ namespace FENLARIA.Win.Store.STISTO
             // column. A grid without PlanQty or Quantity simply gets no checks.
             if (repText_PlanQty != null)
             {
-                ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)repText_PlanQty).Validating += new CancelEventHandler(repText_PlanQty_Validating);
-                ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)repText_PlanQty).EditValueChanging += new ChangingEventHandler(repText_PlanQty_EditValueChanging);
+                repText_PlanQty.Validating += new CancelEventHandler(repText_PlanQty_Validating);
+                repText_PlanQty.EditValueChanging += new ChangingEventHandler(repText_PlanQty_EditValueChanging);
             }
 
             //==【实际数量】
