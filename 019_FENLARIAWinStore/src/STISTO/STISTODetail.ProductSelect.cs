@@ -47,7 +47,7 @@ namespace FENLARIA.Win.Store.STISTO
             SortedList<SelProdDetailDialogPars, object> frmSelPars = new SortedList<SelProdDetailDialogPars, object>();
             frmSelPars.Add(SelProdDetailDialogPars.MenuType, this.MenuType);
             // The dialog gets the detail table through this entry and puts its selection back
-            // under the same key; line 121 reads that key again as a DataSet.
+            // under the same key; the OK branch below reads that key again as a DataSet.
             frmSelPars.Add(SelProdDetailDialogPars.DataSource, Data.Tables[STDetail]);
 
             // The source store is chosen by direction: outbound documents use the main store box,
