@@ -171,24 +171,24 @@ namespace FENLARIA.Win.Store.STISTO
         {
             base.InitData(MenuType, ActionType, STCode);
 
-            ((RepositoryItemComboBox)((DXImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Properties).DropDownRows = 20;
+            ((RepositoryItemComboBox)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode").Properties).DropDownRows = 20;
             // An existing receipt's warehouse cannot be changed.
             if (!string.IsNullOrEmpty(STCode))
             {
-                ((RepositoryItemButtonEdit)((DXImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Properties).Buttons[0].Visible = false;
-                ((RepositoryItem)((DXImageComboBoxEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode")).Properties).ReadOnly = true;
+                ((RepositoryItemButtonEdit)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode").Properties).Buttons[0].Visible = false;
+                ((RepositoryItem)Tools<DXImageComboBoxEdit>.GetControl(this.layDetail, "cboStoreCode").Properties).ReadOnly = true;
 
             }
             // A new receipt must have a date for the current action.
             if (string.IsNullOrEmpty(STCode))
-                ((RepositoryItemTextEdit)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Real") ? "dtRealDate" : "dtPlanDate")).Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+                ((RepositoryItemTextEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Real") ? "dtRealDate" : "dtPlanDate").Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             if (!string.IsNullOrEmpty(STCode))
             {
                 // Once a receipt exists, the plan date is locked outside Plan mode.
                 if (!ActionType.Equals("Plan"))
                 {
-                    ((RepositoryItem)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, "dtPlanDate")).Properties).ReadOnly = true;
-                    ((RepositoryItemButtonEdit)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, "dtPlanDate")).Properties).Buttons[0].Visible = false;
+                    ((RepositoryItem)Tools<DXDateEdit>.GetControl(this.layDetail, "dtPlanDate").Properties).ReadOnly = true;
+                    ((RepositoryItemButtonEdit)Tools<DXDateEdit>.GetControl(this.layDetail, "dtPlanDate").Properties).Buttons[0].Visible = false;
                 }
             }
             if (!string.IsNullOrEmpty(STCode))
@@ -208,17 +208,17 @@ namespace FENLARIA.Win.Store.STISTO
             if (!string.IsNullOrEmpty(STCode))
             {
 
-                ((RepositoryItem)((DXTextEdit)Tools<DXTextEdit>.GetControl(this.layDetail, "txtStatus_Name")).Properties).ReadOnly = true;
-                ((RepositoryItem)((DXTextEdit)Tools<DXTextEdit>.GetControl(this.layDetail, "txtRelationType_Name")).Properties).ReadOnly = true;
+                ((RepositoryItem)Tools<DXTextEdit>.GetControl(this.layDetail, "txtStatus_Name").Properties).ReadOnly = true;
+                ((RepositoryItem)Tools<DXTextEdit>.GetControl(this.layDetail, "txtRelationType_Name").Properties).ReadOnly = true;
                 // In Plan and Query modes the displayed date is locked. In Real mode the real date
                 // becomes required instead.
                 if (!ActionType.Equals("Real"))
                 {
-                    ((RepositoryItem)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate")).Properties).ReadOnly = true;
-                    ((RepositoryItemButtonEdit)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate")).Properties).Buttons[0].Visible = false;
+                    ((RepositoryItem)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate").Properties).ReadOnly = true;
+                    ((RepositoryItemButtonEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate").Properties).Buttons[0].Visible = false;
                 }
                 else
-                    ((RepositoryItemTextEdit)((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate")).Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+                    ((RepositoryItemTextEdit)Tools<DXDateEdit>.GetControl(this.layDetail, ActionType.Equals("Plan") ? "dtPlanDate" : "dtRealDate").Properties).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
                 
             }
 
@@ -269,15 +269,15 @@ namespace FENLARIA.Win.Store.STISTO
         {
             if (string.IsNullOrEmpty(STCode))
             {
-                ((FENLARIA.Win.Common.Controls.DeptInfoSelect)Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId")).Value = ""; 
+                Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId").Value = ""; 
             }
 
             // An existing receipt in Real mode defaults its real date to the server's current
             // date.
             if (!string.IsNullOrEmpty(STCode) && this.ActionType.Equals("Real"))
-                ((DXDateEdit)Tools<DXDateEdit>.GetControl(this.layDetail, "dtRealDate")).EditValue = DataCache.ServerDate.Date;
+                Tools<DXDateEdit>.GetControl(this.layDetail, "dtRealDate").EditValue = DataCache.ServerDate.Date;
 
-            ((DXSimpleButton)Tools<DXSimpleButton>.GetControl(this.panBottom, "butPrint")).Visible = !string.IsNullOrEmpty(STCode) && (ActionType.Equals("Query") || Data.Tables[this.STHeader].Rows[0]["Status"].Equals("Arranged"));
+            Tools<DXSimpleButton>.GetControl(this.panBottom, "butPrint").Visible = !string.IsNullOrEmpty(STCode) && (ActionType.Equals("Query") || Data.Tables[this.STHeader].Rows[0]["Status"].Equals("Arranged"));
             // An existing receipt's combo holds only its own stored warehouse. A new receipt
             // instead gets the change handler that reacts when the warehouse is switched.
             if (!string.IsNullOrEmpty(STCode))
@@ -314,10 +314,10 @@ namespace FENLARIA.Win.Store.STISTO
                 dr["SuppCode"] = UserInfo.CustCode;
                 dr["SuppName"] = UserInfo.CustomerName;
                 dr["GoodsOwner"] = UserInfo.CustCode;
-                dr["DeptId"]=((FENLARIA.Win.Common.Controls.DeptInfoSelect)Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId")).Value;
-                dr["DeptName"] = ((FENLARIA.Win.Common.Controls.DeptInfoSelect)Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId")).Text;
-                dr["EmployeeId"] = ((FENLARIA.Win.Common.Controls.EmployeeSelect)Tools<FENLARIA.Win.Common.Controls.EmployeeSelect>.GetControl(this.layDetail, "txtEmployeeId")).Value;
-                dr["EmployeeName"] = ((FENLARIA.Win.Common.Controls.EmployeeSelect)Tools<FENLARIA.Win.Common.Controls.EmployeeSelect>.GetControl(this.layDetail, "txtEmployeeId")).Text;
+                dr["DeptId"]=Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId").Value;
+                dr["DeptName"] = Tools<FENLARIA.Win.Common.Controls.DeptInfoSelect>.GetControl(this.layDetail, "cboDeptId").Text;
+                dr["EmployeeId"] = Tools<FENLARIA.Win.Common.Controls.EmployeeSelect>.GetControl(this.layDetail, "txtEmployeeId").Value;
+                dr["EmployeeName"] = Tools<FENLARIA.Win.Common.Controls.EmployeeSelect>.GetControl(this.layDetail, "txtEmployeeId").Text;
             }
             return base.BeforeSaveData(pars);
         }
