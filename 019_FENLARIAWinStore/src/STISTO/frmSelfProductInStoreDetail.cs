@@ -482,7 +482,7 @@ namespace FENLARIA.Win.Store.STISTO
 
                     decimal qty = 0;
                     DataRow[] rowStorageLocations = null;
-                    string colorSize = string.Empty;
+                    string productText = string.Empty;
 
                     foreach (DataRow dr in Data.Tables[this.STDetail].Rows)
                     {
@@ -504,22 +504,22 @@ namespace FENLARIA.Win.Store.STISTO
                             // 12 against 10 is blocked in both modes.
                             if (decimal.Parse(dr[GetQtyColName("Normal")].ToString()) != qty)
                             {
-                                colorSize = string.Format("商品编码：{0}，商品名称：{1}，颜色尺码：{2}。", dr["ProdCode"], dr["ProdName"], dr["ColorSize"]);
+                                productText = string.Format("商品编码：{0}，商品名称：{1}，颜色尺码：{2}。", dr["ProdCode"], dr["ProdName"], dr["ColorSize"]);
                                 if (this.ActionType.Equals("Real"))
                                 {
-                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
+                                    this.ShowMessage(string.Format("{0}\r\n\r\n{1}未全部分配库位，请重新分配！", productText, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                     return 1;
                                 }
                                 else if (this.ActionType.Equals("Plan"))
                                 {
                                     if (decimal.Parse(dr[GetQtyColName("Normal")].ToString()) < qty)
                                     {
-                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
+                                        this.ShowMessage(string.Format("{0}\r\n\r\n分配库位大于{1}，请重新分配！", productText, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), MsgType.Waring);
                                         return 1;
                                     }
                                     // The default button is No, so confirming without reading lets
                                     // the save continue with a partial assignment.
-                                    if (MessageBox.Show(string.Format("{0}\r\n\r\n{1}未全部分配库位，是否重新分配？", colorSize, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                                    if (MessageBox.Show(string.Format("{0}\r\n\r\n{1}未全部分配库位，是否重新分配？", productText, this.gvDetail.Columns[GetQtyColName("Normal")].Caption), Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                                     {
                                         return 1;
                                     }
