@@ -438,7 +438,7 @@ namespace FENLARIA.Win.Store.STISTO
                 col.AppearanceHeader.Font = new Font("宋体", 9);
                 col.AppearanceCell.Font = new Font("宋体", 9);
                 // Headers are always centred. The stored alignment affects only the cells.
-                col.AppearanceHeader.TextOptions.HAlignment = (DevExpress.Utils.HorzAlignment)(DevExpress.Utils.HorzAlignment.Center);
+                col.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             }
             return 0;
         }
