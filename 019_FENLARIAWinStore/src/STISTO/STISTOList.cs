@@ -1398,58 +1398,58 @@ namespace FENLARIA.Win.Store.STISTO
                 // Flags 0 and 1 both start from the combo's current value. Every menu type listed
                 // below then replaces it with a fixed value, so the combo value survives only for
                 // menu types not listed.
-                string v_value = Tools<SysIndDescSelect>.GetControl(panCon, "cboRelationType").Value;
+                string relationType = Tools<SysIndDescSelect>.GetControl(panCon, "cboRelationType").Value;
 
                 switch (this.MenuType)
                 {
                     #region 销售出库
                     case "SalesSTO":
-                        v_value = "SalesDirectOutStore";
+                        relationType = "SalesDirectOutStore";
                         break;
                     case "PurchaseReturnSTO":
-                        v_value = "PurchaseReturnDirectOutStore";
+                        relationType = "PurchaseReturnDirectOutStore";
                         break;
                     case "GoodsSTO":
-                        v_value = "DGoodsDirectOutStore";
+                        relationType = "DGoodsDirectOutStore";
                         break;
                     case "RetailSTO":
-                        v_value = "RetailDirectOutStore";
+                        relationType = "RetailDirectOutStore";
                         break;
                     case "TransferSTO":
-                        v_value = "TransferDirecOutStore";
+                        relationType = "TransferDirecOutStore";
                         break;
                     case "MaterialSTO":
-                        v_value = "MaterialDirectOutStore";
+                        relationType = "MaterialDirectOutStore";
                         break;
                     case "PurchaseSTI":
-                        v_value = "PurchaseDirectInStore";
+                        relationType = "PurchaseDirectInStore";
                         break;
                     case "SalesReturnSTI":
-                        v_value = "SalesReturnDirectInStore";
+                        relationType = "SalesReturnDirectInStore";
                         break;
                     case "GoodsReturnSTI":
-                        v_value = "DGoodsReturnDirectInStore";
+                        relationType = "DGoodsReturnDirectInStore";
                         break;
                     case "RetailReturnSTI":
-                        v_value = "RetailReturnDirectInStore";
+                        relationType = "RetailReturnDirectInStore";
                         break;
                     case "TransferSTI":
-                        v_value = "TransferDirecInStore";
+                        relationType = "TransferDirecInStore";
                         break;
                     case "MaterialReturnSTI":
-                        v_value = "MaterialReturnDirectInStore";
+                        relationType = "MaterialReturnDirectInStore";
                         break;
                     case "InitSTI":
-                        v_value = "InitPurchaseDirectInStore";
+                        relationType = "InitPurchaseDirectInStore";
                         break;
                     case "SelfProductSTI":
-                        v_value = "SelfProductDirectInStore";
+                        relationType = "SelfProductDirectInStore";
                         break;
                     default:
                         break;
                     #endregion
                 }
-                return v_value;
+                return relationType;
             }
 
             //2
