@@ -216,8 +216,7 @@ namespace FENLARIA.Win.Store.Controls
         public DataSet GetBusinessTypeList(string CustCode, string DCode)
         {
             CCustomerQuoteDAL ccq = new CCustomerQuoteDAL();
-            DataSet ds = ccq.GetBusinessTypeList("", "", CustCode, DCode);
-            return ds;
+            return ccq.GetBusinessTypeList("", "", CustCode, DCode);
         }
 
         //同步报价类型
