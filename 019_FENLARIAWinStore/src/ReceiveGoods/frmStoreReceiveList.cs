@@ -203,9 +203,9 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
                     //调换至入库登记页面
                     frmStoreReceiveGoods frmSin = new frmStoreReceiveGoods("R", "Sign", strSTCode, strDeliveryCode, strTransCode);
-                    DialogResult dr1 = frmSin.ShowDialog();
+                    DialogResult result = frmSin.ShowDialog();
 
-                    if (dr1 == DialogResult.OK)
+                    if (result == DialogResult.OK)
                     {
                         // The list is reloaded only when the sign-off form closes with OK, so a
                         // cancelled form leaves the current page as it is.
