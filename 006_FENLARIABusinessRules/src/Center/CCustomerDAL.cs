@@ -11,8 +11,8 @@ using FENLARIA.Common;
 namespace FENLARIA.BusinessRules.Center
 {
     /// <summary>
-    /// Unlike the other classes, this one passes WSType.DataCenter to the base, so its calls target
-    /// the data center service.
+    /// Like the other classes in Center, this one passes WSType.DataCenter to the base, so its calls
+    /// target the data center service.
     /// </summary>
     public class CCustomerDAL:CDALBase
     {

@@ -12,8 +12,8 @@ namespace FENLARIA.BusinessRules.Center
 	public class CMenusDAL : CDALBase
     {
         /// <summary>
-        /// Unlike the other data-access classes, this one sends its requests to the DataCenter
-        /// service type.
+        /// Like the other classes in Center, this one sends its requests to the DataCenter service
+        /// type.
         /// </summary>
         public CMenusDAL() : base(WSType.DataCenter) { }
         /// <summary>

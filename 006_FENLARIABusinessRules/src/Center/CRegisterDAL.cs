@@ -10,8 +10,8 @@ namespace FENLARIA.BusinessRules.Center
     public class CRegisterDAL : CDALBase
     {
         /// <summary>
-        /// Unlike the other data classes shown, this one asks the base for the DataCenter service,
-        /// so its calls go to that endpoint.
+        /// Like the other classes in Center, this one asks the base for the DataCenter service, so
+        /// its calls go to that endpoint.
         /// </summary>
         public CRegisterDAL()
             : base(WSType.DataCenter)
