@@ -55,8 +55,8 @@ namespace FENLARIA.BusinessRules.Admin
 			string Email,
 			string Name)
 		{
-			// Codes of length other than 8 are replaced by a random 8-digit code; an 8-character
-			// code is sent on unchecked.
+			// A code of length other than 8 is kept if CheckUserCode accepts it, else replaced by
+			// random 8-digit codes until one is accepted; an 8-character code is sent on unchecked.
 			if(UserCode.ToString().Length!=8)
 			{
 			

@@ -20,7 +20,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         public DataSet AccTaxRateDAL(string tableName)
         {
             // Returns an empty table with the given name's schema, ready to be filled and passed
-            // to UpUpdate methods.
+            // to UpAccTaxRate.
             return BS.GetData("AccTaxRateDAL", "GetBlankTable", tableName);
         }
         #endregion

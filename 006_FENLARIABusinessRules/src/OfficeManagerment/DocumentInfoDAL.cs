@@ -81,7 +81,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
         public string UpdateDocumentInfo(DataSet ds,string operation, string FileName, string DocumentFileType)
         {
             string strTableName = "DocumentInfo"; 
-            // A null ds or a missing "DocumentInfo" table throws rather than returning "False".
+            // A null ds or an empty "DocumentInfo" table returns "False"; a missing one throws.
             if (ds == null || ds.Tables[strTableName].Rows.Count == 0)
                 return false.ToString();
             string path = FENLARIA.BusinessRules.Common.FileDataDAL.GetInstance().GetFileDictionary
