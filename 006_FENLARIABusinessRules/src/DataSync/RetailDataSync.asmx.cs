@@ -13,7 +13,7 @@ namespace FENLARIA.BusinessRules.DataSync
         #region "零售企业同步"
         public DataSet  GetDataBySQL(string strSql)
         {
-          return (DataSet )BS.GetData("RetailDataSync","GetDataBySQL",new object []{strSql});
+          return BS.GetData("RetailDataSync","GetDataBySQL",new object []{strSql});
         }
         public bool  UpdateCenterLastTimeStamp(string strSQL)
         {
@@ -21,19 +21,19 @@ namespace FENLARIA.BusinessRules.DataSync
         }
 		public string[] UploadSellsOrderInfo(DataSet ds,string CustCode,string StoreCode ) 
 		{
-            return (string[])BS.UploadDataWS("RetailDataSync", "UploadSellsOrderInfo",ds,new object[] {CustCode,StoreCode});
+            return BS.UploadDataWS("RetailDataSync", "UploadSellsOrderInfo",ds,new object[] {CustCode,StoreCode});
 		}
         public string[] UploadReOrderInfo(DataSet ds, string CustCode, string StoreCode)
         {
-            return (string[])BS.UploadDataWS("RetailDataSync", "UploadReOrderInfo", ds, new object[] { CustCode, StoreCode });
+            return BS.UploadDataWS("RetailDataSync", "UploadReOrderInfo", ds, new object[] { CustCode, StoreCode });
         }
         public string[] UploadSettleAccountInfo(DataSet ds, string CustCode,string StoreCode)
         {
-            return (string[])BS.UploadDataWS("RetailDataSync", "UploadSettleAccountInfo",ds,new object[] {CustCode,StoreCode});
+            return BS.UploadDataWS("RetailDataSync", "UploadSettleAccountInfo",ds,new object[] {CustCode,StoreCode});
         }
         public string[] UploadMenberInfo(DataSet ds, string CustCode, string StoreCode)
         {
-            return (string[])BS.UploadDataWS("RetailDataSync", "UploadMenberInfo", ds, new object[] { CustCode, StoreCode });
+            return BS.UploadDataWS("RetailDataSync", "UploadMenberInfo", ds, new object[] { CustCode, StoreCode });
         }
         public DataSet SyncOnlineInfo(string strMAC,string CustCode, string POSCode,string UserCode,string strPwd)
         {
