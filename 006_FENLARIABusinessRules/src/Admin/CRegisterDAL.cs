@@ -13,8 +13,7 @@ namespace FENLARIA.BusinessRules.Admin
         {
             // Uses the "RegisterDAL" service object. The class does not declare IDALDataSet,
             // though these members match that interface's shape.
-            DataSet _dataInfo = BS.TranferData("RegisterDAL", "UpdateDataSet", ds);
-            return ReturnValueDataSet.GetReturnValueDataSet(_dataInfo);
+            return ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("RegisterDAL", "UpdateDataSet", ds));
         }
         public DataSet GetEmptyDataSet(params string[] tablename)
         {

@@ -73,8 +73,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         public DataSet GetSubsidiaryLedgerData(string SubjectNO, string Yearfrom, string YearTo, string Monthfrom, string MonthTo, bool UnPostVoucher, bool ZeroAmt, string IsLastNode, string IsOnlyLegderSubject)
         {
             string methodName = "GetSubsidiaryLedgerData";
-            DataSet tempSet = BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Yearfrom, YearTo, Monthfrom, MonthTo, UnPostVoucher, ZeroAmt, IsLastNode, IsOnlyLegderSubject });
-            return tempSet;
+            return BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Yearfrom, YearTo, Monthfrom, MonthTo, UnPostVoucher, ZeroAmt, IsLastNode, IsOnlyLegderSubject });
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         public DataSet GetStockGoodsReportData(string SubjectNO, string Datefrom, string DateTo)
         {
             string methodName = "GetStockGoodsReportData";
-            DataSet tempSet = BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Datefrom, DateTo });
-            return tempSet;
+            return BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Datefrom, DateTo });
         }
 
         /// <summary>
@@ -175,8 +173,7 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         public DataSet GetSubjectDailyReport(string SubjectNO, string Datefrom, string DateTo, string Year, string Month)
         {
             string methodName = "GetSubjectDailyReport";
-            DataSet tempSet = BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Datefrom, DateTo, Year, Month });
-            return tempSet;
+            return BS.GetData("FinancialReportDAL", methodName, new object[] { SubjectNO, Datefrom, DateTo, Year, Month });
         }
         /// <summary>
         /// 获取费用分析明细表

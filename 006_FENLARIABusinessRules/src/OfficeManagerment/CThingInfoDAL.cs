@@ -27,8 +27,7 @@ namespace FENLARIA.BusinessRules.OfficeManagerment
         public DataSet GetBlankTable(string tableName)
         {
             IBusiness IBO = BS;
-            DataSet ds = IBO.GetData("ThingInfoDAL", "GetBlankTable", new object[] { tableName });
-            return ds;
+            return IBO.GetData("ThingInfoDAL", "GetBlankTable", new object[] { tableName });
         }
 
 		/// <summary>

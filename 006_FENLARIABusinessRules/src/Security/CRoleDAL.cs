@@ -16,8 +16,7 @@ namespace FENLARIA.BusinessRules.Security
         /// </summary>
         public ReturnValueDataSet UpdateDataSet(DataSet ds)
         {
-            DataSet _dataInfo = BS.TranferData("CustomerQuoteDAL", "UpdateDataSet", ds);
-            return ReturnValueDataSet.GetReturnValueDataSet(_dataInfo);
+            return ReturnValueDataSet.GetReturnValueDataSet(BS.TranferData("CustomerQuoteDAL", "UpdateDataSet", ds));
         }
         /// <summary>
         /// Table names pass through as the remaining arguments after a null data set, so an empty
@@ -143,9 +142,7 @@ namespace FENLARIA.BusinessRules.Security
 		{
             // Same service call as GetRoleRightList but returns the raw rights rows without
             // merging them into the menu list.
-            DataSet ds = this.BS.GetData("RoleDAL", "GetRoleRightList", new object[] { CurrCustCode, CurrUserName, CurrLanguage, AppCode, RoleID });
-
-			return ds;
+            return this.BS.GetData("RoleDAL", "GetRoleRightList", new object[] { CurrCustCode, CurrUserName, CurrLanguage, AppCode, RoleID });
 		}
 
 		public ReturnValue SetRoleToUser(string CurrCustCode, string RoleCode, string UserNames)

@@ -56,8 +56,7 @@ namespace FENLARIA.BusinessRules.Security
                 string ToDate)
         {
             IBusiness IBO = BS;
-            DataSet ds = IBO.GetData("UserLogDAL", "GetCustomerUserLog", new object[]{CustCode, UserName, FromDate, ToDate});
-            return ds;
+            return IBO.GetData("UserLogDAL", "GetCustomerUserLog", new object[]{CustCode, UserName, FromDate, ToDate});
         }
         #endregion
     }
