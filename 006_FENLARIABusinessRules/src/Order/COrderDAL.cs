@@ -96,17 +96,15 @@ namespace FENLARIA.BusinessRules.Order
         {
             //处理dataset
             DataTable dt = new DataTable();
-            DataColumn dc = new DataColumn();
 
             // Both columns are strings, so TypeValue can compare directly with the order-type
             // codes passed to queries such as GetOrderCount.
-            dc = new DataColumn("TypeValue", Type.GetType("System.String"));
+            DataColumn dc = new DataColumn("TypeValue", Type.GetType("System.String"));
             dt.Columns.Add(dc);
             dc = new DataColumn("TypeText", Type.GetType("System.String"));
             dt.Columns.Add(dc);
 
-            DataRow dr = null;
-            dr = dt.NewRow();
+            DataRow dr = dt.NewRow();
             dr.BeginEdit();
             // The empty value comes first so that a list bound to this table opens on the "all
             // types" entry, which applies no type filter.
