@@ -213,15 +213,14 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
             if (drUpdate.Length > 0)
                 foreach (DataRow drUp in drUpdate)
                 {
-                    DataRow drd = drUp;
                     // Skips past the parent name and one separator character. With "Fee-Travel"
                     // and parent "Fee", upChar is 0 + 3 + 1 = 4, leaving "Travel". If the parent
                     // name is not found, IndexOf gives -1 and upChar is the name length.
-                    int upChar = drd["AssistSubjectName"].ToString().IndexOf(drd["pSubjectName"].ToString()) + drd["pSubjectName"].ToString().Length + 1;
+                    int upChar = drUp["AssistSubjectName"].ToString().IndexOf(drUp["pSubjectName"].ToString()) + drUp["pSubjectName"].ToString().Length + 1;
                     // Stops the cut when the parent name is empty or not found, or when nothing
                     // would be left, so a name is never reduced to an empty string.
-                    if (drd["pSubjectName"].ToString().Length > 0 && drd["AssistSubjectName"].ToString().IndexOf(drd["pSubjectName"].ToString()) >= 0 && upChar < drd["AssistSubjectName"].ToString().Length)
-                        drd["AssistSubjectName"] = drd["AssistSubjectName"].ToString().Substring(upChar);
+                    if (drUp["pSubjectName"].ToString().Length > 0 && drUp["AssistSubjectName"].ToString().IndexOf(drUp["pSubjectName"].ToString()) >= 0 && upChar < drUp["AssistSubjectName"].ToString().Length)
+                        drUp["AssistSubjectName"] = drUp["AssistSubjectName"].ToString().Substring(upChar);
                 }
             // Drops the lookup table so callers get only the detail table.
             tmpSet.Tables.Remove(tmpSet.Tables[1]);

@@ -117,8 +117,7 @@ namespace FENLARIA.BusinessRules.Security
                 DataRow[] drlst=dsMenus.Tables[0].Select(" SubMenuid in ('" + strMenuId.Replace(",", "','") + "') ");
                 foreach (DataRow drtemp in drlst)
                 {
-                    dr = drtemp;
-                    dr["RoleID"] = RoleID;
+                    drtemp["RoleID"] = RoleID;
                 }
 			
                 return dsMenus;
