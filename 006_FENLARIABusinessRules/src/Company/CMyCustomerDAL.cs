@@ -216,7 +216,7 @@ namespace FENLARIA.BusinessRules.Company
                 sCustCode = sCustCode.Trim(',');
                 CCustomerDAL bll = new CCustomerDAL();
                 // The result of this lookup is not used; only dsCust is returned.
-                DataSet ds2 = bll.GetCustomer(sCustCode);
+                bll.GetCustomer(sCustCode);
             }
             return dsCust;
         }
