@@ -399,20 +399,20 @@ namespace FENLARIA.Win.Finance.BaseInfo
                 if (table != null & table.Rows.Count > 0)
                 {
                     // An existing record is updated in place. AccCode is left as loaded.
-                    DataRow newRow = table.Rows[0];
-                    newRow["CustCode"] = UserInfo.CustCode;
-                    newRow["RateType"] = RadRateType.EditValue;
+                    DataRow row = table.Rows[0];
+                    row["CustCode"] = UserInfo.CustCode;
+                    row["RateType"] = RadRateType.EditValue;
                     // This converts the entered percentage back to the stored fraction. For
                     // example, 13 becomes 0.13. It must stay the inverse of the multiply in
                     // LoadData, or every save shifts the rate by a factor of 100.
                     decimal rate = Convert.ToDecimal(txtRate.Text)/100;
-                    newRow["Rate"] =rate;
-                    newRow["Name"] = txtCName.Text;
-                    newRow["IdentityCode"] = txtIdentityCode.Text;
-                    newRow["Address"] = txtAddress.Text;
-                    newRow["Tel"] = txtTel.Text;
-                    newRow["Bank"] = txtBank.Text;
-                    newRow["Account"] = txtAccount.Text;
+                    row["Rate"] =rate;
+                    row["Name"] = txtCName.Text;
+                    row["IdentityCode"] = txtIdentityCode.Text;
+                    row["Address"] = txtAddress.Text;
+                    row["Tel"] = txtTel.Text;
+                    row["Bank"] = txtBank.Text;
+                    row["Account"] = txtAccount.Text;
                 }
                 else
                 {
