@@ -134,16 +134,16 @@ namespace FENLARIA.Win.Finance.Common
 
                 if (dr != null)
                 {
-                    foreach (DataRow rows in dr)
+                    foreach (DataRow categoryRow in dr)
                     {
                         // A tab is added only when its top-level category has at least one child.
                         // Empty categories get no tab.
-                        DataRow[] trow = dt.Select("ParentCode='" + rows["SubjectSetCode"] + "'");
-                        if (trow.Length > 0)
+                        DataRow[] childRows = dt.Select("ParentCode='" + categoryRow["SubjectSetCode"] + "'");
+                        if (childRows.Length > 0)
                         {
                             Mytab = new DevExpress.XtraTab.XtraTabPage();
-                            Mytab.Name = rows["SubjectSetCode"].ToString();
-                            Mytab.Text = rows["SubjectName"].ToString();
+                            Mytab.Name = categoryRow["SubjectSetCode"].ToString();
+                            Mytab.Text = categoryRow["SubjectName"].ToString();
                             dxTabData.TabPages.Add(Mytab);
                         }
                     }
@@ -182,11 +182,11 @@ namespace FENLARIA.Win.Finance.Common
                     DataRow[] drNode = DsNode.Select("SubjectSetCode='" + ParentCode + "' ");
                     if (drNode.Length > 0)
                     {
-                        TreeNode abcNode = new TreeNode();
-                        abcNode.Text = drNode[0]["SubjectCodeName"].ToString();
-                        abcNode.Name = drNode[0]["SubjectSetCode"].ToString();
-                        abcNode.Tag = drNode[0]["SubjectLevel"].ToString() + "|" + drNode[0]["SubjectNO"].ToString() + "|" + drNode[0]["IsLastNode"].ToString();
-                        treeview.Nodes.Add(abcNode);
+                        TreeNode categoryNode = new TreeNode();
+                        categoryNode.Text = drNode[0]["SubjectCodeName"].ToString();
+                        categoryNode.Name = drNode[0]["SubjectSetCode"].ToString();
+                        categoryNode.Tag = drNode[0]["SubjectLevel"].ToString() + "|" + drNode[0]["SubjectNO"].ToString() + "|" + drNode[0]["IsLastNode"].ToString();
+                        treeview.Nodes.Add(categoryNode);
 
                         DataRow[] dr = DsNode.Select("ParentCode='" + ParentCode + "' ");
                         if (dr != null && dr.Length > 0)
@@ -197,7 +197,7 @@ namespace FENLARIA.Win.Finance.Common
                                 newNode.Text = row["SubjectCodeName"].ToString();
                                 newNode.Name = row["SubjectSetCode"].ToString();
                                 newNode.Tag = row["SubjectLevel"].ToString() + "|" + row["SubjectNO"].ToString() + "|" + row["IsLastNode"].ToString();
-                                abcNode.Nodes.Add(newNode);
+                                categoryNode.Nodes.Add(newNode);
                                 // In ledger mode only the direct children of the category are
                                 // added. Otherwise the whole subtree is added through recursion.
                                 if (!ISledger)
@@ -386,11 +386,11 @@ namespace FENLARIA.Win.Finance.Common
                 SelectNodesAssitCalculate = drow[0]["AssitCalculate"].ToString();
                 if (IsVerifyLastNode)
                 {
-                    DataRow[] drown = SubTempDT.Select("ParentCode='" + TreeData.SelectedNode.Name + "'");
+                    DataRow[] childRows = SubTempDT.Select("ParentCode='" + TreeData.SelectedNode.Name + "'");
                     // The leaf check is skipped when the subject has a non-empty AssitCalculate
                     // value. A parent subject with auxiliary accounting can still be returned even
                     // when IsVerifyLastNode is set.
-                    if (drown.Length > 0 && SelectNodesAssitCalculate == "")
+                    if (childRows.Length > 0 && SelectNodesAssitCalculate == "")
                     {
                         ShowMessage("请选择末级科目！", MsgType.Waring);
                         return;
