@@ -97,7 +97,7 @@ namespace FENLARIA.Win.Finance.Common
         /// </summary>
         private void LoadData()
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
 
             if (ISAssitCalculate)
             {
@@ -269,21 +269,18 @@ namespace FENLARIA.Win.Finance.Common
             tv.BeforeExpand -= TreeData_BeforeExpand;
 
             TreeNode Parent = e.Node.Parent;
-            TreeNode childrenNode;
             if (Parent != null)
             {
-                foreach (TreeNode childrenNode_loopVariable in Parent.Nodes)
+                foreach (TreeNode childrenNode in Parent.Nodes)
                 {
-                    childrenNode = childrenNode_loopVariable;
                     if (childrenNode != e.Node)
                         childrenNode.Collapse();
                 }
             }
             else
             {
-                foreach (TreeNode childrenNode_loopVariable in tv.Nodes)
+                foreach (TreeNode childrenNode in tv.Nodes)
                 {
-                    childrenNode = childrenNode_loopVariable;
                     if (childrenNode != e.Node)
                         childrenNode.Collapse();
                 }
@@ -375,7 +372,7 @@ namespace FENLARIA.Win.Finance.Common
             selecttreenodevlue = TreeData.SelectedNode.Name;
             // Tag is built as "SubjectLevel|SubjectNO|IsLastNode" wherever nodes are created, so
             // index 1 is the SubjectNO.
-            selecttreenodeno = TreeData.SelectedNode.Tag.ToString().Split('|')[1].ToString();
+            selecttreenodeno = TreeData.SelectedNode.Tag.ToString().Split('|')[1];
             DataRow[] drow = SubTempDT.Select("SubjectSetCode='" + TreeData.SelectedNode.Name + "'");
             // A node without a matching row gives the generic warning. By then
             // SelectTreeNodeAllName, the value and the number have already been overwritten.
