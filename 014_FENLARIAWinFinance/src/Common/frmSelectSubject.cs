@@ -101,7 +101,7 @@ namespace FENLARIA.Win.Finance.Common
 
             if (ISAssitCalculate)
             {
-                // The filter follows the two-argument constructor's flag as "Y"/"N". The
+                // The filter follows the five-argument constructor's flag as "Y"/"N". The
                 // parameterless constructor leaves it false, so "N" is sent. SelectTreeNodeNO must
                 // be set before Load runs, because it is passed here and used in the designated
                 // filters.
