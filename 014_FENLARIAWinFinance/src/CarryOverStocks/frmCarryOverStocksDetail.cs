@@ -297,26 +297,26 @@ namespace FENLARIA.Win.Finance.CarryOverStocks
             // Builds one debit line equal to the sum of the detail Amounts (null rows skipped);
             // the credit is 0 and the currency is CNY at rate 1.0. Subject and description are
             // left blank for the voucher control to fill.
-            DataRow WDrow = Vds.Tables["AccVoucherDetail"].NewRow();
+            DataRow debitRow = Vds.Tables["AccVoucherDetail"].NewRow();
             // DetailCode is the count of rows already added to the table, so the first new line
             // gets 0.
-            WDrow["DetailCode"] = GetNewRowsCount(Vds.Tables["AccVoucherDetail"]);
-            WDrow["AvCode"] = "";
-            WDrow["SubjectSetCode"] = "";
-            WDrow["SubjectName"] = "";
-            WDrow["Description"] = "";
-            WDrow["CurrCode"] = "CNY";
-            WDrow["Rate"] = "1.0";
-            WDrow["NodesPath"] = "";
-            WDrow["CreditAmt"] = "0";
+            debitRow["DetailCode"] = GetNewRowsCount(Vds.Tables["AccVoucherDetail"]);
+            debitRow["AvCode"] = "";
+            debitRow["SubjectSetCode"] = "";
+            debitRow["SubjectName"] = "";
+            debitRow["Description"] = "";
+            debitRow["CurrCode"] = "CNY";
+            debitRow["Rate"] = "1.0";
+            debitRow["NodesPath"] = "";
+            debitRow["CreditAmt"] = "0";
             decimal Money = 0;
-            foreach (DataRow Wdrowss in Updateds.Tables["CarryOverStocksDetail"].Rows)
+            foreach (DataRow detailRow in Updateds.Tables["CarryOverStocksDetail"].Rows)
             {
-                if (Wdrowss["Amount"] != DBNull.Value) Money = Money + Convert.ToDecimal(Wdrowss["Amount"]);
+                if (detailRow["Amount"] != DBNull.Value) Money = Money + Convert.ToDecimal(detailRow["Amount"]);
             }
-            WDrow["DebitAmt"] = Money;
-            WDrow["OldCurrAmt"] = Money;
-            Vds.Tables["AccVoucherDetail"].Rows.Add(WDrow);
+            debitRow["DebitAmt"] = Money;
+            debitRow["OldCurrAmt"] = Money;
+            Vds.Tables["AccVoucherDetail"].Rows.Add(debitRow);
         }
         #endregion
 
