@@ -58,15 +58,15 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             DataTable dt = dv.ToTable();
             list = new List<DevExpress.XtraEditors.Controls.ImageComboBoxItem>();
 
-            string Name = "";
+            string typeName = "";
             foreach (DataRow dr in dt.Rows)
             {
                 _ImageComboBoxItem = new DevExpress.XtraEditors.Controls.ImageComboBoxItem();
                 _ImageComboBoxItem.Value = dr["IndValue"];
-                Name = dr["IndName"].ToString();
+                typeName = dr["IndName"].ToString();
                 // Descriptions come from shared indicator rows. "报" is replaced with "结" so the
                 // names read as closing types.
-                _ImageComboBoxItem.Description = Name.Replace("报", "结");
+                _ImageComboBoxItem.Description = typeName.Replace("报", "结");
                 list.Add(_ImageComboBoxItem);
             }
             dxImageComboBoxEdit1.Properties.Items.Clear();
