@@ -56,7 +56,6 @@ namespace FENLARIA.Win.Finance.FinalAccounts
             dv.RowFilter = "IndType='SettleAccounts_Settletype'";
             dv.Sort = "SNO";
             DataTable dt = dv.ToTable();
-            list = new List<DevExpress.XtraEditors.Controls.ImageComboBoxItem>();
 
             string typeName = "";
             foreach (DataRow dr in dt.Rows)
