@@ -113,9 +113,9 @@ namespace FENLARIA.Win.Finance.Common
         protected void Check(DataTable dt, string keyField, string codes)
         {
             if (string.IsNullOrEmpty(codes) || !dt.Columns.Contains(keyField)) return;
-            List<string> list = new List<string>(codes.Split(','));
+            List<string> codeList = new List<string>(codes.Split(','));
             foreach (DataRow dr in dt.Rows)
-                if (list.Contains(dr[keyField].ToString())) dr["IsSelect"] = true;
+                if (codeList.Contains(dr[keyField].ToString())) dr["IsSelect"] = true;
         }
 
         protected void BindData()
