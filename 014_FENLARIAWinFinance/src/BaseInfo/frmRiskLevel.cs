@@ -122,11 +122,10 @@ namespace FENLARIA.Win.Finance.BaseInfo
             foreach (DataRow dr in tempDS.Tables[0].Rows)
             {
                 if (dr.RowState == DataRowState.Deleted) continue;
-                object objTemp = null;
                 // Each level's upper bound is one less than the next higher threshold. For
                 // thresholds 0, 30 and 90, the bounds are 29, 89 and 360000; the highest level
                 // always gets 360000.
-                objTemp = dtChanges.Compute("Min(LevelMin)", "LevelMin>" + dr["LevelMin"].ToString());
+                object objTemp = dtChanges.Compute("Min(LevelMin)", "LevelMin>" + dr["LevelMin"].ToString());
                 if (objTemp != null && !string.IsNullOrEmpty(objTemp.ToString())) dr["LevelMax"] = int.Parse(objTemp.ToString())-1;//小于
                 else dr["LevelMax"] = 360000;//大于或等于
             }
