@@ -422,18 +422,16 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 // The codes already shown are passed to the dialog as a comma-separated list, for
                 // example P1,P2.
                 string strSelectCodeList = string.Empty;
-                DataRow row;
                 if (dtBalanceDetailOut != null)
                 {
                     foreach (DataRow dr in dtBalanceDetailOut.Rows)
                     {
-                        row = dr;
-                        if (row["ProjectCode"].ToString() != "")
+                        if (dr["ProjectCode"].ToString() != "")
                         {
                             if (string.IsNullOrEmpty(strSelectCodeList))
-                                strSelectCodeList = row["ProjectCode"].ToString();
+                                strSelectCodeList = dr["ProjectCode"].ToString();
                             else
-                                strSelectCodeList = strSelectCodeList + "," + row["ProjectCode"].ToString();
+                                strSelectCodeList = strSelectCodeList + "," + dr["ProjectCode"].ToString();
                         }
                     }
                 }
@@ -465,21 +463,20 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         DataRow RevPayDr = null;
                         foreach (DataRow dr in data.Rows)
                         {
-                            row = dr;
                             RevPayDr = dtBalanceDetailOut.NewRow();
                             RevPayDr["BalDetailCode"] = "";
                             RevPayDr["BalanceCode"] = "";
-                            RevPayDr["ProjectCode"] = row["ProjectCode"].ToString();
-                            RevPayDr["RevPayAmt"] = row["Amount"];
-                            RevPayDr["MoreRevPayAmt"] = row["UnpayedAmount"];
-                            RevPayDr["CurrCode"] = row["CurrCode"];
+                            RevPayDr["ProjectCode"] = dr["ProjectCode"].ToString();
+                            RevPayDr["RevPayAmt"] = dr["Amount"];
+                            RevPayDr["MoreRevPayAmt"] = dr["UnpayedAmount"];
+                            RevPayDr["CurrCode"] = dr["CurrCode"];
                             // The offset starts at the full outstanding amount, so picking a
                             // project proposes offsetting all of it.
-                            RevPayDr["BalanceAmt"] = row["UnpayedAmount"];
+                            RevPayDr["BalanceAmt"] = dr["UnpayedAmount"];
                             RevPayDr["DataType"] = "Source";
-                            RevPayDr["BusinessTypeName"] = row["BusinessTypeName"];
-                            RevPayDr["CurrName"] = row["CurrName"];
-                            RevPayDr["RefCode"] = row["RefCode"];
+                            RevPayDr["BusinessTypeName"] = dr["BusinessTypeName"];
+                            RevPayDr["CurrName"] = dr["CurrName"];
+                            RevPayDr["RefCode"] = dr["RefCode"];
                             dtBalanceDetailOut.Rows.Add(RevPayDr);
                         }
                         gcOut.DataSource = dtBalanceDetailOut.DefaultView;
@@ -506,18 +503,16 @@ namespace FENLARIA.Win.Finance.ReceivePay
             else
             {
                 string strSelectCodeList = string.Empty;
-                DataRow row;
                 if (dtBalanceDetailIn != null)
                 {
                     foreach (DataRow dr in dtBalanceDetailIn.Rows)
                     {
-                        row = dr;
-                        if (row["ProjectCode"].ToString() != "")
+                        if (dr["ProjectCode"].ToString() != "")
                         {
                             if (string.IsNullOrEmpty(strSelectCodeList))
-                                strSelectCodeList = row["ProjectCode"].ToString();
+                                strSelectCodeList = dr["ProjectCode"].ToString();
                             else
-                                strSelectCodeList = strSelectCodeList + "," + row["ProjectCode"].ToString();
+                                strSelectCodeList = strSelectCodeList + "," + dr["ProjectCode"].ToString();
                         }
                     }
                 }
@@ -543,15 +538,14 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         DataRow RevPayDr = null;
                         foreach (DataRow dr in data.Rows)
                         {
-                            row = dr;
                             RevPayDr = dtBalanceDetailIn.NewRow();
                             RevPayDr["BalDetailCode"] = "";
                             RevPayDr["BalanceCode"] = "";
-                            RevPayDr["ProjectCode"] = row["ProjectCode"].ToString();
-                            RevPayDr["RevPayAmt"] = row["Amount"];
-                            RevPayDr["MoreRevPayAmt"] = row["UnpayedAmount"];
-                            RevPayDr["CurrCode"] = row["CurrCode"];
-                            RevPayDr["BalanceAmt"] = row["UnpayedAmount"];
+                            RevPayDr["ProjectCode"] = dr["ProjectCode"].ToString();
+                            RevPayDr["RevPayAmt"] = dr["Amount"];
+                            RevPayDr["MoreRevPayAmt"] = dr["UnpayedAmount"];
+                            RevPayDr["CurrCode"] = dr["CurrCode"];
+                            RevPayDr["BalanceAmt"] = dr["UnpayedAmount"];
                             RevPayDr["DataType"] = "Destination";
                             // The target currency always comes from the first Source row.
                             // CheckData compares the Source BalanceAmt total with the RevPayAmt2
@@ -580,9 +574,9 @@ namespace FENLARIA.Win.Finance.ReceivePay
                                 RevPayDr["Rate"] = 0.0;
                                 RevPayDr["RevPayAmt2"] = 0.0;
                             }
-                            RevPayDr["BusinessTypeName"] = row["BusinessTypeName"];
-                            RevPayDr["CurrName"] = row["CurrName"];
-                            RevPayDr["RefCode"] = row["RefCode"];
+                            RevPayDr["BusinessTypeName"] = dr["BusinessTypeName"];
+                            RevPayDr["CurrName"] = dr["CurrName"];
+                            RevPayDr["RefCode"] = dr["RefCode"];
                             dtBalanceDetailIn.Rows.Add(RevPayDr);
                         }
                         gcIn.DataSource = dtBalanceDetailIn.DefaultView;
