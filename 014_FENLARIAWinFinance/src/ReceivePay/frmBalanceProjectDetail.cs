@@ -105,9 +105,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         DataView dv = ds.Tables["BalanceDetail"].DefaultView;
                         dv.RowFilter = "DataType='Source'";
                         this.gcOut.DataSource = dv.ToTable();
-                        DataView dv1 = ds.Tables["BalanceDetail"].DefaultView;
                         dv.RowFilter = "DataType='Destination'";
-                        this.gcIn.DataSource = dv1.ToTable();
+                        this.gcIn.DataSource = dv.ToTable();
                     }
                     // AccountInd selects the buttons. Posted is read-only, UnPost allows posting
                     // or review, Pending allows creating a voucher and Inactive allows nothing.
