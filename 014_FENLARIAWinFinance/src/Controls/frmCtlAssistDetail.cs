@@ -361,47 +361,47 @@ namespace FENLARIA.Win.Finance.Controls
             left += gridView.Columns[0].VisibleWidth;
             // The grid-relative point is converted to screen coordinates because the picker is
             // positioned manually.
-            Point frmMenuCenter = this.PointToScreen(new Point(left, top + 20));
+            Point pickerLocation = this.PointToScreen(new Point(left, top + 20));
 
             frmCtlSelectAssist F = new frmCtlSelectAssist(this.SubjectSetCode, this.AssistType);
             F.StartPosition = FormStartPosition.Manual;
-            F.Left = frmMenuCenter.X;
-            F.Top = frmMenuCenter.Y;
-            DialogResult dr = F.ShowDialog();
-            if (dr == DialogResult.OK)
+            F.Left = pickerLocation.X;
+            F.Top = pickerLocation.Y;
+            DialogResult result = F.ShowDialog();
+            if (result == DialogResult.OK)
             {
                 // Two-level types, department with employee and customer with order, take both
                 // code and name pairs from the picker. The other types take only the first pair.
                 if (this.AssistType == "Dept_Employee" || this.AssistType == "Orders")
                 {
-                    DataRow dr1 = (DataRow)F.Tag;
-                    gridView.GetFocusedDataRow()["AssistValue1"] = dr1["AssitCalculate1"];
-                    gridView.GetFocusedDataRow()["AssistName1"] = dr1["AssitCalculateName1"];
-                    gridView.GetFocusedDataRow()["AssistValue2"] = dr1["AssitCalculate2"];
-                    gridView.GetFocusedDataRow()["AssistName2"] = dr1["AssitCalculateName2"];
-                    gridView.GetFocusedDataRow()["SubjectSetCode"] = dr1["SubjectSetCode"];
-                    gridView.GetFocusedDataRow()["SubjectName"] = dr1["SubjectName"];
+                    DataRow pickedRow = (DataRow)F.Tag;
+                    gridView.GetFocusedDataRow()["AssistValue1"] = pickedRow["AssitCalculate1"];
+                    gridView.GetFocusedDataRow()["AssistName1"] = pickedRow["AssitCalculateName1"];
+                    gridView.GetFocusedDataRow()["AssistValue2"] = pickedRow["AssitCalculate2"];
+                    gridView.GetFocusedDataRow()["AssistName2"] = pickedRow["AssitCalculateName2"];
+                    gridView.GetFocusedDataRow()["SubjectSetCode"] = pickedRow["SubjectSetCode"];
+                    gridView.GetFocusedDataRow()["SubjectName"] = pickedRow["SubjectName"];
                     //复制NodesPath字段
-                    gridView.GetFocusedDataRow()["NodesPath"] = dr1["NodesPath"];
+                    gridView.GetFocusedDataRow()["NodesPath"] = pickedRow["NodesPath"];
                 }
                 else
                 {
-                    DataRow dr2 = (DataRow)F.Tag;
-                    gridView.GetFocusedDataRow()["AssistValue1"] = dr2["AssitCalculate1"];
-                    gridView.GetFocusedDataRow()["AssistName1"] = dr2["AssitCalculateName1"];
-                    gridView.GetFocusedDataRow()["SubjectSetCode"] = dr2["SubjectSetCode"];
-                    gridView.GetFocusedDataRow()["SubjectName"] = dr2["SubjectName"];
+                    DataRow pickedRow = (DataRow)F.Tag;
+                    gridView.GetFocusedDataRow()["AssistValue1"] = pickedRow["AssitCalculate1"];
+                    gridView.GetFocusedDataRow()["AssistName1"] = pickedRow["AssitCalculateName1"];
+                    gridView.GetFocusedDataRow()["SubjectSetCode"] = pickedRow["SubjectSetCode"];
+                    gridView.GetFocusedDataRow()["SubjectName"] = pickedRow["SubjectName"];
                     //复制NodesPath字段
-                    gridView.GetFocusedDataRow()["NodesPath"] = dr2["NodesPath"];
+                    gridView.GetFocusedDataRow()["NodesPath"] = pickedRow["NodesPath"];
                     if (this.AssistType == "GoodsStock")
                     {
-                        gridView.GetFocusedDataRow()["MinUnit"] = dr2["proMinUnit"];
-                        gridView.GetFocusedDataRow()["TradeUnit"] = dr2["proUnitCode"];
+                        gridView.GetFocusedDataRow()["MinUnit"] = pickedRow["proMinUnit"];
+                        gridView.GetFocusedDataRow()["TradeUnit"] = pickedRow["proUnitCode"];
                         // The unit ratio is kept on the form and recorded for this row; rows with
                         // no recorded ratio use the form value. It stays at its previous value when
                         // the picked product has none, and starts at 1.
-                        if (dr2["ProMinUnitRelation"] != DBNull.Value)
-                            this.MinUnitRelation = Convert.ToInt32(dr2["ProMinUnitRelation"].ToString());
+                        if (pickedRow["ProMinUnitRelation"] != DBNull.Value)
+                            this.MinUnitRelation = Convert.ToInt32(pickedRow["ProMinUnitRelation"].ToString());
                         this.RowUnitRelation[gridView.GetFocusedDataRow()] = this.MinUnitRelation;
                     }
                 }
