@@ -350,14 +350,12 @@ namespace FENLARIA.Win.Finance.Controls
         /// </summary>
         private void ShowfrmSelectAssist(DevExpress.XtraGrid.GridControl GridControl, DevExpress.XtraGrid.Views.Grid.GridView gridView)
         {
-            int left = 0;
-            int top = 0;
             // Places the picker just below the focused row. The header height is read from
             // gvGoodStock for every grid, and the designer sets all of them to 23. A negative
             // handle, such as a new row, counts as row 0. For example, with handle 2: Top + 23 +
             // 3*23 + 10 + 2 = Top + 104, and 20 more is added below.
-            top = GridControl.Top + gvGoodStock.ColumnPanelRowHeight + ((gridView.FocusedRowHandle < 0 ? 0 : gridView.FocusedRowHandle) + 1) * gridView.RowHeight + 10 + (gridView.FocusedRowHandle < 0 ? 0 : gridView.FocusedRowHandle);
-            left = GridControl.Left + gridView.IndicatorWidth;
+            int top = GridControl.Top + gvGoodStock.ColumnPanelRowHeight + ((gridView.FocusedRowHandle < 0 ? 0 : gridView.FocusedRowHandle) + 1) * gridView.RowHeight + 10 + (gridView.FocusedRowHandle < 0 ? 0 : gridView.FocusedRowHandle);
+            int left = GridControl.Left + gridView.IndicatorWidth;
             left += gridView.Columns[0].VisibleWidth;
             // The grid-relative point is converted to screen coordinates because the picker is
             // positioned manually.
@@ -573,12 +571,11 @@ namespace FENLARIA.Win.Finance.Controls
             else
             {
                 DataRow Dr = this.gvGoodStock.GetFocusedDataRow();
-                decimal Qty = 0;
                 //换算要除倍数
                 int relation;
                 if (Dr == null || !this.RowUnitRelation.TryGetValue(Dr, out relation))
                     relation = this.MinUnitRelation;
-                Qty = Convert.ToDecimal((Convert.ToDecimal(this.gvGoodStock.EditingValue.ToString())) / relation);
+                decimal Qty = Convert.ToDecimal(this.gvGoodStock.EditingValue.ToString()) / relation;
                 Dr["TradeQty"] = Math.Round(Qty, 2, MidpointRounding.ToEven);
             }
         }
