@@ -438,8 +438,8 @@ namespace FENLARIA.Win.Finance.ProjectManagement
 					}
 					#endregion
 
-					ReturnValueDataSet result1 = PrjDAL.UpdateRelatedProject(this.Data);
-					if(result1.ReturnValue)
+					ReturnValueDataSet saveResult = PrjDAL.UpdateRelatedProject(this.Data);
+					if(saveResult.ReturnValue)
 					{
 						this.ShowMessage("项目已完成！",MsgType.Infomation);
 						this.Close();
