@@ -394,7 +394,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                     return;
                 }
 
-                string strnew = "";
+                string updateSql = "";
                 string strLocalMemo = "";
 
                 // The first debit line's description is reused as the record's Description.
@@ -406,16 +406,16 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 // The '{0}' placeholder is left in the SQL for UpDataAccVoucher. Single quotes in
                 // the memo and the code are doubled so they stay inside the SQL literals. "Audit"
                 // marks the record UnPost and "Voucher" marks it Posted; any other action leaves
-                // strnew empty.
+                // updateSql empty.
                 if (SaveAction.Equals("Audit"))
-                    strnew = "UPDATE RecPayDataSource SET AVCode='{0}',AccountInd='UnPost', Description='" + strLocalMemo.Replace("'", "''") + "' WHERE RecPaySourceCode='" + (RecPayCode ?? "").Replace("'", "''") + "'";
+                    updateSql = "UPDATE RecPayDataSource SET AVCode='{0}',AccountInd='UnPost', Description='" + strLocalMemo.Replace("'", "''") + "' WHERE RecPaySourceCode='" + (RecPayCode ?? "").Replace("'", "''") + "'";
                 else
                     if (SaveAction.Equals("Voucher"))
-                        strnew = "UPDATE RecPayDataSource SET AVCode='{0}',AccountInd='Posted', Description='" + strLocalMemo.Replace("'", "''") + "' WHERE RecPaySourceCode='" + (RecPayCode ?? "").Replace("'", "''") + "'";
+                        updateSql = "UPDATE RecPayDataSource SET AVCode='{0}',AccountInd='Posted', Description='" + strLocalMemo.Replace("'", "''") + "' WHERE RecPaySourceCode='" + (RecPayCode ?? "").Replace("'", "''") + "'";
 
                 CAccVoucherDAL ac = new CAccVoucherDAL();
 
-                DataSet dsRt = ac.UpDataAccVoucher(voucherData, false, strnew);
+                DataSet dsRt = ac.UpDataAccVoucher(voucherData, false, updateSql);
 
                 ReturnValueDataSet rvDs = ReturnValueDataSet.GetReturnValueDataSet(dsRt);
 
