@@ -723,7 +723,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
 
             if (string.IsNullOrEmpty(gvList.GetRowCellValue(e.RowHandle, "RevPayDate").ToString()))
             {
-                e.ErrorText = gvList.Columns["RevPayDate"].Caption.ToString() + "不能为空！";
+                e.ErrorText = gvList.Columns["RevPayDate"].Caption + "不能为空！";
                 e.Valid = false;
                 gvList.FocusedColumn = gvList.Columns["RevPayDate"];
             }
