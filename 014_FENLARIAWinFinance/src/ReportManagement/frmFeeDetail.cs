@@ -105,24 +105,24 @@ namespace FENLARIA.Win.Finance.ReportManagement
                 ShowMessage("请选择会计科目！", MsgType.Infomation);
                 return;
             }
-            Control[] riColls = null;
+            Control[] progressPanels = null;
             try
             {
                 this.btnSearch.Enabled = false;
                 // The progress panel is looked up on the MDI parent by name; if absent, searching
                 // still proceeds without it.
-                riColls = this.MdiParent.Controls.Find("panProgress", true);
-                if (riColls != null)
-                    if (riColls.Length > 0)
-                        riColls[0].Visible = true;
+                progressPanels = this.MdiParent.Controls.Find("panProgress", true);
+                if (progressPanels != null)
+                    if (progressPanels.Length > 0)
+                        progressPanels[0].Visible = true;
 
                 LoadData();
             }
             finally
             {
-                if (riColls != null)
-                    if (riColls.Length > 0)
-                        riColls[0].Visible = false;
+                if (progressPanels != null)
+                    if (progressPanels.Length > 0)
+                        progressPanels[0].Visible = false;
 
                 this.btnSearch.Enabled = true;
             }
