@@ -823,7 +823,7 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
     }
 
-    // SpinEdit holds a decimal typed in its text box; its spin button steps it by Increment.
+    // SpinEdit holds a decimal typed in its text box; its spin button steps it by one.
     public class SpinEdit : BaseSpinEdit
     {
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
