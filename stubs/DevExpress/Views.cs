@@ -705,8 +705,7 @@ namespace DevExpress.XtraGrid.Views.Base
             editorColumn = c;
             ed.EditValue = GetRowCellValue(row, c);
             ed.IsModified = false;
-            Rectangle r = Grid.GetCellDisplayRectangle(c.Shown.Index, row, false);
-            ed.Bounds = r;
+            ed.Bounds = Grid.GetCellDisplayRectangle(c.Shown.Index, row, false);
             ed.KeyDown += EditorKeyDown;
             ed.Leave += EditorLeave;
             Grid.Controls.Add(ed);
@@ -774,10 +773,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ReportInvalid(v.ErrorText, v.Value)) { editor.EditValue = GetRowCellValue(editorRow, editorColumn); editor.IsModified = false; }
                 return false;
             }
-            int row = editorRow;
-            GridColumn col = editorColumn;
             editor.IsModified = false;
-            SetRowCellValue(row, col, v.Value);
+            SetRowCellValue(editorRow, editorColumn, v.Value);
             return true;
         }
 
