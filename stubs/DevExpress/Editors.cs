@@ -593,27 +593,27 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        RepositoryItemPopupBase Popup { get { return (RepositoryItemPopupBase)base.Properties; } }
-        RepositoryItemComboBox Combos { get { return base.Properties as RepositoryItemComboBox; } }
+        RepositoryItemPopupBase PopupProperties { get { return (RepositoryItemPopupBase)base.Properties; } }
+        RepositoryItemComboBox ComboProperties { get { return base.Properties as RepositoryItemComboBox; } }
 
         internal void RaiseSelectedIndexChanged()
         {
-            Combos?.RaiseSelectedIndexChanged(this);
+            ComboProperties?.RaiseSelectedIndexChanged(this);
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        internal virtual IEnumerable SourceItems { get { return Combos.Items; } }
+        internal virtual IEnumerable SourceItems { get { return ComboProperties.Items; } }
         internal virtual object ValueOf(object item) { return item; }
         internal virtual string TextOf(object item) { return Convert.ToString(item); }
-        internal virtual bool FreeText { get { return Popup.TextEditStyle == TextEditStyles.Standard; } }
+        internal virtual bool FreeText { get { return PopupProperties.TextEditStyle == TextEditStyles.Standard; } }
         internal override bool ShowsButton(EditorButton b) { return !(IsDropButton(b) && b.Index == 0); }
 
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
             Combo.DropDownStyle = FreeText ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            Combo.Enabled = !Popup.ReadOnly && Enabled;
-            Combo.MaxDropDownItems = Math.Max(1, Combos?.DropDownRows ?? 7);
+            Combo.Enabled = !PopupProperties.ReadOnly && Enabled;
+            Combo.MaxDropDownItems = Math.Max(1, ComboProperties?.DropDownRows ?? 7);
             Combo.BeginUpdate();
             Combo.Items.Clear();
             foreach (object o in SourceItems) Combo.Items.Add(new Entry { Item = o, Text = TextOf(o) });
@@ -635,7 +635,7 @@ namespace DevExpress.XtraEditors
         {
             int i = IndexOfValue(editValue);
             Combo.SelectedIndex = i;
-            if (i < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = Popup.GetDisplayText(editValue);
+            if (i < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = PopupProperties.GetDisplayText(editValue);
         }
 
         internal override object ReadValue()
@@ -645,7 +645,7 @@ namespace DevExpress.XtraEditors
             return Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.Text.Length > 0 ? Combo.Text : null;
         }
 
-        internal override string DisplayText { get { return editValue == null || editValue is DBNull ? Combo.Text : Popup.GetDisplayText(editValue); } }
+        internal override string DisplayText { get { return editValue == null || editValue is DBNull ? Combo.Text : PopupProperties.GetDisplayText(editValue); } }
 
         internal override void SetText(string value)
         {
