@@ -1124,9 +1124,9 @@ namespace DevExpress.XtraEditors
         public object GetItemValue(int index)
         {
             object item = List.Items[index];
-            return string.IsNullOrEmpty(List.ValueMember) ? (item is ListBoxItem li ? li.Value : item) : List.GetItemText(item) == null ? null : FilterValue(item);
+            return string.IsNullOrEmpty(List.ValueMember) ? (item is ListBoxItem li ? li.Value : item) : List.GetItemText(item) == null ? null : ValueMemberOf(item);
         }
-        object FilterValue(object item) { return item is DataRowView r && r.Row.Table.Columns.Contains(List.ValueMember) ? r[List.ValueMember] : item; }
+        object ValueMemberOf(object item) { return item is DataRowView r && r.Row.Table.Columns.Contains(List.ValueMember) ? r[List.ValueMember] : item; }
         public override string Text { get { return List.Text; } set { List.Text = value; } }
         public void BeginUpdate() { List.BeginUpdate(); }
         public void EndUpdate() { List.EndUpdate(); }
