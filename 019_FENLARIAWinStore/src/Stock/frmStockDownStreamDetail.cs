@@ -34,8 +34,8 @@ namespace FENLARIA.Win.Store.Stock
         #region 注册事件
         private void RegEvent()
         {
-            this.Load += new EventHandler(frmStockDownStreamList_Load);
-            this.FormClosing += new FormClosingEventHandler(frmStockDownStreamList_FormClosing);
+            this.Load += new EventHandler(frmStockDownStreamDetail_Load);
+            this.FormClosing += new FormClosingEventHandler(frmStockDownStreamDetail_FormClosing);
             this.btnSeach.Click += new EventHandler(btnSeach_Click);
             this.btnReset.Click += new EventHandler(btnReset_Click);
             this.btnClose.Click += new EventHandler(btnClose_Click);
@@ -49,7 +49,7 @@ namespace FENLARIA.Win.Store.Stock
         #endregion
 
         #region 窗体加载
-        private void frmStockDownStreamList_Load(object sender, EventArgs e)
+        private void frmStockDownStreamDetail_Load(object sender, EventArgs e)
         {
             InitData();//绑定数据
             // Clearing the filters first makes the first load list every customer.
@@ -59,7 +59,7 @@ namespace FENLARIA.Win.Store.Stock
         #endregion
 
         #region 窗体关闭
-        private void frmStockDownStreamList_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmStockDownStreamDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
         #endregion

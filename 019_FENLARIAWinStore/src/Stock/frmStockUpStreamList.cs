@@ -132,11 +132,11 @@ namespace FENLARIA.Win.Store.Stock
             base.Dispose(disposing);
         }
 
-        private void frmStockDownStreamList_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmStockUpStreamList_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 
-        private void frmStockDownStreamList_Load(object sender, EventArgs e)
+        private void frmStockUpStreamList_Load(object sender, EventArgs e)
         {
             // The order matters here. InitData fills the category combo, the reset then selects
             // its first item, and the search runs with the cleared filters.
@@ -830,8 +830,8 @@ namespace FENLARIA.Win.Store.Stock
 
         private void RegEvent()
         {
-            this.Load += new EventHandler(this.frmStockDownStreamList_Load);
-            this.FormClosing += new FormClosingEventHandler(this.frmStockDownStreamList_FormClosing);
+            this.Load += new EventHandler(this.frmStockUpStreamList_Load);
+            this.FormClosing += new FormClosingEventHandler(this.frmStockUpStreamList_FormClosing);
             this.btnSeach.Click += new EventHandler(this.btnSeach_Click);
             this.btnReset.Click += new EventHandler(this.btnReset_Click);
             this.gvStock.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gvStock_CustomDrawRowIndicator);
