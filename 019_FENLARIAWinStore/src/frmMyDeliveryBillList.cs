@@ -24,7 +24,7 @@ namespace FENLARIA.Win.Store
             InitializeComponent();
             ConMyCustomer.CustomerType = FENLARIA.Common.CustomerType.CV.ToString();
 
-            this.Load += new EventHandler(frmMyStoreReceiveList_Load);
+            this.Load += new EventHandler(frmMyDeliveryBillList_Load);
             grdList.PageInfo.PageClicked += new Jalrivel.WinUI.PageInfo.PageClickedEventHandler(PageInfo_PageClicked);
 
         }
@@ -82,7 +82,7 @@ namespace FENLARIA.Win.Store
                 ConMyCustomer.CustomerType = "FHR_CVVC"; 
             }
 
-            this.Load += new EventHandler(frmMyStoreReceiveList_Load);
+            this.Load += new EventHandler(frmMyDeliveryBillList_Load);
             grdList.PageInfo.PageClicked += new Jalrivel.WinUI.PageInfo.PageClickedEventHandler(PageInfo_PageClicked);
         }
 
@@ -92,7 +92,7 @@ namespace FENLARIA.Win.Store
 
         #region  页面加载处理事件
 
-        private void frmMyStoreReceiveList_Load(object sender, EventArgs e)
+        private void frmMyDeliveryBillList_Load(object sender, EventArgs e)
         {
             // The first page loads as soon as the form opens. The search handler ignores its
             // arguments, so passing nulls is enough.
