@@ -215,14 +215,14 @@ namespace FENLARIA.Win.Store.DeliverGoods
             
             try
             {
-                FENLARIA.BusinessRules.Storage.CDeliveryBillDAL cSTODAL = new FENLARIA.BusinessRules.Storage.CDeliveryBillDAL();
+                FENLARIA.BusinessRules.Storage.CDeliveryBillDAL deliveryBillDal = new FENLARIA.BusinessRules.Storage.CDeliveryBillDAL();
 
                 string strGoodsOwner = "RealOut";
 
                 // The arguments are positional, so their order must match GetStoreDeliverList. One
                 // filter is always sent empty, and "Send" is fixed for this
                 // list.
-                Data = cSTODAL.GetStoreDeliverList(
+                Data = deliveryBillDal.GetStoreDeliverList(
                     ConMyStores.Value
                     , ConMyCustomer.Value       //客户编码
                     , txtCustName.Text          //客户名称
