@@ -217,8 +217,6 @@ namespace FENLARIA.Win.Store.DeliverGoods
             {
                 FENLARIA.BusinessRules.Storage.CDeliveryBillDAL deliveryBillDal = new FENLARIA.BusinessRules.Storage.CDeliveryBillDAL();
 
-                string strGoodsOwner = "RealOut";
-
                 // The arguments are positional, so their order must match GetStoreDeliverList. One
                 // filter is always sent empty, and "Send" is fixed for this
                 // list.
