@@ -138,7 +138,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             }
             catch (Exception ex)
             {
-                this.Message(SysMessageInfo.Custom, ex.Message.ToString());
+                this.Message(SysMessageInfo.Custom, ex.Message);
 
             }
         }

@@ -194,7 +194,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             {
                 // Any failure while reading the row or opening the dialog is shown as a message,
                 // so the list form stays open.
-                Message(SysMessageInfo.Custom, new string[] { ex.Message.ToString() });
+                Message(SysMessageInfo.Custom, new string[] { ex.Message });
             }
         }
 

@@ -386,7 +386,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
             }
             catch (Exception exp)
             {
-                Message(SysMessageInfo.Custom, exp.Message.ToString());
+                Message(SysMessageInfo.Custom, exp.Message);
             }
         }
 

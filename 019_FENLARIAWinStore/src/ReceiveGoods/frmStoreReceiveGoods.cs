@@ -359,7 +359,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                 }
 
             } catch (Exception ex) {
-                Message(SysMessageInfo.Custom, ex.Message.ToString());
+                Message(SysMessageInfo.Custom, ex.Message);
             }
         }
         #endregion
@@ -374,7 +374,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             try {
 
             } catch (Exception ex) {
-                Message(SysMessageInfo.Custom, ex.Message.ToString());
+                Message(SysMessageInfo.Custom, ex.Message);
             }
         }
 
