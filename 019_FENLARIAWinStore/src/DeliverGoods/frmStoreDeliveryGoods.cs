@@ -410,13 +410,10 @@ namespace FENLARIA.Win.Store.DeliverGoods
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string to = string.Empty;
-            string from = string.Empty;
-
             // Each address is the selected area text followed by the street address from
             // TransferHeader. That table must have at least one row.
-            from = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["FromAdd"]);
-            to = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["ToAdd"]);
+            string from = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["FromAdd"]);
+            string to = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryInfods.Tables["TransferHeader"].Rows[0]["ToAdd"]);
 
             //生成报表数据存储DataSet
             DataSet reportDs = new DataSet();

@@ -468,11 +468,9 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string toAddress = string.Empty;
-            string fromAddress = string.Empty;
             // PrintReport takes the destination address before the source address.
-            fromAddress = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["FromAdd"]);
-            toAddress = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["ToAdd"]);
+            string fromAddress = consignHeader1.areaInfoSelectFrom.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["FromAdd"]);
+            string toAddress = consignHeader1.areaInfoSelectTo.Text + Convert.ToString(DeliveryBillInfo.Tables["TransferHeader"].Rows[0]["ToAdd"]);
 
             System.Data.DataSet pDs = new DataSet();
             System.Data.DataTable pDt = null;
