@@ -103,7 +103,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
                     carryGoodsPersonInfoSend.SetDate(drs[0]);
                 }
 
-                float sv = 0;
+                float actualQty = 0;
                 switch (operationType)
                 {
                     case "Add":
@@ -111,7 +111,7 @@ namespace FENLARIA.Win.Store.DeliverGoods
                         {
                             foreach (DataRow dr in DeliveryInfods.Tables["STODetail"].Rows)
                             {
-                                sv = 0;
+                                actualQty = 0;
                                 // A row that already has a shipped quantity is left alone, so only
                                 // blank rows get a default.
                                 if(string.IsNullOrEmpty(dr["sendQty"].ToString()))
@@ -123,9 +123,9 @@ namespace FENLARIA.Win.Store.DeliverGoods
                                 {
                                     // For example, Quantity 12 with status "RealOut" gives sendQty
                                     // 12. A negative Quantity such as -1 falls back to PlanQty.
-                                    sv = Convert.ToSingle(dr["Quantity"]);
-                                    if (sv >= 0)
-                                        dr["sendQty"] = sv;
+                                    actualQty = Convert.ToSingle(dr["Quantity"]);
+                                    if (actualQty >= 0)
+                                        dr["sendQty"] = actualQty;
                                     else
                                         dr["sendQty"] = Convert.ToInt32(dr["PlanQty"]);
                                 }

@@ -85,7 +85,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                     {
                         foreach (DataRow row in DeliveryBillInfo.Tables["STIDetail"].Rows)
                         {
-                            float tmpSQty = 0;
+                            float actualQty = 0;
                             // A sign quantity is filled in only when none was recorded. For a
                             // header in status "RealIn" with a non-negative actual Quantity it
                             // takes that value, for example 12.0 gives 12; otherwise it falls back
@@ -94,8 +94,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
                             {
                                 if (!string.IsNullOrEmpty(row["Quantity"].ToString()) && Convert.ToString(DeliveryBillInfo.Tables["StiHeader"].Rows[0]["Status"]) == "RealIn")
                                 {
-                                    tmpSQty = Convert.ToSingle(row["Quantity"]);
-                                    if (tmpSQty >= 0) { row["signQty"] = tmpSQty; }
+                                    actualQty = Convert.ToSingle(row["Quantity"]);
+                                    if (actualQty >= 0) { row["signQty"] = actualQty; }
                                     else { row["signQty"] = Convert.ToInt32(row["PlanQty"]); }
                                 }
                                 else { row["signQty"] = Convert.ToInt32(row["PlanQty"]); }
