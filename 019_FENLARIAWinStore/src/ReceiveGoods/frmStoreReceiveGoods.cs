@@ -243,7 +243,7 @@ namespace FENLARIA.Win.Store.ReceiveGoods
 
         private void SignSTIHeaderInfo()
         {
-            DataRow[] tmpData = null;
+            DataRow[] consigneeRows = null;
 
 
             // For self-pickup both pickup ('C') and delivery ('D') person data are written back;
@@ -251,20 +251,20 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             // add one to the table.
             if ("Y" == Convert.ToString(Data.Tables["DeliveryBill"].Rows[0]["IsSelf"]))
             {
-                tmpData = Data.Tables["DConsigneeInfo"].Select("ActionType='C'");
+                consigneeRows = Data.Tables["DConsigneeInfo"].Select("ActionType='C'");
 
-                if (tmpData.Length > 0)
+                if (consigneeRows.Length > 0)
                 {
-                    carryGoodsPersonInfoPick.GetData(tmpData[0], "C");
+                    carryGoodsPersonInfoPick.GetData(consigneeRows[0], "C");
                 }
                 else
                 {
                     carryGoodsPersonInfoPick.GetDConsigneeInfo(Data.Tables["DConsigneeInfo"], "C");
                 }
-                tmpData = Data.Tables["DConsigneeInfo"].Select("ActionType='D'");
-                if (tmpData.Length > 0)
+                consigneeRows = Data.Tables["DConsigneeInfo"].Select("ActionType='D'");
+                if (consigneeRows.Length > 0)
                 {
-                    carryGoodsPersonInfoSend.GetData(tmpData[0], "D");
+                    carryGoodsPersonInfoSend.GetData(consigneeRows[0], "D");
                 }
                 else
                 {
@@ -273,10 +273,10 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             }
             else
             {
-                tmpData = Data.Tables["DConsigneeInfo"].Select("ActionType='D'");
-                if (tmpData.Length > 0)
+                consigneeRows = Data.Tables["DConsigneeInfo"].Select("ActionType='D'");
+                if (consigneeRows.Length > 0)
                 {
-                    carryGoodsPersonInfoSend.GetData(tmpData[0], "D");
+                    carryGoodsPersonInfoSend.GetData(consigneeRows[0], "D");
                 }
                 else
                 {
