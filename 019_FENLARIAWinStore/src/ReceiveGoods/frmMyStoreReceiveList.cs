@@ -164,8 +164,8 @@ namespace FENLARIA.Win.Store.ReceiveGoods
             try
             {
                  string deliveryCode = "";
-                    // A new receipt starts with an empty delivery code and takes the currently
-                    // chosen warehouse as its default.
+                    // A new receipt starts with empty codes. The chosen warehouse is passed too,
+                    // but frmStoreReceiveGoods does not keep it.
                     frmStoreReceiveGoods fStoreReceiveGoods = new frmStoreReceiveGoods("R", "Add", deliveryCode,"","",this.ConMyStores.Value);
                     DialogResult EditRes = fStoreReceiveGoods.ShowDialog();
                     if (EditRes == DialogResult.OK)
@@ -223,8 +223,9 @@ namespace FENLARIA.Win.Store.ReceiveGoods
         }
         public void NextPage(string STCode,string DeliveryCode,string TransCode)
         {
-            // The dialog opens in "Sign" mode but is switched to "Query" before it is shown. It
-            // reuses this list's title, and the list is not reloaded afterwards.
+            // The dialog opens in "Sign" mode but is switched to "Query" before it is shown. The
+            // list's title given to it is replaced by 签收查询 when it loads, and the list is not
+            // reloaded afterwards.
             frmStoreReceiveGoods fDelivery = new frmStoreReceiveGoods("R", "Sign",STCode, DeliveryCode, TransCode);
             fDelivery.OperationType = "Query";
             fDelivery.Text = this.Text;
