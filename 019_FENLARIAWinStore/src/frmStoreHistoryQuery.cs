@@ -19,7 +19,8 @@ namespace FENLARIA.Win.Store
 
         /// <summary>
         /// strPara sets the mode, "Receive" or "Deliver". Any other value keeps the designer's
-        /// delivery captions but still takes the receive paths below.
+        /// delivery captions; BindData then runs the deliver query, but NextPage opens the
+        /// receive window.
         /// </summary>
         public frmStoreHistoryQuery(string strPara)
         {
