@@ -163,10 +163,9 @@ namespace FENLARIA.Win.Store.ReceiveGoods
         {
             try
             {
-                 string deliveryCode = "";
                     // A new receipt starts with empty codes. The chosen warehouse is passed too,
                     // but frmStoreReceiveGoods does not keep it.
-                    frmStoreReceiveGoods fStoreReceiveGoods = new frmStoreReceiveGoods("R", "Add", deliveryCode,"","",this.ConMyStores.Value);
+                    frmStoreReceiveGoods fStoreReceiveGoods = new frmStoreReceiveGoods("R", "Add", "","","",this.ConMyStores.Value);
                     DialogResult EditRes = fStoreReceiveGoods.ShowDialog();
                     if (EditRes == DialogResult.OK)
                     {
