@@ -1,8 +1,7 @@
 namespace FENLARIA.Common
 {
     /// <summary>
-    /// The values are code-type keys. STCode and CTCode hold the same string, so the two keys
-    /// cannot be told apart by their value.
+    /// The values are code-type keys; each key holds its own name as its value.
     /// </summary>
     public class CodeType
     {
@@ -14,7 +13,7 @@ namespace FENLARIA.Common
         /// <summary>
         /// 序列码
         /// </summary>
-        public const string CTCode = "STCode";
+        public const string CTCode = "CTCode";
 
         /// <summary>
         /// 订单

@@ -37,6 +37,16 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CodeType_SerialCodeKey_ReachesTheSerialCodeField()
+        {
+            STIHeaderMod receipt = new STIHeaderMod();
+            receipt.SetValue(CodeType.CTCode, "SN-1");
+
+            Assert.Equal("SN-1", receipt.CTCode);
+            Assert.Null(receipt.STCode);
+        }
+
+        [Fact]
         public void Mod_FromDataSet_TakesItsTableElseTheView()
         {
             DataSet ds = new DataSet();
