@@ -91,7 +91,7 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Gives the same result as the single-table overload; the pkid argument does not select a
+		/// Wraps the row whose RelatedStockCode equals pkid; no such row gives an object without a
 		/// row.
 		/// </summary>
 		public static new ProductShareStockMod CreateProductShareStockMod(DataTable dt, string pkid)
@@ -105,7 +105,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0)
 				return null;
 
-			ProductShareStockMod dto = new ProductShareStockMod(dt);
+			ProductShareStockMod dto = new ProductShareStockMod(dt, pkid);
 
 			return dto;
 		}

@@ -90,7 +90,8 @@ namespace FENLARIA.Common
 		}
 
 		/// <summary>
-		/// Same result as the single-table overload; pkid plays no part in choosing the row.
+		/// Wraps the row whose StorageLocationId equals pkid; no such row gives an object without a
+		/// row.
 		/// </summary>
 		public static new StoragelocationInfoMod CreateStoragelocationInfoMod(DataTable dt, string pkid)
 		{
@@ -102,7 +103,7 @@ namespace FENLARIA.Common
 			if (dt.Rows.Count == 0)
 				return null;
 
-			StoragelocationInfoMod dto = new StoragelocationInfoMod(dt);
+			StoragelocationInfoMod dto = new StoragelocationInfoMod(dt, pkid);
 
 			return dto;
 		}

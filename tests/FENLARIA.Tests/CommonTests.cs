@@ -37,6 +37,20 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Mod_KeyedFactories_WrapTheRowOfTheKey()
+        {
+            DataTable stock = new ProductShareStockMod().DataTable;
+            stock.Rows[0]["RelatedStockCode"] = "S1";
+            stock.Rows.Add("S2");
+            DataTable locations = new StoragelocationInfoMod().DataTable;
+            locations.Rows[0]["StorageLocationId"] = "L1";
+            locations.Rows.Add("L2");
+
+            Assert.Equal("S2", ProductShareStockMod.CreateProductShareStockMod(stock, "S2").RelatedStockCode);
+            Assert.Equal("L2", StoragelocationInfoMod.CreateStoragelocationInfoMod(locations, "L2").StorageLocationId);
+        }
+
+        [Fact]
         public void CodeType_SerialCodeKey_ReachesTheSerialCodeField()
         {
             STIHeaderMod receipt = new STIHeaderMod();
