@@ -303,7 +303,7 @@ namespace FENLARIA.Win.Common.Controls
             foreach (DataRowView drv in ds.Tables[0].DefaultView)
             {
                 Attachfile += "<div style='margin-bottom: 4px;'><img src='" + CAppManager.GetInstance().WebUrl.TrimEnd('/') + "/Images/AttachFile.gif' align='top' />";
-                Attachfile += "<a href='" + Upload + drv["ImgName"] + "'>" + drv["PicWords"] + "</a>";
+                Attachfile += "<a href='" + System.Net.WebUtility.HtmlEncode(Upload + drv["ImgName"]) + "'>" + System.Net.WebUtility.HtmlEncode(Convert.ToString(drv["PicWords"])) + "</a>";
                 Attachfile += "</div>";
             }
             if (web.FindForm().Width < 950)
