@@ -318,6 +318,48 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Pickers_HandBackTheTicksOfACustomerTake()
+        {
+            DataSet picked = DataCache.GetInstance().GetBlankData("ProductDetail");
+            using (Dialogs dialogs = new Dialogs())
+            using (frmSelectProductList_Store f = new frmSelectProductList_Store("FL0001", "FL0001", "", "", "ST01", "StorageCustTake", "", picked))
+            {
+                dialogs.On<frmSelectProductList_Store>(d =>
+                {
+                    Grid(d, "gv").Rows[1]["IsSelect"] = true;
+                    Click(d, "btnConfirm");
+                });
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+                DataRow row = ((DataSet)f.Tag).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("P0001-02", row["DetailCode"]);
+                Assert.Equal("80", Convert.ToString(row["CurrQty"]));
+            }
+
+            DataSet taken = DataCache.GetInstance().GetBlankData("ProductDetail");
+            DataRow earlier = taken.Tables[0].NewRow();
+            earlier["ProdDetailId"] = 1;
+            earlier["DetailCode"] = "P0001-01";
+            taken.Tables[0].Rows.Add(earlier);
+            taken.AcceptChanges();
+            bool ticked = false;
+            using (Dialogs dialogs = new Dialogs())
+            {
+                dialogs.On<frmSelectProductList_Self>(d =>
+                {
+                    DataTable rows = Grid(d, "gv");
+                    ticked = (bool)rows.Rows[0]["IsSelect"];
+                    rows.Rows[0]["IsSelect"] = false;
+                    rows.Rows[1]["IsSelect"] = true;
+                    Click(d, "btnConfirm");
+                });
+                Assert.Equal(DialogResult.OK, new ProductInfoDAL().SelectProduct(ref taken, "FL0001", "FL0001", "", "", "ST01", "P0001-01", "StorageCustTake", "ProductDetail"));
+            }
+            Assert.True(ticked);
+            Assert.Equal(DataRowState.Deleted, earlier.RowState);
+            Assert.Equal("P0001-02", taken.Tables[0].Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Added)["DetailCode"]);
+        }
+
+        [Fact]
         public void ProdQtyApplyList_ListsTheRequests_AndShowsARequestMadeInItsDialog()
         {
             using (frmProdQtyApplyList f = new frmProdQtyApplyList())

@@ -137,8 +137,8 @@ namespace FENLARIA.Win.Product.Common
 
         /// <summary>
         /// Copies the grid's ticks back into the caller's selection; in customer pickup mode it
-        /// edits DetailCodes as a comma-joined string, otherwise it adds rows to or deletes rows
-        /// from the first table of SelectProductDetail.
+        /// also edits DetailCodes as a comma-joined string, and in every mode it adds rows to or
+        /// deletes rows from the first table of SelectProductDetail.
         /// </summary>
         private void WriteSelectProduct()
         {
@@ -170,11 +170,11 @@ namespace FENLARIA.Win.Product.Common
                                 }
                             }
                         }
-                        else
+                        // In every mode, customer pickup included, the ticks go into the caller's set.
                         {
                             String prodDetailId = d.Tables[0].Rows[i]["ProdDetailId"].ToString();
-                            // Outside pickup mode this reads ds.Tables[0] with no null check, so
-                            // the caller must pass a data set with at least one table.
+                            // This reads ds.Tables[0] with no null check, so the caller must pass
+                            // a data set with at least one table.
                             DataRow[] w_rows = ds.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
                             if ((Boolean)d.Tables[0].Rows[i]["IsSelect"])
                             {

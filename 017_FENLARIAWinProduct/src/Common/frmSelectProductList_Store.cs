@@ -28,7 +28,8 @@ namespace FENLARIA.Win.Product.Common
         private string DetailCode = "";//原来选择的商品编码
         /// <summary>
         /// Comma-joined detail codes used only when SelectType is "StorageCustTake"; confirming
-        /// rewrites it, but the caller gets back only SelectProductDetail in Tag.
+        /// rewrites it and writes the same ticks into SelectProductDetail, which the caller gets
+        /// back in Tag.
         /// </summary>
         private string DetailCodes = "";//原来选择的商品编码-调拨客收是所有的商品编码包括原来的
         /// <summary>
@@ -150,8 +151,7 @@ namespace FENLARIA.Win.Product.Common
         {
             DataSet selectproductdetail = SelectProductDetail;
             DataSet data = this.Data;
-            // Assumes SelectProductDetail has a first table outside the "StorageCustTake" path;
-            // the Select call below needs it.
+            // Assumes SelectProductDetail has a first table; the Select call below needs it.
             if (data != null && data.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < data.Tables[0].Rows.Count; i++)
@@ -178,7 +178,7 @@ namespace FENLARIA.Win.Product.Common
                                 }
                             }
                         }
-                        else
+                        // In every mode, customer take included, the ticks go into the caller's set.
                         {
                             string prodDetailId = data.Tables[0].Rows[i]["ProdDetailId"].ToString();
                             DataRow[] dr = selectproductdetail.Tables[0].Select("ProdDetailId='" + prodDetailId + "'");
