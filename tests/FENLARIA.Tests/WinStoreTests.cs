@@ -406,6 +406,41 @@ namespace FENLARIA.Tests
             }
         }
 
+        [Fact]
+        public void CarrierPicked_WhenSigningOrSendingABill_IsStoredAndShownWhenTheBillIsViewedAgain()
+        {
+            Assert.Equal("D002", Carrier(new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", "190003", "019DB01", "TC019001"),
+                () => new FENLARIA.Win.Store.ReceiveGoods.frmStoreReceiveGoods("R", "Sign", "190003", "019DB01", "TC019001") { OperationType = "Query" }, "D002"));
+            Assert.Equal("D001", Carrier(new FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods("R", "Sign", "190503", "019DB02", "TC019002"),
+                () => new FENLARIA.Win.Store.DeliverGoods.frmStoreDeliveryGoods("R", "Sign", "190503", "019DB02", "TC019002") { OperationType = "Query" }, "D001"));
+        }
+
+        // Picks the carrier in the consignment header of a bill's screen and confirms it; answers the
+        // carrier the screen shows when the bill is opened again.
+        static string Carrier<T>(T screen, Func<T> viewed, string carrier) where T : Form
+        {
+            using (User user = new User())
+            {
+                user.In<FENLARIA.Win.Common.Dialog.SelectDistributionDialog>(d =>
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Find<DevExpress.XtraGrid.GridControl>(d, "gc").MainView;
+                    for (int i = 0; i < view.RowCount; i++)
+                        if (Convert.ToString(view.GetDataRow(i)["DCode"]) == carrier) view.FocusedRowHandle = i;
+                    Click(d, "bntOK");
+                });
+                user.In<T>(d =>
+                {
+                    var box = Find<DevExpress.XtraEditors.ButtonEdit>(Find<Control>(d, "myDistributionSelect_C1"), "txt");
+                    box.PerformClick(box.Properties.Buttons[0]);
+                    Click(d, "btnConfirm");
+                });
+                screen.ShowDialog();
+                Assert.Single(user.Messages, m => m.Contains("成功"));
+            }
+            using (T form = Open(viewed()))
+                return Find<FENLARIA.Win.Common.Controls.MyDistributionSelect_C>(form, "myDistributionSelect_C1").Value;
+        }
+
         // Ticks the product rows of the product picker and presses OK.
         static void PickProducts(FENLARIA.Win.Common.Dialog.SelectProductDetailDialog d, params string[] detailCodes)
         {

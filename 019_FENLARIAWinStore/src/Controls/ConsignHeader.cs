@@ -877,9 +877,8 @@ namespace FENLARIA.Win.Store.Controls
             //失败操作（签收 添加送货选择）
             if (ds.Tables.Contains("TransferHeader") && ds.Tables["TransferHeader"].Rows.Count > 0)
             {
-                // The carrier is written to the DCode column here, while the other header methods
-                // use DeliveryCode.
-                ds.Tables["TransferHeader"].Rows[0]["DCode"] = myDistributionSelect_C1.Value;
+                // The carrier goes to DeliveryCode, the column SetData and SetTData read it back from.
+                ds.Tables["TransferHeader"].Rows[0]["DeliveryCode"] = myDistributionSelect_C1.Value;
                 ds.Tables["TransferHeader"].Rows[0]["DeliveryName"] = myDistributionSelect_C1.Text;
             }
         }
