@@ -295,15 +295,15 @@ namespace FENLARIA.Win.OA.Car
         }
 
         /// <summary>
-        /// In both branches btnAudit stays hidden. Close is also hidden when IsSetAuditYes
-        /// is true and the list is at Agreeed.
+        /// Once the user has agreed and the list is at Agreeed, the form stays open for a
+        /// second review: btnAudit is shown in place of Close. Otherwise btnAudit stays hidden.
         /// </summary>
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {
             //判断经否有复审权限 
             if (this.gvApproval.IsSetAuditYes && (this.gvApproval.Status == AuditInfoList.StatusEnum.Agreeed ))
             {
-                this.btnAudit.Visible = false;
+                this.btnAudit.Visible = true;
                 this.btnClose.Visible = false;
 
             }

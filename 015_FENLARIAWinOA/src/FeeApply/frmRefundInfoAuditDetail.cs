@@ -282,11 +282,11 @@ namespace FENLARIA.Win.OA.FeeApply
         //审批列表状态修改事件
         private void gvApproval_StatusChanged(object sender, System.EventArgs e)
         {
-            // btnClose is hidden only when a "yes" audit has been set and the status is Agreeed.
-            // btnAudit is hidden in both branches.
+            // Once a "yes" audit has been set and the status is Agreeed, the form stays open for
+            // a second review: btnAudit is shown in place of btnClose. Otherwise btnAudit is hidden.
             if (this.gvApproval.IsSetAuditYes && this.gvApproval.Status == AuditInfoList.StatusEnum.Agreeed)
             {
-                this.btnAudit.Visible = false;
+                this.btnAudit.Visible = true;
                 this.btnClose.Visible = false;
             }
             else
