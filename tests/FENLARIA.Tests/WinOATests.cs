@@ -947,6 +947,23 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CustomerQuery_WithASupplierGroupChosen_GivesThatGroupsID_AndNoneAfterReset()
+        {
+            using (Form host = new Form())
+            {
+                FENLARIA.Win.OA.SelectCustomerDialog.CustomerQuery query = new FENLARIA.Win.OA.SelectCustomerDialog.CustomerQuery { Dock = DockStyle.Fill };
+                host.Controls.Add(query);
+                host.Show();
+                F<DXComboBoxEdit>(query, "cboTrade").Text = "供应商";
+                DXComboBoxEdit groups = F<DXComboBoxEdit>(query, "cboType");
+                groups.SelectedIndex = groups.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "长期供应商");
+                Assert.Equal("G02", query.DcboType);
+                Click(query, "bntReset");
+                Assert.Equal("", query.DcboType);
+            }
+        }
+
+        [Fact]
         public void MessageReceiverPicker_ListsTheEmployeesOfTheChosenDepartment_AndAddsTheChosenOne()
         {
             using (Form host = new Form())

@@ -264,9 +264,9 @@ namespace FENLARIA.Win.OA.SelectCustomerDialog
         [System.ComponentModel.Description("分类")]
         public string DcboType
         {
-            // Also an index, not a group ID: "-1" when no item is selected, for example after
+            // The GroupID bound to the chosen group; "" when no group is chosen, for example after
             // Reset sets only the text to "请选择".
-            get { return cboType.SelectedIndex.ToString(); }
+            get { return cboType.SelectedItem is FENLARIA.Win.Common.Controls.TextValue ? Convert.ToString(((FENLARIA.Win.Common.Controls.TextValue)cboType.SelectedItem).Value) : ""; }
         }
         /// <summary>
         /// 区域ID
