@@ -344,6 +344,18 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void CarViolations_OpenedFromTheirMenu_PutSearchAndResetBackBesideOpen_OnTheVehicleTab()
+        {
+            using (Form violations = Screens.FromMenu("车辆违章记录", "OA."))
+            {
+                F<DXXtraTabControl>(violations, "Tab1").SelectedTabPageIndex = 6;
+                Control search = F<Control>(violations, "btnSearch"), reset = F<Control>(violations, "btnReset"), open = F<Control>(violations, "btnOpen");
+                Assert.True(open.Visible);
+                Assert.True(search.Right <= reset.Left && reset.Right <= open.Left, search.Left + " " + reset.Left + " " + open.Left);
+            }
+        }
+
+        [Fact]
         public void CarAndViolationPickers_HandBackTheFocusedRow()
         {
             using (frmSelectCarDialog cars = new frmSelectCarDialog(FENLARIA.Win.Common.SelectType.Radio, false, frmSelectCarDialog.CarActiveInd.All))

@@ -32,6 +32,10 @@ namespace FENLARIA.Win.OA.Car
         public frmCarsInfoDetailSearch()
         {            
             InitializeComponent();
+            // The designer positions of Search and Reset, which Tab1_SelectedPageChanged restores
+            // when the vehicle tab is shown again.
+            iSearch = btnSearch.Left;
+            iReset = btnReset.Left;
             // In plain query mode the second tab page is dropped, so the tab indexes used by
             // FillGridArray shift by one.
             Tab1.TabPages.Remove(xtraTabPage2);            
@@ -44,6 +48,10 @@ namespace FENLARIA.Win.OA.Car
         public frmCarsInfoDetailSearch(string actionType)
         {
             InitializeComponent();
+            // Taken before the tab is selected below, which moves Search and Reset into the place
+            // of the hidden Open button.
+            iSearch = btnSearch.Left;
+            iReset = btnReset.Left;
             this.actionType = actionType;
             // The grid array is filled here as well as in Load because setting
             // SelectedTabPageIndex on the next line can raise SelectedPageChanged, which indexes
@@ -108,10 +116,6 @@ namespace FENLARIA.Win.OA.Car
             // month with status "Y".
             btnReset_Click(null, null);
             btnSearch_Click(null, null);
-            // The original button positions are captured after the first layout, so that
-            // Tab1_SelectedPageChanged can restore them when the vehicle tab is shown again.
-            iSearch = btnSearch.Left;
-            iReset = btnReset.Left;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
