@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Web.Services;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 
@@ -78,6 +79,7 @@ namespace FENLARIA.BusinessRules
         {
             byte[] buffer1 = (byte[])serializedObject;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new ReturnValueBinder();
             MemoryStream stream = new MemoryStream(buffer1);
             stream.Position=0;
             object tmpObject = formatter.Deserialize(stream);
@@ -89,6 +91,28 @@ namespace FENLARIA.BusinessRules
             stream.Close();
                 
             return tmpReturnValue;
+        }
+
+        /// <summary>
+        /// Admits only the types a reply carries: the ReturnValue, the DataSet of its page and the
+        /// Version a DataSet writes beside its XML. Any other type in the bytes raises
+        /// SerializationException instead of being created.
+        /// </summary>
+        private sealed class ReturnValueBinder : SerializationBinder
+        {
+            private static readonly Type[] Admitted = { typeof(ReturnValue), typeof(DataSet), typeof(Version) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in Admitted)
+                {
+                    if (typeName == type.FullName)
+                    {
+                        return type;
+                    }
+                }
+                throw new SerializationException("Unexpected type: " + typeName);
+            }
         }
         #endregion
     }
