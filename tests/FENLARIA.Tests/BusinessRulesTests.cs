@@ -97,6 +97,14 @@ namespace FENLARIA.Tests
             DataRow[] rows = new CCurrencyDAL().GetCurrency("", "").Tables[CurrencyMod._TableName].Select("CurrCode = 'USD'");
             Assert.Equal("美元", Assert.Single(rows)["CurrName"]);
         }
+
+        [Fact]
+        public void UpdateUser_ChangesTheExistingUser_SoItsNewPasswordLogsIn()
+        {
+            Login("demo", "demo1234", "FL0001");
+            Assert.True(new FENLARIA.BusinessRules.Admin.CPersonRegisterDAL().UpdateUser("demo", "demo", "13800000000", "demo@example.com", "newpass1"));
+            Assert.Equal("ServiceOut", Login("demo", "newpass1", "FL0001"));
+        }
     }
 
     /// <summary>Settings of the stand-in for tests: a fresh data folder and appSettings set at run time.</summary>

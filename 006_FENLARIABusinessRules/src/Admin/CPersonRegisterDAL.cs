@@ -35,11 +35,11 @@ namespace FENLARIA.BusinessRules.Admin
 		public bool UpdateUser(string UserCode,string UserName,string Phone,string Email,string Pass)
 		{
 			// The password is encoded with the lowercased user code, matching InsertNewUser, then
-			// sent through the remote InsertNewUser call.
+			// sent through the remote UpdateUserInfo call.
 			string pd=CAppManager.GetInstance().GetEnPassword(UserCode.ToLower(),Pass);
 			Pass=pd;
 			// The cast to bool throws if the service returns null or a non-bool value.
-			return (bool)BS.GetObject("PersonRegisterDAL","InsertNewUser" ,UserCode,UserName,Phone,Email,Pass);
+			return (bool)BS.GetObject("PersonRegisterDAL","UpdateUserInfo" ,UserCode,UserName,Phone,Email,Pass);
 		}
 
         public ReturnValueDataSet UpdatePerson(DataSet ds)
