@@ -105,6 +105,14 @@ namespace FENLARIA.Tests
             Assert.True(new FENLARIA.BusinessRules.Admin.CPersonRegisterDAL().UpdateUser("demo", "demo", "13800000000", "demo@example.com", "newpass1"));
             Assert.Equal("ServiceOut", Login("demo", "newpass1", "FL0001"));
         }
+
+        [Fact]
+        public void FinanceCustomerList_AnswersTheCustomersOfTheType()
+        {
+            Login("demo", "demo1234", "FL0001");
+            DataSet customers = new FENLARIA.BusinessRules.FinanceManagerment.CFinCommonDAL().GetMyCustomerListForFinance("VC", "", "", "", "", 1, 20, "");
+            Assert.Contains("C0001", customers.Tables[0].Rows.Cast<DataRow>().Select(r => r["CustCode"]));
+        }
     }
 
     /// <summary>Settings of the stand-in for tests: a fresh data folder and appSettings set at run time.</summary>

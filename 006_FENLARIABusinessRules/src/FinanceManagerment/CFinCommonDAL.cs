@@ -9,14 +9,14 @@ namespace FENLARIA.BusinessRules.FinanceManagerment
         {
             IBusiness IBO = this.BS;
             object[] args = new object[] { CustomerType, CustTrade, AreaId, CustCode, CustName, pageNumber, pageSize, ActiveInd };
-            return IBO.GetData("FinCommonDAL.cs", "GetMyCustomerListForFinance", args);
+            return IBO.GetData("FinCommonDAL", "GetMyCustomerListForFinance", args);
         }
 
         public DataSet GetPersonCustomerList(string CustCode, string CustName, string AreaId, int pageNumber, int pageSize, string ActiveInd)
         {
             IBusiness IBO = this.BS;
             object[] args = new object[] { CustCode, CustName, AreaId, pageNumber, pageSize, ActiveInd };
-            return IBO.GetData("FinCommonDAL.cs", "GetPersonCustomerList", args);
+            return IBO.GetData("FinCommonDAL", "GetPersonCustomerList", args);
         }
     }
 }
