@@ -113,6 +113,15 @@ namespace FENLARIA.Tests
             DataSet customers = new FENLARIA.BusinessRules.FinanceManagerment.CFinCommonDAL().GetMyCustomerListForFinance("VC", "", "", "", "", 1, 20, "");
             Assert.Contains("C0001", customers.Tables[0].Rows.Cast<DataRow>().Select(r => r["CustCode"]));
         }
+
+        [Fact]
+        public void StockInByStoreCode_AnswersThatStoresStockInRecords()
+        {
+            Login("demo", "demo1234", "FL0001");
+            DataTable headers = new FENLARIA.BusinessRules.Storehouse.CSTIHeaderDAL().GetSTIDataSetByStoreCode("", "ST01").Tables["STIHeader"];
+            Assert.Contains("190001", headers.Rows.Cast<DataRow>().Select(r => r["STCode"]));
+            Assert.All(headers.Rows.Cast<DataRow>(), r => Assert.Equal("ST01", r["StoreCode"]));
+        }
     }
 
     /// <summary>Settings of the stand-in for tests: a fresh data folder and appSettings set at run time.</summary>

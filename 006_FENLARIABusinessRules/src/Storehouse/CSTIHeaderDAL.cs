@@ -52,9 +52,7 @@ namespace FENLARIA.BusinessRules.Storehouse
 
         public DataSet GetSTIDataSetByStoreCode(string relationType, string storeCode)
         {
-            // This reuses the "GetSTIDataSetByCode" service method and passes the store code where
-            // a header code is expected.
-            return this.BS.GetData("STIHeaderDAL_New", "GetSTIDataSetByCode", new object[] { relationType, storeCode});
+            return this.BS.GetData("STIHeaderDAL_New", "GetSTIDataSetByStoreCode", new object[] { relationType, storeCode});
         }
         public DataSet GetStorageLocationByCode(string relationType, string storeCode, string sLCode,string detailCode)
         {
