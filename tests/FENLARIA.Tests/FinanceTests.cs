@@ -381,22 +381,28 @@ namespace FENLARIA.Tests
             public override DialogResult Message(SysMessageInfo msgKey, params string[] ParamValue) { Said.Add(msgKey.ToString()); return DialogResult.OK; }
         }
 
+        // Picks the first project of C0002 as the debit side and of S0001 as the credit side.
+        static void PickOffsetProjects(Offset f)
+        {
+            Get<MyCustomerSelect>(f, "OutCustCode").Value = "C0002";
+            Get<MyCustomerSelect>(f, "InCustCode").Value = "S0001";
+            foreach (string side in new[] { "btnOutSelect_Click", "btnInSelect_Click" })
+            {
+                WhenOpens<frmRelatedProjectDialog>(d =>
+                {
+                    ((DataTable)Get<DXGridControl>(d, "gc").DataSource).Rows[0]["IsSelect"] = true;
+                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
+                });
+                Click(f, side);
+            }
+        }
+
         [Fact]
         public void ProjectOffset_NeedsEqualAmounts_ThenSavesBothSidesAndTheListShowsIt()
         {
             using (Offset f = Shown(new Offset()))
             {
-                Get<MyCustomerSelect>(f, "OutCustCode").Value = "C0002";
-                Get<MyCustomerSelect>(f, "InCustCode").Value = "S0001";
-                foreach (string side in new[] { "btnOutSelect_Click", "btnInSelect_Click" })
-                {
-                    WhenOpens<frmRelatedProjectDialog>(d =>
-                    {
-                        ((DataTable)Get<DXGridControl>(d, "gc").DataSource).Rows[0]["IsSelect"] = true;
-                        Get<DXSimpleButton>(d, "btnOK").PerformClick();
-                    });
-                    Click(f, side);
-                }
+                PickOffsetProjects(f);
                 DataTable debit = Get<DataTable>(f, "dtBalanceDetailOut");
                 Assert.Equal("014PJ0004", Assert.Single(debit.Rows.Cast<DataRow>())["ProjectCode"]);
                 Click(f, "btnConfirmOrder_Click");
@@ -410,6 +416,29 @@ namespace FENLARIA.Tests
             Assert.Equal(2500m, head["TotalAmount"]);
             DataTable lines = new CRevPayableBalance().GetBalanceProjectDetail((string)head["BalanceCode"]).Tables["BalanceDetail"];
             Assert.Equal(new[] { "Destination:014PJ0005", "Source:014PJ0004" }, lines.Rows.Cast<DataRow>().Select(r => r["DataType"] + ":" + r["ProjectCode"]).OrderBy(x => x).ToArray());
+        }
+
+        [Fact]
+        public void ProjectOffset_OffsetAmountClearedOnEitherSide_IsRefusedAndPutBack()
+        {
+            using (Offset f = Shown(new Offset()))
+            {
+                PickOffsetProjects(f);
+                foreach (string side in new[] { "gvIn", "gvOut" })
+                {
+                    DXGridView gv = Get<DXGridView>(f, side);
+                    gv.FocusedRowHandle = 0;
+                    gv.FocusedColumn = gv.Columns["BalanceAmt"];
+                    object amount = gv.GetDataRow(0)["BalanceAmt"];
+                    f.Said.Clear();
+                    gv.ShowEditor();
+                    gv.EditingValue = "";
+                    gv.CloseEditor();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "本次冲销金额不能为空！        " }, f.Said);
+                    Assert.Equal(amount, gv.GetDataRow(0)["BalanceAmt"]);
+                }
+            }
         }
 
         class OtherRevPay : frmOtherRevPayDetail

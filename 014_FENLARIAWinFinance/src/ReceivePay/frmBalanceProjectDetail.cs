@@ -598,6 +598,13 @@ namespace FENLARIA.Win.Finance.ReceivePay
         {
             if (this.gvOut.FocusedColumn == this.gridColumn6)
             {
+                // An empty offset is refused and the old cell value is put back before it is
+                // converted, as on the payable side.
+                if (Convert.ToString(this.gvOut.EditingValue) == "")
+                {
+                    SetGvValid(this.gvOut, string.Format("{0}不能为空！        ", this.gvOut.Columns["BalanceAmt"].Caption), MsgType.Infomation);
+                    return;
+                }
                 string strReceiVeAmt = this.gvOut.GetFocusedDataRow()["MoreRevPayAmt"].ToString();
                 if (Convert.ToDecimal(this.gvOut.EditingValue.ToString()) > Convert.ToDecimal(strReceiVeAmt))
 
@@ -615,7 +622,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             if (this.gvIn.FocusedColumn == this.gridColumn12)
             {
                 string strReceiVeAmt = this.gvIn.GetFocusedDataRow()["MoreRevPayAmt"].ToString();
-                if (Convert.ToDecimal(this.gvIn.EditingValue.ToString()) > Convert.ToDecimal(strReceiVeAmt))
+                if (Convert.ToString(this.gvIn.EditingValue) != "" && Convert.ToDecimal(this.gvIn.EditingValue.ToString()) > Convert.ToDecimal(strReceiVeAmt))
                 {
                     ShowMessage("本次冲销金额不能大于" + this.gridColumn11.Caption + "！", MsgType.Waring);
                     this.gvIn.EditingValue = strReceiVeAmt;
