@@ -640,26 +640,32 @@ namespace FENLARIA.Tests
             }
         }
 
+        // Fills a new receipt of 6000 from C0001 and picks its project 014PJ0002 in the dialog.
+        static void FillNewReceipt(RecPayDetail f)
+        {
+            Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
+            Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
+            Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+            Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
+            Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
+            Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
+            Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
+            WhenOpens<frmRelatedProjectDialog>(d =>
+            {
+                DataTable projects = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
+                Assert.Equal("014PJ0002", Assert.Single(projects.Rows.Cast<DataRow>())["ProjectCode"]);
+                projects.Rows[0]["IsSelect"] = true;
+                Get<DXSimpleButton>(d, "btnOK").PerformClick();
+            });
+            Click(f, "btnSelect_Click");
+        }
+
         [Fact]
         public void NewReceipt_ConfirmSavesItWithTheProjectPickedInTheDialog_AndTheListShowsIt()
         {
             using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
             {
-                Get<MyCustomerSelect>(f, "conCustCode").CustCode = "C0001";
-                Get<MyCustomerSelect>(f, "conCustCode").CustName = "华东百货有限公司";
-                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
-                Get<FENLARIA.Win.Common.Controls.SysIndDescSelect>(f, "PayMethod").Value = "Transfer";
-                Get<DXTextEdit>(f, "txtAmt").Text = "6000.00";
-                Get<Control>(f, "dtDate").Text = new CActualRecPay().ServerDate.ToString("yyyy-MM-dd");
-                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
-                WhenOpens<frmRelatedProjectDialog>(d =>
-                {
-                    DataTable projects = (DataTable)Get<DXGridControl>(d, "gc").DataSource;
-                    Assert.Equal("014PJ0002", Assert.Single(projects.Rows.Cast<DataRow>())["ProjectCode"]);
-                    projects.Rows[0]["IsSelect"] = true;
-                    Get<DXSimpleButton>(d, "btnOK").PerformClick();
-                });
-                Click(f, "btnSelect_Click");
+                FillNewReceipt(f);
                 DataTable lines = (DataTable)Get<DXGridControl>(f, "gcList").DataSource;
                 Assert.Equal(6000m, Convert.ToDecimal(lines.Rows[0]["Amount"]));
 
@@ -672,6 +678,30 @@ namespace FENLARIA.Tests
             Assert.Equal(SysStatusInfo.AccountInd.Pending, receipt["AccountInd"]);
             DataRow line = Assert.Single(Rows(new CActualRecPay().GetActualRecPaybyCode((string)receipt["ActualRecPayCode"]), "OrderRevPay").Rows.Cast<DataRow>());
             Assert.Equal("014PJ0002", line["ProjectCode"]);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void NewReceipt_ConfirmFailedOnceOnABlankLineAmountOrARefusingServer_IsConfirmedOnTheNextClick(bool blankAmount)
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                FillNewReceipt(f);
+                DataTable lines = (DataTable)Get<DXGridControl>(f, "gcList").DataSource;
+                if (blankAmount) lines.Rows[0]["Amount"] = DBNull.Value;
+                // The server refuses the confirm call when the session is gone (a data folder that never logged in).
+                else StandIn.SetAppSetting("StandInDataDir", Path.Combine(dir, "elsewhere"));
+                Click(f, "btnConfirmOrder_Click");
+                Assert.StartsWith("数据异常！", f.Said.Last());
+
+                lines.Rows[0]["Amount"] = 6000m;
+                StandIn.SetAppSetting("StandInDataDir", dir);
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal("确认成功！", f.Said.Last());
+            }
+            DataRow receipt = Rows(new CActualRecPay().GetActualRecPayList("C0001", "", "", "", "", "RECEIVE", 1, 20), "ActualRecPay").Rows.Cast<DataRow>().Single(r => (string)r["ActualRecPayCode"] != "014RP0001");
+            Assert.Equal("014PJ0002", Assert.Single(Rows(new CActualRecPay().GetActualRecPaybyCode((string)receipt["ActualRecPayCode"]), "OrderRevPay").Rows.Cast<DataRow>())["ProjectCode"]);
         }
 
         [Fact]

@@ -248,8 +248,10 @@ namespace FENLARIA.Win.Finance.ReceivePay
             catch (Exception ex)
             {
                 this.ShowMessage("数据异常！" +ex.Message,MsgType.Infomation) ;
-                // Removes the header table from ds after a failure.
-                ds.Tables.Remove(DictionaryInfo.ReceivePay.ActualRecPayTable);
+                // Takes the copy of the rows back out of ds after a failure; the header table
+                // stays, so a retry finds ds as this attempt did.
+                if (ds.Tables.Contains(DictionaryInfo.ReceivePay.OrderRevPayTable))
+                    ds.Tables.Remove(DictionaryInfo.ReceivePay.OrderRevPayTable);
             }
         }
 
