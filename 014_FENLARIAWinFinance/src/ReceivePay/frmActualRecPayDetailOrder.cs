@@ -210,16 +210,20 @@ namespace FENLARIA.Win.Finance.ReceivePay
                     if (dtRelatedProject.Rows.Count > 0)
                         ds.Tables.Add(dtRelatedProject.Copy());
                 }
-                // The service returns a fresh set, or null on failure. From here on ds is the
-                // server's version, which carries the generated code.
-                ds = cRecPay.UpdateActualRecPayWhenConfirm(ds);
-                if (ds == null)
+                // The service returns a fresh set, or null on failure. Only a fresh set replaces
+                // ds; from then on ds is the server's version, which carries the generated code.
+                DataSet dsConfirmed = cRecPay.UpdateActualRecPayWhenConfirm(ds);
+                if (dsConfirmed == null)
                 {
+                    // ds is kept for a retry, without the copy of the rows added above.
+                    if (ds.Tables.Contains(DictionaryInfo.ReceivePay.OrderRevPayTable))
+                        ds.Tables.Remove(DictionaryInfo.ReceivePay.OrderRevPayTable);
                     this.ShowMessage("保存数据时发生错误！", MsgType.Error);
                     return;
                 }
                 else
                 {
+                    ds = dsConfirmed;
                     this.ShowMessage("确认成功！", MsgType.Infomation);
                     strOperation = "Edit";
                     // The code is generated on save ("自动生成" was only a placeholder), so it is read
