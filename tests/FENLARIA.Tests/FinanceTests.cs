@@ -447,24 +447,30 @@ namespace FENLARIA.Tests
             public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
         }
 
+        // Fills a new receivable of 800 from C0001 for the project picked in the dialog, with one line 咨询费.
+        static void FillOtherReceivable(OtherRevPay f)
+        {
+            MyCustomerSelect customer = Get<MyCustomerSelect>(f, "ConMyCustomer");
+            customer.CustCode = "C0001";
+            Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
+            WhenOpens<frmSubjectInfoDialog>(d => Get<DXSimpleButton>(d, "btnOK").PerformClick());
+            Call(f, "txtRelated_ButtonClick", null, null);
+            Assert.Equal("华东百货门店陈列项目", Get<DXButtonEdit>(f, "txtRelated").Text);
+            Get<DXImageComboBoxEdit>(f, "cmbBusinessType").EditValue = "Receive";
+            DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+            lines.Rows.Add(lines.NewRow());
+            lines.Rows[0]["Summary"] = "咨询费";
+            lines.Rows[0]["Amount"] = "800";
+            Get<DXTextEdit>(f, "txtAmount").Text = "800";
+        }
+
         [Fact]
         public void OtherReceivable_ConfirmSavesItForTheProjectPickedWithItsLines()
         {
             string code;
             using (OtherRevPay f = Shown(new OtherRevPay()))
             {
-                MyCustomerSelect customer = Get<MyCustomerSelect>(f, "ConMyCustomer");
-                customer.CustCode = "C0001";
-                Get<DXTextEdit>(f, "txtCustName").Text = "华东百货有限公司";
-                WhenOpens<frmSubjectInfoDialog>(d => Get<DXSimpleButton>(d, "btnOK").PerformClick());
-                Call(f, "txtRelated_ButtonClick", null, null);
-                Assert.Equal("华东百货门店陈列项目", Get<DXButtonEdit>(f, "txtRelated").Text);
-                Get<DXImageComboBoxEdit>(f, "cmbBusinessType").EditValue = "Receive";
-                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
-                lines.Rows.Add(lines.NewRow());
-                lines.Rows[0]["Summary"] = "咨询费";
-                lines.Rows[0]["Amount"] = "800";
-                Get<DXTextEdit>(f, "txtAmount").Text = "800";
+                FillOtherReceivable(f);
                 Click(f, "btnConfirmOrder_Click");
                 Assert.Contains("确认成功！", f.Said);
                 code = Get<string>(f, "RecPayCode");
@@ -475,6 +481,25 @@ namespace FENLARIA.Tests
             Assert.Equal("华东百货门店陈列项目", head["SubjectName"]);
             Assert.Equal("Confirmed", head["Status"]);
             Assert.Equal("咨询费", Assert.Single(saved.Tables["RecPayDataSourceDetailO"].Rows.Cast<DataRow>())["Summary"]);
+        }
+
+        [Fact]
+        public void OtherReceivable_ConfirmRefusedOnce_IsSavedOnceOnTheNextClick()
+        {
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                FillOtherReceivable(f);
+                // The server refuses the confirm call when the session is gone (a data folder that never logged in).
+                StandIn.SetAppSetting("StandInDataDir", Path.Combine(dir, "elsewhere"));
+                Click(f, "btnConfirmOrder_Click");
+                Assert.StartsWith("确认失败！", f.Said.Last());
+                StandIn.SetAppSetting("StandInDataDir", dir);
+                Click(f, "btnConfirmOrder_Click");
+                Assert.Equal("确认成功！", f.Said.Last());
+            }
+            // An empty code reads every receivable: besides the seeded one, only the one confirmed here.
+            DataRow head = Assert.Single(new CRecPayDataSource().GetRecPayDataSourcebyCodeOther("").Tables["RecPayDataSource"].Rows.Cast<DataRow>().Where(r => (string)r["RecPaySourceCode"] != "014RS0001"));
+            Assert.Equal("Confirmed", head["Status"]);
         }
 
         class Project : FENLARIA.Win.Finance.ProjectManagement.frmProjectDetial

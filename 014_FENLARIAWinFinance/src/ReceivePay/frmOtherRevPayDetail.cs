@@ -446,7 +446,9 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private void FillRecPayDataSource()
         {
             // Builds a new header row from the form fields; cmbBusinessType.EditValue must be
-            // non-null here, which ValidForm ensures.
+            // non-null here, which ValidForm ensures. The row a failed attempt added goes first,
+            // so a retry sends one header.
+            dsSave.Tables["RecPayDataSource"].Rows.Clear();
             DataRow dr = dsSave.Tables["RecPayDataSource"].NewRow();
             dr["RelatedCustCode"] = ConMyCustomer.Value;
             dr["RelatedCustName"] = txtCustName.Text;
