@@ -555,15 +555,17 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 }
                 //存储数据
 
-                dsSave = cRecPay.UpdateRecPayDataSourceWhenConfirmOther(dsSave, "Confirm");
+                // A failed confirm answers null; dsSave then keeps the entered data for a retry.
+                DataSet saveDB = cRecPay.UpdateRecPayDataSourceWhenConfirmOther(dsSave, "Confirm");
 
-                if (dsSave == null)
+                if (saveDB == null)
                 {
                     this.ShowMessage(btnCreateVoucher.Text + "失败！", MsgType.Waring);
 
                 }
                 else
                 {
+                    dsSave = saveDB;
                     this.ShowMessage("确认成功！", MsgType.Waring);
                     txtAmount.Properties.ReadOnly = true;
                     currencySelect1.Enabled = false;
