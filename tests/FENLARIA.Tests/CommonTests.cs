@@ -75,6 +75,13 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Mod_ToString_OfANewRecordIsEmpty()
+        {
+            Assert.Equal("", new MessageMod().ToString());
+            Assert.Equal("", new OrderMod().ToString());
+        }
+
+        [Fact]
         public void ReturnValueDataSet_SplitsTheStatusRowOffTheAnswer()
         {
             DataSet answer = new DataSet();
