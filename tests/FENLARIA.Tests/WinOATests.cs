@@ -424,6 +424,19 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void Refunds_AgreedByTheirApprover_WithNoSecondReview_AreSavedAsAgreed()
+        {
+            foreach (Form audit in new Form[] { new FENLARIA.Win.OA.Car.frmRefundInfoAuditDetail("Audit", "015R01"), new FENLARIA.Win.OA.FeeApply.frmRefundInfoAuditDetail("Audit", "015R02") })
+                using (audit)
+                {
+                    audit.Show();
+                    Assert.Contains(Run(() => Click(F<Control>(audit, "auditInfoButtons1"), "bntOK")), b => b.Contains("审批成功"));
+                }
+            foreach (string code in new[] { "015R01", "015R02" })
+                Assert.Equal("Agreeed", new CFeeApplyDAL().GetRefundInfoByCode(code).Tables["RefundInfo"].Rows[0]["Status"]);
+        }
+
+        [Fact]
         public void CarCosts_ListEachFeeOfTheCarRefunds_AndTheirTotalsPerFeeColumn()
         {
             using (Form costs = Screens.FromMenu("车辆费用", "OA."))

@@ -233,10 +233,10 @@ namespace FENLARIA.Win.OA.Car
         {
             try
             {
-                this.dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Approving";
+                this.dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Agreeed";
 
-                // Status is already "Approving" in the row. When the list is at Agreeed nothing
-                // is saved here, and the form stays open for a second-review submission.
+                // The claim is saved as agreed; a second review submitted afterwards (btnAudit)
+                // saves it again as "Approving". When the list is at Agreeed nothing is saved here.
                 if (this.gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
                 {
                     Audit();

@@ -220,8 +220,9 @@ namespace FENLARIA.Win.OA.FeeApply
             try
             {
                 // Audit runs only while the approval list has not reached Agreeed. Otherwise only
-                // the row's status changes and nothing is saved here.
-                dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Approving";
+                // the row's status changes and nothing is saved here. The claim is saved as agreed;
+                // a second review submitted afterwards (btnAudit) saves it again as "WaitApprove".
+                dsRefundInfo.Tables["RefundInfo"].Rows[0]["Status"] = "Agreeed";
                 if (gvApproval.Status != AuditInfoList.StatusEnum.Agreeed)
                 {
                     Audit();
