@@ -176,6 +176,19 @@ namespace FENLARIA.Tests
             }
         }
 
+        [Theory]
+        [InlineData("付款复审审批", FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.Audit, true)]
+        [InlineData("查看付款复审", FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum.View, false)]
+        public void PaymentSecondReview_OpenedToAuditOrToView_PutsItsApprovalListInThatMode(string menu, FENLARIA.Win.Common.Controls.AuditInfoList.ActionEnum mode, bool opinionBox)
+        {
+            using (Form f = Screens.FromMenu(menu))
+            {
+                FENLARIA.Win.Common.Controls.AuditInfoList list = Field<FENLARIA.Win.Common.Controls.AuditInfoList>(f, "auditInfoList");
+                Assert.Equal(mode, list.Action);
+                Assert.Equal(opinionBox, Field<Control>(list, "panAudit").Visible);
+            }
+        }
+
         [Fact]
         public void PaymentApplication_Viewed_ShowsItsAuditTrail()
         {

@@ -72,7 +72,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
             }
 
             // This switch runs after the Add/View block above and can override the list action it
-            // set. For "View" it sets ActionEnum.Audit, which replaces the View set earlier.
+            // set. "Audit" puts the list in ActionEnum.Audit and "View" keeps it in ActionEnum.View.
             switch (action)
             {
                 case "Edit":
@@ -84,7 +84,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                     this.auditInfoList.Visible = true;
                     this.btnSubmit.Visible = false;
                     this.auditInfoList.RefCode = this.txtOrderApplyCode.Text;
-                    this.auditInfoList.Action = AuditInfoList.ActionEnum.View;
+                    this.auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
                     // The list gets the application's rows here as in the other modes; without them 同意 ended in a NullReferenceException.
                     this.auditInfoList.DataSoure = this.Data;
                     break;
@@ -93,7 +93,7 @@ namespace FENLARIA.Win.Order.GoodsRecPay
                     this.auditInfoList.Visible = true;
                     this.btnSubmit.Visible = false;
                     this.auditInfoList.RefCode = this.txtOrderApplyCode.Text;
-                    this.auditInfoList.Action = AuditInfoList.ActionEnum.Audit;
+                    this.auditInfoList.Action = AuditInfoList.ActionEnum.View;
                     break;
             }
         }
