@@ -160,13 +160,13 @@ namespace FENLARIA.Win.Common
 
         private void frmMDIChild_FormClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Yes and No both let the close go ahead; only Cancel keeps the window open.
+            // Only Yes lets the close go ahead; No and Cancel keep the window open.
             // Subclasses signal unsaved edits through IsDataChanged.
             isClosing = true;
             if (this.IsDataChanged)
             {
                 DialogResult dr = MessageBox.Show("数据己改变,是否关闭窗口?", "提示", MessageBoxButtons.YesNoCancel);
-                if (dr == DialogResult.Cancel)
+                if (dr != DialogResult.Yes)
                 {
                     e.Cancel = true;
                     isClosing = false;

@@ -111,6 +111,25 @@ namespace FENLARIA.Tests
             }
         }
 
+        // A screen holding unsaved edits.
+        class ChangedScreen : frmMDIChild
+        {
+            protected override bool IsDataChanged { get { return true; } }
+        }
+
+        [Fact]
+        public void ClosingWithUnsavedEdits_OnlyYesClosesTheWindow()
+        {
+            foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Cancel, DialogResult.Yes })
+                using (ChangedScreen f = new ChangedScreen())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Assert.Single(Screens.Run(answer, () => f.Close()));
+                    Assert.Equal(answer != DialogResult.Yes, f.Visible && !f.IsDisposed);
+                }
+        }
+
         // Closes any message box the dialog opens (a box would wait for a user) and keeps its text in Tag.
         static Timer CloseOtherForms(Form keep)
         {
