@@ -646,9 +646,10 @@ namespace Jalrivel.DataAccess
         /// <param name="blLoop"></param>
         protected bool UpdateDataSet(DataSet ds, bool blLoop)
         {
-            // This overload saves only the given DataSet; the list is still cleared after the
-            // commit, so any other queued items are dropped.
             if (this.parentDALBase != null || this.parentDALBase != null) return true; //如果存在父dao，那么不执行更新动作，更新动作都转到父Dao来执行，要不然状态会受影响，影响外围调用
+            // Items already queued (by child objects) are saved first, on their own transaction,
+            // so clearing the list after this commit drops nothing unsaved.
+            if (this.UpdateList.Count > 0 && !UpdateDataSet()) return false;
             bool bResult = true;
             DbTransaction tran = daService.BeginTransaction();
             try
