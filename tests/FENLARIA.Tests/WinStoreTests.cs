@@ -228,6 +228,27 @@ namespace FENLARIA.Tests
             Assert.Equal(before + 30, Stock("P0001-01"));
         }
 
+        // A saved document's lines come from the database unchanged; products chosen again drop the lines not chosen.
+        [Fact]
+        public void SavedDocument_ProductsChosenAgain_DropsTheLinesNoLongerChosen()
+        {
+            DataTable products = new FENLARIA.BusinessRules.Product.CProductDAL().GetProductDetailList(new Dictionary<string, string>(), 0, 0, out int count).Tables[0];
+            DataTable chosen = products.Clone();
+            chosen.ImportRow(products.Select("DetailCode = 'P0001-02'").Single());
+            string[] lines = null;
+            using (User user = new User())
+            using (frmSTIHeaderList list = Open(new frmSTIHeaderList("PurchaseSTI", "Real")))
+            {
+                user.In<frmSTIHeaderDetail>(d =>
+                {
+                    typeof(STISTODetail).GetMethod("AddProductDetail", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { chosen });
+                    lines = Grid(d, "GC").Select().Select(r => (string)r["DetailCode"]).ToArray();
+                });
+                OpenRow(list, "190001");
+            }
+            Assert.Equal(new[] { "P0001-02" }, lines);
+        }
+
         [Fact]
         public void SalesOut_ConfirmedForReal_TakesItsQuantitiesFromTheStock()
         {
