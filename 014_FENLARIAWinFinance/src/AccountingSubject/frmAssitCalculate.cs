@@ -1166,9 +1166,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 {
                     if (this.TreeDeptEmp.FocusedNode.ParentNode == null)
                     {////修改根节点
-                        // The direction is read with the department tree's column object
-                        // treeListColumn16, not one of this tree's columns.
-                        decimal num = Convert.ToDecimal(this.TreeDeptEmp.EditingValue.ToString()) * Convert.ToInt32(this.TreeDeptEmp.FocusedNode.GetValue(this.treeListColumn16));
+                        decimal num = Convert.ToDecimal(this.TreeDeptEmp.EditingValue.ToString()) * Convert.ToInt32(this.TreeDeptEmp.FocusedNode.GetValue(this.treeListColumn20));
                         this.TreeDeptEmp.FocusedNode.SetValue(this.treeListColumn19, num);
                     }
                 }
