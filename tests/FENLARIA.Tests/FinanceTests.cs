@@ -1261,5 +1261,68 @@ namespace FENLARIA.Tests
                 Assert.Equal("", Get<Control>(f, "txtCode").Text);
             }
         }
+
+        // The auxiliary-item dialog as subject 1122's 设置 button opens it for type 部门 once the opening balances are
+        // Finished: the caller's tables of chosen items and deletion markers, the departments as the server lists them.
+        class AssitCalculate : FENLARIA.Win.Finance.AccountingSubject.frmAssitCalculate
+        {
+            public readonly List<string> Said = new List<string>();
+            public AssitCalculate(decimal subjectBalance, DataTable chosen, DataTable deleted, params object[][] departments)
+                : base(Subject(subjectBalance), "Dept", chosen, deleted, false, "Finished")
+            {
+                DataTable t = new DataTable("Dept");
+                foreach (string c in "Nodesid,NodesCode,NodesName,ParentNode,SubjectSetCode,NodesPath,ISinferior".Split(',')) t.Columns.Add(c);
+                t.Columns.Add("Selected", typeof(bool));
+                t.Columns.Add("ISExist");
+                t.Columns.Add("Balance", typeof(decimal));
+                t.Columns.Add("BalanceOper", typeof(int));
+                // Each department: its code, ticked, already saved under the subject, its balance and direction.
+                foreach (object[] d in departments)
+                    t.Rows.Add(d[0], d[0], "部门" + d[0], "0", d[2].Equals("1") ? "1122" + d[0] : "", "", "0", d[1], d[2], d[3], d[4]);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(t);
+                Set(this, "dsTemp", ds);
+            }
+            static DataRow Subject(decimal balance)
+            {
+                DataTable t = new DataTable("AccSubject");
+                t.Columns.Add("SubjectSetCode");
+                t.Columns.Add("SubjectName");
+                t.Columns.Add("NowBalanceAmt", typeof(decimal));
+                return t.Rows.Add("1122", "应收账款", balance);
+            }
+            public override void ShowMessage(string msg, MsgType msgType) { Said.Add(msg); }
+        }
+
+        private static DataTable Chosen()
+        {
+            DataTable t = new DataTable("SelectTemp");
+            foreach (string c in "NodesKey,NodesCode,NodesName,NodesID,ParentNode,ISinferior,ISExist,ExistSubjectSetCode,ExistNodesPath,MinUnit,TradeUnit".Split(',')) t.Columns.Add(c);
+            t.Columns.Add("Balance", typeof(decimal));
+            t.Columns.Add("BalanceOper", typeof(int));
+            t.Columns.Add("Qty", typeof(int));
+            t.Columns.Add("Relation", typeof(decimal));
+            return t;
+        }
+
+        private static DataTable Deleted()
+        {
+            DataTable t = new DataTable("DeleData");
+            foreach (string c in "deleKey,deleType,deleID".Split(',')) t.Columns.Add(c);
+            return t;
+        }
+
+        [Fact]
+        public void AssistDepartments_ConfirmedWithATickedOneWhoseDirectionIsEmpty_AreTakenAndItsNilBalanceLeftOut()
+        {
+            DataTable chosen = Chosen();
+            using (AssitCalculate f = new AssitCalculate(0m, chosen, Deleted(), new object[] { "D01", true, "0", 0m, DBNull.Value }))
+            {
+                Click(f, "btnAffirm_Click");
+                Assert.Empty(f.Said);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal("D01", Assert.Single(chosen.Rows.Cast<DataRow>())["NodesID"]);
+        }
     }
 }

@@ -456,7 +456,7 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                     DataRow[] AllRow = this.dsTemp.Tables[0].Select("Selected=1 and ParentNode='0'");
                     foreach (DataRow d in AllRow)
                     {
-                        if (d["Balance"] != null && d["Balance"].ToString() != "")
+                        if (d["Balance"] != null && d["Balance"].ToString() != "" && d["BalanceOper"] != null && d["BalanceOper"].ToString() != "")
                             Balance += Convert.ToDecimal(d["Balance"].ToString()) * Convert.ToDecimal(d["BalanceOper"].ToString());
                     }
                 }
