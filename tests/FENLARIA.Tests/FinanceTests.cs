@@ -1324,5 +1324,22 @@ namespace FENLARIA.Tests
             }
             Assert.Equal("D01", Assert.Single(chosen.Rows.Cast<DataRow>())["NodesID"]);
         }
+
+        [Fact]
+        public void AssistDepartments_RefusedForTheirBalance_LeaveTheSubjectsEarlierChoicesAndDeletionsAsTheyWere()
+        {
+            DataTable chosen = Chosen(), deleted = Deleted();
+            chosen.Rows.Add("1122", "D01", "部门D01", "D01", "1122", "0", "0", "", "", null, null, 100m, 1);
+            deleted.Rows.Add("1122", "All", "1122");
+            // D01 ticked at 60 against the subject's 100, and the saved D02 unticked.
+            using (AssitCalculate f = new AssitCalculate(100m, chosen, deleted, new object[] { "D01", true, "0", 60m, 1 }, new object[] { "D02", false, "1", 0m, 1 }))
+            {
+                Click(f, "btnAffirm_Click");
+                Assert.Equal(new[] { "当前选择的辅助核算中的期初余额与上级科目的当前余额不相等！" }, f.Said);
+                Click(f, "btnClose_Click");
+            }
+            Assert.Equal("1122:D01:100:1", string.Join(";", chosen.Rows.Cast<DataRow>().Select(r => r["NodesKey"] + ":" + r["NodesID"] + ":" + r["Balance"] + ":" + r["BalanceOper"])));
+            Assert.Equal("1122:All:1122", string.Join(";", deleted.Rows.Cast<DataRow>().Select(r => r["deleKey"] + ":" + r["deleType"] + ":" + r["deleID"])));
+        }
     }
 }

@@ -395,7 +395,10 @@ namespace FENLARIA.Win.Finance.AccountingSubject
 
             // From here on, the order matters. First, every row this subject already has in
             // selectDT (NodesKey = SubjectSetCode) is dropped. The rows are then rebuilt from the
-            // current ticks, so confirming twice does not duplicate entries.
+            // current ticks, so confirming twice does not duplicate entries. Both tables are the
+            // caller's, so they are copied first and put back if the balance check refuses.
+            DataTable selectOld = this.selectDT.Copy();
+            DataTable deleOld = this.DeleData.Copy();
             DataRow[] SDR = this.selectDT.Select("NodesKey='" + this.CurrentRow["SubjectSetCode"].ToString() + "'");
             //删除当前已存在的数据
             if (SDR.Length > 0)
@@ -465,6 +468,10 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 this.Tag = Balance.ToString();
                 if (Balance != Convert.ToDecimal(this.CurrentRow["NowBalanceAmt"].ToString()))
                 {
+                    this.selectDT.Clear();
+                    this.selectDT.Merge(selectOld);
+                    this.DeleData.Clear();
+                    this.DeleData.Merge(deleOld);
                     this.ShowMessage("当前选择的辅助核算中的期初余额与上级科目的当前余额不相等！", MsgType.Waring);
                     return;
                 }
