@@ -1341,5 +1341,19 @@ namespace FENLARIA.Tests
             Assert.Equal("1122:D01:100:1", string.Join(";", chosen.Rows.Cast<DataRow>().Select(r => r["NodesKey"] + ":" + r["NodesID"] + ":" + r["Balance"] + ":" + r["BalanceOper"])));
             Assert.Equal("1122:All:1122", string.Join(";", deleted.Rows.Cast<DataRow>().Select(r => r["deleKey"] + ":" + r["deleType"] + ":" + r["deleID"])));
         }
+
+        [Fact]
+        public void VoucherLineAdded_AfterAnEarlierNewLineIsDeleted_TakesADetailCodeNoOtherLineHas()
+        {
+            using (VoucherHost f = Shown(new VoucherHost()))
+            {
+                DXGridView lines = Get<DXGridView>(f.Voucher, "gridView1");
+                for (int i = 0; i < 3; i++) lines.AddNewRow();
+                lines.DeleteRow(0);
+                lines.AddNewRow();
+                DataTable detail = Get<DataSet>(f.Voucher, "thisData").Tables["AccVoucherDetail"];
+                Assert.Equal(3, detail.Rows.Cast<DataRow>().Select(r => r["DetailCode"]).Distinct().Count());
+            }
+        }
     }
 }

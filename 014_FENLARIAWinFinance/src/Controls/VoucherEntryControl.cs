@@ -859,10 +859,14 @@ namespace FENLARIA.Win.Finance.Controls
             if (this.gridView1.RowCount > 1)
                 row["Description"] = this.gridView1.GetDataRow(0)["Description"];
 
-            // DetailCode is the count of rows still in the Added state, so on a new voucher the
-            // first line gets 0, the second 1, and so on. It links each line to its sub-ledger
-            // rows, and it comes from that count rather than from the total row count.
-            row["DetailCode"] = GetNewRowsCount(this.thisData.Tables["AccVoucherDetail"]);
+            // DetailCode starts at the count of rows still in the Added state, so on a new voucher
+            // the first line gets 0, the second 1, and so on. It links each line to its sub-ledger
+            // rows, so a code another line already has (a saved line, or a later new line once an
+            // earlier one was deleted) is passed over.
+            int detailCode = GetNewRowsCount(this.thisData.Tables["AccVoucherDetail"]);
+            while (this.thisData.Tables["AccVoucherDetail"].Select("DetailCode='" + detailCode + "'", "", DataViewRowState.CurrentRows | DataViewRowState.Deleted).Length > 0)
+                detailCode++;
+            row["DetailCode"] = detailCode;
             row["CurrCode"] = "CNY";
             row["DebitAmt"] = DBNull.Value;
             row["CreditAmt"] = DBNull.Value;
