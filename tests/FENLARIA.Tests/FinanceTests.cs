@@ -441,6 +441,28 @@ namespace FENLARIA.Tests
             }
         }
 
+        [Theory]
+        [InlineData("btnbookkeeping_Click", "Posted")]
+        [InlineData("btnAuditReview_Click", "UnPost")]
+        public void ProjectOffset_ConfirmedThenItsVoucherPostedOrForReviewInTheSameWindow_IsMarkedSoWithTheVoucher(string button, string accountInd)
+        {
+            using (Offset f = Shown(new Offset()))
+            {
+                PickOffsetProjects(f);
+                Get<DataTable>(f, "dtBalanceDetailOut").Rows[0]["BalanceAmt"] = 2500m;
+                Click(f, "btnConfirmOrder_Click");
+                Click(f, "btnCreate_Click");
+                Application.DoEvents();
+                FillVoucher(Get<VoucherEntryControl>(f, "voucherEntryControl1"), "2202", "1122", 2500m);
+                Click(f, button);
+            }
+            DataRow head = new CRevPayableBalance().GetBalanceProjectList("C0002", "", "S0001", "", "", "").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(accountInd, head["AccountInd"]);
+            string avCode = Convert.ToString(head["AvCode"]);
+            Assert.NotEqual("", avCode);
+            Assert.Equal(avCode, Assert.Single(Rows(new CAccVoucherDAL().GetAccVoucherDataByCode(avCode, true), "AccVoucher").Rows.Cast<DataRow>())["AvCode"]);
+        }
+
         class OtherRevPay : frmOtherRevPayDetail
         {
             public readonly List<string> Said = new List<string>();

@@ -170,8 +170,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 if (ds != null)
                 {
                     // The extra statement keeps the literal {0} where the voucher code goes, since
-                    // this method never has that code. It stays empty when no header was loaded,
-                    // so only the voucher is sent.
+                    // this method never has that code. It stays empty when no header was loaded
+                    // or saved, so only the voucher is sent.
                     string sqlExt = "";
                     if (this.ds != null && this.ds.Tables["BalanceHeader"].Rows.Count > 0)
                     {
@@ -261,9 +261,10 @@ namespace FENLARIA.Win.Finance.ReceivePay
             else
             {
                 Message(SysMessageInfo.Confirm, string.Empty);
-                // The code assigned on the server is kept, so later actions refer to the saved
-                // record.
+                // The code assigned on the server and the saved header are kept, so later actions
+                // (the voucher's header update in AuditReview) refer to the saved record.
                 BalanceCode = ds.Tables["BalanceHeader"].Rows[0]["BalanceCode"].ToString();
+                this.ds = ds;
                 return true;
             }
         }
