@@ -771,6 +771,24 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void ReceiptAmountTypedDigitByDigitPastTheFirstBalance_SettlesTheFirstProjectsWholeBalance()
+        {
+            using (RecPayDetail f = Shown(new RecPayDetail("", "Add", "RECEIVE")))
+            {
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "CNY";
+                DataTable lines = new DataTable("OrderRevPay");
+                foreach (string c in new[] { "ProjectCode", "CurrCode", "ProCurrCode", "Rate", "Banlance", "Amount", "ProjectAmount", "ProBalanceAmt", "Other" })
+                    lines.Columns.Add(c, typeof(string));
+                lines.Rows.Add("P1", "CNY", "CNY", "1", "600", "0", "0", "0", "");
+                lines.Rows.Add("P2", "CNY", "CNY", "1", "800", "0", "0", "0", "");
+                Set(f, "dtRelatedProject", lines);
+                foreach (string typed in new[] { "1", "10", "100", "1000" })
+                    Get<DXTextEdit>(f, "txtAmt").Text = typed;
+                Assert.Equal(new[] { "600/600", "400/400" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"]).ToString("0") + "/" + Convert.ToDecimal(r["ProjectAmount"]).ToString("0")).ToArray());
+            }
+        }
+
+        [Fact]
         public void DrawMoney_PayoutThenVoucherForReview_MarksTheAdvanceAndTheVoucherListShowsIt()
         {
             using (DrawMoney f = Shown(new DrawMoney("014FA0001")))

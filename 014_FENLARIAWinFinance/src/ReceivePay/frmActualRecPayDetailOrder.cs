@@ -968,7 +968,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
             // Spreads the header amount across the selected rows in grid order, filling each row
             // up to its "Banlance" before moving on. Example with rate 1 and one currency: amount
             // 1000, balances 600 and 800, gives row one Amount 600 and row two Amount 400, with
-            // ProjectAmount 400. Rows whose project currency differs from the payment currency get
+            // ProjectAmounts 600 and 400. Rows whose project currency differs from the payment currency get
             // Amount 0 and do not use up the remainder.
             try
             {
@@ -996,8 +996,8 @@ namespace FENLARIA.Win.Finance.ReceivePay
                         else
                         {
                             // A row that can take the whole remainder gets its ProjectAmount as
-                            // remainder divided by Rate. A row filled only up to its balance keeps
-                            // its earlier ProjectAmount.
+                            // remainder divided by Rate. A row filled only up to its balance gets
+                            // its balance divided by Rate.
                             if (Current <= Convert.ToDouble(dr["Banlance"].ToString()))
                             {
                                 if (dr[DictionaryInfo.Finance.CurrCode].ToString() == dr["ProCurrCode"].ToString())
@@ -1026,6 +1026,9 @@ namespace FENLARIA.Win.Finance.ReceivePay
                                     dr[DictionaryInfo.Finance.Amount] = dr["Banlance"];//当前币种金额 = （某币种）余额
                                 else
                                     dr[DictionaryInfo.Finance.Amount] = 0;//当前币种金额
+                                double BalanceRate = Convert.ToDouble(dr["Rate"].ToString());
+                                dr[DictionaryInfo.CommonSource.ProjectAmount] = BalanceRate > 0 ? Convert.ToDouble(dr["Banlance"].ToString()) / BalanceRate : 0;//项目币种金额
+                                dr[DictionaryInfo.CommonSource.ProBalanceAmt] = dr[DictionaryInfo.CommonSource.ProjectAmount];
                             }
                             // Subtracts what this row actually took. For a foreign-currency row
                             // that is 0, so the remainder passes on to the next row.
