@@ -524,6 +524,31 @@ namespace FENLARIA.Tests
             Assert.Equal("Confirmed", head["Status"]);
         }
 
+        [Fact]
+        public void OtherReceivable_FeeNamedInHongKongDollars_TakesItsHongKongDollarPriceAndUnit()
+        {
+            DataSet fee = new DataSet();
+            DataTable items = fee.Tables.Add("PrjFeeItemSetting");
+            foreach (string c in new[] { "PrjFeeCode", "FeeName", "CurrCode", "Price", "Unit" }) items.Columns.Add(c);
+            items.Rows.Add("014FI04", "服务费", "HKD", "60", "小时");
+            new CPrjFeeItemSettingDAL().UpdateFeeItemSetting(fee);
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1").Value = "HKD";
+                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+                lines.Rows.Add(lines.NewRow());
+                DXGridView gv = Get<DXGridView>(f, "gvList");
+                gv.FocusedRowHandle = 0;
+                gv.FocusedColumn = gv.Columns["Summary"];
+                gv.ShowEditor();
+                // The fee's name typed into the summary cell, whose list shows the fee codes.
+                gv.ActiveEditor.Controls.OfType<ComboBox>().Single().Text = "服务费";
+                gv.CloseEditor();
+                Application.DoEvents();
+                Assert.Equal("60 小时", Convert.ToDecimal(lines.Rows[0]["Price"]).ToString("0") + " " + lines.Rows[0]["Unit"]);
+            }
+        }
+
         class Project : FENLARIA.Win.Finance.ProjectManagement.frmProjectDetial
         {
             public readonly List<string> Said = new List<string>();

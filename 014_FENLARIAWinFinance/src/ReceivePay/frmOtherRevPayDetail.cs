@@ -794,7 +794,7 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 feeName = e.Value.ToString();
 
             }
-            DataTable dt = prjFee.GetFeeItemSetting(feeName, NewCurrCode).Tables[0];
+            DataTable dt = prjFee.GetFeeItemSetting(feeName, currencySelect1.Value).Tables[0];
 
             string feeName_x = gvList.GetFocusedRowCellValue("Summary").ToString();
             if (dt.Rows.Count > 0)
