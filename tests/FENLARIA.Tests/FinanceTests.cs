@@ -549,6 +549,21 @@ namespace FENLARIA.Tests
             }
         }
 
+        [Fact]
+        public void OtherReceivable_CurrencySwitchedBackAfterLinesWereAddedInAnother_ClearsThoseLines()
+        {
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                FENLARIA.Win.Common.Controls.CurrencySelect currency = Get<FENLARIA.Win.Common.Controls.CurrencySelect>(f, "currencySelect1");
+                currency.Value = "HKD";
+                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+                lines.Rows.Add(lines.NewRow());
+                lines.Rows[0]["Summary"] = "服务费";
+                currency.Value = "CNY";
+                Assert.Empty(lines.Rows);
+            }
+        }
+
         class Project : FENLARIA.Win.Finance.ProjectManagement.frmProjectDetial
         {
             public readonly List<string> Said = new List<string>();

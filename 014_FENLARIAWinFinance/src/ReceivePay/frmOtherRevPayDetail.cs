@@ -897,8 +897,9 @@ namespace FENLARIA.Win.Finance.ReceivePay
                 {
                     //清除已有明细
                     (gvList.DataSource as DataView).Table.Clear();
-                    OldCurrCode = currencySelect1.Value;
                 }
+                // Follows every change, so switching back to an earlier currency is seen too.
+                OldCurrCode = currencySelect1.Value;
             }
         }
     }
