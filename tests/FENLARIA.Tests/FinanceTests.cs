@@ -550,6 +550,25 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void OtherReceivable_FeePickedAndTheGridLeftBeforeItsQuantity_TotalsTheFilledLinesOnly()
+        {
+            using (OtherRevPay f = Shown(new OtherRevPay()))
+            {
+                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
+                lines.Rows.Add(lines.NewRow());
+                DXGridView gv = Get<DXGridView>(f, "gvList");
+                gv.FocusedRowHandle = 0;
+                gv.FocusedColumn = gv.Columns["Summary"];
+                gv.ShowEditor();
+                gv.ActiveEditor.Controls.OfType<ComboBox>().Single().Text = "014FI01";
+                gv.CloseEditor();
+                Assert.Equal("500", Convert.ToDecimal(lines.Rows[0]["Price"]).ToString("0"));
+                gv.UpdateCurrentRow();
+                Assert.Equal("0.00", Get<DXTextEdit>(f, "txtAmount").Text);
+            }
+        }
+
+        [Fact]
         public void OtherReceivable_CurrencySwitchedBackAfterLinesWereAddedInAnother_ClearsThoseLines()
         {
             using (OtherRevPay f = Shown(new OtherRevPay()))

@@ -848,11 +848,12 @@ namespace FENLARIA.Win.Finance.ReceivePay
         private void gvList_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
             // The total is rebuilt from Quantity × Price for every row, replacing the running
-            // total. A row with an empty Quantity or Price makes Convert.ToDecimal throw.
+            // total. A row whose Quantity or Price is still empty adds nothing.
             DataTable dt = (gvList.DataSource as DataView).Table;
             decimal t = 0;
             foreach (DataRow r in dt.Rows)
             {
+                if (r["Quantity"].ToString() == "" || r["Price"].ToString() == "") continue;
                     decimal Quantity = Convert.ToDecimal(r["Quantity"]);
                     decimal Price = Convert.ToDecimal(r["Price"]);
                     decimal Amount = Quantity * Price;
