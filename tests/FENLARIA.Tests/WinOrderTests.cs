@@ -161,7 +161,7 @@ namespace FENLARIA.Tests
         [InlineData("修改付款申请", "提交审批")]
         [InlineData("查看付款申请", "")]
         [InlineData("修改付款复审", "提交审批")]
-        [InlineData("付款复审审批", "")]
+        [InlineData("付款复审审批", "不同意,同意")]
         [InlineData("查看付款复审", "")]
         public void PaymentApplication_OpenedFromTheMenuRowOfEachMode_ShowsItWithThatModesButtons(string menu, string buttons)
         {

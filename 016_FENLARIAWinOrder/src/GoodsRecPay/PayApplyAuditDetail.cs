@@ -338,12 +338,12 @@ namespace FENLARIA.Win.Order.GoodsRecPay
         private void auditInfoList_StatusChanged(object sender, EventArgs e)
         {
             // The close button is hidden only when the list is both set to approve and at Agree.
-            // While the list waits for audit, the audit buttons are disabled and hidden.
+            // While the audit is still with another approver, the audit buttons are disabled and hidden.
             if (auditInfoList.IsSetAuditYes && this.auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Agreeed)
             {
                 this.btnClose.Visible = false;
             }
-            else if (auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.WaitApprove)
+            else if (auditInfoList.Status == FENLARIA.Win.Common.Controls.AuditInfoList.StatusEnum.Auditing)
             {
                 this.auditInfoButtons1.Enabled = false;
                 this.auditInfoButtons1.Visible = false;
