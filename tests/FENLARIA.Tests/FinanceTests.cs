@@ -525,7 +525,7 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void OtherReceivable_FeeNamedInHongKongDollars_TakesItsHongKongDollarPriceAndUnit()
+        public void OtherReceivable_FeeNamedInHongKongDollars_TakesItsHongKongDollarPriceAndUnit_AndTotalsNothingBeforeItsQuantity()
         {
             DataSet fee = new DataSet();
             DataTable items = fee.Tables.Add("PrjFeeItemSetting");
@@ -546,23 +546,7 @@ namespace FENLARIA.Tests
                 gv.CloseEditor();
                 Application.DoEvents();
                 Assert.Equal("60 小时", Convert.ToDecimal(lines.Rows[0]["Price"]).ToString("0") + " " + lines.Rows[0]["Unit"]);
-            }
-        }
-
-        [Fact]
-        public void OtherReceivable_FeePickedAndTheGridLeftBeforeItsQuantity_TotalsTheFilledLinesOnly()
-        {
-            using (OtherRevPay f = Shown(new OtherRevPay()))
-            {
-                DataTable lines = Get<DataSet>(f, "dsSave").Tables["RecPayDataSourceDetailO"];
-                lines.Rows.Add(lines.NewRow());
-                DXGridView gv = Get<DXGridView>(f, "gvList");
-                gv.FocusedRowHandle = 0;
-                gv.FocusedColumn = gv.Columns["Summary"];
-                gv.ShowEditor();
-                gv.ActiveEditor.Controls.OfType<ComboBox>().Single().Text = "014FI01";
-                gv.CloseEditor();
-                Assert.Equal("500", Convert.ToDecimal(lines.Rows[0]["Price"]).ToString("0"));
+                // The grid left before the quantity is typed: the line adds nothing to the total.
                 gv.UpdateCurrentRow();
                 Assert.Equal("0.00", Get<DXTextEdit>(f, "txtAmount").Text);
             }

@@ -404,13 +404,14 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void Refunds_AgreedByTheirApprover_OfferTheSecondReview_AndSubmitItToTheChosenReviewer()
+        public void Refunds_AgreedByTheirApprover_AreSavedAsAgreed_OfferTheSecondReview_AndSubmitItToTheChosenReviewer()
         {
-            foreach (Form audit in new Form[] { new FENLARIA.Win.OA.Car.frmRefundInfoAuditDetail("Audit", "015R01"), new FENLARIA.Win.OA.FeeApply.frmRefundInfoAuditDetail("Audit", "015R02") })
+            foreach ((Form audit, string code) in new (Form, string)[] { (new FENLARIA.Win.OA.Car.frmRefundInfoAuditDetail("Audit", "015R01"), "015R01"), (new FENLARIA.Win.OA.FeeApply.frmRefundInfoAuditDetail("Audit", "015R02"), "015R02") })
                 using (audit)
                 {
                     audit.Show();
                     Assert.Contains(Run(() => Click(F<Control>(audit, "auditInfoButtons1"), "bntOK")), b => b.Contains("审批成功"));
+                    Assert.Equal("Agreeed", new CFeeApplyDAL().GetRefundInfoByCode(code).Tables["RefundInfo"].Rows[0]["Status"]);
                     Assert.True(F<Control>(audit, "btnAudit").Visible, audit.GetType().FullName);
                     Run(() => F<FENLARIA.Win.Common.Controls.AuditInfoList>(audit, "gvApproval").SelectApproveBy(), Choose("赵敏"));
                     Assert.Contains(Run(() => Click(audit, "btnAudit")), b => b.Contains("提交复审成功"));
@@ -421,19 +422,6 @@ namespace FENLARIA.Tests
                 Assert.Equal(2, Convert.ToInt32(saved.Tables["RefundInfo"].Rows[0]["APPSNo"]));
                 Assert.Equal("WaitApprove", saved.Tables["AuditInfo"].Rows.Cast<DataRow>().Single(r => (string)r["ApproveName"] == "赵敏")["Status"]);
             }
-        }
-
-        [Fact]
-        public void Refunds_AgreedByTheirApprover_WithNoSecondReview_AreSavedAsAgreed()
-        {
-            foreach (Form audit in new Form[] { new FENLARIA.Win.OA.Car.frmRefundInfoAuditDetail("Audit", "015R01"), new FENLARIA.Win.OA.FeeApply.frmRefundInfoAuditDetail("Audit", "015R02") })
-                using (audit)
-                {
-                    audit.Show();
-                    Assert.Contains(Run(() => Click(F<Control>(audit, "auditInfoButtons1"), "bntOK")), b => b.Contains("审批成功"));
-                }
-            foreach (string code in new[] { "015R01", "015R02" })
-                Assert.Equal("Agreeed", new CFeeApplyDAL().GetRefundInfoByCode(code).Tables["RefundInfo"].Rows[0]["Status"]);
         }
 
         [Fact]
