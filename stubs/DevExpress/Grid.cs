@@ -497,7 +497,8 @@ namespace DevExpress.XtraGrid.Columns
         {
             object v = Value(view);
             string f = string.IsNullOrEmpty(DisplayFormat) ? "{0}" : DisplayFormat;
-            try { return f.Contains("{") ? string.Format(f, v) : (v is IFormattable x ? x.ToString(f, null) : f); }
+            // A composite format: {0} stands for the value, and a format without it is shown as it is.
+            try { return string.Format(f, v); }
             catch (FormatException) { return Convert.ToString(v); }
         }
 

@@ -525,7 +525,7 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
-        public void OtherReceivable_FeeNamedInHongKongDollars_TakesItsHongKongDollarPriceAndUnit_AndTotalsNothingBeforeItsQuantity()
+        public void OtherReceivable_FeeNamedInHongKongDollars_TakesItsHongKongDollarPriceAndUnit_AndTotalsTheLinesStoredAmount()
         {
             DataSet fee = new DataSet();
             DataTable items = fee.Tables.Add("PrjFeeItemSetting");
@@ -549,6 +549,11 @@ namespace FENLARIA.Tests
                 // The grid left before the quantity is typed: the line adds nothing to the total.
                 gv.UpdateCurrentRow();
                 Assert.Equal("0.00", Get<DXTextEdit>(f, "txtAmount").Text);
+                // An amount typed over quantity × price is what the line adds, as the save checks it.
+                gv.SetRowCellValue(0, "Quantity", "2");
+                gv.SetRowCellValue(0, "Amount", "100");
+                gv.UpdateCurrentRow();
+                Assert.Equal("100.00", Get<DXTextEdit>(f, "txtAmount").Text);
             }
         }
 

@@ -847,16 +847,14 @@ namespace FENLARIA.Win.Finance.ReceivePay
         /// </summary>
         private void gvList_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
-            // The total is rebuilt from Quantity × Price for every row, replacing the running
-            // total. A row whose Quantity or Price is still empty adds nothing.
+            // The total is rebuilt from every row's stored Amount, replacing the running total,
+            // so it is the sum that ValidForm checks. A row whose Amount is still empty adds nothing.
             DataTable dt = (gvList.DataSource as DataView).Table;
             decimal t = 0;
             foreach (DataRow r in dt.Rows)
             {
-                if (r["Quantity"].ToString() == "" || r["Price"].ToString() == "") continue;
-                    decimal Quantity = Convert.ToDecimal(r["Quantity"]);
-                    decimal Price = Convert.ToDecimal(r["Price"]);
-                    decimal Amount = Quantity * Price;
+                if (r["Amount"].ToString() == "") continue;
+                    decimal Amount = Convert.ToDecimal(r["Amount"]);
                 t += Amount;
             }
             txtAmount.Text = t.ToString("F2");
