@@ -464,6 +464,8 @@ namespace DevExpress.XtraTreeList
             if (editor == null) return true;
             if (editor.IsModified)
             {
+                // The editor's own Validating handlers go first; one that cancels keeps the editor open with the value.
+                if (!editor.DoValidate()) return false;
                 DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs v = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(editor.EditValue);
                 ValidatingEditor?.Invoke(this, v);
                 if (!v.Valid)

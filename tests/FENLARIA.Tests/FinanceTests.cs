@@ -1431,6 +1431,28 @@ namespace FENLARIA.Tests
         }
 
         [Fact]
+        public void AssistDepartmentBalance_TypedNegativeOrEmpty_IsRefusedAndTheCellKeepsItsBalance()
+        {
+            using (AssitCalculate f = new AssitCalculate(50m, Chosen(), Deleted(), new object[] { "D01", true, "0", 50m, 1 }))
+            {
+                // What Load runs once the server has listed the departments.
+                Call(f, "InitForm");
+                Call(f, "TabPageVisible", "Dept");
+                DevExpress.XtraTreeList.TreeList tree = Get<DevExpress.XtraTreeList.TreeList>(f, "dxGridDept");
+                DevExpress.XtraTreeList.Columns.TreeListColumn balance = Get<DevExpress.XtraTreeList.Columns.TreeListColumn>(f, "treeListColumn15");
+                tree.FocusedNode = tree.Nodes[0];
+                Call(tree, "OpenEditor", balance);
+                foreach (string typed in new[] { "-5", "" })
+                {
+                    tree.ActiveEditor.Controls.OfType<TextBox>().Single().Text = typed;
+                    Assert.False(tree.CloseEditor());
+                    Assert.Equal(50m, Convert.ToDecimal(tree.Nodes[0].GetValue(balance)));
+                }
+                Assert.Equal(new[] { "期初余额不能小于零！", "期初余额不能为空！" }, f.Said);
+            }
+        }
+
+        [Fact]
         public void VoucherLineAdded_AfterAnEarlierNewLineIsDeleted_TakesADetailCodeNoOtherLineHas()
         {
             using (VoucherHost f = Shown(new VoucherHost()))

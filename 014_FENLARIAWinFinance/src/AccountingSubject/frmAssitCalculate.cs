@@ -1099,10 +1099,12 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 if (this.dxGridDept.EditingValue == null || this.dxGridDept.EditingValue.ToString() == "")
                 {
                     this.ShowMessage("期初余额不能为空！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else if (Convert.ToDecimal(this.dxGridDept.EditingValue.ToString()) < 0)
                 {
                     this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else
                 {
@@ -1164,10 +1166,12 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 if (this.TreeDeptEmp.EditingValue == null || this.TreeDeptEmp.EditingValue.ToString() == "")
                 {
                     this.ShowMessage("期初余额不能为空！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else if (Convert.ToDecimal(this.TreeDeptEmp.EditingValue.ToString()) < 0)
                 {
                     this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else
                 {
@@ -1233,10 +1237,12 @@ namespace FENLARIA.Win.Finance.AccountingSubject
                 if (this.TreeSO.EditingValue == null || this.TreeSO.EditingValue.ToString() == "")
                 {
                     this.ShowMessage("期初余额不能为空！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else if (Convert.ToDecimal(this.TreeSO.EditingValue.ToString()) < 0)
                 {
                     this.ShowMessage("期初余额不能小于零！", MsgType.Waring);
+                    e.Cancel = true;
                 }
                 else
                 {
