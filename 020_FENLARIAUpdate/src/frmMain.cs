@@ -181,7 +181,7 @@ namespace FENLARIAUpdate
             {
                 while (UpdateSign != 7) Thread.Sleep(200);//--等待安装文件结束--
                 Thread.Sleep(1000);
-                Opacity = 0.95;
+                Invoke((MethodInvoker)delegate { Opacity = 0.95; });
 
                 if (UpdateCancel("Down") > 10) return;
 
@@ -219,10 +219,10 @@ namespace FENLARIAUpdate
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString());
+                Invoke((MethodInvoker)delegate { MessageBox.Show(ex.ToString()); });
                 UpdateSign = 20;
-                MessageBox.Show(this, "升级程序异常，请重新启动。如有疑问，请联系供应商解决。\r\n\r\n详细信息：" + ex.Message
-                    , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Invoke((MethodInvoker)delegate { MessageBox.Show(this, "升级程序异常，请重新启动。如有疑问，请联系供应商解决。\r\n\r\n详细信息：" + ex.Message
+                    , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); });
                 ExOper("ExitUpdate");
             }
         }
@@ -303,8 +303,8 @@ namespace FENLARIAUpdate
             catch (Exception ex)
             {
                 UpdateSign = 20;
-                MessageBox.Show(this, "升级程序异常，请重新启动。如有疑问，请联系供应商解决。\r\n\r\n详细信息：" + ex.Message
-                    , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Invoke((MethodInvoker)delegate { MessageBox.Show(this, "升级程序异常，请重新启动。如有疑问，请联系供应商解决。\r\n\r\n详细信息：" + ex.Message
+                    , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); });
                 ExOper("ExitUpdate");
             }
 
@@ -668,10 +668,10 @@ namespace FENLARIAUpdate
                     {
                         while (IsFileInUse(destPath) != 0)
                         {
-                            dr = MessageBox.Show(this, string.Format("系统<{0}>正在由另一进程使用，该进程无法访问该系统文件。" +
+                            dr = (DialogResult)Invoke((Func<DialogResult>)(() => MessageBox.Show(this, string.Format("系统<{0}>正在由另一进程使用，该进程无法访问该系统文件。" +
                             "\r\n\r\n重试：继续升级该系统（请关闭任何使用该系统的进程）。" +
                             "\r\n\r\n取消：取消升级该系统（继续升级其它系统）。", Title)
-                                , this.Text, MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk);
+                                , this.Text, MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk)));
 
                             if (dr == DialogResult.Cancel) return DialogResult.Cancel;
                         }
@@ -785,7 +785,7 @@ namespace FENLARIAUpdate
             if (UpdateSign == 8)//8:要求取消升级
             {
                 UpdateSign = 9;
-                if (MessageBox.Show(this, "确定要取消升级吗？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                if ((DialogResult)Invoke((Func<DialogResult>)(() => MessageBox.Show(this, "确定要取消升级吗？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question))) == DialogResult.OK)
                 {
                     ExOper("CancelUpdate");
                     UpdateSign = 20;

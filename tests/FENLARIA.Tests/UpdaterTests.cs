@@ -251,6 +251,8 @@ namespace FENLARIA.Tests
         public void Start(string[] args)
         {
             var shown = new ManualResetEvent(false);
+            // As under a debugger: a control touched from a thread other than its own throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             var ui = new Thread(() =>
             {
                 form = new FENLARIAUpdate.frmMain(args);
@@ -281,7 +283,7 @@ namespace FENLARIA.Tests
 
         public bool WaitClosed(int ms) { return closed.WaitOne(ms); }
 
-        /// <summary>Answers the message box the updater shows (on its worker thread) and returns its caption.</summary>
+        /// <summary>Answers the message box the updater shows and returns its caption.</summary>
         public string Answer(DialogResult answer)
         {
             Form box = null;
