@@ -23,7 +23,6 @@ namespace FENLARIA.Tests
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "fenlaria-update-" + Guid.NewGuid().ToString("N"));
         private readonly UpdateServer server = new UpdateServer();
-        private AppDomain domain;
 
         private string AppDir { get { return Path.Combine(dir, "app"); } }
 
@@ -39,12 +38,8 @@ namespace FENLARIA.Tests
         public void Dispose()
         {
             server.Dispose();
-            if (domain != null)
-            {
-                var unload = new Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
-                unload.Start();
-                unload.Join(10000);
-            }
+            // The updater's domain stays loaded: its WinForms set the process's X error handler to a delegate of that domain,
+            // and under Mono unloading the domain frees that handler while X still calls it (a later test then crashed Mono).
             Directory.Delete(dir, true);
         }
 
@@ -142,7 +137,7 @@ namespace FENLARIA.Tests
         private UpdaterHost StartInOwnDomain()
         {
             // The updater installs into its own folder (AppDomain base), so it runs in a domain based on the test's program folder.
-            domain = AppDomain.CreateDomain("FENLARIAUpdate.exe", null, new AppDomainSetup { ApplicationBase = AppDir + Path.DirectorySeparatorChar });
+            AppDomain domain = AppDomain.CreateDomain("FENLARIAUpdate.exe", null, new AppDomainSetup { ApplicationBase = AppDir + Path.DirectorySeparatorChar });
             var host = (UpdaterHost)domain.CreateInstanceFromAndUnwrap(typeof(UpdaterHost).Assembly.Location, typeof(UpdaterHost).FullName);
             host.Start(new[] { "rgboy", Path.Combine(AppDir, "Update.xml") });
             return host;
